@@ -1,0 +1,7 @@
+namespace evrilix.CSharpScript.Utilities
+{
+    /// <summary>
+    /// Parameterless callback run through ICSharpDomainProxy.Invoke.
+    /// </summary>
+    public delegate void InvokeDelegate();
+}

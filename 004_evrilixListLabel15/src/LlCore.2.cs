@@ -1,0 +1,1062 @@
+namespace evrilix.ListLabel15
+{
+    using evrilix.ListLabel15.Dom;
+    using System;
+    using System.Globalization;
+    using System.Security;
+    using System.Text;
+    using System.Windows.Forms;
+
+    public sealed partial class LlCore : IDisposable
+    {
+        public void LlPrintSetBoxText(string text, int progressPercentage)
+        {
+            // Pending window messages are pumped before each progress update so the form stays
+            // responsive during long prints. This can re-enter user code that runs from those
+            // messages.
+            System.Windows.Forms.Application.DoEvents();
+            int num;
+            // Each call picks the 32-bit or 64-bit entry point for the running process; any other
+            // process type throws before the engine is reached.
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    num = _LlPrintSetBoxText32(m_hJob, text, progressPercentage);
+                    break;
+
+                case ProcessType.pt64Bit:
+                    num = _LlPrintSetBoxText64(m_hJob, text, progressPercentage);
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            // Any nonzero result ends an active print job before the exception is raised, so a
+            // failed progress update never leaves the engine mid-print. The check comes before
+            // CheckReturn because CheckReturn is what throws.
+            if ((num != 0) && m_bPrintingActive)
+            {
+                LlPrintEnd(0);
+            }
+            evrilix.ListLabel15.LLException.CheckReturn(num);
+        }
+
+        public void LlPrintSetOption(LlPrintOption option, int value)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOption32(m_hJob, (int)option, value));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOption64(m_hJob, (int)option, value));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public void LlPrintSetOption(int option, int value)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOption32(m_hJob, option, value));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOption64(m_hJob, option, value));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public void LlPrintUpdateBox()
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintUpdateBox32(m_hJob));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintUpdateBox64(m_hJob));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        /// <summary>
+        /// Rewrites the device of every region in the current project so that it names the fixed
+        /// printer and carries no device mode. Only the List, Label and Card project types are
+        /// accepted; any other type throws.
+        /// </summary>
+        private void SetFixedPrinterName(LlProject projectType)
+        {
+            Dom.ProjectBase base2;
+            switch (projectType)
+            {
+                case LlProject.List:
+                    base2 = new ProjectList(this.m_Parent);
+                    break;
+
+                case LlProject.Label:
+                    base2 = new ProjectLabel(this.m_Parent);
+                    break;
+
+                case LlProject.Card:
+                    base2 = new ProjectCard(this.m_Parent);
+                    break;
+
+                default:
+                    throw new LL_InvalidOperation_Exception();
+            }
+            base2.GetFromParent();
+            // Automatic property correction is switched off while the regions are edited and
+            // switched back on afterwards. If an assignment throws, the option stays at 1.
+            this.LlSetOption(LlOption.NoAutoPropertyCorrection, 1);
+            foreach (Region region in base2.Regions)
+            {
+                // The printer name is written wrapped in single quotes. For example, the name
+                // Office becomes 'Office'.
+                region.Device.Name = string.Format("'{0}'", this.FixedPrinterName);
+                // The device mode is emptied so that no stored printer settings from the project
+                // override the forced name.
+                region.Device.Devmode = string.Empty;
+            }
+            this.LlSetOption(LlOption.NoAutoPropertyCorrection, 0);
+        }
+
+        public void LlPrintStart(LlProject projectType, string projectFile, LlPrintMode printMode)
+        {
+            if (this.m_Parent != null)
+            {
+                this.m_Parent.UpdateLLXBase();
+            }
+            // The fixed printer is applied before the engine opens the project, so the start
+            // already sees the forced device.
+            if (!string.IsNullOrEmpty(this.FixedPrinterName))
+            {
+                this.SetFixedPrinterName(projectType);
+            }
+            int num = -1;
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    num = _LlPrintStart32(m_hJob, (int)projectType, projectFile, (int)printMode, 0);
+                    break;
+
+                case ProcessType.pt64Bit:
+                    num = _LlPrintStart64(m_hJob, (int)projectType, projectFile, (int)printMode, 0);
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            // On a failed start, the pending file name and the fixed printer name are cleared
+            // before CheckReturn throws, so the next print does not reuse them.
+            if (num != 0)
+            {
+                this.m_FileNamePendingPrint = string.Empty;
+                this.FixedPrinterName = string.Empty;
+            }
+            evrilix.ListLabel15.LLException.CheckReturn(num);
+            // The fixed printer is applied a second time once the start has succeeded, so the
+            // opened project regions carry the printer name as well.
+            if (!string.IsNullOrEmpty(this.FixedPrinterName))
+            {
+                this.SetFixedPrinterName(projectType);
+            }
+            // The used-name caches are cleared only after a successful start, so lookups made
+            // during the new job ask the engine again instead of reusing answers from the previous
+            // layout.
+            this.m_bPrintingActive = true;
+            this.m_UsedFieldsCache.Clear();
+            this.m_UsedChartFieldsCache.Clear();
+            this.m_UsedVariablesCache.Clear();
+        }
+
+        public void LlPrintWithBoxStart(LlProject projectType, string projectFile, LlPrintMode printMode, LlBoxType boxType, IntPtr windowHandle, string title)
+        {
+            if (this.m_Parent != null)
+            {
+                this.m_Parent.UpdateLLXBase();
+            }
+            int num = -1;
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    num = _LlPrintWithBoxStart32(m_hJob, (int)projectType, projectFile, (int)printMode, (int)boxType, windowHandle, title);
+                    break;
+
+                case ProcessType.pt64Bit:
+                    num = _LlPrintWithBoxStart64(m_hJob, (int)projectType, projectFile, (int)printMode, (int)boxType, windowHandle, title);
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            if (num != 0)
+            {
+                this.m_FileNamePendingPrint = string.Empty;
+                this.FixedPrinterName = string.Empty;
+            }
+            evrilix.ListLabel15.LLException.CheckReturn(num);
+            // This start does not apply the fixed printer before opening; it is applied only after
+            // the engine reports success.
+            if (!string.IsNullOrEmpty(this.FixedPrinterName))
+            {
+                this.SetFixedPrinterName(projectType);
+            }
+            this.m_bPrintingActive = true;
+            this.m_UsedFieldsCache.Clear();
+            this.m_UsedChartFieldsCache.Clear();
+            this.m_UsedVariablesCache.Clear();
+        }
+
+        public void LlPrinterSetup(IntPtr windowHandle, LlProject projectType, string projectFile)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrinterSetup32(m_hJob, windowHandle, (int)projectType, projectFile));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrinterSetup64(m_hJob, windowHandle, (int)projectType, projectFile));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public void LlSelectFileDlgTitleEx(IntPtr windowHandle, string title, LlProject projectType, ref string projectFile)
+        {
+            int num;
+            // The buffer is seeded with the current file name and sized to the shared buffer size,
+            // so the dialog can return a longer path. A null projectFile throws here, before the
+            // dialog is shown.
+            StringBuilder pszProjectFile = new StringBuilder(projectFile.ToString(), m_BufferSize);
+
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    num = _LlSelectFileDlgTitleEx32(m_hJob, windowHandle, title, (int)projectType, pszProjectFile, pszProjectFile.Capacity, IntPtr.Zero);
+                    break;
+
+                case ProcessType.pt64Bit:
+                    num = _LlSelectFileDlgTitleEx64(m_hJob, windowHandle, title, (int)projectType, pszProjectFile, pszProjectFile.Capacity, IntPtr.Zero);
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            // The out value is copied back before CheckReturn runs, so the caller's string
+            // reflects whatever the dialog left in the buffer even when an exception follows.
+            projectFile = pszProjectFile.ToString();
+            evrilix.ListLabel15.LLException.CheckReturn(num);
+        }
+
+        public static void LlSetDlgboxMode(int mode)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    // These static members work without a job handle, so they apply to the whole
+                    // process rather than to one instance.
+                    _LlSetDlgboxMode32(mode);
+                    return;
+
+                case ProcessType.pt64Bit:
+                    _LlSetDlgboxMode64(mode);
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public static int LlGetDlgboxMode()
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    return _LlGetDlgboxMode32();
+
+                case ProcessType.pt64Bit:
+                    return _LlGetDlgboxMode64();
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+        /// <summary>
+        /// Returns the raw expression handle without checking it. The caller owns the handle and
+        /// releases it with LlExprFree; LlExprError gives the reason when parsing fails.
+        /// </summary>
+        public IntPtr LlExprParse(string expression, bool includeFields)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    return _LlExprParse32(m_hJob, expression, includeFields);
+
+                case ProcessType.pt64Bit:
+                    return _LlExprParse64(m_hJob, expression, includeFields);
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+        public LlExprType LlExprType(IntPtr hExpression)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    // CheckReturn runs before the cast, so negative error codes raise an exception
+                    // instead of turning into enum values.
+                    return (LlExprType)evrilix.ListLabel15.LLException.CheckReturn(_LlExprType32(m_hJob, hExpression));
+
+                case ProcessType.pt64Bit:
+                    return (LlExprType)evrilix.ListLabel15.LLException.CheckReturn(_LlExprType64(m_hJob, hExpression));
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public string LlExprError()
+        {
+            // The error text is read without CheckReturn, so this never throws for an engine
+            // result. Text longer than the buffer capacity is limited by what the engine writes.
+            StringBuilder buffer = new StringBuilder(m_BufferSize);
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    _LlExprError32(m_hJob, buffer, buffer.Capacity);
+                    break;
+
+                case ProcessType.pt64Bit:
+                    _LlExprError64(m_hJob, buffer, buffer.Capacity);
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            return buffer.ToString();
+        }
+        public void LlExprFree(IntPtr hExpression)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    // Releasing a handle reports no result, so a bad handle gives no exception
+                    // here.
+                    _LlExprFree32(m_hJob, hExpression);
+                    return;
+
+                case ProcessType.pt64Bit:
+                    _LlExprFree64(m_hJob, hExpression);
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public string LlExprEvaluate(IntPtr hExpression)
+        {
+            StringBuilder target = new StringBuilder(m_BufferSize);
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlExprEvaluate32(m_hJob, hExpression, target, target.Capacity));
+                    break;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlExprEvaluate64(m_hJob, hExpression, target, target.Capacity));
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            return target.ToString();
+        }
+        public object LlExprEvaluateVar(IntPtr hExpression)
+        {
+            // The native call fills this reference with the result, so it starts as null and is
+            // returned as the engine leaves it, which may still be null.
+            object ptr = null;
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlExprEvaluateVar32(m_hJob, hExpression, ref ptr, IntPtr.Zero));
+                    break;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlExprEvaluateVar64(m_hJob, hExpression, ref ptr, IntPtr.Zero));
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            return ptr;
+        }
+
+        public void LlSetOption(int option, int value)
+        {
+            // The raw overload keeps the local case flag in step when option 46 is set; any value
+            // above zero counts as case sensitive. The flag is updated before the engine call, so
+            // it changes even if that call fails.
+            if (option == 46)
+            {
+                this.varsCaseSensitive = value > 0;
+            }
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOption32(m_hJob, option, value));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOption64(m_hJob, option, value));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public void LlSetPreviewOption(int option, int value)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetPreviewOption32(m_hJob, option, value));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetPreviewOption64(m_hJob, option, value));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+        public void LlSetOption(LlOption option, int value)
+        {
+            // The local case flag drives the used-name lookups, so it is set here before the
+            // engine sees the option. Any value above zero counts as true, even if the engine then
+            // rejects it.
+            if (option == LlOption.VarsCaseSensitive)
+            {
+                this.varsCaseSensitive = value > 0;
+            }
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOption32(m_hJob, (int)option, value));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOption64(m_hJob, (int)option, value));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        /// <summary>
+        /// The raw result is returned without CheckReturn, so error codes reach the caller as
+        /// ordinary numbers.
+        /// </summary>
+        public int LlGetOption(int option)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    return _LlGetOption32(m_hJob, option);
+
+                case ProcessType.pt64Bit:
+                    return _LlGetOption64(m_hJob, option);
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+        /// <summary>
+        /// Like LlGetOption, the value is returned unchecked.
+        /// </summary>
+        public int LlGetPreviewOption(int option)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    return _LlGetPreviewOption32(m_hJob, option);
+
+                case ProcessType.pt64Bit:
+                    return _LlGetPreviewOption64(m_hJob, option);
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public int LlGetOption(LlOption option)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    return _LlGetOption32(m_hJob, (int)option);
+
+                case ProcessType.pt64Bit:
+                    return _LlGetOption64(m_hJob, (int)option);
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public void LlSetOptionString(LlOptionString option, string value)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOptionString32(m_hJob, (int)option, value));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOptionString64(m_hJob, (int)option, value));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public void LlSetOptionString(int option, string value)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOptionString32(m_hJob, option, value));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOptionString64(m_hJob, option, value));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public string LlGetOptionString(LlOptionString option)
+        {
+            StringBuilder buffer = new StringBuilder(m_BufferSize);
+            // The capacity is read once and passed as the buffer length, so the engine never
+            // writes past the shared buffer size.
+            int iCapacity = buffer.Capacity;
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetOptionString32(m_hJob, (int)option, buffer, iCapacity));
+                    break;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetOptionString64(m_hJob, (int)option, buffer, iCapacity));
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            return buffer.ToString();
+        }
+
+        public string LlGetOptionString(int option)
+        {
+            StringBuilder buffer = new StringBuilder(m_BufferSize);
+            int iCapacity = buffer.Capacity;
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetOptionString32(m_hJob, option, buffer, iCapacity));
+                    break;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetOptionString64(m_hJob, option, buffer, iCapacity));
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            return buffer.ToString();
+        }
+
+        public void LlPrintSetOptionString(LlPrintOptionString option, string value)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOptionString32(m_hJob, (int)option, value));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOptionString64(m_hJob, (int)option, value));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public void LlPrintSetOptionString(int option, string value)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOptionString32(m_hJob, option, value));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOptionString64(m_hJob, option, value));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public string LlPrintGetOptionString(LlPrintOptionString option)
+        {
+            StringBuilder buffer = new StringBuilder(m_BufferSize);
+            int iCapacity = buffer.Capacity;
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetOptionString32(m_hJob, (int)option, buffer, iCapacity));
+                    break;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetOptionString64(m_hJob, (int)option, buffer, iCapacity));
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            return buffer.ToString();
+        }
+
+        public string LlPrintGetOptionString(int option)
+        {
+            StringBuilder buffer = new StringBuilder(m_BufferSize);
+            int iCapacity = buffer.Capacity;
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetOptionString32(m_hJob, option, buffer, iCapacity));
+                    break;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetOptionString64(m_hJob, option, buffer, iCapacity));
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            return buffer.ToString();
+        }
+
+        [Obsolete("Use the DesignerWorkspace class to modify available designer actions.")]
+        public void LlDesignerProhibitAction(int menuId)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlDesignerProhibitAction32(m_hJob, menuId));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlDesignerProhibitAction64(m_hJob, menuId));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        [Obsolete("Use the DesignerWorkspace class to modify available designer actions.")]
+        public void LlDesignerProhibitAction(LlDesignerAction action)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlDesignerProhibitAction32(m_hJob, (int)action));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlDesignerProhibitAction64(m_hJob, (int)action));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        [Obsolete("Use the DesignerWorkspace class to modify available designer functions.")]
+        public void LlDesignerProhibitFunction(string functionID)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlDesignerProhibitFunction32(m_hJob, functionID));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlDesignerProhibitFunction64(m_hJob, functionID));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public void LlPrintEnableObject(bool enable)
+        {
+            // An empty object name is passed on to the engine; what it selects is decided there.
+            LlPrintEnableObject(string.Empty, enable);
+        }
+
+        public void LlPrintEnableObject(string objectName, bool enable)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintEnableObject32(m_hJob, objectName, enable));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintEnableObject64(m_hJob, objectName, enable));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public void LlSetFileExtensions(LlProject projectType, string projectFileExtension, string printerFileExtension, string sketchFileExtension)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetFileExtensions32(m_hJob, (int)projectType, projectFileExtension, printerFileExtension, sketchFileExtension));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetFileExtensions64(m_hJob, (int)projectType, projectFileExtension, printerFileExtension, sketchFileExtension));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        /// <summary>
+        /// Answers from the identifier list when a print is pending and the list is not empty.
+        /// Otherwise it returns true whenever no print is running, so data is always supplied
+        /// outside a job. During a job, it asks the engine once per name and caches the answer.
+        /// </summary>
+        public bool LlPrintIsVariableUsed(string name)
+        {
+            if (!string.IsNullOrEmpty(this.FileNamePendingPrint) && (this.UsedIdentifiers.Count > 0))
+            {
+                // A trailing asterisk turns the name into a prefix test. For example, Customer.*
+                // checks for any identifier starting with Customer. The asterisk is removed before
+                // the helper is called.
+                if (!name.EndsWith("*"))
+                {
+                    // A name without an asterisk must match a whole identifier. The comparison
+                    // uses the current culture and ignores case unless the case flag is set.
+                    return (this.UsedIdentifiers.FindIndex(element => 0 == string.Compare(name, element, this.varsCaseSensitive ? StringComparison.CurrentCulture : StringComparison.CurrentCultureIgnoreCase)) >= 0);
+                }
+                return this._usedIdentifierHelper.HasIdentifiersStartingWith(name.Remove(name.Length - 1), this.varsCaseSensitive);
+            }
+            if (!this.IsPrinting)
+            {
+                return true;
+            }
+            // Without case sensitivity the name is lowered first, so the cache key and the name
+            // sent to the engine are the same for any spelling. For example, NAME and name share
+            // one entry.
+            if (!this.varsCaseSensitive)
+            {
+                name = name.ToLower(CultureInfo.CurrentCulture);
+            }
+            // The engine is asked only once per name for each job. The cache is emptied when
+            // printing starts.
+            if (!this.m_UsedVariablesCache.Contains(name))
+            {
+                bool flag;
+                switch (CurrentProcessType)
+                {
+                    case ProcessType.pt32Bit:
+                        // Only a return value of exactly 1 counts as used; any other value,
+                        // including an error code, is cached as false.
+                        flag = _LlPrintIsVariableUsed32(m_hJob, name) == 1;
+                        break;
+
+                    case ProcessType.pt64Bit:
+                        flag = _LlPrintIsVariableUsed64(m_hJob, name) == 1;
+                        break;
+
+                    default:
+                        throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                }
+                this.m_UsedVariablesCache.Add(name, flag);
+            }
+            return (bool)this.m_UsedVariablesCache[name];
+        }
+
+        /// <summary>
+        /// Works the same as LlPrintIsVariableUsed but reads and fills the field cache. The
+        /// identifier list is shared, so a pending print answers both questions from the same list.
+        /// </summary>
+        public bool LlPrintIsFieldUsed(string name)
+        {
+            if (!string.IsNullOrEmpty(this.FileNamePendingPrint) && (this.UsedIdentifiers.Count > 0))
+            {
+                if (!name.EndsWith("*"))
+                {
+                    return (this.UsedIdentifiers.FindIndex(element => 0 == string.Compare(name, element, this.varsCaseSensitive ? StringComparison.CurrentCulture : StringComparison.CurrentCultureIgnoreCase)) >= 0);
+                }
+                return this._usedIdentifierHelper.HasIdentifiersStartingWith(name.Remove(name.Length - 1), this.varsCaseSensitive);
+            }
+            if (!this.IsPrinting)
+            {
+                return true;
+            }
+            if (!this.varsCaseSensitive)
+            {
+                name = name.ToLower(CultureInfo.CurrentCulture);
+            }
+            if (!this.m_UsedFieldsCache.Contains(name))
+            {
+                bool flag;
+                switch (CurrentProcessType)
+                {
+                    case ProcessType.pt32Bit:
+                        // Only a return value of exactly 1 counts as used; any other value is
+                        // cached as false without raising an exception.
+                        flag = _LlPrintIsFieldUsed32(m_hJob, name) == 1;
+                        break;
+
+                    case ProcessType.pt64Bit:
+                        flag = _LlPrintIsFieldUsed64(m_hJob, name) == 1;
+                        break;
+
+                    default:
+                        throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                }
+                this.m_UsedFieldsCache.Add(name, flag);
+            }
+            return (bool)this.m_UsedFieldsCache[name];
+        }
+
+        public void LlPrintOptionsDialogTitle(IntPtr windowHandle, string title, string text)
+        {
+            int num;
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    num = _LlPrintOptionsDialogTitle32(m_hJob, windowHandle, title, text);
+                    break;
+
+                case ProcessType.pt64Bit:
+                    num = _LlPrintOptionsDialogTitle64(m_hJob, windowHandle, title, text);
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            // Only the result -99 ends an active print job here; other nonzero results are passed
+            // to CheckReturn with printing still active.
+            if ((num == -99) && m_bPrintingActive)
+            {
+                LlPrintEnd(0);
+            }
+            evrilix.ListLabel15.LLException.CheckReturn(num);
+        }
+
+        public void LlSetPrinterToDefault(LlProject projectType, string projectFile)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetPrinterToDefault32(m_hJob, (int)projectType, projectFile));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetPrinterToDefault64(m_hJob, (int)projectType, projectFile));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        /// <summary>
+        /// Starts a new sort-order list. Entries added with LlDefineSortOrder belong to the list
+        /// started most recently.
+        /// </summary>
+        public void LlDefineSortOrderStart()
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlDefineSortOrderStart32(m_hJob));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlDefineSortOrderStart64(m_hJob));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public void LlDefineSortOrder(string identifier, string text)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlDefineSortOrder32(m_hJob, identifier, text));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlDefineSortOrder64(m_hJob, identifier, text));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public string LlPrintGetSortOrder()
+        {
+            StringBuilder buffer = new StringBuilder(m_BufferSize);
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetSortOrder32(m_hJob, buffer, buffer.Capacity));
+                    break;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetSortOrder64(m_hJob, buffer, buffer.Capacity));
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            return buffer.ToString();
+        }
+
+        /// <summary>
+        /// Static and job-less; the flags are passed as their integer value.
+        /// </summary>
+        public static void LlAddCtlSupport(IntPtr windowHandle, LlCtlOption flags, string iniFile)
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlAddCtlSupport32(windowHandle, (int)flags, iniFile));
+                    return;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlAddCtlSupport64(windowHandle, (int)flags, iniFile));
+                    return;
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public string LlPrintGetFilterExpression()
+        {
+            StringBuilder buffer = new StringBuilder(m_BufferSize);
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetFilterExpression32(m_hJob, buffer, buffer.Capacity));
+                    break;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetFilterExpression64(m_hJob, buffer, buffer.Capacity));
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            return buffer.ToString();
+        }
+
+        public bool LlPrintWillMatchFilter()
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    // Only a checked result of exactly 1 means the filter matches; zero and any
+                    // other non-error value mean it does not.
+                    return (evrilix.ListLabel15.LLException.CheckReturn(_LlPrintWillMatchFilter32(m_hJob)) == 1);
+
+                case ProcessType.pt64Bit:
+                    return (evrilix.ListLabel15.LLException.CheckReturn(_LlPrintWillMatchFilter64(m_hJob)) == 1);
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public bool LlPrintDidMatchFilter()
+        {
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    // Unlike the will-match check, this reports whether the record just printed
+                    // passed the filter.
+                    return (evrilix.ListLabel15.LLException.CheckReturn(_LlPrintDidMatchFilter32(m_hJob)) == 1);
+
+                case ProcessType.pt64Bit:
+                    return (evrilix.ListLabel15.LLException.CheckReturn(_LlPrintDidMatchFilter64(m_hJob)) == 1);
+            }
+            throw new PlatformNotSupportedException("Platform not supported by List & Label");
+        }
+
+        public string LlGetFieldContents(string name)
+        {
+            StringBuilder buffer = new StringBuilder(m_BufferSize);
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetFieldContents32(m_hJob, name, buffer, buffer.Capacity));
+                    break;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetFieldContents64(m_hJob, name, buffer, buffer.Capacity));
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            return buffer.ToString();
+        }
+        public string LlGetVariableContents(string name)
+        {
+            StringBuilder buffer = new StringBuilder(m_BufferSize);
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetVariableContents32(m_hJob, name, buffer, buffer.Capacity));
+                    break;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetVariableContents64(m_hJob, name, buffer, buffer.Capacity));
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            return buffer.ToString();
+        }
+
+        public decimal LlGetSumVariableContents(string name)
+        {
+            StringBuilder buffer = new StringBuilder(m_BufferSize);
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetSumVariableContents32(m_hJob, name, buffer, buffer.Capacity));
+                    break;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetSumVariableContents64(m_hJob, name, buffer, buffer.Capacity));
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            // The sum comes back as text and is parsed with the current culture. Text that is
+            // empty or not a number makes decimal.Parse throw.
+            return decimal.Parse(buffer.ToString());
+        }
+
+        public string LlGetUserVariableContents(string name)
+        {
+            StringBuilder buffer = new StringBuilder(m_BufferSize);
+            switch (CurrentProcessType)
+            {
+                case ProcessType.pt32Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetUserVariableContents32(m_hJob, name, buffer, buffer.Capacity));
+                    break;
+
+                case ProcessType.pt64Bit:
+                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetUserVariableContents64(m_hJob, name, buffer, buffer.Capacity));
+                    break;
+
+                default:
+                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+            }
+            return buffer.ToString();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace evrilix.ListLabel17.DataProviders {
+	/// <summary>
+	/// Links a table to its parent; following ParentTable repeatedly walks up to the root table.
+	/// </summary>
+	internal interface ISupplyParentTable {
+		string SourcePropertyName {
+			get;
+		}
+		ISupplyParentTable ParentTable {
+			get;
+		}
+	}
+}

@@ -1,0 +1,14 @@
+namespace evrilix.ListLabel17.DataProviders
+{
+	/// <summary>
+	/// Classifies how a member is exposed as data: column, nested list or class.
+	/// </summary>
+	internal enum PropertyType
+	{
+		Column,
+		Enumerable,
+		GenericEnumerable,
+		ListSource,
+		Class
+	}
+}

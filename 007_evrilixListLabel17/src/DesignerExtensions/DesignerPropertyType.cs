@@ -1,0 +1,20 @@
+using System;
+
+namespace evrilix.ListLabel17.DesignerExtensions {
+
+	/// <summary>
+	/// Kinds of designer property; each selects the editor shown in the property window.
+	/// </summary>
+	internal enum DesignerPropertyType {
+		Boolean,
+		Text,
+		Numeric,
+		Dictionary,
+		Unit,
+		Percentage,
+		PointSize,
+		Color,
+		Font,
+		DialogBased
+	}
+}

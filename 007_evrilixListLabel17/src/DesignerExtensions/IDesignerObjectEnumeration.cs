@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace evrilix.ListLabel17.DesignerExtensions {
+	///<summary>
+	/// Enumeration of designer objects.
+	/// </summary>
+	[ComVisible(true)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+	[Guid("3cbae4e8-8880-11d2-96a3-0060086fefd1")]
+	public interface IDesignerObjectEnumeration {
+
+		/// <summary>
+		/// Retrieves the next <i>size</i> designer objects.
+		/// </summary>
+		/// <param name="size">Count of functions requested.</param>
+		/// <param name="functions">Retrieves the requested function(s).</param>
+		/// <param name="count">Retrieves the count of available functions.</param>
+		[return: MarshalAs(UnmanagedType.Error)]
+		void Next(int size, [MarshalAs(UnmanagedType.IUnknown)] out object functions, out int count);
+
+		/// <summary>
+		/// Skips <i>value</i> functions.
+		/// </summary>
+		/// <param name="value">Number of functions to skip.</param>
+		[return: MarshalAs(UnmanagedType.Error)]
+		void Skip(int value);
+
+		/// <summary>
+		/// Resets the enumeration.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.Error)]
+		void Reset();
+
+
+		/// <summary>
+		/// Clones the enumeration.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.Error)]
+		IDesignerObjectEnumeration Clone();
+	}
+
+}

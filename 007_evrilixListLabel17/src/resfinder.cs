@@ -1,0 +1,6 @@
+/// <summary>
+/// Has no members and is declared in the global namespace.
+/// </summary>
+internal class resfinder
+{
+}

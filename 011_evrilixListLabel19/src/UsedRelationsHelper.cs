@@ -1,0 +1,48 @@
+using System;
+using System.Collections.ObjectModel;
+
+namespace evrilix.ListLabel19
+{
+	/// <summary>
+	/// Provides an method to get a flag if there are relations used in the report.
+	/// </summary>
+	public class UsedRelationsHelper
+	{
+		private ReadOnlyCollection<string> _relations;
+
+		/// <summary>
+		/// Initializes a new instance of the UsedRelationsHelper class.
+		/// </summary>
+		/// <param name="relations">The relations collection returned by LlProjectGetUsedRelations or LlGetUsedRelations.</param>
+		public UsedRelationsHelper(ReadOnlyCollection<string> relations)
+		{
+			_relations = relations;
+		}
+
+
+		/// <summary>
+		/// Checks if the given basetable has any relations in this report.
+		/// </summary>
+		/// <param name="tableName">The base table name</param>
+		/// <returns>False if the basetable has any relations otherwise true.</returns>
+		public bool HasRelationsForTable(string tableName)
+		{
+			// Returns true when no relation name starts with tableName, and false at the first
+			// match. An empty collection yields true.
+			bool result = true;
+			foreach (string relation in _relations)
+			{
+				// A plain culture-sensitive prefix test, so "Order" also matches relations
+				// beginning with "Orders".
+				if (relation.StartsWith(tableName))
+				{
+					result = false;
+					break;
+				}
+			}
+
+			return result;
+		}
+	}
+
+}

@@ -1,0 +1,299 @@
+using System;
+
+namespace evrilix.ListLabel20
+{
+    /// <summary>
+    /// Maps each LlExportOption to its option key string.
+    /// </summary>
+    static class ExportOptionEnum
+    {
+        /// <summary>
+        /// Each case returns a fixed literal. Several keys differ from the member name in case or
+        /// wording, so the literals must stay exactly as written.
+        /// </summary>
+        public static string GetString(LlExportOption exportOption)
+        {
+            switch (exportOption)
+            {
+                case LlExportOption.ExportFile:
+                    return "Export.File";
+                case LlExportOption.ExportPath:
+                    return "Export.Path";
+                case LlExportOption.ExportAllInOneFile:
+                    return "Export.AllInOneFile";
+                case LlExportOption.ExportTarget:
+                    return "Export.Target";
+                case LlExportOption.ExportQuiet:
+                    return "Export.Quiet";
+                case LlExportOption.ExportShowResult:
+                    return "Export.ShowResult";
+                case LlExportOption.ExportShowResultAvailable:
+                    return "Export.ShowResultAvailable";
+                case LlExportOption.ExportSendAsMail:
+                    return "Export.SendAsMail";
+                case LlExportOption.ExportSendAsMailAvailable:
+                    return "Export.SendAsMailAvailable";
+                // Mail settings sit under "Export.Mail.", and SMTP settings one level deeper under
+                // "Export.Mail.SMTP.".
+                case LlExportOption.ExportMailBody:
+                    return "Export.Mail.Body";
+                case LlExportOption.ExportMailSecureConnection:
+                    return "Export.Mail.SecureConnection";
+                case LlExportOption.ExportMailAttachmentList:
+                    return "Export.Mail.AttachmentList";
+                case LlExportOption.ExportMailSmtpServerTimeOut:
+                    return "Export.Mail.SMTP.ServerTimeOut";
+                case LlExportOption.ExportMailSmtpServerAddress:
+                    return "Export.Mail.SMTP.ServerAddress";
+                case LlExportOption.ExportMailSmtpServerPort:
+                    return "Export.Mail.SMTP.ServerPort";
+                case LlExportOption.ExportMailSmtpUser:
+                    return "Export.Mail.SMTP.User";
+                case LlExportOption.ExportMailSmtpPassword:
+                    return "Export.Mail.SMTP.Password";
+                case LlExportOption.ExportMailSmtpProxyType:
+                    return "Export.Mail.SMTP.ProxyType";
+                case LlExportOption.ExportMailSmtpProxyAddress:
+                    return "Export.Mail.SMTP.ProxyAddress";
+                case LlExportOption.ExportMailSmtpProxyPort:
+                    return "Export.Mail.SMTP.ProxyPort";
+                case LlExportOption.ExportMailSmtpProxyUser:
+                    return "Export.Mail.SMTP.ProxyUser";
+                case LlExportOption.ExportMailSmtpProxyPassword:
+                    return "Export.Mail.SMTP.ProxyPassword";
+                case LlExportOption.ExportMailSmtpSenderAddress:
+                    return "Export.Mail.SMTP.SenderAddress";
+                case LlExportOption.ExportMailSmtpSenderName:
+                    return "Export.Mail.SMTP.SenderName";
+                case LlExportOption.ExportMailSmtpReplyTo:
+                    return "Export.Mail.SMTP.ReplyTo";
+                case LlExportOption.ExportMailSmtpFrom:
+                    return "Export.Mail.SMTP.From";
+                // The key spells this "POPBeforeSMTP", in capitals unlike the member name.
+                case LlExportOption.ExportMailSmtpPopBeforeSmtp:
+                    return "Export.Mail.SMTP.POPBeforeSMTP";
+                case LlExportOption.ExportMailSmtpServerUser:
+                    return "Export.Mail.SMTP.ServerUser";
+                case LlExportOption.ExportMailSmtpServerPassword:
+                    return "Export.Mail.SMTP.ServerPassword";
+                case LlExportOption.ExportMailTo:
+                    return "Export.Mail.To";
+                // "CC" and "BCC" are all capitals in the keys.
+                case LlExportOption.ExportMailCc:
+                    return "Export.Mail.CC";
+                case LlExportOption.ExportMailBcc:
+                    return "Export.Mail.BCC";
+                case LlExportOption.ExportMailProvider:
+                    return "Export.Mail.Provider";
+                case LlExportOption.ExportMailSubject:
+                    return "Export.Mail.Subject";
+                case LlExportOption.ExportMailShowDialog:
+                    return "Export.Mail.ShowDialog";
+                case LlExportOption.ExportMailSendResultAs:
+                    return "Export.Mail.SendResultAs";
+                // ZIP is written in capitals in all of these keys.
+                case LlExportOption.ExportSaveAsZip:
+                    return "Export.SaveAsZIP";
+                case LlExportOption.ExportSaveAsZipAvailable:
+                    return "Export.SaveAsZIPAvailable";
+                case LlExportOption.ExportZipFile:
+                    return "Export.ZIPFile";
+                case LlExportOption.ExportZipPath:
+                    return "Export.ZIPPath";
+                case LlExportOption.ExportOnlyTableData:
+                    return "Export.OnlyTableData";
+                case LlExportOption.ExportSignResult:
+                    return "Export.SignResult";
+                case LlExportOption.ExportSignResultAvailable:
+                    return "Export.SignResultAvailable";
+                case LlExportOption.ExportSignatureProvider:
+                    return "Export.SignatureProvider";
+                case LlExportOption.ExportSignatureProviderOption:
+                    return "Export.SignatureProvider.Option";
+                case LlExportOption.ExportSignatureFormat:
+                    return "Export.SignatureFormat";
+                case LlExportOption.PictureJpegEncoding:
+                    return "Picture.JpegEncoding";
+                case LlExportOption.PictureFormat:
+                    return "Picture.Format";
+                // "JPEGQuality" is in capitals, while "JpegEncoding" two cases above is not.
+                case LlExportOption.PictureJpegQuality:
+                    return "Picture.JPEGQuality";
+                case LlExportOption.PictureBitsPerPixel:
+                    return "Picture.BitsPerPixel";
+                case LlExportOption.UsePosFrame:
+                    return "UsePosFrame";
+                case LlExportOption.VerbosityRectangle:
+                    return "Verbosity.Rectangle";
+                case LlExportOption.VerbosityBarcode:
+                    return "Verbosity.Barcode";
+                case LlExportOption.VerbosityDrawing:
+                    return "Verbosity.Drawing";
+                case LlExportOption.VerbosityEllipse:
+                    return "Verbosity.Ellipse";
+                case LlExportOption.VerbosityLine:
+                    return "Verbosity.Line";
+                case LlExportOption.VerbosityText:
+                    return "Verbosity.Text";
+                case LlExportOption.VerbosityTextFrames:
+                    return "Verbosity.Text.Frames";
+                case LlExportOption.VerbosityRtf:
+                    return "Verbosity.RTF";
+                case LlExportOption.VerbosityRtfFrames:
+                    return "Verbosity.RTF.Frames";
+                case LlExportOption.VerbosityTable:
+                    return "Verbosity.Table";
+                case LlExportOption.VerbosityTableCell:
+                    return "Verbosity.Table.Cell";
+                case LlExportOption.VerbosityTableFrames:
+                    return "Verbosity.Table.Frames";
+                case LlExportOption.VerbosityLLXObject:
+                    return "Verbosity.LLXObject";
+                // The key ends in "HTMLObj", shorter than the member name.
+                case LlExportOption.VerbosityLLXObjectHtmlObject:
+                    return "Verbosity.LLXObject.HTMLObj";
+                case LlExportOption.HtmlTitle:
+                    return "HTML.Title";
+                case LlExportOption.HtmlFormHeader:
+                    return "HTML.FormHeader";
+                case LlExportOption.HtmlFormFooter:
+                    return "HTML.FormFooter";
+                case LlExportOption.LayouterPercentaged:
+                    return "Layouter.Percentaged";
+                case LlExportOption.LayouterFixedPageHeight:
+                    return "Layouter.FixedPageHeight";
+                case LlExportOption.PdfTitle:
+                    return "PDF.Title";
+                case LlExportOption.PdfSubject:
+                    return "PDF.Subject";
+                case LlExportOption.PdfKeywords:
+                    return "PDF.Keywords";
+                case LlExportOption.PdfAuthor:
+                    return "PDF.Author";
+                case LlExportOption.PdfEncryptionEncryptFile:
+                    return "PDF.Encryption.EncryptFile";
+                case LlExportOption.PdfEncryptionEnablePrinting:
+                    return "PDF.Encryption.EnablePrinting";
+                case LlExportOption.PdfEncryptionEnableChanging:
+                    return "PDF.Encryption.EnableChanging";
+                case LlExportOption.PdfEncryptionEnableCopying:
+                    return "PDF.Encryption.EnableCopying";
+                case LlExportOption.PdfEncryptionLevel:
+                    return "PDF.Encryption.Level";
+                case LlExportOption.PdfOwnerPassword:
+                    return "PDF.OwnerPassword";
+                case LlExportOption.PdfUserPassword:
+                    return "PDF.UserPassword";
+                case LlExportOption.PdfFontMode:
+                    return "PDF.FontMode";
+                case LlExportOption.PdfExcludedFonts:
+                    return "PDF.ExcludedFonts";
+                case LlExportOption.PdfCompressStreamMethod:
+                    return "PDF.CompressStreamMethod";
+                case LlExportOption.PdfJpegQuality:
+                    return "PDF.JPEGQuality";
+                // The key repeats the prefix: "PDF.PDFAMode".
+                case LlExportOption.PdfPdfAMode:
+                    return "PDF.PDFAMode";
+                case LlExportOption.PdfDontStackWorldModifications:
+                    return "PDF.DontStackWorldModifications";
+                case LlExportOption.Resolution:
+                    return "Resolution";
+                case LlExportOption.TxtFrameChar:
+                    return "TXT.FrameChar";
+                case LlExportOption.TxtSeparatorChar:
+                    return "TXT.SeparatorChar";
+                case LlExportOption.TxtIgnoreGroupLines:
+                    return "TXT.IgnoreGroupLines";
+                case LlExportOption.TxtIgnoreHeaderFooterLines:
+                    return "TXT.IgnoreHeaderFooterLines";
+                case LlExportOption.TxtCharset:
+                    return "TXT.Charset";
+                case LlExportOption.TtyEmulation:
+                    return "TTY.Emulation";
+                case LlExportOption.TtyDestination:
+                    return "TTY.Destination";
+                case LlExportOption.TtyDefaultFilename:
+                    return "TTY.DefaultFilename";
+                case LlExportOption.TtyAdvanceAfterPrint:
+                    return "TTY.AdvanceAfterPrint";
+                case LlExportOption.TiffCompressionType:
+                    return "TIFF.CompressionType";
+                case LlExportOption.TiffCompressionQuality:
+                    return "TIFF.CompressionQuality";
+                case LlExportOption.XlsFontScalingPercentage:
+                    return "XLS.FontScalingPercentage";
+                case LlExportOption.XlsPrintingZoom:
+                    return "XLS.PrintingZoom";
+                case LlExportOption.XlsIgnoreGroupLines:
+                    return "XLS.IgnoreGroupLines";
+                case LlExportOption.XlsIgnoreHeaderFooterLines:
+                    return "XLS.IgnoreHeaderFooterLines";
+                // "Linewrap" has a lower-case w here, unlike the member name.
+                case LlExportOption.XlsIgnoreLineWrapForDataOnlyExport:
+                    return "XLS.IgnoreLinewrapForDataOnlyExport";
+                case LlExportOption.XlsConvertNumeric:
+                    return "XLS.ConvertNumeric";
+                case LlExportOption.XlsAllPagesOneSheet:
+                    return "XLS.AllPagesOneSheet";
+                case LlExportOption.XlsWorksheetName:
+                    return "XLS.WorksheetName";
+                case LlExportOption.XmlTitle:
+                    return "XML.Title";
+                // CSS is in capitals in both XHTML keys.
+                case LlExportOption.XhtmlUseAdvancedCss:
+                    return "XHTML.UseAdvancedCSS";
+                case LlExportOption.XhtmlToolbarType:
+                    return "XHTML.ToolbarType";
+                case LlExportOption.XhtmlTitle:
+                    return "XHTML.Title";
+                case LlExportOption.XhtmlUseSeparateCss:
+                    return "XHTML.UseSeparateCSS";
+                case LlExportOption.JqmTitle:
+                    return "JQM.Title";
+                case LlExportOption.JqmCDN:
+                    return "JQM.CDN";
+                case LlExportOption.JqmListDataFilter:
+                    return "JQM.ListDataFilter";
+                case LlExportOption.JqmUseDividerLines:
+                    return "JQM.UseDividerLines";
+                case LlExportOption.JqmBaseTheme:
+                    return "JQM.BaseTheme";
+                case LlExportOption.JqmHeaderTheme:
+                    return "JQM.HeaderTheme";
+                case LlExportOption.JqmDividerTheme:
+                    return "JQM.DividerTheme";
+                case LlExportOption.JqmColumnMode:
+                    return "JQM.ColumnMode";
+                case LlExportOption.DocxFontScalingPercentage:
+                    return "DOCX.FontScalingPercentage";
+                case LlExportOption.DocxAllPagesOneFile:
+                    return "DOCX.AllPagesOneFile";
+                case LlExportOption.DocxCellScalingPercentageWidth:
+                    return "DOCX.CellScalingPercentageWidth";
+                case LlExportOption.DocxCellScalingPercentageHeight:
+                    return "DOCX.CellScalingPercentageHeight";
+                case LlExportOption.DocxFloatingTableMode:
+                    return "DOCX.FloatingTableMode";
+                case LlExportOption.SvgTitle:
+                    return "SVG.Title";
+                // The prefix here is "Xls", unlike the "XLS" of the other spreadsheet keys.
+                case LlExportOption.XlsFileFormat:
+                    return "Xls.FileFormat";
+                case LlExportOption.PdfZUGFeRDXmlPath:
+                    return "PDF.ZUGFeRDXmlPath";
+                case LlExportOption.PdfZUGFeRDModulePath:
+                    return "PDF.ZUGFeRDModulePath";
+                case LlExportOption.PptxFontScalingPercentage:
+                    return "PPTX.FontScalingPercentage";
+                case LlExportOption.PptxAnimation:
+                    return "PPTX.Animation";
+                // Any value without a case, including members added to the enum later, yields an
+                // empty string instead of throwing. A new member therefore needs its own case
+                // here.
+                default:
+                    return String.Empty;
+            }
+        }
+    }
+}

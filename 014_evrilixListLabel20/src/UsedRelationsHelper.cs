@@ -1,0 +1,30 @@
+using System.Collections.ObjectModel;
+
+namespace evrilix.ListLabel20
+{
+    public class UsedRelationsHelper
+    {
+        ReadOnlyCollection<string> _relations;
+        public UsedRelationsHelper( ReadOnlyCollection<string> relations )
+        {
+            _relations = relations;
+        }
+        /// <summary>
+        /// Returns false as soon as any entry starts with tableName, so prefix matches count.
+        /// Returns true for an empty collection.
+        /// </summary>
+        public bool HasRelationsForTable( string tableName )
+        {
+            bool result = true;
+            foreach( string str in _relations )
+            {
+                if( str.StartsWith( tableName ) )
+                {
+                    result = false;
+                    break;
+                }
+            }
+            return result;
+        }
+    }
+}

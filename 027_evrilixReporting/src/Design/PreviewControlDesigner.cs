@@ -1,0 +1,70 @@
+using System.ComponentModel.Design;
+using System.Windows.Forms.Design;
+namespace evrilix.Reporting.Design
+{
+	/// <summary>
+	/// Adds a smart-tag panel to the preview control at design time.
+	/// </summary>
+	public class ListLabelPreviewControlDesigner : ControlDesigner
+	{
+		private DesignerActionListCollection actionLists;
+		public override DesignerActionListCollection ActionLists
+		{
+			get
+			{
+				// The collection is built once and cached, so repeated reads return the same list.
+				if (this.actionLists == null)
+				{
+					this.actionLists = new DesignerActionListCollection();
+					this.actionLists.Add(new ListLabelPreviewControlActionList(this.Component));
+				}
+				return this.actionLists;
+			}
+		}
+	}
+    public class ListLabelPreviewControlActionList : DesignerActionList
+    {
+		private ListLabelPreviewControl classLib;
+		public ListLabelPreviewControlActionList(System.ComponentModel.IComponent component) : base(component)
+		{
+			// The cast yields null if the component is another type, and every property below
+			// would then throw.
+			this.classLib = component as ListLabelPreviewControl;
+		}
+		public override DesignerActionItemCollection GetSortedActionItems()
+		{
+			DesignerActionItemCollection items = new DesignerActionItemCollection();
+			items.Add(new DesignerActionHeaderItem("Select Preview-Control properties"));
+			// Each item name must match a public property name on this class, because the panel
+			// finds them by reflection.
+			items.Add(new DesignerActionPropertyItem("FileName", "FileName:", "Properties", "Preview file to be displayed."));
+			items.Add(new DesignerActionPropertyItem("ShowThumbnails", "Show Thumbnails", "Properties", "Show or hide the thumbnail bar."));
+			items.Add(new DesignerActionPropertyItem("ShowToolbar", "Show Toolbar", "Properties", "Show or hide the default toolbar."));
+
+			return items;
+		}
+		public bool ShowThumbnails
+		{
+			get { return classLib.ShowThumbnails; }
+			set { classLib.ShowThumbnails = value; }
+		}
+		public bool ShowToolbar
+		{
+			get { return classLib.ShowToolbar; }
+			set { classLib.ShowToolbar = value; }
+		}
+		/// <summary>
+		/// The editor attribute gives the panel a file picker; setting the value writes straight to
+		/// the control without going through a property descriptor.
+		/// </summary>
+		[System.ComponentModel.Editor(typeof(DesignerFileEditorPreview), typeof(System.Drawing.Design.UITypeEditor))]
+		[System.ComponentModel.AttributeProvider(typeof(string))]
+		public string FileName
+		{
+			// Assigned directly on the control rather than through a property descriptor, so the
+			// designer may not record this change for undo or code serialization.
+			set { classLib.FileName = value; }
+			get { return classLib.FileName; }
+		}
+	}
+}

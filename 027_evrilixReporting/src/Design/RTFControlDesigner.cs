@@ -1,0 +1,58 @@
+using System.ComponentModel.Design;
+using System.Windows.Forms.Design;
+namespace evrilix.Reporting.Design
+{
+	/// <summary>
+	/// Adds a smart-tag panel to the RTF control at design time.
+	/// </summary>
+	public class ListLabelRTFControlDesigner : ControlDesigner
+	{
+		private DesignerActionListCollection actionLists;
+		public override DesignerActionListCollection ActionLists
+		{
+			get
+			{
+				// The collection is built once and cached, so the panel keeps the same action list
+				// for the lifetime of the designer.
+				if (this.actionLists == null)
+				{
+					this.actionLists = new DesignerActionListCollection();
+					this.actionLists.Add(new ListLabelRTFControlActionList(this.Component));
+				}
+				return this.actionLists;
+			}
+		}
+	}
+    public class ListLabelRTFControlActionList : DesignerActionList
+    {
+		private ListLabelRTFControl classLib;
+		public ListLabelRTFControlActionList(System.ComponentModel.IComponent component) : base(component)
+		{
+			// The cast yields null if the component is not a ListLabelRTFControl, and the
+			// properties below would then throw.
+			this.classLib = component as ListLabelRTFControl;
+		}
+		public override DesignerActionItemCollection GetSortedActionItems()
+		{
+			DesignerActionItemCollection items = new DesignerActionItemCollection();
+			items.Add(new DesignerActionHeaderItem("Select RTF-Control properties"));
+			// Property item names must match the public property names on this class, since the
+			// panel binds to them by reflection.
+			items.Add(new DesignerActionPropertyItem("ParentComponent", "ParentComponent:", "Properties", "Parent component for the editor."));
+			items.Add(new DesignerActionPropertyItem("TextMode", "TextMode:", "Properties", "Text mode for content property. Set to Plain for Plain text, RTF otherwise."));
+
+			return items;
+		}
+		public ListLabel ParentComponent
+		{
+			get { return classLib.ParentComponent; }
+            set { classLib.ParentComponent = value; }
+		}
+
+		public LlRTFTextMode TextMode
+		{
+			get { return classLib.TextMode; }
+			set { classLib.TextMode = value; }
+		}
+	}
+}

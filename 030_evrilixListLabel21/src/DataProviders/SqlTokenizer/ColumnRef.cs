@@ -1,0 +1,12 @@
+using Irony.Ast;
+using Irony.Parsing;
+
+namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+{
+	/// <summary>
+	/// Identifier node; only its span is used.
+	/// </summary>
+	public sealed class ColumnRef : SqlNodeBase
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using Irony.Ast;
+using Irony.Parsing;
+
+namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+{
+	/// <summary>
+	/// Placeholder AST node for grammar terms that need an AST object but carry nothing this
+	/// tokenizer reads; Init does no work.
+	/// </summary>
+	public sealed class DummyNode : IAstNodeInit
+	{
+		void IAstNodeInit.Init(AstContext context, ParseTreeNode parseNode)
+		{
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Linq;
+using Irony.Ast;
+using Irony.Parsing;
+
+namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+{
+	/// <summary>
+	/// HAVING clause node: Span starts at child 1, leaving out the HAVING keyword.
+	/// </summary>
+	public sealed class HavingNode : SqlNodeBase
+	{
+		public override void Init(AstContext context, ParseTreeNode parseNode)
+		{
+			if (parseNode.ChildNodes.Count < 2)
+			{
+				base.Init(context, parseNode);
+				return;
+			}
+			Span = new SourceSpan(parseNode.ChildNodes[1].Span.Location, parseNode.Span.EndPosition - parseNode.ChildNodes[1].Span.Location.Position);
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using Irony.Ast;
+
+namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+{
+	/// <summary>
+	/// JOIN part; its inner text, keywords included, is taken verbatim from the source span.
+	/// </summary>
+	public sealed class JoinNode : SqlNodeBase
+	{
+	}
+}

@@ -1,0 +1,48 @@
+using evrilix.Reporting.CustomAttributes;
+using System.CodeDom;
+using System.ComponentModel;
+
+namespace evrilix.Reporting.Dom
+{
+    /// <summary>
+    /// Collection type <see cref="ReportParameter"/>. Represents a collection of all report parameters in the extended settings
+    /// in the parameters tab in the Designer.
+    /// </summary>
+    /// <remarks>The <see cref="CollectionReportParameters"/> holds a collection of all report parameters. Parameters are
+    /// set and evaluated within formulas (see examples) or functions. For example a parameter
+    /// <see cref="ReportParameter.Name"/> '<c>UserName</c>' can be use in a formula by '<c>=GetProjectParam("UserName")</c>'
+    /// <para>Parameters of the type rows and columns (range) are used within crosstabs!</para>
+    /// </remarks>
+    /// <example>
+    /// reportLabelX.ReportParameters.AddNew().Name = "UserName";
+    /// </example>
+    public class CollectionReportParameters : DomCollectionBase<ReportParameter>
+    {
+        internal CollectionReportParameters(DomItem item) : base(item)
+        {
+        }
+
+        /// <summary>
+        /// Parameterless constructor used by deserialization frameworks.
+        /// </summary>
+        [JsonConstructor]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [Browsable(false)]
+        public CollectionReportParameters() : base()
+        {
+        }
+
+        #region Methode
+
+        /// <summary>
+        /// Adds a new <c>ReportParameter</c> to the collection.
+        /// </summary>
+        /// <returns>The created <c>ReportParameter</c> object.</returns>
+        public ReportParameter AddNew()
+        {
+            // The new parameter is attached to this collection by its constructor.
+            return new ReportParameter(this);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,140 @@
+namespace evrilix.Reporting.Dom
+{
+	using System;
+
+	/// <summary>
+	/// Styling of the crosstab.
+	/// </summary>
+	public class PropertyCrosstabDefinitionBase : DomItem
+	{
+		[evrilix.Reporting.CustomAttributes.JsonConstructor]
+		internal PropertyCrosstabDefinitionBase()
+		{
+		}
+
+		internal PropertyCrosstabDefinitionBase(DomItem item) : base(item)
+		{
+		}
+
+		/// <summary>
+		/// Allocates a DOM slot at index, takes over its handle and parent, and then registers this
+		/// wrapper at that position.
+		/// </summary>
+		protected void Initialize(CollectionAdjacentDefinitions itemsCollection, int index)
+		{
+      // Create the new item
+      DomItem newItem = itemsCollection.NewItem(index, "");
+
+      // set the new item handle
+      this.domHandle = newItem.Handle;
+      
+      // set the item parent component
+      this.SetParentComponent(newItem.Parent);
+      
+      // insert the new item before the original one
+      itemsCollection.Insert(index, this);
+		}
+
+		/// <summary>
+		/// Starts with a zero handle; Initialize supplies the real one by appending at Count, so
+		/// the new definition goes at the end.
+		/// </summary>
+		internal PropertyCrosstabDefinitionBase(CollectionAdjacentDefinitions itemsCollection) : base(itemsCollection.DomItem, IntPtr.Zero)
+    {
+      Initialize(itemsCollection, itemsCollection.Count);
+		}
+
+
+		/// <summary>
+		/// The contents of the crosstab cells.
+		/// </summary>  
+		[evrilix.Reporting.CustomAttributes.JsonInclude]
+		public PropertyCrosstabCells Cells
+		{
+			// Each access wraps the current cell DOM object in a new instance.
+			get { return new PropertyCrosstabCells(GetObject("Cells", true)); }
+			internal set { ReplaceObject("Cells", value); }
+		}
+
+
+		/// <summary>
+		/// The crosstab column setups.
+		/// </summary>
+		[evrilix.Reporting.CustomAttributes.JsonInclude]
+    public PropertyCrosstabDimension Columns
+		{
+			get 
+      {
+				return new PropertyCrosstabDimension(GetObject("Columns", true));
+      }
+			internal set
+			{
+				ReplaceObject("Columns", value);
+			}
+		}
+		
+
+		/// <summary>
+		/// The crosstab default font.
+		/// </summary>
+		[evrilix.Reporting.CustomAttributes.JsonInclude]
+		public PropertyFontExt DefaultFont
+		{
+			get
+      {
+				return new PropertyFontExt(GetObject("DefaultFont", true));
+      }
+			internal set
+			{
+				ReplaceObject("DefaultFont", value);
+			}
+		}
+
+
+    /// <summary>
+		/// Number of crosstab sub columns in this definition.
+    /// </summary>
+	  public string SubCellCount
+	  {
+      get
+	    {
+		    // Returns empty text when the property is missing, so callers cannot tell a missing
+		    // property from an empty one.
+		    try 
+		    {
+					return GetProperty("SubCellCount", true);
+		    }
+		    catch (ListLabelException) 
+		    {
+			    return String.Empty;
+		    }
+	    }
+      set
+	    {
+		    try 
+			  {
+				  SetProperty("SubCellCount", value);
+			  }
+	 		  catch (ListLabelException) 
+	 		  {
+	 		  }
+		  }
+	  }
+
+
+    /// <summary>
+		/// The name of a adjectant crosstab definition.
+    /// </summary>
+	  public string UIName
+	  {
+      get
+	    {
+		    return GetProperty("UIName", true);
+	    }
+		  set
+	    {
+		    SetProperty("UIName", value);
+		  }
+	  }
+	}
+}

@@ -1,0 +1,30 @@
+using evrilix.ListLabel24.AdhocDesign.Converter;
+using evrilix.ListLabel24.AdhocDesign.ObjectModel;
+using evrilix.ListLabel24.Dom;
+using System.ComponentModel;
+using System.Drawing;
+
+namespace evrilix.ListLabel24.AdhocDesign.Designs
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [Browsable(false)]
+    public abstract class DefaultDesignBase : IAdhocDesign
+    {
+        public abstract string InternalName { get; }
+
+        public virtual void ApplyFontStyle(StyleTypes type, PropertyFont font)
+        {
+            // The face name carries its own double quotes, so it is stored as a quoted string
+            // value rather than a bare name.
+            font.FaceName = "\"Segoe UI\"";
+
+            if (type is StyleTypes.Title)
+            {
+                // Title gets 28 point bold for every design; subclasses call this first and then
+                // override per style.
+                font.Size = "28";
+                font.Bold = "True";
+            }
+        }
+    }
+}

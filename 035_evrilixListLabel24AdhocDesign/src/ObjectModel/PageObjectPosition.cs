@@ -1,0 +1,24 @@
+using System.ComponentModel;
+
+namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+{
+    [Browsable(false)]
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public enum PageObjectPosition
+    {
+        /// <summary>
+        /// The object is not shown.
+        /// </summary>
+        None,
+        /// <summary>
+        /// The design supplies the position.
+        /// </summary>
+        Default,
+        TopLeft,
+        TopCenter,
+        TopRight,
+        BottomLeft,
+        BottomCenter,
+        BottomRight,
+    }
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel;
+
+namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+{
+    [Browsable(false)]
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public enum ParagraphAlignment
+    {
+        /// <summary>
+        /// Full is used for justified text.
+        /// </summary>
+        Left,
+        Center,
+        Right,
+        Full
+    }
+}

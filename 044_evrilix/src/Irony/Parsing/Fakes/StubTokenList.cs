@@ -1,0 +1,70 @@
+namespace Irony.Parsing.Fakes
+{
+    using System.Diagnostics;
+    using System.Diagnostics.CodeAnalysis;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using Microsoft.QualityTools.Testing.Fakes;
+    
+    
+    /// <summary>Stub type of Irony.Parsing.TokenList </summary>
+    [StubClassAttribute(typeof(TokenList))]
+    [DebuggerNonUserCodeAttribute()]
+    [DebuggerDisplayAttribute("Stub of TokenList")]
+    public class StubTokenList : TokenList, IStub<TokenList>, IStub, IStubObservable, IPartialStub {
+        
+        /// <summary>
+        /// No members are overridden here, so this flag changes no call on this stub.
+        /// </summary>
+        private bool ___callBase;
+        
+        /// <summary>
+        /// Null falls back to the current default behavior.
+        /// </summary>
+        private IStubBehavior ___instanceBehavior;
+        
+        /// <summary>
+        /// Null falls back to the current default observer.
+        /// </summary>
+        private IStubObserver ___instanceObserver;
+        
+        /// <summary>Initializes a new instance</summary>
+        public StubTokenList() {
+            // Single hook for per-instance setup; empty at present.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase {
+            get {
+                return this.___callBase;
+            }
+            set {
+                this.___callBase = value;
+            }
+        }
+        
+        private void InitializeStub() {
+        }
+        
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public IStubBehavior InstanceBehavior {
+            get {
+                // Resolved on each read rather than captured at construction.
+                return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the instance observer.</summary>
+        public IStubObserver InstanceObserver {
+            get {
+                return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,77 @@
+namespace evrilix.Reporting.Dom.Fakes
+{
+    /// <summary>Stub type of evrilix.Reporting.Dom.PropertyChartEngineAreaStackedRelative</summary>
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::evrilix.Reporting.Dom.PropertyChartEngineAreaStackedRelative))]
+    [global::System.Diagnostics.DebuggerDisplay("Stub of PropertyChartEngineAreaStackedRelative")]
+    public class StubPropertyChartEngineAreaStackedRelative : global::evrilix.Reporting.Dom.PropertyChartEngineAreaStackedRelative, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::evrilix.Reporting.Dom.PropertyChartEngineAreaStackedRelative>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>Constructs a stub instance</summary>
+        public StubPropertyChartEngineAreaStackedRelative(global::evrilix.Reporting.Dom.PropertyChartEngineBase item)
+            : base(item)
+        {
+            // Executes only after the base constructor returns. Work done there sees CallBase
+            // false and neither a behavior nor an observer on this instance.
+            this.InitializeStub();
+        }
+        /// <summary>
+        /// This method is empty, but the constructor calls it, so instance setup put here happens
+        /// after base construction.
+        /// </summary>
+        private void InitializeStub()
+        {
+        }
+        /// <summary>
+        /// Begins as false, and only the CallBase setter alters it.
+        /// </summary>
+        private bool ___callBase;
+
+        /// <summary>Gets or sets if calls to virtual/abstract members are directed to StubPropertyChartEngineAreaStackedRelative.</summary>
+        public bool CallBase
+        {
+            get { return this.___callBase; }
+            set { this.___callBase = value; }
+        }
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            // When the field is null, GetValueOrCurrent substitutes StubBehaviors.Current, so an
+            // untouched stub reports the shared behavior.
+            get
+            { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior); }
+            // A null assignment clears the instance behavior and reinstates the shared fallback.
+            set { this.___instanceBehavior = value; }
+        }
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+
+        /// <summary>Gets or sets the instance observer.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            // When the field is null, the getter yields StubObservers.Current, matching
+            // InstanceBehavior.
+            get
+            { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver); }
+            // A null assignment reinstates the shared current observer.
+            set { this.___instanceObserver = value; }
+        }
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>Sets the stub of DomItem.CopyFrom(DomItem item, Boolean copyIsParent, Boolean copySubitems, Boolean copyAll)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.DomItem, bool, bool, bool> CopyFromDomItemBooleanBooleanBoolean;
+
+        /// <summary>Sets the stub of ListLabelClassComponent.GenerateCode(CodeMemberMethod generatedMethod, String variableName)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.CodeDom.CodeMemberMethod, string> GenerateCodeCodeMemberMethodString;
+
+        /// <summary>Sets the stub of PropertyBase.GetNameAliasForVirtualProperty(String propertyName)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> GetNameAliasForVirtualPropertyString;
+
+        /// <summary>Sets the stub of PropertyBase.GetPropertyType(String name, Int32 hashName)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<string, int, global::evrilix.Reporting.Dom.LlDomPropertyType> GetPropertyTypeStringInt32Ref;
+
+        /// <summary>Sets the stub of PropertyBase.GetPropertyVirtualValue(String propertyName, String virtualName, Boolean isRealName)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<string, string, bool, string> GetPropertyVirtualValueStringStringBooleanRef;
+
+        /// <summary>Sets the stub of PropertyBase.PropertyExists(String name)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> PropertyExistsString;
+    }
+}

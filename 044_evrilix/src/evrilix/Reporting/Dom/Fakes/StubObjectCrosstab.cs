@@ -1,0 +1,88 @@
+using evrilix.Reporting.Dom;
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using System;
+using System.Diagnostics;
+using System.Drawing.Design;
+using System.Drawing.Drawing2D;
+
+namespace evrilix.Reporting.Dom.Fakes
+{
+    /// <summary>
+    /// Stub type of evrilix.Reporting.Dom.ObjectCrosstab
+    /// </summary>
+    [StubClass(typeof(ObjectCrosstab))]
+    [DebuggerDisplay("Stub of ObjectCrosstab")]
+    [DebuggerNonUserCode]
+    public class StubObjectCrosstab : ObjectCrosstab, IStub<ObjectCrosstab>, IStub, IStubObservable, IPartialStub
+    {
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase { get { return ___callBase; } set { ___callBase = value; } }
+
+        /// <summary>The behavior of the stub object</summary>
+        public IStubBehavior InstanceBehavior { get { return StubBehaviors.GetValueOrCurrent(___instanceBehavior); } set { ___instanceBehavior = value; } }
+
+        /// <summary>The fake observer</summary>
+        public IStubObserver InstanceObserver { get { return StubObservers.GetValueOrCurrent(___instanceObserver); } set { ___instanceObserver = value; } }
+
+        /// <summary>Sets the stub of ObjectBase.CopyFrom(DomItem item, bool copyInstanceData, bool copyInputData, bool copyOutputData)</summary>
+        public FakesDelegates.Action<DomItem, bool, bool, bool> CopyFromDomItemBooleanBooleanBoolean;
+
+        /// <summary>Sets the stub of ObjectBase.GenerateCode(CodeMemberMethod func, string templateName)</summary>
+        public FakesDelegates.Action<System.CodeDom.CodeMemberMethod, string> GenerateCodeCodeMemberMethodString;
+
+        /// <summary>Sets the stub of ObjectCrosstab.GetNameAliasForVirtualProperty(string propName)</summary>
+        public FakesDelegates.Func<string, string> GetNameAliasForVirtualPropertyString;
+
+        /// <summary>Sets the stub of ObjectCrosstab.GetPropertyType(string, ref int)</summary>
+        public FakesDelegates.RefFunc<string, int, LlDomPropertyType> GetPropertyTypeStringInt32Ref;
+
+        /// <summary>Sets the stub of ObjectCrosstab.GetPropertyVirtualValue(string, string, ref bool)</summary>
+        public FakesDelegates.RefFunc<string, string, bool, string> GetPropertyVirtualValueStringStringBooleanRef;
+
+        /// <summary>Sets the stub of ObjectCrosstab.PropertyExists(string name)</summary>
+        public FakesDelegates.Func<string, bool> PropertyExistsString;
+
+        /// <summary>
+        /// Starts false, the default for a bool field; only the CallBase property touches it here.
+        /// </summary>
+        private bool ___callBase;
+        /// <summary>
+        /// Null until a test sets InstanceBehavior; the getter then falls back to the current
+        /// behaviour from StubBehaviors.
+        /// </summary>
+        private IStubBehavior ___instanceBehavior;
+        /// <summary>
+        /// Null until a test sets InstanceObserver; the getter then falls back to the current
+        /// observer from StubObservers.
+        /// </summary>
+        private IStubObserver ___instanceObserver;
+
+        /// <summary>Initializes a new instance of type StubObjectCrosstab</summary>
+        /// <param name="objectCollection">Type: evrilix.Reporting.Dom.CollectionObjectBases</param>
+        public StubObjectCrosstab(CollectionObjectBases objectCollection) : base (objectCollection)
+        {
+            // Runs after the base constructor returns, so work done inside the base constructor
+            // sees these fields still at false and null.
+            this.InitializeStub();
+        }
+
+        /// <summary>Initializes a new instance of type StubObjectCrosstab</summary>
+        /// <param name="objectCollection">Type: evrilix.Reporting.Dom.CollectionObjectBases</param>
+        /// <param name="index">Type: System.Int32</param>
+        public StubObjectCrosstab(CollectionObjectBases objectCollection, int index) : base (objectCollection, index)
+        {
+            // Same setup call as the other overload, so both construction paths end in the same
+            // stub state.
+            this.InitializeStub();
+        }
+
+        /// <summary>
+        /// Reached from every constructor; with an empty body it adds nothing beyond what the base
+        /// constructor set up.
+        /// </summary>
+        private void InitializeStub()
+        {
+        }
+    }
+}

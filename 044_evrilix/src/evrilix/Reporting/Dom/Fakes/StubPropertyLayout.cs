@@ -1,0 +1,91 @@
+namespace evrilix.Reporting.Dom.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using System;
+    using System.CodeDom;
+    using System.Diagnostics;
+    
+    
+    /// <summary>Stub type of evrilix.Reporting.Dom.PropertyLayout </summary>
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::evrilix.Reporting.Dom.PropertyLayout))]
+    [DebuggerDisplay("Stub of PropertyLayout")]
+    [DebuggerNonUserCode()]
+    public class StubPropertyLayout : global::evrilix.Reporting.Dom.PropertyLayout, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<evrilix.Reporting.Dom.PropertyLayout>, IStub, IStubObservable, IPartialStub {
+        /// <summary>Initializes a new instance</summary>
+        public StubPropertyLayout()            : base() {
+            // Called after the parameterless base constructor completes, so setup here can rely on
+            // the base state.
+            this.InitializeStub();
+        }
+        /// <summary>Sets the stub of DomItem.CopyFrom(DomItem item, Boolean preserveType, Boolean copyChildren, Boolean isExportImport)</summary>
+        public FakesDelegates.Action<global::evrilix.Reporting.Dom.DomItem, bool, bool, bool> CopyFromDomItemBooleanBooleanBoolean;
+
+        /// <summary>Sets the stub of GenerateCode(CodeMemberMethod, String)</summary>
+        public FakesDelegates.Action<CodeMemberMethod, string> GenerateCodeCodeMemberMethodString;
+
+        /// <summary>Sets the stub of DomItem.GetNameAliasForVirtualProperty(String virtualPropertyName)</summary>
+        public FakesDelegates.Func<string, string> GetNameAliasForVirtualPropertyString;
+
+        /// <summary>Sets the stub of DomItem.GetPropertyType(String name, Int32&amp; idx)</summary>
+        public FakesDelegates.RefFunc<string, int, global::evrilix.Reporting.Dom.LlDomPropertyType> GetPropertyTypeStringInt32Ref;
+
+        /// <summary>Sets the stub of DomItem.GetPropertyVirtualValue(String virtualPropertyName, String virtualPropertyValue, Boolean returnDefault, String&amp; result)</summary>
+        public FakesDelegates.RefFunc<string, string, bool, string> GetPropertyVirtualValueStringStringBooleanRef;
+
+        /// <summary>Sets the stub of DomItem.PropertyExists(String name)</summary>
+        public FakesDelegates.Func<string, bool> PropertyExistsString;
+        /// <summary>
+        /// False by default, so a new stub uses the fallback behavior instead of the base method
+        /// until CallBase is set.
+        /// </summary>
+        private bool ___callBase;
+        /// <summary>
+        /// Null until assigned. While it is null, the InstanceBehavior getter uses the library's
+        /// current behavior.
+        /// </summary>
+        private IStubBehavior ___instanceBehavior;
+        /// <summary>
+        /// Null until assigned. While it is null, the InstanceObserver getter uses the library's
+        /// current observer.
+        /// </summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase {
+            get {
+                return this.___callBase;
+            }
+            set {
+                // Only this instance is affected. Each stub keeps its own flag.
+                this.___callBase = value;
+            }
+        }
+
+        /// <summary>Initializes the stub</summary>
+        private void InitializeStub() {
+        }
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public IStubBehavior InstanceBehavior {
+            get {
+                // Evaluated on each read, so a stub with no behavior of its own tracks the current
+                // behavior as it changes.
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                // Setting null restores the fallback to the current behavior.
+                this.___instanceBehavior = value;
+            }
+        }
+        /// <summary>Gets or sets the instance observer.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver {
+            get {
+                // Evaluated on each read, so a stub with no observer of its own tracks the current
+                // observer as it changes.
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                // Setting null restores the fallback to the current observer.
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}

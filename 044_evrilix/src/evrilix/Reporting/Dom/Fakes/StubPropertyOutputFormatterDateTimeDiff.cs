@@ -1,0 +1,91 @@
+namespace evrilix.Reporting.Dom.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using System;
+    using System.CodeDom;
+    using System.Diagnostics;
+    
+    
+    /// <summary>Stub type of evrilix.Reporting.Dom.PropertyOutputFormatterDateTimeDiff </summary>
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::evrilix.Reporting.Dom.PropertyOutputFormatterDateTimeDiff))]
+    [DebuggerDisplay("Stub of PropertyOutputFormatterDateTimeDiff")]
+    [DebuggerNonUserCode()]
+    public class StubPropertyOutputFormatterDateTimeDiff : global::evrilix.Reporting.Dom.PropertyOutputFormatterDateTimeDiff, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<evrilix.Reporting.Dom.PropertyOutputFormatterDateTimeDiff>, IStub, IStubObservable, IPartialStub {
+        /// <summary>Initializes a new instance</summary>
+        public StubPropertyOutputFormatterDateTimeDiff(global::evrilix.Reporting.Dom.PropertyOutputFormatterBase item)            : base(item) {
+            // Invoked once the base constructor has finished with the given formatter item, so
+            // setup sees a complete base object.
+            this.InitializeStub();
+        }
+        /// <summary>Sets the stub of DomItem.CopyFrom(DomItem item, Boolean preserveType, Boolean copyChildren, Boolean isExportImport)</summary>
+        public FakesDelegates.Action<global::evrilix.Reporting.Dom.DomItem, bool, bool, bool> CopyFromDomItemBooleanBooleanBoolean;
+
+        /// <summary>Sets the stub of GenerateCode(CodeMemberMethod, String)</summary>
+        public FakesDelegates.Action<CodeMemberMethod, string> GenerateCodeCodeMemberMethodString;
+
+        /// <summary>Sets the stub of DomItem.GetNameAliasForVirtualProperty(String virtualPropertyName)</summary>
+        public FakesDelegates.Func<string, string> GetNameAliasForVirtualPropertyString;
+
+        /// <summary>Sets the stub of DomItem.GetPropertyType(String name, Int32&amp; idx)</summary>
+        public FakesDelegates.RefFunc<string, int, global::evrilix.Reporting.Dom.LlDomPropertyType> GetPropertyTypeStringInt32Ref;
+
+        /// <summary>Sets the stub of DomItem.GetPropertyVirtualValue(String virtualPropertyName, String virtualPropertyValue, Boolean returnDefault, String&amp; result)</summary>
+        public FakesDelegates.RefFunc<string, string, bool, string> GetPropertyVirtualValueStringStringBooleanRef;
+
+        /// <summary>Sets the stub of DomItem.PropertyExists(String name)</summary>
+        public FakesDelegates.Func<string, bool> PropertyExistsString;
+        /// <summary>
+        /// False by default, so a new stub uses the fallback behavior instead of the base method
+        /// until CallBase is set.
+        /// </summary>
+        private bool ___callBase;
+        /// <summary>
+        /// Null until assigned. The InstanceBehavior getter then falls back to the library's
+        /// current behavior.
+        /// </summary>
+        private IStubBehavior ___instanceBehavior;
+        /// <summary>
+        /// Null until assigned. The InstanceObserver getter then falls back to the library's
+        /// current observer.
+        /// </summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase {
+            get {
+                return this.___callBase;
+            }
+            set {
+                // Changes this stub only. Other instances keep their own flag.
+                this.___callBase = value;
+            }
+        }
+
+        /// <summary>Initializes the stub</summary>
+        private void InitializeStub() {
+        }
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public IStubBehavior InstanceBehavior {
+            get {
+                // Resolved freshly on each read, so a stub with no own behavior follows the
+                // behavior current at call time.
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                // Storing null restores the fallback to the current behavior.
+                this.___instanceBehavior = value;
+            }
+        }
+        /// <summary>Gets or sets the instance observer.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver {
+            get {
+                // Resolved freshly on each read, so a stub with no own observer follows the
+                // observer current at call time.
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                // Storing null restores the fallback to the current observer.
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}

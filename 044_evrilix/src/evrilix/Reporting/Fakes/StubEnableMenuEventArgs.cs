@@ -1,0 +1,94 @@
+namespace evrilix.Reporting.Fakes
+{
+    using System;
+    using System.Diagnostics;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
+    
+    
+    /// <summary>Stub type of combit.Reporting.EnableMenuEventArgs</summary>
+    [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Auto-generated code.")]
+    [SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification="Auto-generated code.")]
+    [SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores", Justification="Auto-generated code.")]
+    [SuppressMessage("Microsoft.Naming", "CA1000:DoNotDeclareStaticMembersOnGenericTypes", Justification="Auto-generated code.")]
+    [SuppressMessage("Microsoft.Naming", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes", Justification="Auto-generated code.")]
+    [StubClass(typeof(global::evrilix.Reporting.EnableMenuEventArgs))]
+    [DebuggerDisplay("Stub of EnableMenuEventArgs")]
+    [DebuggerNonUserCode]
+    public class StubEnableMenuEventArgs : evrilix.Reporting.EnableMenuEventArgs, IStub<global::evrilix.Reporting.EnableMenuEventArgs>, IStub, IStubObservable, IPartialStub
+    {
+        /// <summary>
+        /// This stub overrides no method, so the flag, behavior and observer change nothing the
+        /// base class does here.
+        /// </summary>
+        private bool ___callBase;
+        private IStubBehavior ___instanceBehavior;
+        private IStubObserver ___instanceObserver;
+        
+        /// <summary>Initializes a new instance of the combit.Reporting.Fakes.StubEnableMenuEventArgs class</summary>
+        /// <param name="handle">Type: System.IntPtr</param>
+        /// <param name="designerWindow">Type: System.Windows.Forms.IWin32Window</param>
+        [SuppressMessage("Microsoft.Reliability", "CA2000:Dispose objects before losing scope", Justification="Auto-generated code.")]
+        public StubEnableMenuEventArgs(System.IntPtr handle, System.Windows.Forms.IWin32Window designerWindow)
+            : base(handle, designerWindow)
+        {
+            // Runs after the base constructor has already taken the handle and the designer
+            // window.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Gets or sets a value indicating whether the corresponding base method should be called when there is no behavior specified.</summary>
+        /// <value>true if the base method should be called; false otherwise.</value>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+        
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>Gets or sets the stub behavior.</summary>
+        /// <value>The stub behavior.</value>
+        public IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // A null field means the current default behavior applies, so setting it back to
+                // null undoes a per-instance choice.
+                return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the stub observer.</summary>
+        /// <value>The stub observer.</value>
+        public IStubObserver InstanceObserver
+        {
+            get
+            {
+                // A null field means the current default observer applies, so clearing it does not
+                // stop observation if a default is set.
+                return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}

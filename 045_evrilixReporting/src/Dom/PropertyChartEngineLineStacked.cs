@@ -1,0 +1,33 @@
+using System.ComponentModel;
+using System.Text.Json.Serialization;
+
+namespace evrilix.Reporting.Dom
+{
+
+    /// <summary>
+    /// Chart of a certain type.
+    /// </summary>
+    public class PropertyChartEngineLineStacked : PropertyChartEngineLineAreaBubbleBase
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Empty constructor.
+        /// </summary>
+        [JsonConstructor]
+        [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
+        internal PropertyChartEngineLineStacked() : base(LlChartType.LineStacked)
+        {
+        }
+
+        /// <summary>
+        /// Constructor that copies all properties from another property object.
+        /// </summary>
+        /// <param name="item">The property object to copy properties from.</param>
+        public PropertyChartEngineLineStacked(PropertyChartEngineBase item) : base(LlChartType.LineStacked, item)
+        {
+        }
+
+        #endregion
+    }
+}

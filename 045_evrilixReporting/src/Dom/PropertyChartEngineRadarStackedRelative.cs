@@ -1,0 +1,34 @@
+using System.ComponentModel;
+using System.Text.Json.Serialization;
+
+namespace evrilix.Reporting.Dom
+{
+
+    /// <summary>
+    /// Chart of a certain type.
+    /// </summary>
+    public class PropertyChartEngineRadarStackedRelative : PropertyChartEngineRadar
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Empty constructor.
+        /// </summary>
+        [JsonConstructor]
+        [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
+        internal PropertyChartEngineRadarStackedRelative() : base(LlChartType.RadarStackedRelative)
+        {
+        }
+
+        /// <summary>
+        /// Constructor that copies all properties from another property object.
+        /// </summary>
+        /// <param name="item">The property object to copy properties from.</param>
+        public PropertyChartEngineRadarStackedRelative(PropertyChartEngineBase item) : base(LlChartType.RadarStackedRelative, item)
+        {
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,14 @@
+using evrilix.Reporting.Dom;
+
+namespace evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels;
+
+/// <summary>
+/// Carries the region collection together with the project parameter holding the active region.
+/// </summary>
+[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+[System.ComponentModel.Browsable(false)]
+public class RegionObjectModel(CollectionRegions regionsList, ProjectParameter activeRegionProjectParameter)
+{
+    public CollectionRegions RegionsList { get; } = regionsList;
+    public ProjectParameter ActiveRegionProjectParameter { get; set; } = activeRegionProjectParameter;
+}
