@@ -7,7 +7,7 @@ namespace evrilix.ListLabel.Export
     /// <summary>
     /// Represent a Cell Margin
     /// </summary>
-    public sealed class PropertyCellMargin : IOpenXmlObject
+    public sealed partial class PropertyCellMargin : IOpenXmlObject
     {
         private double _marginLeft;
         private double _marginBottom;

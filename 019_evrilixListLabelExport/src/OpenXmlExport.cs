@@ -9,6 +9,7 @@ using DocumentFormat.OpenXml.Wordprocessing;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using evrilix.ListLabel.Export.Props;
+using ParagraphProperties = evrilix.ListLabel.Export.Props.ParagraphProperties;
 
 namespace evrilix.ListLabel.Export
 {
@@ -692,6 +693,9 @@ namespace evrilix.ListLabel.Export
                         // Only '\n' separates lines, so a '\r' before it stays in the text. Empty
                         // lines are skipped here, unlike in AddTextToCell, which keeps them.
                         string[] tmp = currProps.content.Split('\n');
+                        // The area's lines are spaced like a cell's: font size plus the extra spacing.
+                        _configs[job].TextAreas[textArea].Properties.Paragraphs.LineSpacingInPoints = currProps.fontSize + currProps.lineSpacingInPt;
+                        _configs[job].TextAreas[textArea].Properties.Paragraphs.UseAutoModeForLineSpacing = currProps.autoModeForLineSpacing;
                         foreach (string item in tmp)
                         {
                             if (!string.IsNullOrEmpty(item) || item == "dummy")

@@ -2,6 +2,7 @@ using System.Linq;
 using DocumentFormat.OpenXml.Drawing;
 using DocumentFormat.OpenXml.Presentation;
 using Shape = DocumentFormat.OpenXml.Presentation.Shape;
+using ShapeProperties = DocumentFormat.OpenXml.Presentation.ShapeProperties;
 
 
 namespace evrilix.ListLabel.Export.PowerPoint.Properties

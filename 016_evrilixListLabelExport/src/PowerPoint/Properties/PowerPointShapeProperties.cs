@@ -4,6 +4,7 @@ using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Drawing;
 using DocumentFormat.OpenXml.Presentation;
 using Shape = DocumentFormat.OpenXml.Presentation.Shape;
+using ShapeProperties = DocumentFormat.OpenXml.Presentation.ShapeProperties;
 
 
 namespace evrilix.ListLabel.Export.PowerPoint.Properties

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using DocumentFormat.OpenXml.Drawing;
 using DocumentFormat.OpenXml.Presentation;
+using Text = DocumentFormat.OpenXml.Drawing.Text;
 
 
 namespace evrilix.ListLabel.Export.PowerPoint.Properties
