@@ -40,7 +40,9 @@ namespace evrilix.CSharpScript.Engine
         private HashSet<string> _predefinedUserReferences = new HashSet<string>
         {
             Constants.MISC.ENGINEMODULENAME + ".dll",
-            Constants.MISC.INTERFACEMODULENAME + ".dll"
+            Constants.MISC.INTERFACEMODULENAME + ".dll",
+            // cRM.COM is an assembly of its own: scripts with the cRM or HostApp host object use it.
+            "evrilix.cRM.COM.dll"
         };
 
         private HashSet<string> _predefinedSystemReferences = new HashSet<string>
@@ -449,7 +451,7 @@ namespace evrilix.CSharpScript.Engine
                         {
                             member.Name = Constants.PARSER.CRMFIELDNAME;
                             member.Type = new CodeTypeReference("cRMApplication");
-                            crmCase = "case \"cRM\": " + Constants.PARSER.CRMFIELDNAME + " = (pid != 0) ? new cRMApplication(pid, true) : new cRMApplication(EApplicationStartType.GetActiveobject); break; ";
+                            crmCase = "case \"cRM\": " + Constants.PARSER.CRMFIELDNAME + " = (pid != 0) ? new cRMApplication(pid, true) : new cRMApplication(EApplicationStartType.NoName); break; ";
                             this.CRMObjectAdded = true;
                         }
                         else

@@ -50,7 +50,8 @@ namespace evrilix.CSharpScript.Utilities
 
         internal static string GetExecutionDir()
         {
-            string strExecutionDir = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+            // Under Mono the main module is the runtime itself, so the program's base folder is taken.
+            string strExecutionDir = Type.GetType("Mono.Runtime") != null ? AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) : Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
             Logger.WriteLine(string.Format("Getting directory of executing assembly: {0}", strExecutionDir));
             return strExecutionDir;
         }
@@ -98,7 +99,7 @@ namespace evrilix.CSharpScript.Utilities
         /// <summary>
         /// An empty name and the main class name both map to the generated script object's name.
         /// </summary>
-        public static string GetCorrectTypeName(string typeName)
+        public static string GetCorrectTypeName(this string typeName)
         {
             // Replace main class name by actual class name
             if (typeName == Constants.PARSER.MAINCLASSNAME || typeName.Length == 0)
