@@ -3,29 +3,38 @@ using System.Drawing;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Permissions;
 
-namespace evrilix.ListLabel15
+namespace evrilix.Reporting
 {
 	/// <summary>
-	/// Provides data for the <see cref="evrilix.ListLabel15.ListLabel.DrawTableLine" /> event.
+	/// Provides data for the <see cref="evrilix.Reporting.ListLabel.DrawTableLine" /> event.
 	/// </summary>
 	public class DrawTableLineEventArgs : EventArgs, IDisposable
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="DrawTableLineEventArgs" /> class.
 		/// </summary>
-		/// <param name="callbackData">The <see cref="evrilix.ListLabel15.LlTableLine" /> with the callback data.</param>
+		/// <param name="callbackData">The <see cref="evrilix.Reporting.LlTableLine" /> with the callback data.</param>
 		public DrawTableLineEventArgs(LlTableLine callbackData)
+			: this(callbackData, false)
+		{
+		}
+
+		/// <summary>
+		/// As the current component creates it: with scale set, the Graphics works in the engine's
+		/// units, like the other Draw... event arguments.
+		/// </summary>
+		public DrawTableLineEventArgs(LlTableLine callbackData, bool scale)
 		{
 			_CallbackData = callbackData;
 			// The Graphics wraps the hPaintDC supplied with the callback. It is created in the
 			// constructor, so it exists before any handler reads it.
-			_Graphics = GDIPlusHelper.GetGraphicsFromhDC(callbackData.hPaintDC);
+			_Graphics = GDIPlusHelper.GetGraphicsFromhDC(callbackData.hPaintDC, scale);
 		}
 
 		#region IDisposable support
 
 		/// <summary>
-		/// Releases the resources used by a <see cref="evrilix.ListLabel15.DrawTableLineEventArgs" />.
+		/// Releases the resources used by a <see cref="evrilix.Reporting.DrawTableLineEventArgs" />.
 		/// </summary>
 		public void Dispose()
 		{
@@ -36,7 +45,7 @@ namespace evrilix.ListLabel15
 		}
 
 		/// <summary>
-		/// Releases the resources used by a <see cref="evrilix.ListLabel15.DrawTableLineEventArgs" />.
+		/// Releases the resources used by a <see cref="evrilix.Reporting.DrawTableLineEventArgs" />.
 		/// </summary>
 		~DrawTableLineEventArgs()
 		{
@@ -101,7 +110,7 @@ namespace evrilix.ListLabel15
 		/// Gets the type of the line that triggered the callback event.
 		/// </summary>
 		/// <value>
-		/// The line type as specified in <see cref="evrilix.ListLabel15.LlTableLineType" />.
+		/// The line type as specified in <see cref="evrilix.Reporting.LlTableLineType" />.
 		/// </value>
 		public LlTableLineType LineType
 		{
@@ -158,10 +167,10 @@ namespace evrilix.ListLabel15
 		}
 		
 		/// <summary>
-		/// Gets the locally cached <see cref="evrilix.ListLabel15.LlTableLine" /> callback data.
+		/// Gets the locally cached <see cref="evrilix.Reporting.LlTableLine" /> callback data.
 		/// </summary>
 		/// <value>
-		/// The cached callback data of type <see cref="evrilix.ListLabel15.LlTableLine" />.
+		/// The cached callback data of type <see cref="evrilix.Reporting.LlTableLine" />.
 		/// </value>
 		public LlTableLine CallbackData
 		{
@@ -188,7 +197,7 @@ namespace evrilix.ListLabel15
 		#region fields
 
 		/// <summary>
-		/// The related <see cref="evrilix.ListLabel15.LlTableLine" /> object.
+		/// The related <see cref="evrilix.Reporting.LlTableLine" /> object.
 		/// </summary>
 		private LlTableLine _CallbackData;
 

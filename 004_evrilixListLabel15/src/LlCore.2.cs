@@ -1,6 +1,6 @@
-namespace evrilix.ListLabel15
+namespace evrilix.Reporting
 {
-    using evrilix.ListLabel15.Dom;
+    using evrilix.Reporting.Dom;
     using System;
     using System.Globalization;
     using System.Security;
@@ -21,11 +21,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    num = _LlPrintSetBoxText32(m_hJob, text, progressPercentage);
+                    num = NativeMethods.LlPrintSetBoxText32(_hJob, text, progressPercentage);
                     break;
 
                 case ProcessType.pt64Bit:
-                    num = _LlPrintSetBoxText64(m_hJob, text, progressPercentage);
+                    num = NativeMethods.LlPrintSetBoxText64(_hJob, text, progressPercentage);
                     break;
 
                 default:
@@ -38,7 +38,7 @@ namespace evrilix.ListLabel15
             {
                 LlPrintEnd(0);
             }
-            evrilix.ListLabel15.LLException.CheckReturn(num);
+            evrilix.Reporting.LLException.CheckReturn(num);
         }
 
         public void LlPrintSetOption(LlPrintOption option, int value)
@@ -46,11 +46,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOption32(m_hJob, (int)option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintSetOption32(_hJob, (int)option, value));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOption64(m_hJob, (int)option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintSetOption64(_hJob, (int)option, value));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -61,11 +61,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOption32(m_hJob, option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintSetOption32(_hJob, option, value));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOption64(m_hJob, option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintSetOption64(_hJob, option, value));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -76,11 +76,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintUpdateBox32(m_hJob));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintUpdateBox32(_hJob));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintUpdateBox64(m_hJob));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintUpdateBox64(_hJob));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -131,7 +131,7 @@ namespace evrilix.ListLabel15
         {
             if (this.m_Parent != null)
             {
-                this.m_Parent.UpdateLLXBase();
+                this.m_Parent.UpdateLLXBase(false);
             }
             // The fixed printer is applied before the engine opens the project, so the start
             // already sees the forced device.
@@ -143,11 +143,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    num = _LlPrintStart32(m_hJob, (int)projectType, projectFile, (int)printMode, 0);
+                    num = NativeMethods.LlPrintStart32(_hJob, (int)projectType, projectFile, (int)printMode, 0);
                     break;
 
                 case ProcessType.pt64Bit:
-                    num = _LlPrintStart64(m_hJob, (int)projectType, projectFile, (int)printMode, 0);
+                    num = NativeMethods.LlPrintStart64(_hJob, (int)projectType, projectFile, (int)printMode, 0);
                     break;
 
                 default:
@@ -160,7 +160,7 @@ namespace evrilix.ListLabel15
                 this.m_FileNamePendingPrint = string.Empty;
                 this.FixedPrinterName = string.Empty;
             }
-            evrilix.ListLabel15.LLException.CheckReturn(num);
+            evrilix.Reporting.LLException.CheckReturn(num);
             // The fixed printer is applied a second time once the start has succeeded, so the
             // opened project regions carry the printer name as well.
             if (!string.IsNullOrEmpty(this.FixedPrinterName))
@@ -180,17 +180,17 @@ namespace evrilix.ListLabel15
         {
             if (this.m_Parent != null)
             {
-                this.m_Parent.UpdateLLXBase();
+                this.m_Parent.UpdateLLXBase(false);
             }
             int num = -1;
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    num = _LlPrintWithBoxStart32(m_hJob, (int)projectType, projectFile, (int)printMode, (int)boxType, windowHandle, title);
+                    num = NativeMethods.LlPrintWithBoxStart32(_hJob, (int)projectType, projectFile, (int)printMode, (int)boxType, windowHandle, title);
                     break;
 
                 case ProcessType.pt64Bit:
-                    num = _LlPrintWithBoxStart64(m_hJob, (int)projectType, projectFile, (int)printMode, (int)boxType, windowHandle, title);
+                    num = NativeMethods.LlPrintWithBoxStart64(_hJob, (int)projectType, projectFile, (int)printMode, (int)boxType, windowHandle, title);
                     break;
 
                 default:
@@ -201,7 +201,7 @@ namespace evrilix.ListLabel15
                 this.m_FileNamePendingPrint = string.Empty;
                 this.FixedPrinterName = string.Empty;
             }
-            evrilix.ListLabel15.LLException.CheckReturn(num);
+            evrilix.Reporting.LLException.CheckReturn(num);
             // This start does not apply the fixed printer before opening; it is applied only after
             // the engine reports success.
             if (!string.IsNullOrEmpty(this.FixedPrinterName))
@@ -219,11 +219,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrinterSetup32(m_hJob, windowHandle, (int)projectType, projectFile));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrinterSetup32(_hJob, windowHandle, (int)projectType, projectFile));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrinterSetup64(m_hJob, windowHandle, (int)projectType, projectFile));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrinterSetup64(_hJob, windowHandle, (int)projectType, projectFile));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -240,11 +240,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    num = _LlSelectFileDlgTitleEx32(m_hJob, windowHandle, title, (int)projectType, pszProjectFile, pszProjectFile.Capacity, IntPtr.Zero);
+                    num = NativeMethods.LlSelectFileDlgTitleEx32(_hJob, windowHandle, title, (int)projectType, pszProjectFile, pszProjectFile.Capacity, IntPtr.Zero);
                     break;
 
                 case ProcessType.pt64Bit:
-                    num = _LlSelectFileDlgTitleEx64(m_hJob, windowHandle, title, (int)projectType, pszProjectFile, pszProjectFile.Capacity, IntPtr.Zero);
+                    num = NativeMethods.LlSelectFileDlgTitleEx64(_hJob, windowHandle, title, (int)projectType, pszProjectFile, pszProjectFile.Capacity, IntPtr.Zero);
                     break;
 
                 default:
@@ -253,7 +253,7 @@ namespace evrilix.ListLabel15
             // The out value is copied back before CheckReturn runs, so the caller's string
             // reflects whatever the dialog left in the buffer even when an exception follows.
             projectFile = pszProjectFile.ToString();
-            evrilix.ListLabel15.LLException.CheckReturn(num);
+            evrilix.Reporting.LLException.CheckReturn(num);
         }
 
         public static void LlSetDlgboxMode(int mode)
@@ -263,11 +263,11 @@ namespace evrilix.ListLabel15
                 case ProcessType.pt32Bit:
                     // These static members work without a job handle, so they apply to the whole
                     // process rather than to one instance.
-                    _LlSetDlgboxMode32(mode);
+                    NativeMethods.LlSetDlgboxMode32(mode);
                     return;
 
                 case ProcessType.pt64Bit:
-                    _LlSetDlgboxMode64(mode);
+                    NativeMethods.LlSetDlgboxMode64(mode);
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -278,10 +278,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    return _LlGetDlgboxMode32();
+                    return NativeMethods.LlGetDlgboxMode32();
 
                 case ProcessType.pt64Bit:
-                    return _LlGetDlgboxMode64();
+                    return NativeMethods.LlGetDlgboxMode64();
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
         }
@@ -294,10 +294,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    return _LlExprParse32(m_hJob, expression, includeFields);
+                    return NativeMethods.LlExprParse32(_hJob, expression, includeFields);
 
                 case ProcessType.pt64Bit:
-                    return _LlExprParse64(m_hJob, expression, includeFields);
+                    return NativeMethods.LlExprParse64(_hJob, expression, includeFields);
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
         }
@@ -308,10 +308,10 @@ namespace evrilix.ListLabel15
                 case ProcessType.pt32Bit:
                     // CheckReturn runs before the cast, so negative error codes raise an exception
                     // instead of turning into enum values.
-                    return (LlExprType)evrilix.ListLabel15.LLException.CheckReturn(_LlExprType32(m_hJob, hExpression));
+                    return (LlExprType)evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlExprType32(_hJob, hExpression));
 
                 case ProcessType.pt64Bit:
-                    return (LlExprType)evrilix.ListLabel15.LLException.CheckReturn(_LlExprType64(m_hJob, hExpression));
+                    return (LlExprType)evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlExprType64(_hJob, hExpression));
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
         }
@@ -324,11 +324,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    _LlExprError32(m_hJob, buffer, buffer.Capacity);
+                    NativeMethods.LlExprError32(_hJob, buffer, buffer.Capacity);
                     break;
 
                 case ProcessType.pt64Bit:
-                    _LlExprError64(m_hJob, buffer, buffer.Capacity);
+                    NativeMethods.LlExprError64(_hJob, buffer, buffer.Capacity);
                     break;
 
                 default:
@@ -343,11 +343,11 @@ namespace evrilix.ListLabel15
                 case ProcessType.pt32Bit:
                     // Releasing a handle reports no result, so a bad handle gives no exception
                     // here.
-                    _LlExprFree32(m_hJob, hExpression);
+                    NativeMethods.LlExprFree32(_hJob, hExpression);
                     return;
 
                 case ProcessType.pt64Bit:
-                    _LlExprFree64(m_hJob, hExpression);
+                    NativeMethods.LlExprFree64(_hJob, hExpression);
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -359,11 +359,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlExprEvaluate32(m_hJob, hExpression, target, target.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlExprEvaluate32(_hJob, hExpression, target, target.Capacity));
                     break;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlExprEvaluate64(m_hJob, hExpression, target, target.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlExprEvaluate64(_hJob, hExpression, target, target.Capacity));
                     break;
 
                 default:
@@ -379,11 +379,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlExprEvaluateVar32(m_hJob, hExpression, ref ptr, IntPtr.Zero));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlExprEvaluateVar32(_hJob, hExpression, ref ptr, IntPtr.Zero));
                     break;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlExprEvaluateVar64(m_hJob, hExpression, ref ptr, IntPtr.Zero));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlExprEvaluateVar64(_hJob, hExpression, ref ptr, IntPtr.Zero));
                     break;
 
                 default:
@@ -404,11 +404,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOption32(m_hJob, option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetOption32(_hJob, option, value));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOption64(m_hJob, option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetOption64(_hJob, option, value));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -419,11 +419,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetPreviewOption32(m_hJob, option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetPreviewOption32(_hJob, option, value));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetPreviewOption64(m_hJob, option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetPreviewOption64(_hJob, option, value));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -440,11 +440,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOption32(m_hJob, (int)option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetOption32(_hJob, (int)option, value));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOption64(m_hJob, (int)option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetOption64(_hJob, (int)option, value));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -459,10 +459,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    return _LlGetOption32(m_hJob, option);
+                    return NativeMethods.LlGetOption32(_hJob, option);
 
                 case ProcessType.pt64Bit:
-                    return _LlGetOption64(m_hJob, option);
+                    return NativeMethods.LlGetOption64(_hJob, option);
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
         }
@@ -474,10 +474,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    return _LlGetPreviewOption32(m_hJob, option);
+                    return NativeMethods.LlGetPreviewOption32(_hJob, option);
 
                 case ProcessType.pt64Bit:
-                    return _LlGetPreviewOption64(m_hJob, option);
+                    return NativeMethods.LlGetPreviewOption64(_hJob, option);
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
         }
@@ -487,10 +487,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    return _LlGetOption32(m_hJob, (int)option);
+                    return NativeMethods.LlGetOption32(_hJob, (int)option);
 
                 case ProcessType.pt64Bit:
-                    return _LlGetOption64(m_hJob, (int)option);
+                    return NativeMethods.LlGetOption64(_hJob, (int)option);
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
         }
@@ -500,11 +500,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOptionString32(m_hJob, (int)option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetOptionString32(_hJob, (int)option, value));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOptionString64(m_hJob, (int)option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetOptionString64(_hJob, (int)option, value));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -515,11 +515,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOptionString32(m_hJob, option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetOptionString32(_hJob, option, value));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetOptionString64(m_hJob, option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetOptionString64(_hJob, option, value));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -534,11 +534,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetOptionString32(m_hJob, (int)option, buffer, iCapacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlGetOptionString32(_hJob, (int)option, buffer, iCapacity));
                     break;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetOptionString64(m_hJob, (int)option, buffer, iCapacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlGetOptionString64(_hJob, (int)option, buffer, iCapacity));
                     break;
 
                 default:
@@ -554,11 +554,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetOptionString32(m_hJob, option, buffer, iCapacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlGetOptionString32(_hJob, option, buffer, iCapacity));
                     break;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetOptionString64(m_hJob, option, buffer, iCapacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlGetOptionString64(_hJob, option, buffer, iCapacity));
                     break;
 
                 default:
@@ -572,11 +572,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOptionString32(m_hJob, (int)option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintSetOptionString32(_hJob, (int)option, value));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOptionString64(m_hJob, (int)option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintSetOptionString64(_hJob, (int)option, value));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -587,11 +587,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOptionString32(m_hJob, option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintSetOptionString32(_hJob, option, value));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintSetOptionString64(m_hJob, option, value));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintSetOptionString64(_hJob, option, value));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -604,11 +604,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetOptionString32(m_hJob, (int)option, buffer, iCapacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintGetOptionString32(_hJob, (int)option, buffer, iCapacity));
                     break;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetOptionString64(m_hJob, (int)option, buffer, iCapacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintGetOptionString64(_hJob, (int)option, buffer, iCapacity));
                     break;
 
                 default:
@@ -624,11 +624,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetOptionString32(m_hJob, option, buffer, iCapacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintGetOptionString32(_hJob, option, buffer, iCapacity));
                     break;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetOptionString64(m_hJob, option, buffer, iCapacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintGetOptionString64(_hJob, option, buffer, iCapacity));
                     break;
 
                 default:
@@ -643,11 +643,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlDesignerProhibitAction32(m_hJob, menuId));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlDesignerProhibitAction32(_hJob, menuId));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlDesignerProhibitAction64(m_hJob, menuId));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlDesignerProhibitAction64(_hJob, menuId));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -659,11 +659,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlDesignerProhibitAction32(m_hJob, (int)action));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlDesignerProhibitAction32(_hJob, (int)action));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlDesignerProhibitAction64(m_hJob, (int)action));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlDesignerProhibitAction64(_hJob, (int)action));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -675,11 +675,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlDesignerProhibitFunction32(m_hJob, functionID));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlDesignerProhibitFunction32(_hJob, functionID));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlDesignerProhibitFunction64(m_hJob, functionID));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlDesignerProhibitFunction64(_hJob, functionID));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -696,11 +696,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintEnableObject32(m_hJob, objectName, enable));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintEnableObject32(_hJob, objectName, enable));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintEnableObject64(m_hJob, objectName, enable));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintEnableObject64(_hJob, objectName, enable));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -711,11 +711,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetFileExtensions32(m_hJob, (int)projectType, projectFileExtension, printerFileExtension, sketchFileExtension));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetFileExtensions32(_hJob, (int)projectType, projectFileExtension, printerFileExtension, sketchFileExtension));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetFileExtensions64(m_hJob, (int)projectType, projectFileExtension, printerFileExtension, sketchFileExtension));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetFileExtensions64(_hJob, (int)projectType, projectFileExtension, printerFileExtension, sketchFileExtension));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -739,7 +739,7 @@ namespace evrilix.ListLabel15
                     // uses the current culture and ignores case unless the case flag is set.
                     return (this.UsedIdentifiers.FindIndex(element => 0 == string.Compare(name, element, this.varsCaseSensitive ? StringComparison.CurrentCulture : StringComparison.CurrentCultureIgnoreCase)) >= 0);
                 }
-                return this._usedIdentifierHelper.HasIdentifiersStartingWith(name.Remove(name.Length - 1), this.varsCaseSensitive);
+                return HasUsedIdentifiersStartingWith(name.Remove(name.Length - 1), this.varsCaseSensitive);
             }
             if (!this.IsPrinting)
             {
@@ -762,11 +762,11 @@ namespace evrilix.ListLabel15
                     case ProcessType.pt32Bit:
                         // Only a return value of exactly 1 counts as used; any other value,
                         // including an error code, is cached as false.
-                        flag = _LlPrintIsVariableUsed32(m_hJob, name) == 1;
+                        flag = NativeMethods.LlPrintIsVariableUsed32(_hJob, name) == 1;
                         break;
 
                     case ProcessType.pt64Bit:
-                        flag = _LlPrintIsVariableUsed64(m_hJob, name) == 1;
+                        flag = NativeMethods.LlPrintIsVariableUsed64(_hJob, name) == 1;
                         break;
 
                     default:
@@ -789,7 +789,7 @@ namespace evrilix.ListLabel15
                 {
                     return (this.UsedIdentifiers.FindIndex(element => 0 == string.Compare(name, element, this.varsCaseSensitive ? StringComparison.CurrentCulture : StringComparison.CurrentCultureIgnoreCase)) >= 0);
                 }
-                return this._usedIdentifierHelper.HasIdentifiersStartingWith(name.Remove(name.Length - 1), this.varsCaseSensitive);
+                return HasUsedIdentifiersStartingWith(name.Remove(name.Length - 1), this.varsCaseSensitive);
             }
             if (!this.IsPrinting)
             {
@@ -807,11 +807,11 @@ namespace evrilix.ListLabel15
                     case ProcessType.pt32Bit:
                         // Only a return value of exactly 1 counts as used; any other value is
                         // cached as false without raising an exception.
-                        flag = _LlPrintIsFieldUsed32(m_hJob, name) == 1;
+                        flag = NativeMethods.LlPrintIsFieldUsed32(_hJob, name) == 1;
                         break;
 
                     case ProcessType.pt64Bit:
-                        flag = _LlPrintIsFieldUsed64(m_hJob, name) == 1;
+                        flag = NativeMethods.LlPrintIsFieldUsed64(_hJob, name) == 1;
                         break;
 
                     default:
@@ -828,11 +828,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    num = _LlPrintOptionsDialogTitle32(m_hJob, windowHandle, title, text);
+                    num = NativeMethods.LlPrintOptionsDialogTitle32(_hJob, windowHandle, title, text);
                     break;
 
                 case ProcessType.pt64Bit:
-                    num = _LlPrintOptionsDialogTitle64(m_hJob, windowHandle, title, text);
+                    num = NativeMethods.LlPrintOptionsDialogTitle64(_hJob, windowHandle, title, text);
                     break;
 
                 default:
@@ -844,7 +844,7 @@ namespace evrilix.ListLabel15
             {
                 LlPrintEnd(0);
             }
-            evrilix.ListLabel15.LLException.CheckReturn(num);
+            evrilix.Reporting.LLException.CheckReturn(num);
         }
 
         public void LlSetPrinterToDefault(LlProject projectType, string projectFile)
@@ -852,11 +852,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetPrinterToDefault32(m_hJob, (int)projectType, projectFile));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetPrinterToDefault32(_hJob, (int)projectType, projectFile));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlSetPrinterToDefault64(m_hJob, (int)projectType, projectFile));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlSetPrinterToDefault64(_hJob, (int)projectType, projectFile));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -871,11 +871,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlDefineSortOrderStart32(m_hJob));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlDefineSortOrderStart32(_hJob));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlDefineSortOrderStart64(m_hJob));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlDefineSortOrderStart64(_hJob));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -886,11 +886,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlDefineSortOrder32(m_hJob, identifier, text));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlDefineSortOrder32(_hJob, identifier, text));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlDefineSortOrder64(m_hJob, identifier, text));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlDefineSortOrder64(_hJob, identifier, text));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -902,11 +902,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetSortOrder32(m_hJob, buffer, buffer.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintGetSortOrder32(_hJob, buffer, buffer.Capacity));
                     break;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetSortOrder64(m_hJob, buffer, buffer.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintGetSortOrder64(_hJob, buffer, buffer.Capacity));
                     break;
 
                 default:
@@ -923,11 +923,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlAddCtlSupport32(windowHandle, (int)flags, iniFile));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlAddCtlSupport32(windowHandle, (int)flags, iniFile));
                     return;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlAddCtlSupport64(windowHandle, (int)flags, iniFile));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlAddCtlSupport64(windowHandle, (int)flags, iniFile));
                     return;
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -939,11 +939,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetFilterExpression32(m_hJob, buffer, buffer.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintGetFilterExpression32(_hJob, buffer, buffer.Capacity));
                     break;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlPrintGetFilterExpression64(m_hJob, buffer, buffer.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintGetFilterExpression64(_hJob, buffer, buffer.Capacity));
                     break;
 
                 default:
@@ -959,10 +959,10 @@ namespace evrilix.ListLabel15
                 case ProcessType.pt32Bit:
                     // Only a checked result of exactly 1 means the filter matches; zero and any
                     // other non-error value mean it does not.
-                    return (evrilix.ListLabel15.LLException.CheckReturn(_LlPrintWillMatchFilter32(m_hJob)) == 1);
+                    return (evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintWillMatchFilter32(_hJob)) == 1);
 
                 case ProcessType.pt64Bit:
-                    return (evrilix.ListLabel15.LLException.CheckReturn(_LlPrintWillMatchFilter64(m_hJob)) == 1);
+                    return (evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintWillMatchFilter64(_hJob)) == 1);
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
         }
@@ -974,10 +974,10 @@ namespace evrilix.ListLabel15
                 case ProcessType.pt32Bit:
                     // Unlike the will-match check, this reports whether the record just printed
                     // passed the filter.
-                    return (evrilix.ListLabel15.LLException.CheckReturn(_LlPrintDidMatchFilter32(m_hJob)) == 1);
+                    return (evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintDidMatchFilter32(_hJob)) == 1);
 
                 case ProcessType.pt64Bit:
-                    return (evrilix.ListLabel15.LLException.CheckReturn(_LlPrintDidMatchFilter64(m_hJob)) == 1);
+                    return (evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlPrintDidMatchFilter64(_hJob)) == 1);
             }
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
         }
@@ -988,11 +988,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetFieldContents32(m_hJob, name, buffer, buffer.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlGetFieldContents32(_hJob, name, buffer, buffer.Capacity));
                     break;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetFieldContents64(m_hJob, name, buffer, buffer.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlGetFieldContents64(_hJob, name, buffer, buffer.Capacity));
                     break;
 
                 default:
@@ -1006,11 +1006,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetVariableContents32(m_hJob, name, buffer, buffer.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlGetVariableContents32(_hJob, name, buffer, buffer.Capacity));
                     break;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetVariableContents64(m_hJob, name, buffer, buffer.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlGetVariableContents64(_hJob, name, buffer, buffer.Capacity));
                     break;
 
                 default:
@@ -1025,11 +1025,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetSumVariableContents32(m_hJob, name, buffer, buffer.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlGetSumVariableContents32(_hJob, name, buffer, buffer.Capacity));
                     break;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetSumVariableContents64(m_hJob, name, buffer, buffer.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlGetSumVariableContents64(_hJob, name, buffer, buffer.Capacity));
                     break;
 
                 default:
@@ -1046,11 +1046,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetUserVariableContents32(m_hJob, name, buffer, buffer.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlGetUserVariableContents32(_hJob, name, buffer, buffer.Capacity));
                     break;
 
                 case ProcessType.pt64Bit:
-                    evrilix.ListLabel15.LLException.CheckReturn(_LlGetUserVariableContents64(m_hJob, name, buffer, buffer.Capacity));
+                    evrilix.Reporting.LLException.CheckReturn(NativeMethods.LlGetUserVariableContents64(_hJob, name, buffer, buffer.Capacity));
                     break;
 
                 default:

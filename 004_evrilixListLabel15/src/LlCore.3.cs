@@ -4,13 +4,12 @@ using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Data.OracleClient;
 using System.Data.SqlClient;
 using Microsoft.CSharp;
 using System.Drawing.Design;
 using System.Security;
 
-namespace evrilix.ListLabel15
+namespace evrilix.Reporting
 {
 	#region LlCore class
 
@@ -37,10 +36,10 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
                     // The native result is cast to LlFieldType before it is checked, so a negative
                     // error code is caught by CheckReturn rather than returned as a type.
-                    result = (LlFieldType)_LlGetVariableType32(m_hJob, name);
+                    result = (LlFieldType)NativeMethods.LlGetVariableType32(_hJob, name);
                     break;
 				case ProcessType.pt64Bit:
-					result = (LlFieldType)_LlGetVariableType64(m_hJob, name);
+					result = (LlFieldType)NativeMethods.LlGetVariableType64(_hJob, name);
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -64,10 +63,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-                    result = (LlFieldType)_LlGetFieldType32(m_hJob, name);
+                    result = (LlFieldType)NativeMethods.LlGetFieldType32(_hJob, name);
                     break;
 				case ProcessType.pt64Bit:
-					result = (LlFieldType)_LlGetFieldType64(m_hJob, name);
+					result = (LlFieldType)NativeMethods.LlGetFieldType64(_hJob, name);
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -91,10 +90,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					result = _LlPrintGetColumnInfo32(m_hJob, objectName, nCol, pCol);
+					result = NativeMethods.LlPrintGetColumnInfo32(_hJob, objectName, nCol, pCol);
 					break;
 				case ProcessType.pt64Bit:
-					result = _LlPrintGetColumnInfo64(m_hJob, objectName, nCol, pCol);
+					result = NativeMethods.LlPrintGetColumnInfo64(_hJob, objectName, nCol, pCol);
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -117,10 +116,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlSetPrinterDefaultsDir32(m_hJob, directory));
+					LLException.CheckReturn(NativeMethods.LlSetPrinterDefaultsDir32(_hJob, directory));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlSetPrinterDefaultsDir64(m_hJob, directory));
+					LLException.CheckReturn(NativeMethods.LlSetPrinterDefaultsDir64(_hJob, directory));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -137,10 +136,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlCreateSketch32(m_hJob, (Int32)projectType, projectFile));
+					LLException.CheckReturn(NativeMethods.LlCreateSketch32(_hJob, (Int32)projectType, projectFile));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlCreateSketch64(m_hJob, (Int32)projectType, projectFile));
+					LLException.CheckReturn(NativeMethods.LlCreateSketch64(_hJob, (Int32)projectType, projectFile));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -160,10 +159,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlViewerProhibitAction32(m_hJob, menuID));
+					LLException.CheckReturn(NativeMethods.LlViewerProhibitAction32(_hJob, menuID));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlViewerProhibitAction64(m_hJob, menuID));
+					LLException.CheckReturn(NativeMethods.LlViewerProhibitAction64(_hJob, menuID));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -181,10 +180,10 @@ namespace evrilix.ListLabel15
 		        case ProcessType.pt32Bit:
 			        // This overload accepts the LlViewerAction enum and forwards it as the same
 			        // int that the Int32 overload takes.
-			        LLException.CheckReturn(_LlViewerProhibitAction32(m_hJob, (int)action));
+			        LLException.CheckReturn(NativeMethods.LlViewerProhibitAction32(_hJob, (int)action));
 			        break;
 		        case ProcessType.pt64Bit:
-			        LLException.CheckReturn(_LlViewerProhibitAction64(m_hJob, (int)action));
+			        LLException.CheckReturn(NativeMethods.LlViewerProhibitAction64(_hJob, (int)action));
 			        break;
 		        default:
 			        throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -208,10 +207,10 @@ namespace evrilix.ListLabel15
 		        case ProcessType.pt32Bit:
 			        // The enum value is sent as an int. The filename may be empty, which resets
 			        // the printer settings as described above.
-			        LLException.CheckReturn(_LlPrintCopyPrinterConfiguration32(m_hJob, filename, (int)function));
+			        LLException.CheckReturn(NativeMethods.LlPrintCopyPrinterConfiguration32(_hJob, filename, (int)function));
 			        break;
 		        case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlPrintCopyPrinterConfiguration64(m_hJob, filename, (int)function));
+                    LLException.CheckReturn(NativeMethods.LlPrintCopyPrinterConfiguration64(_hJob, filename, (int)function));
 			        break;
 		        default:
 			        throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -237,9 +236,9 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
                     // The storage handle is returned unchecked. Callers must test it themselves
                     // before using it with the other storage functions.
-                    return _LlStgsysStorageOpen32(filename, tempPath, readOnly, oneJobTranslation);
+                    return NativeMethods.LlStgsysStorageOpen32(filename, tempPath, readOnly, oneJobTranslation);
 				case ProcessType.pt64Bit:
-					return _LlStgsysStorageOpen64(filename, tempPath, readOnly, oneJobTranslation);
+					return NativeMethods.LlStgsysStorageOpen64(filename, tempPath, readOnly, oneJobTranslation);
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -256,10 +255,10 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// The native close result is ignored, so closing never throws except on an
 					// unsupported platform.
-					_LlStgsysStorageClose32(hStg);
+					NativeMethods.LlStgsysStorageClose32(hStg);
 					break;
 				case ProcessType.pt64Bit:
-					_LlStgsysStorageClose64(hStg);
+					NativeMethods.LlStgsysStorageClose64(hStg);
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -280,9 +279,9 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
                     // No extra data is attached: a null pointer, a length of 0, and the fixed true
                     // flag are always passed. The checked return value is handed back as an Int32.
-                    return LLException.CheckReturn(_LlStgsysStorageCreate32(filename, tempPath, IntPtr.Zero, 0, true));
+                    return LLException.CheckReturn(NativeMethods.LlStgsysStorageCreate32(filename, tempPath, IntPtr.Zero, 0, true));
 				case ProcessType.pt64Bit:
-					return LLException.CheckReturn(_LlStgsysStorageCreate64(filename, tempPath, IntPtr.Zero, 0, true));
+					return LLException.CheckReturn(NativeMethods.LlStgsysStorageCreate64(filename, tempPath, IntPtr.Zero, 0, true));
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -300,9 +299,9 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// The version value comes back unchecked. An error code would look like a
 					// version number.
-					return _LlStgsysGetAPIVersion32(hStg);
+					return NativeMethods.LlStgsysGetAPIVersion32(hStg);
 				case ProcessType.pt64Bit:
-					return _LlStgsysGetAPIVersion64(hStg);
+					return NativeMethods.LlStgsysGetAPIVersion64(hStg);
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -318,9 +317,9 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					return _LlStgsysGetFileVersion32(hStg);
+					return NativeMethods.LlStgsysGetFileVersion32(hStg);
 				case ProcessType.pt64Bit:
-					return _LlStgsysGetFileVersion64(hStg);
+					return NativeMethods.LlStgsysGetFileVersion64(hStg);
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -342,10 +341,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlStgsysGetFilename32(hStg, job, file, data, data.Capacity));
+					LLException.CheckReturn(NativeMethods.LlStgsysGetFilename32(hStg, job, file, data, data.Capacity));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlStgsysGetFilename64(hStg, job, file, data, data.Capacity));
+					LLException.CheckReturn(NativeMethods.LlStgsysGetFilename64(hStg, job, file, data, data.Capacity));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -366,9 +365,9 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// The job count comes back without CheckReturn, so a negative error code
 					// reaches the caller as a count.
-					return _LlStgsysGetJobCount32(hStg);
+					return NativeMethods.LlStgsysGetJobCount32(hStg);
 				case ProcessType.pt64Bit:
-					return _LlStgsysGetJobCount64(hStg);
+					return NativeMethods.LlStgsysGetJobCount64(hStg);
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -384,10 +383,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlStgsysSetJob32(hStg, job));
+					LLException.CheckReturn(NativeMethods.LlStgsysSetJob32(hStg, job));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlStgsysSetJob64(hStg, job));
+					LLException.CheckReturn(NativeMethods.LlStgsysSetJob64(hStg, job));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -407,9 +406,9 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// Like the job count, the page count is returned unchecked and applies to the
 					// job most recently selected with LlStgsysSetJob.
-					return _LlStgsysGetPageCount32(hStg);
+					return NativeMethods.LlStgsysGetPageCount32(hStg);
 				case ProcessType.pt64Bit:
-					return _LlStgsysGetPageCount64(hStg);
+					return NativeMethods.LlStgsysGetPageCount64(hStg);
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -428,9 +427,9 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// Option values are returned raw; an error code cannot be told apart from a
 					// legitimate negative value here.
-					return _LlStgsysGetJobOptionValue32(hStg, (Int32)option);
+					return NativeMethods.LlStgsysGetJobOptionValue32(hStg, (Int32)option);
 				case ProcessType.pt64Bit:
-					return _LlStgsysGetJobOptionValue64(hStg, (Int32)option);
+					return NativeMethods.LlStgsysGetJobOptionValue64(hStg, (Int32)option);
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -449,9 +448,9 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					return _LlStgsysGetPageOptionValue32(hStg, pageIndex, (Int32)option);
+					return NativeMethods.LlStgsysGetPageOptionValue32(hStg, pageIndex, (Int32)option);
 				case ProcessType.pt64Bit:
-					return _LlStgsysGetPageOptionValue64(hStg, pageIndex, (Int32)option);
+					return NativeMethods.LlStgsysGetPageOptionValue64(hStg, pageIndex, (Int32)option);
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -472,10 +471,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlStgsysGetPageOptionString32(hStg, pageIndex, (Int32)option, data, data.Capacity));
+					LLException.CheckReturn(NativeMethods.LlStgsysGetPageOptionString32(hStg, pageIndex, (Int32)option, data, data.Capacity));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlStgsysGetPageOptionString64(hStg, pageIndex, (Int32)option, data, data.Capacity));
+					LLException.CheckReturn(NativeMethods.LlStgsysGetPageOptionString64(hStg, pageIndex, (Int32)option, data, data.Capacity));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -496,10 +495,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlStgsysSetPageOptionString32(hStg, pageIndex, (Int32)option, value));
+					LLException.CheckReturn(NativeMethods.LlStgsysSetPageOptionString32(hStg, pageIndex, (Int32)option, value));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlStgsysSetPageOptionString64(hStg, pageIndex, (Int32)option, value));
+					LLException.CheckReturn(NativeMethods.LlStgsysSetPageOptionString64(hStg, pageIndex, (Int32)option, value));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -517,10 +516,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlStgsysAppend32(hStg, hStgToAppend));
+					LLException.CheckReturn(NativeMethods.LlStgsysAppend32(hStg, hStgToAppend));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlStgsysAppend64(hStg, hStgToAppend));
+					LLException.CheckReturn(NativeMethods.LlStgsysAppend64(hStg, hStgToAppend));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -537,10 +536,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlStgsysDeleteJob32(hStg, jobIndex));
+					LLException.CheckReturn(NativeMethods.LlStgsysDeleteJob32(hStg, jobIndex));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlStgsysDeleteJob64(hStg, jobIndex));
+					LLException.CheckReturn(NativeMethods.LlStgsysDeleteJob64(hStg, jobIndex));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -558,10 +557,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlStgsysDeletePage32(hStg, pageIndex));
+					LLException.CheckReturn(NativeMethods.LlStgsysDeletePage32(hStg, pageIndex));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlStgsysDeletePage64(hStg, pageIndex));
+					LLException.CheckReturn(NativeMethods.LlStgsysDeletePage64(hStg, pageIndex));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -581,9 +580,9 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
                     // The metafile handle is returned unchecked. Each handle obtained here is
                     // meant to be passed to LlStgsysDestroyMetafile once the page is done.
-                    return _LlStgsysGetPageMetafile32(hStg, pageIndex);
+                    return NativeMethods.LlStgsysGetPageMetafile32(hStg, pageIndex);
 				case ProcessType.pt64Bit:
-                    return _LlStgsysGetPageMetafile64(hStg, pageIndex);
+                    return NativeMethods.LlStgsysGetPageMetafile64(hStg, pageIndex);
 				default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -601,10 +600,10 @@ namespace evrilix.ListLabel15
                 case ProcessType.pt32Bit:
                     // The handle is the Int32 returned by LlStgsysGetPageMetafile, and it is
                     // passed back unchanged.
-                    LLException.CheckReturn(_LlStgsysDestroyMetafile32(hMF));
+                    LLException.CheckReturn(NativeMethods.LlStgsysDestroyMetafile32(hMF));
                     break;
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlStgsysDestroyMetafile64(hMF));
+                    LLException.CheckReturn(NativeMethods.LlStgsysDestroyMetafile64(hMF));
                     break;
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -645,10 +644,10 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// The trailing IntPtr.Zero is always passed; this wrapper offers no way to set
 					// that argument.
-					result = _LlStgsysDrawPage32(hStg, hDC, hPrnDC, askPrinter, pRect, pageIndex, fit, IntPtr.Zero);
+					result = NativeMethods.LlStgsysDrawPage32(hStg, hDC, hPrnDC, askPrinter, pRect, pageIndex, fit, IntPtr.Zero);
 					break;
 				case ProcessType.pt64Bit:
-					result = _LlStgsysDrawPage64(hStg, hDC, hPrnDC, askPrinter, pRect, pageIndex, fit, IntPtr.Zero);
+					result = NativeMethods.LlStgsysDrawPage64(hStg, hDC, hPrnDC, askPrinter, pRect, pageIndex, fit, IntPtr.Zero);
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -675,9 +674,9 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// The last error is read per storage handle, and this read itself is not
 					// checked.
-					return _LlStgsysGetLastError32(hStg);
+					return NativeMethods.LlStgsysGetLastError32(hStg);
 				case ProcessType.pt64Bit:
-					return _LlStgsysGetLastError64(hStg);
+					return NativeMethods.LlStgsysGetLastError64(hStg);
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -694,10 +693,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlStgsysDeleteFiles32(hStg));
+					LLException.CheckReturn(NativeMethods.LlStgsysDeleteFiles32(hStg));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlStgsysDeleteFiles64(hStg));
+					LLException.CheckReturn(NativeMethods.LlStgsysDeleteFiles64(hStg));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -724,10 +723,10 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// Printer names are marshalled as strings. A null printer name is passed
 					// through unchanged, as the parameter description requires.
-					LLException.CheckReturn(_LlStgsysPrint32(hStg, printerName1, printerName2, startPageIndex, endPageIndex, copies, (Int32)flags, message, windowHandle));
+					LLException.CheckReturn(NativeMethods.LlStgsysPrint32(hStg, printerName1, printerName2, startPageIndex, endPageIndex, copies, (Int32)flags, message, windowHandle));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlStgsysPrint64(hStg, printerName1, printerName2, startPageIndex, endPageIndex, copies, (Int32)flags, message, windowHandle));
+					LLException.CheckReturn(NativeMethods.LlStgsysPrint64(hStg, printerName1, printerName2, startPageIndex, endPageIndex, copies, (Int32)flags, message, windowHandle));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -753,10 +752,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlStgsysStoragePrint32(filename, tempPath, printerName1, printerName2, startPageIndex, endPageIndex, copies, (Int32)flags, message, windowHandle));
+					LLException.CheckReturn(NativeMethods.LlStgsysStoragePrint32(filename, tempPath, printerName1, printerName2, startPageIndex, endPageIndex, copies, (Int32)flags, message, windowHandle));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlStgsysStoragePrint64(filename, tempPath, printerName1, printerName2, startPageIndex, endPageIndex, copies, (Int32)flags, message, windowHandle));
+					LLException.CheckReturn(NativeMethods.LlStgsysStoragePrint64(filename, tempPath, printerName1, printerName2, startPageIndex, endPageIndex, copies, (Int32)flags, message, windowHandle));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -777,10 +776,10 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// The destination name and format are passed unchanged. Whether the output is
 					// one file or one file per page depends on the file name, as described above.
-					LLException.CheckReturn(_LlStgsysConvert32(hStg, destinationFilename, destinationFormat));
+					LLException.CheckReturn(NativeMethods.LlStgsysConvert32(hStg, destinationFilename, destinationFormat));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlStgsysConvert64(hStg, destinationFilename, destinationFormat));
+					LLException.CheckReturn(NativeMethods.LlStgsysConvert64(hStg, destinationFilename, destinationFormat));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -805,10 +804,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LsMailConfigurationDialog32(windowHandle, subkey, (Int32)flags, (Int32)language));
+					LLException.CheckReturn(NativeMethods.LsMailConfigurationDialog32(windowHandle, subkey, (Int32)flags, (Int32)language));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LsMailConfigurationDialog64(windowHandle, subkey, (Int32)flags, (Int32)language));
+					LLException.CheckReturn(NativeMethods.LsMailConfigurationDialog64(windowHandle, subkey, (Int32)flags, (Int32)language));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -827,7 +826,7 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-		            result = _LsMailJobOpen32(language);
+		            result = NativeMethods.LsMailJobOpen32(language);
                     // -101 makes the wrapper retry with every value of LlLanguage in declaration
                     // order until one call returns something other than -101.
                     if (result == -101)
@@ -837,7 +836,7 @@ namespace evrilix.ListLabel15
                             // The language parameter is overwritten here, so the value the caller
                             // passed is not kept once the fallback loop starts.
                             language = (Int32)(LlLanguage)Enum.Parse(typeof(LlLanguage), lng);
-                            result = _LsMailJobOpen32(language);
+                            result = NativeMethods.LsMailJobOpen32(language);
                             // If every language returns -101, the loop ends and -101 is returned
                             // as the result. It is returned as is, not thrown, so callers must
                             // check for it.
@@ -849,13 +848,13 @@ namespace evrilix.ListLabel15
                     }
 					break;
 				case ProcessType.pt64Bit:
-                    result = _LsMailJobOpen64(language);
+                    result = NativeMethods.LsMailJobOpen64(language);
                     if (result == -101)
                     {
                         foreach (string lng in Enum.GetNames(typeof(LlLanguage)))
                         {
                             language = (Int32)(LlLanguage)Enum.Parse(typeof(LlLanguage), lng);
-                            result = _LsMailJobOpen64(language);
+                            result = NativeMethods.LsMailJobOpen64(language);
                             if (result != -101)
                             {
                                 break;
@@ -881,10 +880,10 @@ namespace evrilix.ListLabel15
 			{
 				case ProcessType.pt32Bit:
 					// The close result is ignored, so an invalid mail handle does not throw here.
-					_LsMailJobClose32(hMailJob);
+					NativeMethods.LsMailJobClose32(hMailJob);
 					break;
 				case ProcessType.pt64Bit:
-					_LsMailJobClose64(hMailJob);
+					NativeMethods.LsMailJobClose64(hMailJob);
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -903,10 +902,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LsMailSetOptionString32(hMailJob, option, value));
+					LLException.CheckReturn(NativeMethods.LsMailSetOptionString32(hMailJob, option, value));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LsMailSetOptionString64(hMailJob, option, value));
+					LLException.CheckReturn(NativeMethods.LsMailSetOptionString64(hMailJob, option, value));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -920,7 +919,7 @@ namespace evrilix.ListLabel15
 		public static void LsMailSendFile(Int32 hMailJob)
 		{
             // The currently active window becomes the parent for status and error messages.
-            LsMailSendFile(hMailJob, _GetActiveWindow());
+            LsMailSendFile(hMailJob, NativeMethods.GetActiveWindow());
 		}
 		/// <summary>
 		/// Sends a mail with the attached files using Internet settings read from the registry.
@@ -932,10 +931,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LsMailSendFile32(hMailJob, handle));
+					LLException.CheckReturn(NativeMethods.LsMailSendFile32(hMailJob, handle));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LsMailSendFile64(hMailJob, handle));
+					LLException.CheckReturn(NativeMethods.LsMailSendFile64(hMailJob, handle));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -953,10 +952,10 @@ namespace evrilix.ListLabel15
                 case ProcessType.pt32Bit:
                     // The bool is mapped to 1 or 0 because the native function takes an integer
                     // flag.
-                    LLException.CheckReturn(_LsSetDebug32(Enable ? 1 : 0));
+                    LLException.CheckReturn(NativeMethods.LsSetDebug32(Enable ? 1 : 0));
                     break;
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LsSetDebug64(Enable ? 1 : 0));
+                    LLException.CheckReturn(NativeMethods.LsSetDebug64(Enable ? 1 : 0));
                     break;
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -979,10 +978,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    _LlDebugOutput32(indent, value);
+                    NativeMethods.LlDebugOutput32(indent, value);
                     break;
                 case ProcessType.pt64Bit:
-                    _LlDebugOutput64(indent, value);
+                    NativeMethods.LlDebugOutput64(indent, value);
                     break;
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1023,9 +1022,9 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// The position handle is returned unchecked. It is meant as the starting point
 					// for LlEnumGetNextEntry with the same field type.
-					return _LlEnumGetFirstVar32(m_hJob, (int)fieldType);
+					return NativeMethods.LlEnumGetFirstVar32(_hJob, (int)fieldType);
 				case ProcessType.pt64Bit:
-					return _LlEnumGetFirstVar64(m_hJob, (int)fieldType);
+					return NativeMethods.LlEnumGetFirstVar64(_hJob, (int)fieldType);
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -1042,9 +1041,9 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					return _LlEnumGetFirstField32(m_hJob, (int)fieldType);
+					return NativeMethods.LlEnumGetFirstField32(_hJob, (int)fieldType);
 				case ProcessType.pt64Bit:
-					return _LlEnumGetFirstField64(m_hJob, (int)fieldType);
+					return NativeMethods.LlEnumGetFirstField64(_hJob, (int)fieldType);
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -1063,9 +1062,9 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// The position is a native cursor. It must come from an earlier GetFirst or
 					// GetNext call on this job.
-					return _LlEnumGetNextEntry32(m_hJob, position, (int)fieldType);
+					return NativeMethods.LlEnumGetNextEntry32(_hJob, position, (int)fieldType);
 				case ProcessType.pt64Bit:
-					return _LlEnumGetNextEntry64(m_hJob, position, (int)fieldType);
+					return NativeMethods.LlEnumGetNextEntry64(_hJob, position, (int)fieldType);
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -1093,14 +1092,14 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlEnumGetEntry32(m_hJob, position,
+					LLException.CheckReturn(NativeMethods.LlEnumGetEntry32(_hJob, position,
 												  sbName, sbName.Capacity,
 												  sbValue, sbValue.Capacity,
 												  ref handle,
 												  ref iFieldType));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlEnumGetEntry64(m_hJob, position,
+					LLException.CheckReturn(NativeMethods.LlEnumGetEntry64(_hJob, position,
 												  sbName, sbName.Capacity,
 												  sbValue, sbValue.Capacity,
 												  ref handle,
@@ -1130,10 +1129,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlPrintResetObjectStates32(m_hJob));
+					LLException.CheckReturn(NativeMethods.LlPrintResetObjectStates32(_hJob));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlPrintResetObjectStates64(m_hJob));
+					LLException.CheckReturn(NativeMethods.LlPrintResetObjectStates64(_hJob));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1152,10 +1151,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlXSetParameter32(m_hJob, (int)extensionType, extensionName, name, value));
+					LLException.CheckReturn(NativeMethods.LlXSetParameter32(_hJob, (int)extensionType, extensionName, name, value));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlXSetParameter64(m_hJob, (int)extensionType, extensionName, name, value));
+					LLException.CheckReturn(NativeMethods.LlXSetParameter64(_hJob, (int)extensionType, extensionName, name, value));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1178,10 +1177,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlXGetParameter32(m_hJob, (int)extensionType, extensionName, name, data, data.Capacity));
+					LLException.CheckReturn(NativeMethods.LlXGetParameter32(_hJob, (int)extensionType, extensionName, name, data, data.Capacity));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlXGetParameter64(m_hJob, (int)extensionType, extensionName, name, data, data.Capacity));
+					LLException.CheckReturn(NativeMethods.LlXGetParameter64(_hJob, (int)extensionType, extensionName, name, data, data.Capacity));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1198,10 +1197,10 @@ namespace evrilix.ListLabel15
 			switch (CurrentProcessType)
 			{
 				case ProcessType.pt32Bit:
-					LLException.CheckReturn(_LlPrintResetProjectState32(m_hJob));
+					LLException.CheckReturn(NativeMethods.LlPrintResetProjectState32(_hJob));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlPrintResetProjectState64(m_hJob));
+					LLException.CheckReturn(NativeMethods.LlPrintResetProjectState64(_hJob));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1222,10 +1221,10 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// The native return value is ignored, so a failure in starting the chart row
 					// is not reported.
-					_LlDefineChartFieldStart32(m_hJob);
+					NativeMethods.LlDefineChartFieldStart32(_hJob);
 					break;
 				case ProcessType.pt64Bit:
-					_LlDefineChartFieldStart64(m_hJob);
+					NativeMethods.LlDefineChartFieldStart64(_hJob);
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1244,11 +1243,11 @@ namespace evrilix.ListLabel15
 			{
 				case ProcessType.pt32Bit:
 					/* Extension type is ignored */
-					LLException.CheckReturn(_LlDefineChartFieldExt32(m_hJob, name, value, (int)fieldType, 0));
+					LLException.CheckReturn(NativeMethods.LlDefineChartFieldExt32(_hJob, name, value, (int)fieldType, 0));
 					break;
 				case ProcessType.pt64Bit:
 					/* Extension type is ignored */
-					LLException.CheckReturn(_LlDefineChartFieldExt64(m_hJob, name, value, (int)fieldType, 0));
+					LLException.CheckReturn(NativeMethods.LlDefineChartFieldExt64(_hJob, name, value, (int)fieldType, 0));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1266,10 +1265,10 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// The flags are sent as an int, and a negative result throws through
 					// CheckReturn.
-					LLException.CheckReturn(_LlPrintDeclareChartRow32(m_hJob, (int)flags));
+					LLException.CheckReturn(NativeMethods.LlPrintDeclareChartRow32(_hJob, (int)flags));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn(_LlPrintDeclareChartRow64(m_hJob, (int)flags));
+					LLException.CheckReturn(NativeMethods.LlPrintDeclareChartRow64(_hJob, (int)flags));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1288,9 +1287,9 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// The count comes back without CheckReturn, so a negative error code is
 					// returned as the count.
-					return _LlPrintGetChartObjectCount32(m_hJob, (int)type);
+					return NativeMethods.LlPrintGetChartObjectCount32(_hJob, (int)type);
 				case ProcessType.pt64Bit:
-					return _LlPrintGetChartObjectCount64(m_hJob, (int)type);
+					return NativeMethods.LlPrintGetChartObjectCount64(_hJob, (int)type);
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}
@@ -1317,7 +1316,7 @@ namespace evrilix.ListLabel15
 				{
                     // The trailing '*' is stripped, and the remainder is used as the prefix with
                     // the same case-sensitivity setting.
-                    return _usedIdentifierHelper.HasIdentifiersStartingWith(name.Remove(name.Length - 1), varsCaseSensitive);
+                    return HasUsedIdentifiersStartingWith(name.Remove(name.Length - 1), varsCaseSensitive);
 				}
 				else
 				{
@@ -1345,10 +1344,10 @@ namespace evrilix.ListLabel15
 					case ProcessType.pt32Bit:
 						// Only a return of exactly 1 counts as used. Zero, negative error codes
 						// and any other value all become false, and no exception is raised.
-						result =  1 == _LlPrintIsChartFieldUsed32(m_hJob, name);
+						result =  1 == NativeMethods.LlPrintIsChartFieldUsed32(_hJob, name);
 						break;
 					case ProcessType.pt64Bit:
-						result = 1 == _LlPrintIsChartFieldUsed64(m_hJob, name);
+						result = 1 == NativeMethods.LlPrintIsChartFieldUsed64(_hJob, name);
 						break;
 					default:
 						throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1376,10 +1375,10 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// The field contents are written into a buffer of m_BufferSize characters, and
 					// CheckReturn throws on an error code.
-					LLException.CheckReturn( _LlGetChartFieldContents32(m_hJob, name, data, data.Capacity));
+					LLException.CheckReturn( NativeMethods.LlGetChartFieldContents32(_hJob, name, data, data.Capacity));
 					break;
 				case ProcessType.pt64Bit:
-					LLException.CheckReturn( _LlGetChartFieldContents64(m_hJob, name, data, data.Capacity));
+					LLException.CheckReturn( NativeMethods.LlGetChartFieldContents64(_hJob, name, data, data.Capacity));
 					break;
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1401,9 +1400,9 @@ namespace evrilix.ListLabel15
 				case ProcessType.pt32Bit:
 					// The flags are passed as a raw Int32, and the position handle is returned
 					// unchecked.
-					return _LlEnumGetFirstChartField32(m_hJob, flags);
+					return NativeMethods.LlEnumGetFirstChartField32(_hJob, flags);
 				case ProcessType.pt64Bit:
-					return _LlEnumGetFirstChartField64(m_hJob, flags);
+					return NativeMethods.LlEnumGetFirstChartField64(_hJob, flags);
 				default:
 					throw new PlatformNotSupportedException("Platform not supported by List & Label");
 			}

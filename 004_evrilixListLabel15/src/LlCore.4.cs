@@ -8,10 +8,10 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Reflection;
 using System.Security.Principal;
-using evrilix.ListLabel15.Dom;
-using evrilix.ListLabel15.DataProviders;
+using evrilix.Reporting.Dom;
+using evrilix.Reporting.DataProviders;
 
-namespace evrilix.ListLabel15
+namespace evrilix.Reporting
 {
   /// <include file="doc/LlCore.xml" path="doc/class[@name='LlCore']/*" />
   /// <include file="doc/LlCore.Print.xml" path="doc/class[@name='LlCore']/method[@name='LlSetPrinterInPrinterFile']/*" />
@@ -86,11 +86,11 @@ namespace evrilix.ListLabel15
         switch (CurrentProcessType)
         {
           case ProcessType.pt32Bit:
-            retVal = _LlSetPrinterInPrinterFile32(m_hJob,
+            retVal = NativeMethods.LlSetPrinterInPrinterFile32(_hJob,
               (int)projectType, projectFile, (int)printerIndex, printerName, (int)ptr);
             break;
           case ProcessType.pt64Bit:
-            retVal = _LlSetPrinterInPrinterFile64(m_hJob,
+            retVal = NativeMethods.LlSetPrinterInPrinterFile64(_hJob,
               (int)projectType, projectFile, (int)printerIndex, printerName, (int)ptr);
             break;
           default:
@@ -103,11 +103,11 @@ namespace evrilix.ListLabel15
         switch (CurrentProcessType)
         {
           case ProcessType.pt32Bit:
-            retVal = _LlSetPrinterInPrinterFile32(m_hJob,
+            retVal = NativeMethods.LlSetPrinterInPrinterFile32(_hJob,
               (int)projectType, projectFile, (int)printerIndex, printerName, 0);
             break;
           case ProcessType.pt64Bit:
-            retVal = _LlSetPrinterInPrinterFile64(m_hJob,
+            retVal = NativeMethods.LlSetPrinterInPrinterFile64(_hJob,
               (int)projectType, projectFile, (int)printerIndex, printerName, 0);
             break;
           default:
@@ -160,11 +160,11 @@ namespace evrilix.ListLabel15
         case ProcessType.pt32Bit:
           // No DEVMODE is passed on this path; only the printer name and the mode flags reach the
           // engine.
-          LLException.CheckReturn(_LlSetPrinterInPrinterFile32(m_hJob,
+          LLException.CheckReturn(NativeMethods.LlSetPrinterInPrinterFile32(_hJob,
             flags, projectFile, (int)printerIndex, printerName, 0));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlSetPrinterInPrinterFile64(m_hJob,
+          LLException.CheckReturn(NativeMethods.LlSetPrinterInPrinterFile64(_hJob,
             flags, projectFile, (int)printerIndex, printerName, 0));
           break;
         default:
@@ -197,22 +197,22 @@ namespace evrilix.ListLabel15
       // GetHdevmode returns a movable global handle that must be locked to get a usable pointer;
       // the handle belongs to this method and is unlocked and freed after the call.
       IntPtr localHandle = printerSettings.GetHdevmode();
-      IntPtr globalHandle = GlobalLock(localHandle);
+      IntPtr globalHandle = NativeMethods.GlobalLock(localHandle);
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlSetPrinterInPrinterFile32(m_hJob,
+          LLException.CheckReturn(NativeMethods.LlSetPrinterInPrinterFile32(_hJob,
             (int)projectType, projectFile, (int)printerIndex, printerSettings.PrinterName, (int)globalHandle));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlSetPrinterInPrinterFile64(m_hJob,
+          LLException.CheckReturn(NativeMethods.LlSetPrinterInPrinterFile64(_hJob,
             (int)projectType, projectFile, (int)printerIndex, printerSettings.PrinterName, (int)globalHandle));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
       }
-      GlobalUnlock(localHandle);
-      GlobalFree(localHandle);
+      NativeMethods.GlobalUnlock(localHandle);
+      NativeMethods.GlobalFree(localHandle);
     }
 
     /// <include file="doc/LlCore.Print.xml" path="doc/class[@name='LlCore']/method[@name='LlGetPrinterFromPrinterFile']/*" />
@@ -233,11 +233,11 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlGetPrinterFromPrinterFile32(m_hJob, (int)projectType, projectFile,
+          LLException.CheckReturn(NativeMethods.LlGetPrinterFromPrinterFile32(_hJob, (int)projectType, projectFile,
             (int)printerIndex, null, ref buffersize, IntPtr.Zero, ref deviceModeSize));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlGetPrinterFromPrinterFile64(m_hJob, (int)projectType, projectFile,
+          LLException.CheckReturn(NativeMethods.LlGetPrinterFromPrinterFile64(_hJob, (int)projectType, projectFile,
             (int)printerIndex, null, ref buffersize, IntPtr.Zero, ref deviceModeSize));
           break;
         default:
@@ -252,11 +252,11 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlGetPrinterFromPrinterFile32(m_hJob, (int)projectType, projectFile,
+          LLException.CheckReturn(NativeMethods.LlGetPrinterFromPrinterFile32(_hJob, (int)projectType, projectFile,
             (int)printerIndex, printerNameBuffer, ref buffersize, pDeviceModeStructure, ref deviceModeSize));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlGetPrinterFromPrinterFile64(m_hJob, (int)projectType, projectFile,
+          LLException.CheckReturn(NativeMethods.LlGetPrinterFromPrinterFile64(_hJob, (int)projectType, projectFile,
             (int)printerIndex, printerNameBuffer, ref buffersize, pDeviceModeStructure, ref deviceModeSize));
           break;
         default:
@@ -278,24 +278,24 @@ namespace evrilix.ListLabel15
       // Same lock, call, unlock and free sequence as the overload without page settings; here the
       // DEVMODE also carries the page settings.
       IntPtr localHandle = printerSettings.GetHdevmode(pageSettings);
-      IntPtr globalHandle = GlobalLock(localHandle);
+      IntPtr globalHandle = NativeMethods.GlobalLock(localHandle);
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlSetPrinterInPrinterFile32(m_hJob,
+          LLException.CheckReturn(NativeMethods.LlSetPrinterInPrinterFile32(_hJob,
           (int)projectType, projectFile, (int)printerIndex, printerSettings.PrinterName,
           (int)globalHandle));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlSetPrinterInPrinterFile64(m_hJob,
+          LLException.CheckReturn(NativeMethods.LlSetPrinterInPrinterFile64(_hJob,
           (int)projectType, projectFile, (int)printerIndex, printerSettings.PrinterName,
           (int)globalHandle));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
       }
-      GlobalUnlock(localHandle);
-      GlobalFree(localHandle);
+      NativeMethods.GlobalUnlock(localHandle);
+      NativeMethods.GlobalFree(localHandle);
     }
 
     /// <include file="doc/LlCore.Print.xml" path="doc/class[@name='LlCore']/method[@name='LlSetNotificationCallback']/*" />
@@ -307,10 +307,10 @@ namespace evrilix.ListLabel15
           // Passes the delegate straight to the engine; the caller should keep the delegate
           // reachable for as long as the engine may call it, or the garbage collector can collect
           // it.
-          _LlSetNotificationCallback32(m_hJob, callback);
+          NativeMethods.LlSetNotificationCallback32(_hJob, callback);
           break;
         case ProcessType.pt64Bit:
-          _LlSetNotificationCallback64(m_hJob, callback);
+          NativeMethods.LlSetNotificationCallback64(_hJob, callback);
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -328,9 +328,9 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          return _LlRTFCreateObject32(m_hJob);
+          return NativeMethods.LlRTFCreateObject32(_hJob);
         case ProcessType.pt64Bit:
-          return _LlRTFCreateObject64(m_hJob);
+          return NativeMethods.LlRTFCreateObject64(_hJob);
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
       }
@@ -343,10 +343,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          _LlRTFDeleteObject32(m_hJob, objectInstance);
+          NativeMethods.LlRTFDeleteObject32(_hJob, objectInstance);
           break;
         case ProcessType.pt64Bit:
-          _LlRTFDeleteObject64(m_hJob, objectInstance);
+          NativeMethods.LlRTFDeleteObject64(_hJob, objectInstance);
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -359,10 +359,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          _LlRTFSetText32(m_hJob, objectInstance, text);
+          NativeMethods.LlRTFSetText32(_hJob, objectInstance, text);
           break;
         case ProcessType.pt64Bit:
-          _LlRTFSetText64(m_hJob, objectInstance, text);
+          NativeMethods.LlRTFSetText64(_hJob, objectInstance, text);
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -394,16 +394,16 @@ namespace evrilix.ListLabel15
           {
             // The length query comes first so the buffer fits the text; one extra slot is kept for
             // the terminating null, so a 10-character text gets a capacity of 11.
-            int length = _LlRTFGetTextLength32(m_hJob, objectInstance, flags);
+            int length = NativeMethods.LlRTFGetTextLength32(_hJob, objectInstance, flags);
             StringBuilder content = new StringBuilder(length + 1);
-            LLException.CheckReturn(_LlRTFGetText32(m_hJob, objectInstance, flags, content, (int)content.Capacity));
+            LLException.CheckReturn(NativeMethods.LlRTFGetText32(_hJob, objectInstance, flags, content, (int)content.Capacity));
             return content.ToString();
           }
         case ProcessType.pt64Bit:
           {
-            int length = _LlRTFGetTextLength64(m_hJob, objectInstance, flags);
+            int length = NativeMethods.LlRTFGetTextLength64(_hJob, objectInstance, flags);
             StringBuilder content = new StringBuilder(length + 1);
-            LLException.CheckReturn(_LlRTFGetText64(m_hJob, objectInstance, flags, content, (int)content.Capacity));
+            LLException.CheckReturn(NativeMethods.LlRTFGetText64(_hJob, objectInstance, flags, content, (int)content.Capacity));
             return content.ToString();
           }
         default:
@@ -417,9 +417,9 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          return _LlRTFEditObject32(m_hJob, objectInstance, windowHandle, hDC, (int)projectType, modal);
+          return NativeMethods.LlRTFEditObject32(_hJob, objectInstance, windowHandle, hDC, (int)projectType, modal);
         case ProcessType.pt64Bit:
-          return _LlRTFEditObject64(m_hJob, objectInstance, windowHandle, hDC, (int)projectType, modal);
+          return NativeMethods.LlRTFEditObject64(_hJob, objectInstance, windowHandle, hDC, (int)projectType, modal);
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
       }
@@ -431,10 +431,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          _LlRTFCopyToClipboard32(m_hJob, objectInstance);
+          NativeMethods.LlRTFCopyToClipboard32(_hJob, objectInstance);
           break;
         case ProcessType.pt64Bit:
-          _LlRTFCopyToClipboard64(m_hJob, objectInstance);
+          NativeMethods.LlRTFCopyToClipboard64(_hJob, objectInstance);
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -452,10 +452,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          _LlRTFDisplay32(m_hJob, objectInstance, hDC, (int)pRect, restart, state);
+          NativeMethods.LlRTFDisplay32(_hJob, objectInstance, hDC, (int)pRect, restart, state);
           break;
         case ProcessType.pt64Bit:
-          _LlRTFDisplay64(m_hJob, objectInstance, hDC, (int)pRect, restart, state);
+          NativeMethods.LlRTFDisplay64(_hJob, objectInstance, hDC, (int)pRect, restart, state);
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -469,9 +469,9 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          return _LlPrintGetRemainingSpacePerTable32(m_hJob, fieldName, dimension);
+          return NativeMethods.LlPrintGetRemainingSpacePerTable32(_hJob, fieldName, dimension);
         case ProcessType.pt64Bit:
-          return _LlPrintGetRemainingSpacePerTable64(m_hJob, fieldName, dimension);
+          return NativeMethods.LlPrintGetRemainingSpacePerTable64(_hJob, fieldName, dimension);
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
       }
@@ -483,10 +483,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          _LlRTFEditorProhibitAction32(m_hJob, objectInstance, controlID);
+          NativeMethods.LlRTFEditorProhibitAction32(_hJob, objectInstance, controlID);
           break;
         case ProcessType.pt64Bit:
-          _LlRTFEditorProhibitAction64(m_hJob, objectInstance, controlID);
+          NativeMethods.LlRTFEditorProhibitAction64(_hJob, objectInstance, controlID);
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -499,10 +499,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          _LlRTFEditorProhibitAction32(m_hJob, objectInstance, (int)action);
+          NativeMethods.LlRTFEditorProhibitAction32(_hJob, objectInstance, (int)action);
           break;
         case ProcessType.pt64Bit:
-          _LlRTFEditorProhibitAction64(m_hJob, objectInstance, (int)action);
+          NativeMethods.LlRTFEditorProhibitAction64(_hJob, objectInstance, (int)action);
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -519,16 +519,16 @@ namespace evrilix.ListLabel15
     /// </summary>
     /// <see cref="LlCore.LlGetDefaultProjectParameter(string, ref LlProjectParameterFlag)" />
     /// <see cref="LlCore.LlPrintSetProjectParameter(string, string, LlProjectParameterFlag)" />
-    /// <see cref="LlCore.LlPrintGetProjectParameter(string, bool, LlProjectParameterFlag)" />
+    /// <see cref="LlCore.LlPrintGetProjectParameter(string, bool, ref LlProjectParameterFlag)" />
     public void LlSetDefaultProjectParameter(string parameter, string value, LlProjectParameterFlag flags)
     {
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlSetDefaultProjectParameter32(m_hJob, parameter, value, (int)flags));
+          LLException.CheckReturn(NativeMethods.LlSetDefaultProjectParameter32(_hJob, parameter, value, (int)flags));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlSetDefaultProjectParameter64(m_hJob, parameter, value, (int)flags));
+          LLException.CheckReturn(NativeMethods.LlSetDefaultProjectParameter64(_hJob, parameter, value, (int)flags));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -540,7 +540,7 @@ namespace evrilix.ListLabel15
     /// </summary>
     /// <see cref="LlCore.LlSetDefaultProjectParameter" />
     /// <see cref="LlCore.LlPrintSetProjectParameter(string, string, LlProjectParameterFlag)" />
-    /// <see cref="LlCore.LlPrintGetProjectParameter(string, bool, LlProjectParameterFlag)" />
+    /// <see cref="LlCore.LlPrintGetProjectParameter(string, bool, ref LlProjectParameterFlag)" />
     public string LlGetDefaultProjectParameter(string parameter, ref LlProjectParameterFlag flags)
     {
       // The value is cut to m_BufferSize characters; flags go in by reference and come back as the
@@ -550,10 +550,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlGetDefaultProjectParameter32(m_hJob, parameter, buffer, buffer.Capacity, ref flagsTemp));
+          LLException.CheckReturn(NativeMethods.LlGetDefaultProjectParameter32(_hJob, parameter, buffer, buffer.Capacity, ref flagsTemp));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlGetDefaultProjectParameter64(m_hJob, parameter, buffer, buffer.Capacity, ref flagsTemp));
+          LLException.CheckReturn(NativeMethods.LlGetDefaultProjectParameter64(_hJob, parameter, buffer, buffer.Capacity, ref flagsTemp));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -569,16 +569,16 @@ namespace evrilix.ListLabel15
     /// </summary>
     /// <see cref="LlCore.LlSetDefaultProjectParameter(string, string, LlProjectParameterFlag)" />
     /// <see cref="LlCore.LlGetDefaultProjectParameter(string, ref LlProjectParameterFlag)" />
-    /// <see cref="LlCore.LlPrintGetProjectParameter(string, bool, LlProjectParameterFlag)" />
+    /// <see cref="LlCore.LlPrintGetProjectParameter(string, bool, ref LlProjectParameterFlag)" />
     public void LlPrintSetProjectParameter(string parameter, string value, LlProjectParameterFlag flags)
     {
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlPrintSetProjectParameter32(m_hJob, parameter, value, (int)flags));
+          LLException.CheckReturn(NativeMethods.LlPrintSetProjectParameter32(_hJob, parameter, value, (int)flags));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlPrintSetProjectParameter64(m_hJob, parameter, value, (int)flags));
+          LLException.CheckReturn(NativeMethods.LlPrintSetProjectParameter64(_hJob, parameter, value, (int)flags));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -593,7 +593,7 @@ namespace evrilix.ListLabel15
     /// <see cref="LlCore.LlGetDefaultProjectParameter(string, ref LlProjectParameterFlag)" />
     /// <see cref="LlCore.LlPrintSetProjectParameter(string, string, LlProjectParameterFlag)" />
     public string LlPrintGetProjectParameter(string parameter, bool evaluated,
-      LlProjectParameterFlag flags)
+      ref LlProjectParameterFlag flags)
     {
       // Evaluated is passed as 1 or 0 because the native call takes an int.
       StringBuilder buffer = new StringBuilder(m_BufferSize);
@@ -602,15 +602,16 @@ namespace evrilix.ListLabel15
       {
         case ProcessType.pt32Bit:
           LLException.CheckReturn(
-      _LlPrintGetProjectParameter32(m_hJob, parameter, evaluated ? 1 : 0, buffer, buffer.Capacity, ref flagsTemp));
+      NativeMethods.LlPrintGetProjectParameter32(_hJob, parameter, evaluated ? 1 : 0, buffer, buffer.Capacity, ref flagsTemp));
           break;
         case ProcessType.pt64Bit:
           LLException.CheckReturn(
-            _LlPrintGetProjectParameter64(m_hJob, parameter, evaluated ? 1 : 0, buffer, buffer.Capacity, ref flagsTemp));
+            NativeMethods.LlPrintGetProjectParameter64(_hJob, parameter, evaluated ? 1 : 0, buffer, buffer.Capacity, ref flagsTemp));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
       }
+      flags = (LlProjectParameterFlag)flagsTemp;
       return buffer.ToString();
     }
 
@@ -630,10 +631,10 @@ namespace evrilix.ListLabel15
        switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlDbAddTable32(m_hJob, tableName, tableDisplayName));
+          LLException.CheckReturn(NativeMethods.LlDbAddTable32(_hJob, tableName, tableDisplayName));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlDbAddTable64(m_hJob, tableName, tableDisplayName));
+          LLException.CheckReturn(NativeMethods.LlDbAddTable64(_hJob, tableName, tableDisplayName));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -646,10 +647,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlDbSetMasterTable32(m_hJob, tableName));
+          LLException.CheckReturn(NativeMethods.LlDbSetMasterTable32(_hJob, tableName));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlDbSetMasterTable64(m_hJob, tableName));
+          LLException.CheckReturn(NativeMethods.LlDbSetMasterTable64(_hJob, tableName));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -669,11 +670,11 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlDbAddTableRelationEx32(m_hJob, tableName, parentTableName, relationName,
+          LLException.CheckReturn(NativeMethods.LlDbAddTableRelationEx32(_hJob, tableName, parentTableName, relationName,
             relationDisplayName, keyFieldName, parentKeyFieldName));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlDbAddTableRelationEx64(m_hJob, tableName, parentTableName, relationName,
+          LLException.CheckReturn(NativeMethods.LlDbAddTableRelationEx64(_hJob, tableName, parentTableName, relationName,
             relationDisplayName, keyFieldName, parentKeyFieldName));
           break;
         default:
@@ -703,10 +704,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlDbAddTableSortOrderEx32(m_hJob, tableName, sortOrderName, sortOrderDisplayName, fieldNames));
+          LLException.CheckReturn(NativeMethods.LlDbAddTableSortOrderEx32(_hJob, tableName, sortOrderName, sortOrderDisplayName, fieldNames));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlDbAddTableSortOrderEx64(m_hJob, tableName, sortOrderName, sortOrderDisplayName, fieldNames));
+          LLException.CheckReturn(NativeMethods.LlDbAddTableSortOrderEx64(_hJob, tableName, sortOrderName, sortOrderDisplayName, fieldNames));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -728,10 +729,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlPrintDbGetCurrentTable32(m_hJob, buffer, buffer.Capacity, CompletePath));
+          LLException.CheckReturn(NativeMethods.LlPrintDbGetCurrentTable32(_hJob, buffer, buffer.Capacity, CompletePath));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlPrintDbGetCurrentTable64(m_hJob, buffer, buffer.Capacity, CompletePath));
+          LLException.CheckReturn(NativeMethods.LlPrintDbGetCurrentTable64(_hJob, buffer, buffer.Capacity, CompletePath));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -753,10 +754,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlPrintDbGetCurrentTableRelation32(m_hJob, buffer, buffer.Capacity));
+          LLException.CheckReturn(NativeMethods.LlPrintDbGetCurrentTableRelation32(_hJob, buffer, buffer.Capacity));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlPrintDbGetCurrentTableRelation64(m_hJob, buffer, buffer.Capacity));
+          LLException.CheckReturn(NativeMethods.LlPrintDbGetCurrentTableRelation64(_hJob, buffer, buffer.Capacity));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -771,10 +772,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlPrintDbGetCurrentTableSortOrder32(m_hJob, buffer, buffer.Capacity));
+          LLException.CheckReturn(NativeMethods.LlPrintDbGetCurrentTableSortOrder32(_hJob, buffer, buffer.Capacity));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlPrintDbGetCurrentTableSortOrder64(m_hJob, buffer, buffer.Capacity));
+          LLException.CheckReturn(NativeMethods.LlPrintDbGetCurrentTableSortOrder64(_hJob, buffer, buffer.Capacity));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -788,9 +789,9 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          return _LlPrintDbGetRootTableCount32(m_hJob);
+          return NativeMethods.LlPrintDbGetRootTableCount32(_hJob);
         case ProcessType.pt64Bit:
-          return _LlPrintDbGetRootTableCount64(m_hJob);
+          return NativeMethods.LlPrintDbGetRootTableCount64(_hJob);
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
       }
@@ -825,28 +826,28 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          retVal = _LlGetUsedIdentifiersEx32(m_hJob, projectFile, (int)identifierType, buffer, (int)buffer.Capacity);
+          retVal = NativeMethods.LlGetUsedIdentifiersEx32(_hJob, projectFile, (int)identifierType, buffer, (int)buffer.Capacity);
           // -44 means the 32768-character first buffer was too short; a call with a null buffer
           // and length 0 returns the size needed, and the third call fills a buffer grown to that
           // size.
           if (retVal == -44) //Buffer too short
           {
-            bufferSize = _LlGetUsedIdentifiersEx32(m_hJob, projectFile, (int)identifierType, null, 0);
+            bufferSize = NativeMethods.LlGetUsedIdentifiersEx32(_hJob, projectFile, (int)identifierType, null, 0);
             buffer.Capacity = bufferSize;
-            LLException.CheckReturn(_LlGetUsedIdentifiersEx32(m_hJob, projectFile, (int)identifierType, buffer, (int)buffer.Capacity));
+            LLException.CheckReturn(NativeMethods.LlGetUsedIdentifiersEx32(_hJob, projectFile, (int)identifierType, buffer, (int)buffer.Capacity));
           }
           else
             LLException.CheckReturn(retVal);
           break;
         case ProcessType.pt64Bit:
-          retVal = _LlGetUsedIdentifiersEx64(m_hJob, projectFile, (int)identifierType, buffer, (int)buffer.Capacity);
+          retVal = NativeMethods.LlGetUsedIdentifiersEx64(_hJob, projectFile, (int)identifierType, buffer, (int)buffer.Capacity);
           // Same size-retry as the 32-bit branch: -44 leads to a sizing call with a null buffer,
           // then a fill call.
           if (retVal == -44) //Buffer too short
           {
-            bufferSize = _LlGetUsedIdentifiersEx64(m_hJob, projectFile, (int)identifierType, null, 0);
+            bufferSize = NativeMethods.LlGetUsedIdentifiersEx64(_hJob, projectFile, (int)identifierType, null, 0);
             buffer.Capacity = bufferSize;
-            LLException.CheckReturn(_LlGetUsedIdentifiersEx64(m_hJob, projectFile, (int)identifierType, buffer, (int)buffer.Capacity));
+            LLException.CheckReturn(NativeMethods.LlGetUsedIdentifiersEx64(_hJob, projectFile, (int)identifierType, buffer, (int)buffer.Capacity));
           }
           else
             LLException.CheckReturn(retVal);
@@ -883,10 +884,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlDesignerProhibitEditingObject32(m_hJob, objectName));
+          LLException.CheckReturn(NativeMethods.LlDesignerProhibitEditingObject32(_hJob, objectName));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlDesignerProhibitEditingObject64(m_hJob, objectName));
+          LLException.CheckReturn(NativeMethods.LlDesignerProhibitEditingObject64(_hJob, objectName));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -908,7 +909,7 @@ namespace evrilix.ListLabel15
     {
       // UpdateLLXBase and RemoveLLXBase bracket the dialog; the finally block makes sure the
       // removal runs even if the native call or an option change throws.
-      m_Parent.UpdateLLXBase();
+      m_Parent.UpdateLLXBase(false);
       try
       {
         // The AddVarsToFields option is saved first so it can be put back after the dialog when
@@ -925,11 +926,11 @@ namespace evrilix.ListLabel15
         switch (CurrentProcessType)
         {
           case ProcessType.pt32Bit:
-            retVal = _LlDlgEditLineEx32(m_hJob, handle, formulaBuilder, formulaBuilder.Capacity,
+            retVal = NativeMethods.LlDlgEditLineEx32(_hJob, handle, formulaBuilder, formulaBuilder.Capacity,
               returnType, title, useFields, IntPtr.Zero);
             break;
           case ProcessType.pt64Bit:
-            retVal = _LlDlgEditLineEx64(m_hJob, handle, formulaBuilder, formulaBuilder.Capacity,
+            retVal = NativeMethods.LlDlgEditLineEx64(_hJob, handle, formulaBuilder, formulaBuilder.Capacity,
               returnType, title, useFields, IntPtr.Zero);
             break;
           default:
@@ -945,7 +946,7 @@ namespace evrilix.ListLabel15
       }
       finally
       {
-        m_Parent.RemoveLLXBase();
+        m_Parent.RemoveLLXBase(false);
       }
     }
 
@@ -955,7 +956,7 @@ namespace evrilix.ListLabel15
       // The base set up here is released again in LlProjectClose, so each successful open should
       // be paired with a close.
       if (m_Parent != null)
-        m_Parent.UpdateLLXBase();
+        m_Parent.UpdateLLXBase(false);
 
       if (m_Parent.DataSource != null)
       {
@@ -966,7 +967,7 @@ namespace evrilix.ListLabel15
         // the auto-define events.
         if (m_Parent.AdvancedDataBinding && dataProvider != null && projectType == LlProject.List && m_Parent.AutoMasterMode != LlAutoMasterMode.Off)
         {
-          m_Parent.PassDataStructureFromRelationalDataSource(dataProvider);
+          m_Parent.PassDataStructureFromRelationalDataSource(dataProvider, true);
         }
         else
         {
@@ -982,20 +983,16 @@ namespace evrilix.ListLabel15
             DataSet dataSet = helper.ReturnDatasetFromEnumInterface(m_Parent.DataSource as System.Collections.IEnumerable, m_Parent.DataSource.GetType().GetGenericArguments()[0], m_Parent.DataMember);
             m_Parent.DataSource = dataSet;
 
-            m_Parent.PassDataStructureFromRelationalDataSource(m_Parent.GetDataProvider());
+            m_Parent.PassDataStructureFromRelationalDataSource(m_Parent.GetDataProvider(), true);
 
             m_Parent.DataSource = dataSource;
           }
           else
           {
-            // Auto-define mode is switched on before InitDataBinding so the define events that
-            // follow register the structure rather than data for printing.
-            m_Parent.IsAutoDefineMode = true;
-            m_Parent.InitDataBinding(true);
-            m_Parent.OnAutoDefineVariables(new DefineElementsEventArgs(null, true, 0, false, false));
-            // Fields are defined only for list projects; other project types get variables only.
-            if (projectType == LlProject.List)
-              m_Parent.OnAutoDefineFields(new DefineElementsEventArgs(null, true, 0, false, false));
+            // The data structure is declared from the data provider, as the current component
+            // does for every data source (it has no separate auto-define binding any more).
+            if (dataProvider != null)
+              m_Parent.PassDataStructureFromRelationalDataSource(dataProvider, true);
           }
         }
 
@@ -1005,10 +1002,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          retVal = _LlProjectOpen32(m_hJob, (int)projectType, projectFile, flags);
+          retVal = NativeMethods.LlProjectOpen32(_hJob, (int)projectType, projectFile, flags);
           break;
         case ProcessType.pt64Bit:
-          retVal = _LlProjectOpen64(m_hJob, (int)projectType, projectFile, flags);
+          retVal = NativeMethods.LlProjectOpen64(_hJob, (int)projectType, projectFile, flags);
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1027,10 +1024,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          retVal = _LlProjectSave32(m_hJob, projectFile);
+          retVal = NativeMethods.LlProjectSave32(_hJob, projectFile);
           break;
         case ProcessType.pt64Bit:
-          retVal = _LlProjectSave64(m_hJob, projectFile);
+          retVal = NativeMethods.LlProjectSave64(_hJob, projectFile);
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1045,10 +1042,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          retVal = _LlProjectClose32(m_hJob);
+          retVal = NativeMethods.LlProjectClose32(_hJob);
           break;
         case ProcessType.pt64Bit:
-          retVal = _LlProjectClose64(m_hJob);
+          retVal = NativeMethods.LlProjectClose64(_hJob);
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1057,7 +1054,7 @@ namespace evrilix.ListLabel15
       // The base is released after the native close but before the return code is checked, so it
       // is freed even when closing reports an error.
       if (m_Parent != null)
-        m_Parent.RemoveLLXBase();
+        m_Parent.RemoveLLXBase(false);
 
       LLException.CheckReturn(retVal);
     }
@@ -1075,10 +1072,10 @@ namespace evrilix.ListLabel15
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          LLException.CheckReturn(_LlDomGetProject32(m_hJob, ref ppDomProject));
+          LLException.CheckReturn(NativeMethods.LlDomGetProject32(_hJob, ref ppDomProject));
           break;
         case ProcessType.pt64Bit:
-          LLException.CheckReturn(_LlDomGetProject64(m_hJob, ref ppDomProject));
+          LLException.CheckReturn(NativeMethods.LlDomGetProject64(_hJob, ref ppDomProject));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");

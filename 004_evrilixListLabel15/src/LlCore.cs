@@ -6,8 +6,9 @@ using System.Globalization;
 using System.Runtime.InteropServices;
 using System.IO;
 using System.Threading;
+using evrilix.Reporting.DataProviders;
 
-namespace evrilix.ListLabel15
+namespace evrilix.Reporting
 {
     /// <summary>
     /// This class wraps the core DLL operations
@@ -20,7 +21,7 @@ namespace evrilix.ListLabel15
         /// -1 means no native job is open. LlJobOpen replaces it, and LlJobClose and Dispose rely
         /// on it.
         /// </summary>
-        private int m_hJob = -1;
+        private int _hJob = -1;
         internal string TempPath = Path.GetTempPath();
 
         /// <summary>
@@ -51,8 +52,8 @@ namespace evrilix.ListLabel15
                         // fields and chart fields. If that query throws ListLabelException, the
                         // catch below also empties UsedIdentifiers, even though the first query
                         // succeeded.
-                        if (m_Parent.DataSource is evrilix.ListLabel15.DataProviders.ICanHandleUsedIdentifiers)
-                            (m_Parent.DataSource as evrilix.ListLabel15.DataProviders.ICanHandleUsedIdentifiers).SetUsedIdentifiers(LlGetUsedIdentifiers(value, LlIdentifierType.Variables | LlIdentifierType.Fields | LlIdentifierType.ChartFields, true).AsReadOnly());
+                        if (m_Parent.DataSource is evrilix.Reporting.DataProviders.ICanHandleUsedIdentifiers)
+                            (m_Parent.DataSource as evrilix.Reporting.DataProviders.ICanHandleUsedIdentifiers).SetUsedIdentifiers(LlGetUsedIdentifiers(value, LlIdentifierType.Variables | LlIdentifierType.Fields | LlIdentifierType.ChartFields, true).AsReadOnly());
                     }
                     catch (ListLabelException)
                     {
@@ -185,7 +186,7 @@ namespace evrilix.ListLabel15
             if (ParentHandle != IntPtr.Zero)
                 return ParentHandle;
 
-            return _GetActiveWindow();
+            return NativeMethods.GetActiveWindow();
         }
 
         private void PreloadLibraries()
@@ -193,10 +194,10 @@ namespace evrilix.ListLabel15
             // The FPU control word is saved here and restored after loading, so any change the
             // native libraries make to it while they initialise does not carry over into the
             // managed process.
-            int fpuControlWord = controlfp(0, 0);
+            int fpuControlWord = NativeMethods.ControlFp(0, 0);
             // SEM_NOOPENFILEERRORBOX stops Windows from showing an error box when a library is
             // missing. A failed load just leaves the handle at IntPtr.Zero.
-            ErrorModes previousErrorMode = SetErrorMode(ErrorModes.SEM_NOOPENFILEERRORBOX);
+            ErrorModes previousErrorMode = NativeMethods.SetErrorMode(ErrorModes.SEM_NOOPENFILEERRORBOX);
 
             // The 32-bit and 64-bit processes load different library file sets. The handles are
             // shared by name across both branches.
@@ -206,37 +207,37 @@ namespace evrilix.ListLabel15
                 // constructions therefore skip libraries that already loaded and retry those that
                 // failed.
                 if (xlDLLHandle == IntPtr.Zero)
-                    xlDLLHandle = LoadLibrary("cmll15xl.dll");
+                    xlDLLHandle = NativeMethods.LoadLibrary("cmll29xl.dll");
                 if (ocDLLHandle == IntPtr.Zero)
-                    ocDLLHandle = LoadLibrary("cmll15oc.llx");
+                    ocDLLHandle = NativeMethods.LoadLibrary("cmll29oc.llx");
                 if (pwDLLHandle == IntPtr.Zero)
-                    pwDLLHandle = LoadLibrary("cmll15pw.llx");
+                    pwDLLHandle = NativeMethods.LoadLibrary("cmll29pw.llx");
                 if (bcDLLHandle == IntPtr.Zero)
-                    bcDLLHandle = LoadLibrary("cmll15bc.llx");
+                    bcDLLHandle = NativeMethods.LoadLibrary("cmll29bc.llx");
                 if (htDLLHandle == IntPtr.Zero)
-                    htDLLHandle = LoadLibrary("cmll15ht.llx");
+                    htDLLHandle = NativeMethods.LoadLibrary("cmll29ht.llx");
                 if (mxDLLHandle == IntPtr.Zero)
-                    mxDLLHandle = LoadLibrary("cmmx15.dll");
+                    mxDLLHandle = NativeMethods.LoadLibrary("cmmx29.dll");
             }
             else
             {
                 if (xlDLLHandle == IntPtr.Zero)
-                    xlDLLHandle = LoadLibrary("cxll15xl.dll");
+                    xlDLLHandle = NativeMethods.LoadLibrary("cxll29xl.dll");
                 if (ocDLLHandle == IntPtr.Zero)
-                    ocDLLHandle = LoadLibrary("cxll15oc.llx");
+                    ocDLLHandle = NativeMethods.LoadLibrary("cxll29oc.llx");
                 if (pwDLLHandle == IntPtr.Zero)
-                    pwDLLHandle = LoadLibrary("cxll15pw.llx");
+                    pwDLLHandle = NativeMethods.LoadLibrary("cxll29pw.llx");
                 if (bcDLLHandle == IntPtr.Zero)
-                    bcDLLHandle = LoadLibrary("cxll15bc.llx");
+                    bcDLLHandle = NativeMethods.LoadLibrary("cxll29bc.llx");
                 if (htDLLHandle == IntPtr.Zero)
-                    htDLLHandle = LoadLibrary("cxll15ht.llx");
+                    htDLLHandle = NativeMethods.LoadLibrary("cxll29ht.llx");
                 if (mxDLLHandle == IntPtr.Zero)
-                    mxDLLHandle = LoadLibrary("cxmx15.dll");
+                    mxDLLHandle = NativeMethods.LoadLibrary("cxmx29.dll");
             }
 
             // The error mode is restored before the FPU word, in reverse order of saving.
-            SetErrorMode(previousErrorMode);
-            controlfp(fpuControlWord, -1);
+            NativeMethods.SetErrorMode(previousErrorMode);
+            NativeMethods.ControlFp(fpuControlWord, -1);
         }
 
         /// <summary>
@@ -271,7 +272,7 @@ namespace evrilix.ListLabel15
         {
             this.m_Parent = coreToClone.m_Parent;
 
-            // The job has to be opened first, because every option call below works on m_hJob.
+            // The job has to be opened first, because every option call below works on _hJob.
             // Each option value is read from the source job, while licensing info and project
             // password come from the parent.
             LlJobOpen((int)m_Parent.Language);
@@ -358,7 +359,7 @@ namespace evrilix.ListLabel15
 
             if (!m_bDisposed)
             {
-                if (m_hJob != -1)
+                if (_hJob != -1)
                 {
                     // The notification callback is detached before the job closes, and only when
                     // callbacks are enabled on the parent.
@@ -419,37 +420,37 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    m_hJob = _LlJobOpen32(language);
+                    _hJob = NativeMethods.LlJobOpen32(language);
                     // -101 makes this method retry with each LlLanguage value in declaration
                     // order. It stops at the first value that does not return -101. If every value
                     // returns -101, CheckReturn receives -101. The language argument is
                     // overwritten by the retries.
-                    if (m_hJob == -101)
+                    if (_hJob == -101)
                     {
-                        foreach (string name in Enum.GetNames(typeof(evrilix.ListLabel15.LlLanguage)))
+                        foreach (string name in Enum.GetNames(typeof(evrilix.Reporting.LlLanguage)))
                         {
-                            language = (int)(evrilix.ListLabel15.LlLanguage)Enum.Parse(typeof(evrilix.ListLabel15.LlLanguage), name);
-                            m_hJob = _LlJobOpen32(language);
-                            if (m_hJob != -101)
+                            language = (int)(evrilix.Reporting.LlLanguage)Enum.Parse(typeof(evrilix.Reporting.LlLanguage), name);
+                            _hJob = NativeMethods.LlJobOpen32(language);
+                            if (_hJob != -101)
                                 break;
                         }
                     }
-                    LLException.CheckReturn(m_hJob);
+                    LLException.CheckReturn(_hJob);
                     break;
 
                 case ProcessType.pt64Bit:
-                    m_hJob = _LlJobOpen64(language);
-                    if (m_hJob == -101)
+                    _hJob = NativeMethods.LlJobOpen64(language);
+                    if (_hJob == -101)
                     {
-                        foreach (string name in Enum.GetNames(typeof(evrilix.ListLabel15.LlLanguage)))
+                        foreach (string name in Enum.GetNames(typeof(evrilix.Reporting.LlLanguage)))
                         {
-                            language = (int)(evrilix.ListLabel15.LlLanguage)Enum.Parse(typeof(evrilix.ListLabel15.LlLanguage), name);
-                            m_hJob = _LlJobOpen64(language);
-                            if (m_hJob != -101)
+                            language = (int)(evrilix.Reporting.LlLanguage)Enum.Parse(typeof(evrilix.Reporting.LlLanguage), name);
+                            _hJob = NativeMethods.LlJobOpen64(language);
+                            if (_hJob != -101)
                                 break;
                         }
                     }
-                    LLException.CheckReturn(m_hJob);
+                    LLException.CheckReturn(_hJob);
                     break;
 
                 default:
@@ -471,11 +472,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    m_hJob = _LlJobOpenLCID32(LCID);
+                    _hJob = NativeMethods.LlJobOpenLCID32(LCID);
                     break;
 
                 case ProcessType.pt64Bit:
-                    m_hJob = _LlJobOpenLCID64(LCID);
+                    _hJob = NativeMethods.LlJobOpenLCID64(LCID);
                     break;
 
                 default:
@@ -484,7 +485,7 @@ namespace evrilix.ListLabel15
 
             // Only -101 triggers the fallback. LlJobOpen(-1) then runs its own per-language retry
             // and its own CheckReturn.
-            if (m_hJob == -101)
+            if (_hJob == -101)
                 this.LlJobOpen(-1);
         }
 
@@ -498,11 +499,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    _LlJobClose32(m_hJob);
+                    NativeMethods.LlJobClose32(_hJob);
                     break;
 
                 case ProcessType.pt64Bit:
-                    _LlJobClose64(m_hJob);
+                    NativeMethods.LlJobClose64(_hJob);
                     break;
 
                 default:
@@ -511,7 +512,7 @@ namespace evrilix.ListLabel15
 
             // -1 marks "no job open". Dispose relies on it and skips closing a handle that was
             // already closed.
-            m_hJob = -1;
+            _hJob = -1;
         }
 
 
@@ -524,11 +525,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    _LlSetDebug32((int)onOff);
+                    NativeMethods.LlSetDebug32((int)onOff);
                     break;
 
                 case ProcessType.pt64Bit:
-                    _LlSetDebug64((int)onOff);
+                    NativeMethods.LlSetDebug64((int)onOff);
                     break;
 
                 default:
@@ -545,10 +546,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    return _LlGetDebug32();
+                    return NativeMethods.LlGetDebug32();
 
                 case ProcessType.pt64Bit:
-                    return _LlGetDebug64();
+                    return NativeMethods.LlGetDebug64();
 
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -564,10 +565,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    return _LlGetVersion32((int)cmd);
+                    return NativeMethods.LlGetVersion32((int)cmd);
 
                 case ProcessType.pt64Bit:
-                    return _LlGetVersion64((int)cmd);
+                    return NativeMethods.LlGetVersion64((int)cmd);
 
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -584,11 +585,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    LLException.CheckReturn(_LlDefineField32(m_hJob, name, value));
+                    LLException.CheckReturn(NativeMethods.LlDefineField32(_hJob, name, value));
                     break;
 
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlDefineField64(m_hJob, name, value));
+                    LLException.CheckReturn(NativeMethods.LlDefineField64(_hJob, name, value));
                     break;
 
                 default:
@@ -606,11 +607,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    LLException.CheckReturn(_LlDefineFieldExt32(m_hJob, name, value, (int)lPara, 0));
+                    LLException.CheckReturn(NativeMethods.LlDefineFieldExt32(_hJob, name, value, (int)lPara, 0));
                     break;
 
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlDefineFieldExt64(m_hJob, name, value, (int)lPara, 0));
+                    LLException.CheckReturn(NativeMethods.LlDefineFieldExt64(_hJob, name, value, (int)lPara, 0));
                     break;
 
                 default:
@@ -628,11 +629,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    LLException.CheckReturn(_LlDefineFieldExtHandle32(m_hJob, name, value, (int)lPara, 0));
+                    LLException.CheckReturn(NativeMethods.LlDefineFieldExtHandle32(_hJob, name, value, (int)lPara, 0));
                     break;
 
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlDefineFieldExtHandle64(m_hJob, name, value, (int)lPara, 0));
+                    LLException.CheckReturn(NativeMethods.LlDefineFieldExtHandle64(_hJob, name, value, (int)lPara, 0));
                     break;
 
                 default:
@@ -648,11 +649,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    _LlDefineFieldStart32(m_hJob);
+                    NativeMethods.LlDefineFieldStart32(_hJob);
                     break;
 
                 case ProcessType.pt64Bit:
-                    _LlDefineFieldStart64(m_hJob);
+                    NativeMethods.LlDefineFieldStart64(_hJob);
                     break;
 
                 default:
@@ -670,11 +671,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    LLException.CheckReturn(_LlDefineVariable32(m_hJob, name, value));
+                    LLException.CheckReturn(NativeMethods.LlDefineVariable32(_hJob, name, value));
                     break;
 
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlDefineVariable64(m_hJob, name, value));
+                    LLException.CheckReturn(NativeMethods.LlDefineVariable64(_hJob, name, value));
                     break;
 
                 default:
@@ -692,11 +693,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    LLException.CheckReturn(_LlDefineVariableExt32(m_hJob, name, value, (int)lPara, 0));
+                    LLException.CheckReturn(NativeMethods.LlDefineVariableExt32(_hJob, name, value, (int)lPara, 0));
                     break;
 
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlDefineVariableExt64(m_hJob, name, value, (int)lPara, 0));
+                    LLException.CheckReturn(NativeMethods.LlDefineVariableExt64(_hJob, name, value, (int)lPara, 0));
                     break;
 
                 default:
@@ -714,11 +715,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    LLException.CheckReturn(_LlDefineVariableExtHandle32(m_hJob, name, value, (int)lPara, 0));
+                    LLException.CheckReturn(NativeMethods.LlDefineVariableExtHandle32(_hJob, name, value, (int)lPara, 0));
                     break;
 
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlDefineVariableExtHandle64(m_hJob, name, value, (int)lPara, 0));
+                    LLException.CheckReturn(NativeMethods.LlDefineVariableExtHandle64(_hJob, name, value, (int)lPara, 0));
                     break;
 
                 default:
@@ -734,11 +735,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    _LlDefineVariableStart32(m_hJob);
+                    NativeMethods.LlDefineVariableStart32(_hJob);
                     break;
 
                 case ProcessType.pt64Bit:
-                    _LlDefineVariableStart64(m_hJob);
+                    NativeMethods.LlDefineVariableStart64(_hJob);
                     break;
 
                 default:
@@ -756,11 +757,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    LLException.CheckReturn(_LlDefineSumVariable32(m_hJob, name, value));
+                    LLException.CheckReturn(NativeMethods.LlDefineSumVariable32(_hJob, name, value));
                     break;
 
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlDefineSumVariable64(m_hJob, name, value));
+                    LLException.CheckReturn(NativeMethods.LlDefineSumVariable64(_hJob, name, value));
                     break;
 
                 default:
@@ -792,7 +793,7 @@ namespace evrilix.ListLabel15
                         menuIDIndex++;
                     }
 
-                    m_Parent.UpdateLLXBase();
+                    m_Parent.UpdateLLXBase(false);
 
                     // The empty-name call is made only when at least one function is listed, and
                     // always before the entries. An empty list sends nothing and leaves the job's
@@ -831,11 +832,11 @@ namespace evrilix.ListLabel15
                 switch (CurrentProcessType)
                 {
                     case ProcessType.pt32Bit:
-                        LLException.CheckReturn(_LlDefineLayout32(m_hJob, windowHandle, title, (int)projectType, projectFile));
+                        LLException.CheckReturn(NativeMethods.LlDefineLayout32(_hJob, windowHandle, title, (int)projectType, projectFile));
                         break;
 
                     case ProcessType.pt64Bit:
-                        LLException.CheckReturn(_LlDefineLayout64(m_hJob, windowHandle, title, (int)projectType, projectFile));
+                        LLException.CheckReturn(NativeMethods.LlDefineLayout64(_hJob, windowHandle, title, (int)projectType, projectFile));
                         break;
 
                     default:
@@ -850,9 +851,9 @@ namespace evrilix.ListLabel15
                 // the LLX base are always removed afterwards.
                 if (m_Parent != null)
                 {
-                    m_Parent.Core.LlDesignerAddAction(0, 0, "", "", "", 0, 0); // Remove all custom actions
+                    m_Parent.Core.LlDesignerAddAction(0, 0, "", "", "", 0, IntPtr.Zero); // Remove all custom actions
 
-                    m_Parent.RemoveLLXBase();
+                    m_Parent.RemoveLLXBase(false);
                 }
             }
         }
@@ -870,11 +871,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    LLException.CheckReturn(_LlPreviewSetTempPath32(m_hJob, path));
+                    LLException.CheckReturn(NativeMethods.LlPreviewSetTempPath32(_hJob, path));
                     break;
 
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlPreviewSetTempPath64(m_hJob, path));
+                    LLException.CheckReturn(NativeMethods.LlPreviewSetTempPath64(_hJob, path));
                     break;
 
                 default:
@@ -892,11 +893,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    LLException.CheckReturn(_LlPreviewDeleteFiles32(m_hJob, projectFile, path));
+                    LLException.CheckReturn(NativeMethods.LlPreviewDeleteFiles32(_hJob, projectFile, path));
                     break;
 
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlPreviewDeleteFiles64(m_hJob, projectFile, path));
+                    LLException.CheckReturn(NativeMethods.LlPreviewDeleteFiles64(_hJob, projectFile, path));
                     break;
 
                 default:
@@ -915,11 +916,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    LLException.CheckReturn(_LlPreviewDisplay32(m_hJob, projectFile, path, windowHandle));
+                    LLException.CheckReturn(NativeMethods.LlPreviewDisplay32(_hJob, projectFile, path, windowHandle));
                     break;
 
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlPreviewDisplay64(m_hJob, projectFile, path, windowHandle));
+                    LLException.CheckReturn(NativeMethods.LlPreviewDisplay64(_hJob, projectFile, path, windowHandle));
                     break;
 
                 default:
@@ -941,11 +942,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    LLException.CheckReturn(_LlPreviewDisplayEx32(m_hJob, projectFile, path, windowHandle, nOptions, pOptions));
+                    LLException.CheckReturn(NativeMethods.LlPreviewDisplayEx32(_hJob, projectFile, path, windowHandle, nOptions, pOptions));
                     break;
 
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlPreviewDisplayEx64(m_hJob, projectFile, path, windowHandle, nOptions, pOptions));
+                    LLException.CheckReturn(NativeMethods.LlPreviewDisplayEx64(_hJob, projectFile, path, windowHandle, nOptions, pOptions));
                     break;
 
                 default:
@@ -962,11 +963,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    ret = _LlPrint32(m_hJob);
+                    ret = NativeMethods.LlPrint32(_hJob);
                     break;
 
                 case ProcessType.pt64Bit:
-                    ret = _LlPrint64(m_hJob);
+                    ret = NativeMethods.LlPrint64(_hJob);
                     break;
 
                 default:
@@ -990,11 +991,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    _LlPrintAbort32(m_hJob);
+                    NativeMethods.LlPrintAbort32(_hJob);
                     break;
 
                 case ProcessType.pt64Bit:
-                    _LlPrintAbort64(m_hJob);
+                    NativeMethods.LlPrintAbort64(_hJob);
                     break;
 
                 default:
@@ -1010,10 +1011,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    return _LlPrintCheckLineFit32(m_hJob);
+                    return NativeMethods.LlPrintCheckLineFit32(_hJob);
 
                 case ProcessType.pt64Bit:
-                    return _LlPrintCheckLineFit64(m_hJob);
+                    return NativeMethods.LlPrintCheckLineFit64(_hJob);
 
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1058,16 +1059,16 @@ namespace evrilix.ListLabel15
             FixedPrinterName = String.Empty;
 
             if (m_Parent != null)
-                m_Parent.RemoveLLXBase();
+                m_Parent.RemoveLLXBase(false);
 
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    LLException.CheckReturn(_LlPrintEnd32(m_hJob, pages));
+                    LLException.CheckReturn(NativeMethods.LlPrintEnd32(_hJob, pages));
                     break;
 
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlPrintEnd64(m_hJob, pages));
+                    LLException.CheckReturn(NativeMethods.LlPrintEnd64(_hJob, pages));
                     break;
 
                 default:
@@ -1084,11 +1085,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    ret = _LlPrintFields32(m_hJob);
+                    ret = NativeMethods.LlPrintFields32(_hJob);
                     break;
 
                 case ProcessType.pt64Bit:
-                    ret = _LlPrintFields64(m_hJob);
+                    ret = NativeMethods.LlPrintFields64(_hJob);
                     break;
 
                 default:
@@ -1116,11 +1117,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    ret = _LlPrintFieldsEnd32(m_hJob);
+                    ret = NativeMethods.LlPrintFieldsEnd32(_hJob);
                     break;
 
                 case ProcessType.pt64Bit:
-                    ret = _LlPrintFieldsEnd64(m_hJob);
+                    ret = NativeMethods.LlPrintFieldsEnd64(_hJob);
                     break;
 
                 default:
@@ -1146,10 +1147,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    return _LlPrintGetCurrentPage32(m_hJob);
+                    return NativeMethods.LlPrintGetCurrentPage32(_hJob);
 
                 case ProcessType.pt64Bit:
-                    return _LlPrintGetCurrentPage64(m_hJob);
+                    return NativeMethods.LlPrintGetCurrentPage64(_hJob);
 
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1164,10 +1165,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    return _LlPrintGetItemsPerPage32(m_hJob);
+                    return NativeMethods.LlPrintGetItemsPerPage32(_hJob);
 
                 case ProcessType.pt64Bit:
-                    return _LlPrintGetItemsPerPage64(m_hJob);
+                    return NativeMethods.LlPrintGetItemsPerPage64(_hJob);
 
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1185,10 +1186,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    return _LlPrintGetItemsPerTable32(m_hJob);
+                    return NativeMethods.LlPrintGetItemsPerTable32(_hJob);
 
                 case ProcessType.pt64Bit:
-                    return _LlPrintGetItemsPerTable64(m_hJob);
+                    return NativeMethods.LlPrintGetItemsPerTable64(_hJob);
 
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1205,10 +1206,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    return _LlPrintGetRemainingItemsPerTable32(m_hJob, field);
+                    return NativeMethods.LlPrintGetRemainingItemsPerTable32(_hJob, field);
 
                 case ProcessType.pt64Bit:
-                    return _LlPrintGetRemainingItemsPerTable64(m_hJob, field);
+                    return NativeMethods.LlPrintGetRemainingItemsPerTable64(_hJob, field);
 
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1224,10 +1225,10 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    return _LlPrintGetOption32(m_hJob, (int)option);
+                    return NativeMethods.LlPrintGetOption32(_hJob, (int)option);
 
                 case ProcessType.pt64Bit:
-                    return _LlPrintGetOption64(m_hJob, (int)option);
+                    return NativeMethods.LlPrintGetOption64(_hJob, (int)option);
 
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -1250,11 +1251,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    ret = _LlPrintGetPrinterInfo32(m_hJob, sbPrinterName, sbPrinterName.Capacity, sbPrinterPort, sbPrinterPort.Capacity);
+                    ret = NativeMethods.LlPrintGetPrinterInfo32(_hJob, sbPrinterName, sbPrinterName.Capacity, sbPrinterPort, sbPrinterPort.Capacity);
                     break;
 
                 case ProcessType.pt64Bit:
-                    ret = _LlPrintGetPrinterInfo64(m_hJob, sbPrinterName, sbPrinterName.Capacity, sbPrinterPort, sbPrinterPort.Capacity);
+                    ret = NativeMethods.LlPrintGetPrinterInfo64(_hJob, sbPrinterName, sbPrinterName.Capacity, sbPrinterPort, sbPrinterPort.Capacity);
                     break;
 
                 default:
@@ -1281,11 +1282,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    ret = _LlPrintOptionsDialog32(m_hJob, windowHandle, text);
+                    ret = NativeMethods.LlPrintOptionsDialog32(_hJob, windowHandle, text);
                     break;
 
                 case ProcessType.pt64Bit:
-                    ret = _LlPrintOptionsDialog64(m_hJob, windowHandle, text);
+                    ret = NativeMethods.LlPrintOptionsDialog64(_hJob, windowHandle, text);
                     break;
 
                 default:
@@ -1309,11 +1310,11 @@ namespace evrilix.ListLabel15
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    LLException.CheckReturn(_LlPrintSelectOffsetEx32(m_hJob, windowHandle));
+                    LLException.CheckReturn(NativeMethods.LlPrintSelectOffsetEx32(_hJob, windowHandle));
                     break;
 
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(_LlPrintSelectOffsetEx64(m_hJob, windowHandle));
+                    LLException.CheckReturn(NativeMethods.LlPrintSelectOffsetEx64(_hJob, windowHandle));
                     break;
 
                 default:

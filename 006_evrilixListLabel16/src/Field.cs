@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel16
+namespace evrilix.Reporting
 {
     /// <summary>
     /// Stellt ein Listen &amp; Label Feld im behandelbarer Form dar. 

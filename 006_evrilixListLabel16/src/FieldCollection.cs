@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace evrilix.ListLabel16
+namespace evrilix.Reporting
 {
     /// <summary>
     /// Stellt eine Sammlung von Feldern dar, welcher der List &amp; Label Engine übergeben werden soll. Dies wird in der PRINT_SELECT Ereignismethode benötigt.<br />
@@ -69,7 +69,7 @@ namespace evrilix.ListLabel16
             bool isFieldUsed = this.m_LL.Core.LlPrintIsFieldUsed(name);
             if (isFieldUsed == true)
             {
-                this.m_LL.Dictionary.Identifiers.AddComplex(name);
+                this.m_LL.Dictionary.Identifiers.SetupComplexIdentifier(name);
                 this.m_LL.Core.LlDefineFieldExt(name, value, fieldType);
             }
         }
@@ -85,7 +85,7 @@ namespace evrilix.ListLabel16
             bool isFieldUsed = this.m_LL.Core.LlPrintIsFieldUsed( name );
             if( isFieldUsed == true )
             {
-                this.m_LL.Dictionary.Identifiers.AddComplex(name);
+                this.m_LL.Dictionary.Identifiers.SetupComplexIdentifier(name);
                 this.m_LL.Core.LlDefineFieldExtHandle( name, value, fieldType );
             }
         }

@@ -2,14 +2,14 @@ using System;
 using System.Diagnostics;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-namespace evrilix.ListLabel16
+namespace evrilix.Reporting
 {
 
     /// <summary>
     /// Gets the dictionary used for localizing the strings passed from the LlDefineVar... 
     /// functions to view variables available in reports.
     /// </summary>
-    public sealed class ListLabelDictionary
+    public sealed partial class ListLabelDictionary
     {
         private ListLabelLocalizationHelper tables;
         private ListLabelLocalizationHelper  relations;
@@ -123,7 +123,7 @@ namespace evrilix.ListLabel16
     /// <remarks>
     /// All Dictionaries are based on this class.
     /// </remarks>
-    public abstract class ListLabelLocalizationHelperBase
+    public abstract partial class ListLabelLocalizationHelperBase
     {
         /// <summary>
         /// The outer key is the LCID and the inner map goes from technical name to display name.
@@ -342,7 +342,7 @@ namespace evrilix.ListLabel16
     /// <summary>
     /// Implements identifier related dictionaries.
     /// </summary>
-    public sealed class ListLabelIdentifierLocalizationHelper : ListLabelLocalizationHelperBase
+    public sealed partial class ListLabelIdentifierLocalizationHelper : ListLabelLocalizationHelperBase
     {
         private ListLabelLocalizationHelper tableLocalizationHelper;
         internal ListLabelIdentifierLocalizationHelper(ListLabel myParent, ListLabelLocalizationHelper myTableLocalizationHelper)

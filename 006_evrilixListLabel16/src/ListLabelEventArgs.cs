@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel16
+namespace evrilix.Reporting
 {
     using System;
     using System.Drawing;
@@ -197,7 +197,7 @@ namespace evrilix.ListLabel16
     }
 
     /// <summary>Provides data for the EditUserObject event (which is triggered when the Designer has to edit a user object).</summary>
-    public class EditUserObjectEventArgs : EventArgs
+    public class EditUserObjectEventArgs : EventArgs, IDisposable
     {
         private LlEditUserObj _CallbackData;
 
@@ -251,6 +251,11 @@ namespace evrilix.ListLabel16
             {
                 return this._CallbackData;
             }
+        }
+    
+        /// <summary>The current component disposes the arguments after the handler ran; they hold nothing to release.</summary>
+        public void Dispose()
+        {
         }
     }
 

@@ -2,9 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using evrilix.ListLabel17.DataProviders;
+using evrilix.Reporting.DataProviders;
 
-namespace  evrilix.ListLabel17
+namespace  evrilix.Reporting
 {
     #region Callback EventArgs
     /// <summary>

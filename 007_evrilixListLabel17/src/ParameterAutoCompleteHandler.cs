@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel17 {
+namespace evrilix.Reporting {
 	/// <summary>
 	/// Represents the method that supplies auto completion values for a parameter.
 	/// </summary>

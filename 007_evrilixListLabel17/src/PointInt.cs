@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace evrilix.ListLabel17 {
+namespace evrilix.Reporting {
 	/// <summary>
 	/// Fields of a point
 	/// </summary>

@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel17 {
+namespace evrilix.Reporting {
 	/// <summary>
 	/// Signature of the method called for post-processing to clone designer object event handler.
 	/// </summary>

@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel17 {
+namespace evrilix.Reporting {
 	/// <summary>
 	/// Signature of the method called to reset the designer object's print state.
 	/// </summary>

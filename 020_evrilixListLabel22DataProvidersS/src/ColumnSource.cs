@@ -2,7 +2,7 @@ using Irony.Ast;
 using Irony.Parsing;
 
 // ReSharper disable once CheckNamespace
-namespace evrilix.ListLabel22.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// Represents the source for a column in a SELECT statement.

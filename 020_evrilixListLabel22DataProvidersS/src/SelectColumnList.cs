@@ -6,7 +6,7 @@ using Irony.Ast;
 using Irony.Parsing;
 
 // ReSharper disable once CheckNamespace
-namespace evrilix.ListLabel22.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 // ReSharper disable once InconsistentNaming
 	/// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-namespace evrilix.ListLabel22{
+namespace evrilix.Reporting{
 	public class DesignerObjectCollection : CollectionBase{
 		public DesignerObject this[int index]{
 			get{ 

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace evrilix.ListLabel25
+namespace evrilix.Reporting
 {
     [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
     public class BeforeProjectImportEventArgs : EventArgs

@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using evrilix.ListLabel25.DataProviders;
+using evrilix.Reporting.DataProviders;
 
-namespace evrilix.ListLabel25
+namespace evrilix.Reporting
 {
     [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
     public class DefineDatastructureEventArgs : EventArgs

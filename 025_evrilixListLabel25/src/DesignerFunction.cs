@@ -1,15 +1,15 @@
 using System;
 using System.ComponentModel;
-using evrilix.ListLabel25.DesignerExtensions;
+using evrilix.Reporting.DesignerExtensions;
 using System.Collections.Specialized;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Drawing.Design;
-using evrilix.ListLabel25.Design;
-using LLParameterType = evrilix.ListLabel25.LlParamType;
+using evrilix.Reporting.Design;
+using LLParameterType = evrilix.Reporting.LlParamType;
 using System.IO;
 using System.Drawing;
-namespace evrilix.ListLabel25
+namespace evrilix.Reporting
 {
 	/// <summary>
 	/// Describes one custom function for the report designer. The IDesignerFunction members report
@@ -19,7 +19,7 @@ namespace evrilix.ListLabel25
 	[DefaultProperty("FunctionName")]
 	[DefaultEvent("EvaluateFunction")]
 	[ToolboxItem(false)]
-	[ToolboxBitmap(typeof(resfinder), "evrilix.ListLabel25.ListLabel.bmp")]
+	[ToolboxBitmap(typeof(resfinder), "evrilix.Reporting.ListLabel.bmp")]
 	[DesignTimeVisible(true)]
 	[System.Diagnostics.DebuggerDisplay("Custom List & Label Function ( {FunctionName} )")]
 	public class DesignerFunction : Component, IDesignerFunction

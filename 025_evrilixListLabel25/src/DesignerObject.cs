@@ -8,13 +8,13 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization.Formatters.Binary;
 
-namespace evrilix.ListLabel25{
+namespace evrilix.Reporting{
 	#region Designer Object
 	[ComVisible(true)]
 	[DefaultProperty("ObjectName")]
 	[DefaultEvent("DrawDesignerObject")]
 	[ToolboxItem(false)]
-	[ToolboxBitmap(typeof(resfinder), "evrilix.ListLabel25.ListLabel.bmp")]
+	[ToolboxBitmap(typeof(resfinder), "evrilix.Reporting.ListLabel.bmp")]
 	[DesignTimeVisible(true)]
 	[DebuggerDisplay("Custom List & Label Object ( {ObjectName} )")]
 	public class DesignerObject : Component, DesignerExtensions.IDesignerObject, DesignerExtensions.IPropertyEnumeration{

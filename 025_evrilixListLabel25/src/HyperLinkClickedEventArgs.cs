@@ -1,7 +1,7 @@
 using System;
-using evrilix.ListLabel25.DataProviders;
+using evrilix.Reporting.DataProviders;
 
-namespace evrilix.ListLabel25
+namespace evrilix.Reporting
 {
     /// <summary>
     /// Provides data for the <see cref="ListLabel.HyperLinkClicked"/> event.

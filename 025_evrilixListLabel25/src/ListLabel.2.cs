@@ -1,6 +1,6 @@
-namespace evrilix.ListLabel25
+namespace evrilix.Reporting
 {
-	using evrilix.ListLabel25.Design;
+	using evrilix.Reporting.Design;
 
 	using System;
 	using System.Collections.Generic;
@@ -12,11 +12,10 @@ namespace evrilix.ListLabel25
 	using System.IO;
 	using System.Threading;
 	using System.Web;
-	using System.Web.Configuration;
 	using System.Windows.Forms;
 
-	using evrilix.ListLabel25.DataProviders;
-	using evrilix.ListLabel25.DesignerExtensions;
+	using evrilix.Reporting.DataProviders;
+	using evrilix.Reporting.DesignerExtensions;
 
 	public partial class ListLabel : Component
 	{
@@ -58,7 +57,7 @@ namespace evrilix.ListLabel25
 			// thread the value is silently dropped.
 			set
 			{
-				if( this.GetCurrentThreadId() == _creatingThreadId )
+				if( GetCurrentThreadId() == _creatingThreadId )
 				{
 					_maxRTFVersion = value;
 					// Reassigning Language re-applies the stored options to the engine,
@@ -703,7 +702,7 @@ namespace evrilix.ListLabel25
 			get { return m_DataSource; }
 		}
 
-		private void InitDrillDown()
+		internal void InitDrillDown()
 		{
 			// The handler is unsubscribed first, so repeated calls never register it twice. It is
 			// re-added only when the data provider exposes at least one table.

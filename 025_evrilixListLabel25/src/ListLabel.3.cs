@@ -1,7 +1,6 @@
-using evrilix.ListLabel25.Design;
-using evrilix.ListLabel25.DesignerExtensions;
-using evrilix.ListLabel25.DataProviders;
-using evrilix.ListLabel25.Logging;
+using evrilix.Reporting.Design;
+using evrilix.Reporting.DesignerExtensions;
+using evrilix.Reporting.DataProviders;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -12,14 +11,16 @@ using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using System.Reflection;
 using System.Xml.XPath;
+#if NETFRAMEWORK
 using System.Web.UI.WebControls;
+#endif
 using System.Windows.Forms;
 using System.Xml;
 using System.Collections;
 
-namespace evrilix.ListLabel25
+namespace evrilix.Reporting
 {
-    public partial class ListLabel : Component, evrilix.ListLabel25.DesignerExtensions.IDesignerFunctionEnumeration, evrilix.ListLabel25.DesignerExtensions.IDesignerObjectEnumeration, IPrePrintTextProcessor
+    public partial class ListLabel : Component, evrilix.Reporting.DesignerExtensions.IDesignerFunctionEnumeration, evrilix.Reporting.DesignerExtensions.IDesignerObjectEnumeration, IPrePrintTextProcessor
     {
         #region Auto-Designer/-WebDesigner specific Properties
         /// <summary>
@@ -54,8 +55,8 @@ namespace evrilix.ListLabel25
         /// The default report project type (list or label) for databound printing.
         /// </summary>
         /// <remarks>
-        /// Currently the only non-deprecated settings are <see cref="evrilix.ListLabel25.LlProject.List" />, <see cref="evrilix.ListLabel25.LlProject.Label" />
-        /// and <see cref="evrilix.ListLabel25.LlProject.Card" />.
+        /// Currently the only non-deprecated settings are <see cref="evrilix.Reporting.LlProject.List" />, <see cref="evrilix.Reporting.LlProject.Label" />
+        /// and <see cref="evrilix.Reporting.LlProject.Card" />.
         /// </remarks>
         [
             Description("List & Label project type, for the databound mode."),
@@ -162,7 +163,7 @@ namespace evrilix.ListLabel25
         /// <param name="dataMember">Defines a relation (or value with valid data access) on the object specified by parameter <paramref name="dataSource" />. Leave blank to bind a single-table tree or if the object specified by parameter <paramref name="dataSource" /> does itself define the relations.</param>
         /// <remarks>
         /// This overload is intended for database and table data binding.
-        /// If you plan to bind an XML object, use the methods provided by the <see cref="evrilix.ListLabel25.LlCore" /> object retrieved through the <see cref="ListLabel.Core" /> property.
+        /// If you plan to bind an XML object, use the methods provided by the <see cref="evrilix.Reporting.LlCore" /> object retrieved through the <see cref="ListLabel.Core" /> property.
         /// </remarks>
         public virtual void SetDataBinding(object dataSource, string dataMember)
         {
@@ -176,7 +177,7 @@ namespace evrilix.ListLabel25
         /// <param name="dataSource">Specifies the object to bind to.</param>
         /// <remarks>
         /// This overload is intended for database and table data binding.
-        /// If you plan to bind an XML object, use the methods provided by the <see cref="evrilix.ListLabel25.LlCore" /> object retrieved through the <see cref="ListLabel.Core" /> property.
+        /// If you plan to bind an XML object, use the methods provided by the <see cref="evrilix.Reporting.LlCore" /> object retrieved through the <see cref="ListLabel.Core" /> property.
         /// </remarks>
         public virtual void SetDataBinding(object dataSource)
         {
@@ -427,6 +428,8 @@ namespace evrilix.ListLabel25
                 return null;
             }
 
+#if NETFRAMEWORK
+            // The ASP.NET WebForms data source controls exist only on .NET Framework.
             if (DataSource is System.Web.UI.WebControls.XmlDataSource)
             {
                 return new XmlDataSourceDataProvider(DataSource as XmlDataSource);
@@ -446,6 +449,7 @@ namespace evrilix.ListLabel25
             {
                 return new ObjectDataSourceDataProvider(DataSource as ObjectDataSource);
             }
+#endif
             
             // This is the catch-all for object collections. It must stay after the more specific
             // checks, because DataSet, DataView and others also match IEnumerable or IListSource.
@@ -453,7 +457,7 @@ namespace evrilix.ListLabel25
                 DataSource is System.ComponentModel.IListSource ||
                 DataSource is System.Windows.Forms.BindingSource)
             {
-                return new ObjectDataProvider(DataSource);
+                return new ObjectDataProvider(DataSource is System.ComponentModel.IListSource listSource ? listSource.GetList() : (System.Collections.IEnumerable)DataSource);
             }
 
             return null;
@@ -700,7 +704,7 @@ namespace evrilix.ListLabel25
         /// is dropped, so the next call starts over from the beginning. The return value is always
         /// S_OK, even at the end, and count 0 marks the end.
         /// </summary>
-        int evrilix.ListLabel25.DesignerExtensions.IDesignerFunctionEnumeration.Next(int size, out object functions, out int count)
+        int evrilix.Reporting.DesignerExtensions.IDesignerFunctionEnumeration.Next(int size, out object functions, out int count)
         {
             // The enumerator is created lazily from DesignerFunctions. If the collection changes
             // in the middle of an enumeration, the next MoveNext may throw.
@@ -721,13 +725,13 @@ namespace evrilix.ListLabel25
             return 0;
         }
 
-        int evrilix.ListLabel25.DesignerExtensions.IDesignerFunctionEnumeration.Skip(int value)
+        int evrilix.Reporting.DesignerExtensions.IDesignerFunctionEnumeration.Skip(int value)
         {
             // E_NOTIMPL
             return unchecked((int)0x80004001);
         }
 
-        int evrilix.ListLabel25.DesignerExtensions.IDesignerFunctionEnumeration.Reset()
+        int evrilix.Reporting.DesignerExtensions.IDesignerFunctionEnumeration.Reset()
         {
             m_DesignerFunctionEnumerator = null;
             return 0;
@@ -736,14 +740,14 @@ namespace evrilix.ListLabel25
         /// <summary>
         /// Cloning is not supported, and a null enumeration is returned.
         /// </summary>
-        IDesignerFunctionEnumeration evrilix.ListLabel25.DesignerExtensions.IDesignerFunctionEnumeration.Clone()
+        IDesignerFunctionEnumeration evrilix.Reporting.DesignerExtensions.IDesignerFunctionEnumeration.Clone()
         {
             return null;
         }
         #endregion
 
         #region DesignerObject
-        int evrilix.ListLabel25.DesignerExtensions.IDesignerObjectEnumeration.Next(int size, out object functions, out int count)
+        int evrilix.Reporting.DesignerExtensions.IDesignerObjectEnumeration.Next(int size, out object functions, out int count)
         {
             if (m_DesignerObjectEnumerator == null)
                 m_DesignerObjectEnumerator = DesignerObjects.GetEnumerator();
@@ -752,7 +756,7 @@ namespace evrilix.ListLabel25
             {
                 // A clone of each designer object is handed out, not the stored instance. A
                 // failing HRESULT from Clone becomes an exception.
-                Marshal.ThrowExceptionForHR(((evrilix.ListLabel25.DesignerExtensions.IDesignerObject)m_DesignerObjectEnumerator.Current).Clone(out functions));
+                Marshal.ThrowExceptionForHR(((evrilix.Reporting.DesignerExtensions.IDesignerObject)m_DesignerObjectEnumerator.Current).Clone(out functions));
                 count = 1;
             }
             else
@@ -765,19 +769,19 @@ namespace evrilix.ListLabel25
             return 0;
         }
 
-        int evrilix.ListLabel25.DesignerExtensions.IDesignerObjectEnumeration.Skip(int value)
+        int evrilix.Reporting.DesignerExtensions.IDesignerObjectEnumeration.Skip(int value)
         {
             // E_NOTIMPL
             return unchecked((int)0x80004001);
         }
 
-        int evrilix.ListLabel25.DesignerExtensions.IDesignerObjectEnumeration.Reset()
+        int evrilix.Reporting.DesignerExtensions.IDesignerObjectEnumeration.Reset()
         {
             m_DesignerObjectEnumerator = null;
             return 0;
         }
 
-        IDesignerObjectEnumeration evrilix.ListLabel25.DesignerExtensions.IDesignerObjectEnumeration.Clone()
+        IDesignerObjectEnumeration evrilix.Reporting.DesignerExtensions.IDesignerObjectEnumeration.Clone()
         {
             return null;
         }
@@ -1034,14 +1038,14 @@ namespace evrilix.ListLabel25
             }
             else
             {
-                FillValuesFromFields(LlFieldType.Text | LlFieldType.Numeric | LlFieldType.DateTime | LlFieldType.Bool, e.Values);
+                FillValuesFromFields(LlFieldType.Text | LlFieldType.Numeric | LlFieldType.Date | LlFieldType.Boolean, e.Values);
             }
         }
 
         private void designerFunction_ParameterAutoCompleteAllTypes(object sender, ParameterAutoCompleteEventArgs e)
         {
             // Get the list of all fields by type...
-            FillValuesFromFields(LlFieldType.Text | LlFieldType.Numeric | LlFieldType.DateTime | LlFieldType.Bool, e.Values);
+            FillValuesFromFields(LlFieldType.Text | LlFieldType.Numeric | LlFieldType.Date | LlFieldType.Boolean, e.Values);
         }
 
         private void designerFunction_ParameterAutoCompleteDateNumeric(object sender, ParameterAutoCompleteEventArgs e)
@@ -1053,7 +1057,7 @@ namespace evrilix.ListLabel25
             }
             else
             {
-                FillValuesFromFields(LlFieldType.Numeric | LlFieldType.DateTime, e.Values);
+                FillValuesFromFields(LlFieldType.Numeric | LlFieldType.Date, e.Values);
             }
         }
 

@@ -1,6 +1,6 @@
 using System;
 
-namespace evrilix.ListLabel25
+namespace evrilix.Reporting
 {
     public class ModifyMetafileEventArgs : EventArgs
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace evrilix.ListLabel25
+namespace evrilix.Reporting
 {
     /// <summary>
     /// Provides data for the <see cref="ListLabel.FormPreviewShellControlCreated"/> event.

@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
-using evrilix.ListLabel25.DataProviders;
+using evrilix.Reporting.DataProviders;
 
-namespace evrilix.ListLabel25
+namespace evrilix.Reporting
 {
     [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
     public class QueryObjectLoadAllowedEventArgs : EventArgs

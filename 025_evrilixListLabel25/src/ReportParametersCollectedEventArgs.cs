@@ -6,14 +6,14 @@ using System.IO;
 using System.Runtime.InteropServices.ComTypes;
 using System.Xml;
 using System.Xml.XPath;
-using evrilix.ListLabel25.DataProviders;
+using evrilix.Reporting.DataProviders;
 
-namespace evrilix.ListLabel25
+namespace evrilix.Reporting
 {
     /// <summary>
     /// Provides data for the <see cref="ListLabel.ReportParametersCollected"/> event.
     /// </summary>
-    public class ReportParametersCollectedEventArgs : EventArgs
+    public partial class ReportParametersCollectedEventArgs : EventArgs
     {
         /// <summary>
         /// The top bits of a DataType value select its source type; masking with this keeps only

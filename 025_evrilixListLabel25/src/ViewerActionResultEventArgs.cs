@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using evrilix.ListLabel25.DataProviders;
+using evrilix.Reporting.DataProviders;
 
-namespace evrilix.ListLabel25
+namespace evrilix.Reporting
 {
     public class ViewerActionResultEventArgs : EventArgs
     {

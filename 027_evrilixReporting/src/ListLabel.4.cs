@@ -1,10 +1,5 @@
 using evrilix.Reporting.DataProviders;
 using evrilix.Reporting.DesignerExtensions;
-using evrilix.Reporting.DesignerExtensions.SerializableDto;
-using evrilix.Reporting.DesignerExtensions.TypeConverters;
-using evrilix.Reporting.HttpService;
-using evrilix.Reporting.ListLabel20.Designer;
-using evrilix.Reporting.ListLabel20.Designer.Dom;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
@@ -22,8 +17,6 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using static evrilix.Reporting.EnumNameCache;
-
 namespace evrilix.Reporting
 {
    /// <summary>

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using Encoding = System.Text.Encoding;
 
-using evrilix.Diagnostics;
 using static evrilix.Reporting.NativeMethods;
 using evrilix.Reporting.DataProviders;
 
@@ -303,7 +302,7 @@ public partial class ListLabel : Component, DesignerExtensions.IDesignerFunction
 
             case (int)LlEventMessage.FindAndReplaceReplace:
                 var callbackdata2 = (Dom.LlFindAndReplace)Marshal.PtrToStructure(lParam, typeof(Dom.LlFindAndReplace));
-                using (var e = new Dom.ReplaceEventArgs(callbackdata2))
+                using (var e = new ReplaceEventArgs(callbackdata2))
                 {
                     Core.CurrentlySearchedDomProject?.OnReplace(this, e);
                     return (int)e.Action;

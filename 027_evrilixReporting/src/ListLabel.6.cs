@@ -1,9 +1,4 @@
 using evrilix.Reporting.DesignerExtensions;
-using evrilix.Reporting.DesignerExtensions.Conversion;
-using evrilix.Reporting.DesignerExtensions.Converter;
-using evrilix.Reporting.DesignerExtensions.Controls;
-using evrilix.Reporting.Diagnostics;
-using evrilix.Reporting.Licensing;
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
@@ -12,15 +7,11 @@ using System.Data;
 using System.IO;
 using System.Resources;
 using System.Data.Common;
-using evrilix.Reporting.EmbeddedResources;
-using evrilix.Platform.Core.Reflection;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
-using evrilix.Reporting.Service;
 using System.Web;
 using System.Linq;
 using System.Text;
-using evrilix.Reporting.Utilities;
 using Microsoft.Win32;
 
 namespace evrilix.Reporting {

@@ -1,16 +1,6 @@
-using evrilix.Reporting.Configuration;
 using evrilix.Reporting.DataProviders;
 using evrilix.Reporting.DesignerExtensions;
-using evrilix.Reporting.Diagnostics;
-using evrilix.Reporting.DocumentSerialization.Characters;
-using evrilix.Reporting.DocumentSerialization.Exceptions;
-using evrilix.Reporting.DocumentSerialization.Internal;
-using evrilix.Reporting.Health;
-using evrilix.Reporting.ProjectFiles;
-using evrilix.Reporting.ProjectFiles.Exceptions;
 using evrilix.Reporting.Repository;
-using evrilix.Reporting.Serialization;
-using evrilix.Reporting.TestApi;
 using Microsoft.CSharp.RuntimeBinder;
 using System;
 using System.Collections.Concurrent;
@@ -41,7 +31,7 @@ namespace evrilix.Reporting
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.ComponentModel.DefaultProperty("DataSource")]
     [System.ComponentModel.ToolboxItem(true)]
-    [System.Drawing.ToolboxBitmapAttribute(typeof(Resfinder), "evrilix.Reporting.ListLabel.bmp")]
+    [System.Drawing.ToolboxBitmapAttribute(typeof(resfinder), "evrilix.Reporting.ListLabel.bmp")]
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.ComponentModel.DesignerCategory("Component")]
     [System.ComponentModel.Description("The main component used for printing, designing and exporting.")]

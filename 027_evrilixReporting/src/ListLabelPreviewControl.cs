@@ -6,8 +6,6 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using evrilix.Reporting.Design;
-using evrilix.Reporting.Internal;
-
 namespace evrilix.Reporting
 {
     /// <summary>
@@ -15,10 +13,10 @@ namespace evrilix.Reporting
     /// </summary>
     [ToolboxItem(true)]
     [Description("A control that displays preview files (*.LL).")]
-    [ToolboxBitmapAttribute(typeof(Resfinder), "evrilix.Reporting.ListLabel.bmp")]
+    [ToolboxBitmapAttribute(typeof(resfinder), "evrilix.Reporting.ListLabel.bmp")]
     [DesignTimeVisible(true)]
     [DesignerCategory("Component")]
-    [Designer(typeof(PreviewControlDesigner))]
+    [Designer(typeof(Design.ListLabelPreviewControlDesigner))]
     public class ListLabelPreviewControl : Control
     {
 
@@ -1550,7 +1548,7 @@ namespace evrilix.Reporting
                     _fillColorHighlighted = value;
                     if (!_parentPreviewControl.DesignMode && value != Color.Empty)
                     {
-                        _parentPreviewControl.SendMessageSynchronized((int)PreviewMessages.LL_SETOPTIONSTRING, 33, (IntPtr)value.ToArgb());
+                        _parentPreviewControl.SendMessageSynchronized((int)PreviewMessages.LL_SETOPTIONSTRING, (IntPtr)33, (IntPtr)value.ToArgb());
                     }
                 }
             }
@@ -1569,7 +1567,7 @@ namespace evrilix.Reporting
                     _fillColor = value;
                     if (!_parentPreviewControl.DesignMode && value != Color.Empty)
                     {
-                        _parentPreviewControl.SendMessageSynchronized((int)PreviewMessages.LL_SETOPTIONSTRING, 32, (IntPtr)value.ToArgb());
+                        _parentPreviewControl.SendMessageSynchronized((int)PreviewMessages.LL_SETOPTIONSTRING, (IntPtr)32, (IntPtr)value.ToArgb());
                     }
                 }
             }

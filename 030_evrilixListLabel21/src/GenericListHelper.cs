@@ -9,7 +9,7 @@ using System.Drawing;
 
 
 
-namespace evrilix.ListLabel21
+namespace evrilix.Reporting
 {
     /// <summary>
     /// Flattens an object graph into a DataSet: one table per list-like member, each child row

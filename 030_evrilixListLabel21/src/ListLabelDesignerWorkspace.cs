@@ -1,7 +1,7 @@
 using System.Collections.Specialized;
 using System.Collections.ObjectModel;
 
-namespace evrilix.ListLabel21
+namespace evrilix.Reporting
 {
     /// <summary>
     /// Thin wrapper over the designer calls of the parent's core, which is read fresh on every

@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel21 { 
+namespace evrilix.Reporting { 
   using System.ComponentModel;
   using System.Drawing;
   using System.Drawing.Printing;
@@ -6,7 +6,7 @@ namespace evrilix.ListLabel21 {
   
   [DefaultProperty("PreviewFilename")]
   [ToolboxItem(true),
-  ToolboxBitmap(typeof(resfinder), "evrilix.ListLabel21.ListLabel.bmp"), 
+  ToolboxBitmap(typeof(resfinder), "evrilix.Reporting.ListLabel.bmp"), 
   ToolboxItemFilter("System.Windows.Forms", ToolboxItemFilterType.Allow),
   DesignTimeVisible(true), 
   DesignerCategory("Windows Forms"),

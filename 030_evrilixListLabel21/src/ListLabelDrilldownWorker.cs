@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using System.Threading;
 
-namespace evrilix.ListLabel21
+namespace evrilix.Reporting
 {
     /// <summary>
     /// Runs one drilldown preview or triggered export on its own LlCore, registered for the running
@@ -124,7 +124,7 @@ namespace evrilix.ListLabel21
             _parent.DefinePrintOptions += parent_DefinePrintOptions;
 
             // to allow different data sources, we must use unify the different data sources
-            evrilix.ListLabel21.DataProviders.IDataProvider dataProvider = _parent.GetDataProvider();
+            evrilix.Reporting.DataProviders.IDataProvider dataProvider = _parent.GetDataProvider();
             if (dataProvider == null)
             {
                 throw new LL_Printing_Exception("Drilldown is only supported for DataSources implementing IDataProvider.");
@@ -145,7 +145,7 @@ namespace evrilix.ListLabel21
                     _options.FilterString = key + "=" + _options.KeyValue;
                 }
                 _options.DataSource = dataProvider;
-                _parent.Print(LlCore.GetProjectType(_options.ProjectFile));
+                _parent.Print(_drillDownCore.LlUtilsGetProjectType(_options.ProjectFile));
             }
             catch (Exception ex)
             {
@@ -157,7 +157,7 @@ namespace evrilix.ListLabel21
                     // An abort or no-data exception is swallowed silently. Other errors are
                     // rethrown while printing or in a web app; otherwise they are logged and shown
                     // in a message box.
-                    if (_drillDownCore.IsPrinting || ListLabel.IsRunningInWebApp())
+                    if (_drillDownCore.IsPrinting || _parent.IsRunningInWebApp())
                         throw;
 
                     LlCore.LogExceptionDetails(ex);

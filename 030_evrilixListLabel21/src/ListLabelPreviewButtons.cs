@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel21 { 
+namespace evrilix.Reporting { 
   using System.ComponentModel;
   
   /// <summary>
@@ -6,7 +6,7 @@ namespace evrilix.ListLabel21 {
   /// expandable group.
   /// </summary>
   [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
-  public class ListLabelPreviewButtons {
+  public partial class ListLabelPreviewButtons {
     private ListLabelPreviewControl m_Parent;
     private LlButtonState m_SearchOptions;
     private LlButtonState m_PrintToFax;

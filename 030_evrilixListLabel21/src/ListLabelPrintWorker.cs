@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel21 { 
+namespace evrilix.Reporting { 
   using System;
   using System.IO;
   using System.Threading;

@@ -81,7 +81,7 @@ namespace evrilix.Reporting.Dom
                     case "Input":
                         // If InputObjectType cannot be parsed, the generic ObjectBase built above
                         // is kept, so unknown input kinds still appear in the list.
-                        if (!Enum.TryParse(item.GetProperty("InputObjectType", true), out EnumInputObjectType result2))
+                        if (!Enum.TryParse(item.GetProperty("InputObjectType", true), out InputObjectType result2))
                         {
                             break;
                         }
@@ -90,19 +90,19 @@ namespace evrilix.Reporting.Dom
                         // ObjectBase in place.
                         switch (result2)
                         {
-                            case EnumInputObjectType.INPUTOBJECT_EDIT:
+                            case InputObjectType.Edit:
                                 item = new ObjectInputEdit(this.DomItem[j]);
                                 break;
 
-                            case EnumInputObjectType.INPUTOBJECT_CHECKBOX:
+                            case InputObjectType.Checkbox:
                                 item = new ObjectInputCheckbox(this.DomItem[j]);
                                 break;
 
-                            case EnumInputObjectType.INPUTOBJECT_COMBOBOX:
+                            case InputObjectType.Combobox:
                                 item = new ObjectInputCombobox(this.DomItem[j]);
                                 break;
 
-                            case EnumInputObjectType.INPUTOBJECT_BUTTON:
+                            case InputObjectType.Button:
                                 item = new ObjectInputButton(this.DomItem[j]);
                                 break;
                         }
@@ -234,8 +234,8 @@ namespace evrilix.Reporting.Dom
                 {
                     if (!string.IsNullOrEmpty(obj.LinkUUID))
                     {
-                        object childObjectName = ListLabelCodeDomHelper.GetObjectNameFromID(ref objectNames, obj.UUID);
-                        object parentObjectName = ListLabelCodeDomHelper.GetObjectNameFromID(ref objectNames, obj.LinkUUID);
+                        object childObjectName = ListLabelCodeDomHelper.GetObjectNameFromID(objectNames, obj.UUID);
+                        object parentObjectName = ListLabelCodeDomHelper.GetObjectNameFromID(objectNames, obj.LinkUUID);
                         // GetLinkMode reads the mode from the parent object, not the child; -1
                         // means the parent is not in this collection.
                         int linkMode = GetLinkMode(obj.LinkUUID);
@@ -261,7 +261,7 @@ namespace evrilix.Reporting.Dom
         /// </example>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Browsable(false)]
-        public override void CopyFrom(DomCollectionBase<ObjectBase> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomCollectionBase<ObjectBase> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             // Only collections of the exact same runtime type may be copied, otherwise an
             // exception is thrown.
@@ -306,7 +306,7 @@ namespace evrilix.Reporting.Dom
                 {
                     // The same LayerId filter must match the first pass exactly, or contents would
                     // be copied into the wrong objects.
-                    GetItem(createIndex).CopyFrom(item, false, overwriteInternalId, forceSaveInvalidFormula);
+                    GetItem(createIndex).CopyFrom(item, false, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
                     createIndex++;
                 }
             }
@@ -367,6 +367,25 @@ namespace evrilix.Reporting.Dom
         public ObjectCheckbox AddNewCheckbox(int index)
         {
             return new ObjectCheckbox(this, index);
+        }
+
+        /// <summary>
+        /// Adds a new <see cref="ObjectCrosstab"/> object to the collection.
+        /// </summary>
+        /// <returns>the newly created item</returns>
+        public ObjectCrosstab AddNewCrosstab()
+        {
+            return new ObjectCrosstab(this);
+        }
+
+        /// <summary>
+        /// Adds a new <see cref="ObjectCrosstab"/> object to the collection.
+        /// </summary>
+        /// <param name="index">the desired position in the collection</param>
+        /// <returns>the newly created item</returns>
+        public ObjectCrosstab AddNewCrosstab(int index)
+        {
+            return new ObjectCrosstab(this, index);
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace evrilix.Reporting.Dom
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Browsable(false)]
-        public override void CopyFrom(DomCollectionBase<PropertyShapeYAxis> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomCollectionBase<PropertyShapeYAxis> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             if (!Helper.ObjectsAreOfEqualType(this, source))
             {
@@ -65,7 +65,7 @@ namespace evrilix.Reporting.Dom
 
             for (int i = 0; i < source.Count; i++)
             {
-                GetItem(i).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula);
+                GetItem(i).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
             }
         }
     }

@@ -67,7 +67,7 @@ namespace evrilix.Reporting.Dom
         /// </example>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Browsable(false)]
-        public override void CopyFrom(DomCollectionBase<Region> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomCollectionBase<Region> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             if (!Helper.ObjectsAreOfEqualType(this, source))
             {
@@ -96,7 +96,7 @@ namespace evrilix.Reporting.Dom
 
             for (int i = 0; i < source.Count; i++)
             {
-                GetItem(i).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula);
+                GetItem(i).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
             }
         }
 
@@ -118,7 +118,7 @@ namespace evrilix.Reporting.Dom
                 Region item = (Region)myEnumerator.Current;
                 // Each region gets a variable name recorded in objectNames, which later link code
                 // reads.
-                result = ListLabelCodeDomHelper.GetObjectName(item, ref objectNames, true);
+                result = ListLabelCodeDomHelper.GetObjectName(item, objectNames, true);
 
                 CodeExpressionCollection parameters = null;
                 CodeVariableDeclarationStatement exp = null;

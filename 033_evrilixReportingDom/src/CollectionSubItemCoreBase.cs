@@ -48,7 +48,7 @@ namespace evrilix.Reporting.Dom
         /// </example>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Browsable(false)]
-        public override void CopyFrom(DomCollectionBase<SubItemCore> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomCollectionBase<SubItemCore> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             if (!Helper.ObjectsAreOfEqualType(this, source))
             {
@@ -90,7 +90,7 @@ namespace evrilix.Reporting.Dom
             {
                 // Contents are copied by position, relying on the target matching the source
                 // order.
-                GetItem(i).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula);
+                GetItem(i).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
             }
         }
 

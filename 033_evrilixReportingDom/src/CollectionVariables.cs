@@ -102,7 +102,7 @@ namespace evrilix.Reporting.Dom
             // wrapper is inserted at the same index, so both lists stay in step.
             DomItem newItem = collectionCollectionVariables.NewItem(index, "");
             domHandle = newItem.Handle;
-            SetParentComponent(newItem.Parent);
+            SetParentComponent(newItem.GetParentComponent());
             collectionCollectionVariables.Insert(index, this);
         }
 
@@ -159,7 +159,7 @@ namespace evrilix.Reporting.Dom
         {
             DomItem newItem = collectionCollectionVarCollectionItems.NewItem(index-1, "");
             domHandle = newItem.Handle;
-            SetParentComponent(newItem.Parent);
+            SetParentComponent(newItem.GetParentComponent());
             collectionCollectionVarCollectionItems.Insert(index-1, this);
         }
 
@@ -214,7 +214,7 @@ namespace evrilix.Reporting.Dom
         {
             DomItem newItem = collectionCollectionVarColumns.NewItem(index, "");
             domHandle = newItem.Handle;
-            SetParentComponent(newItem.Parent);
+            SetParentComponent(newItem.GetParentComponent());
             collectionCollectionVarColumns.Insert(index, this);
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom;
 
-using evrilix.Reporting.DesignObserver;
 using evrilix.Reporting.CustomAttributes;
 
 namespace evrilix.Reporting.Dom

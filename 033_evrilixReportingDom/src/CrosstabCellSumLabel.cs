@@ -1,7 +1,5 @@
 using System.CodeDom;
 
-using evrilix.Reporting.DesignObserver;
-using evrilix.Reporting.Designer;
 using evrilix.Reporting.CustomAttributes;
 
 namespace evrilix.Reporting.Dom

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.CodeDom;
 using evrilix.Reporting.CustomAttributes;
-using evrilix.Reporting.Extensions;
 
 namespace evrilix.Reporting.Dom
 {

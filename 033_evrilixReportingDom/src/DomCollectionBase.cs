@@ -4,7 +4,6 @@ using System.CodeDom;
 using System.Linq;
 using System.ComponentModel;
 using evrilix.Reporting.CustomAttributes;
-using evrilix.Reporting.Extensions;
 using System.Collections.ObjectModel;
 using System.Collections;
 using System.Collections.Specialized;
@@ -111,7 +110,7 @@ namespace evrilix.Reporting.Dom
             }
             // The native subobject is deleted before the managed entry, so the engine and the list
             // never disagree about a live handle.
-            DomItem.Parent.Core.InternalIdCache.Remove(DomItem.Handle);
+            DomItem.GetParentComponent().Core.InternalIdCache.Remove(DomItem.Handle);
 
             base.RemoveItem(index);
 		}
@@ -245,7 +244,7 @@ namespace evrilix.Reporting.Dom
 			while (enumerator.MoveNext())
 			{
 				DomItem item = enumerator.Current;
-				objectName = ListLabelCodeDomHelper.GetObjectName(item, ref objectNames, true);
+				objectName = ListLabelCodeDomHelper.GetObjectName(item, objectNames, true);
 
 #region Find object type
 				CodeExpressionCollection parameters = null;
@@ -395,7 +394,7 @@ namespace evrilix.Reporting.Dom
 
 		/// <exclude/>
 		[Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
-		public virtual void CopyFrom(DomCollectionBase<T> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+		internal virtual void CopyFrom(DomCollectionBase<T> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
 		{
 			// Only collections of the same type may be copied; otherwise a ListLabelException is
 			// thrown.

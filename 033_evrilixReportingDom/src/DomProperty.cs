@@ -586,7 +586,7 @@ namespace evrilix.Reporting.Dom
                 // converted to an integer position in the parent's unit. Any other failure, such
                 // as an OverflowException for a too-large integer, is not caught and reaches the
                 // caller.
-                returnValue = CoordinateHelper.SCMFromPosition(System.Convert.ToDouble(Parent.EvaluateExpression(position, true)), (ReportUnitMetrics)Parent.Unit);
+                returnValue = CoordinateHelper.SCMFromPosition(System.Convert.ToDouble(GetParentComponent().EvaluateExpression(position, true)), (LlUnits)GetParentComponent().Unit);
             }
 
             return returnValue;
@@ -2239,7 +2239,7 @@ namespace evrilix.Reporting.Dom
             // The new wrapper adopts the handle and parent of the item already at index, then is
             // inserted at that same position. It does not create an independent node of its own.
             this.domHandle = di.Handle;
-            SetParentComponent(di.Parent);
+            SetParentComponent(di.GetParentComponent());
 
             collectionPropertyShapeAxis.Insert(index, this);
         }

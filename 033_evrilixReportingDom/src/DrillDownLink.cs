@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using evrilix.Reporting.SystemHelpers;
 
 namespace evrilix.Reporting.Dom
 {

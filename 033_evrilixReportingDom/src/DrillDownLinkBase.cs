@@ -72,7 +72,7 @@ namespace evrilix.Reporting.Dom
             // added to the collection already points at it.
             this.domHandle = temp.Handle;
             // Assign the parentcomponent of the current item
-            SetParentComponent(temp.Parent);
+            SetParentComponent(temp.GetParentComponent());
 
             // Adds this wrapper, not temp, so the collection holds the instance the caller is
             // using.

@@ -27,7 +27,7 @@ namespace evrilix.Reporting.Dom
             DomItem temp = drillDownReportParameters.NewItem(0, name);
             this.domHandle = temp.Handle;
             // Assign the parentcomponent of the current item
-            SetParentComponent(temp.Parent);
+            SetParentComponent(temp.GetParentComponent());
 
             // The wrapper is appended at the end of the managed list.
             drillDownReportParameters.Insert(drillDownReportParameters.Count, this);

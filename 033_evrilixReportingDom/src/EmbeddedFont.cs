@@ -1,6 +1,5 @@
 using System;
 using evrilix.Reporting.CustomAttributes;
-using evrilix.Reporting.SystemHelpers;
 
 namespace evrilix.Reporting.Dom
 {
@@ -20,7 +19,7 @@ namespace evrilix.Reporting.Dom
             DomItem temp = embeddedFontsCollection.NewItem(index, "");
             this.domHandle = temp.Handle;
             //Assign the parentcomponent of the current item
-            SetParentComponent(temp.Parent);
+            SetParentComponent(temp.GetParentComponent());
 
             // The wrapper is inserted at the same index that was used for NewItem.
             embeddedFontsCollection.Insert(index, this);

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.CodeDom;
 
-using evrilix.Reporting.DesignObserver;
-using evrilix.Reporting.Designer;
-using evrilix.Reporting.RenewableDom;
 using evrilix.Reporting.CustomAttributes;
 
 namespace evrilix.Reporting.Dom

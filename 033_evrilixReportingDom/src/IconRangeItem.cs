@@ -1,5 +1,4 @@
 using System;
-using evrilix.Reporting.SystemHelpers;
 
 namespace evrilix.Reporting.Dom
 {
@@ -32,7 +31,7 @@ namespace evrilix.Reporting.Dom
             DomItem temp = iconRangeCollection.NewItem(index, "");
             this.domHandle = temp.Handle;
             //Assign the parentcomponent of the current item
-            SetParentComponent(temp.Parent);
+            SetParentComponent(temp.GetParentComponent());
 
             // The wrapper is inserted at the same index that was used for NewItem.
             iconRangeCollection.Insert(index, this);

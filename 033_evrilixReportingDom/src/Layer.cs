@@ -1,5 +1,4 @@
 using System;
-using evrilix.Reporting.SystemHelpers;
 using evrilix.Reporting.Dom;
 using evrilix.Reporting.CustomAttributes;
 using System.ComponentModel;
@@ -34,7 +33,7 @@ namespace evrilix.Reporting.Dom
             DomItem temp = layerCollection.NewItem(index, "");
             this.domHandle = temp.Handle;
             ////Assign the parentcomponent of the current item
-            SetParentComponent(temp.Parent);
+            SetParentComponent(temp.GetParentComponent());
 
             // The wrapper is inserted at the same index that was used for NewItem.
             layerCollection.Insert(index, this);

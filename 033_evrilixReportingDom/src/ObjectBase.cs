@@ -57,7 +57,7 @@ namespace evrilix.Reporting.Dom {
       var insertedItem = objectCollection.NewItem(index, objType);
       //Prevent constructore call which results in a creation of a new DOM object!(set the domHandle explicitly)
       this.domHandle = insertedItem.Handle;
-      this.SetParentComponent(insertedItem.Parent);
+      this.SetParentComponent(insertedItem.GetParentComponent());
       // The wrapper is inserted at the same index as the DOM node so that the collection and the
       // DOM stay in the same order.
       objectCollection.Insert(index, this);

@@ -53,7 +53,7 @@ namespace evrilix.Reporting.Dom
         /// </summary>
         [Browsable(false)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             // Any source that is not an input object is rejected before the type switch.
             if (!(source is ObjectInputBase)) throw new ListLabelException("CopyFrom can only be used with equal types.");
@@ -90,12 +90,12 @@ namespace evrilix.Reporting.Dom
                 newObj.SetProperty("InputObjectType", source.GetProperty("InputObjectType"));
                 // The new object now has the same type as the source, so this call takes the
                 // base.CopyFrom path.
-                newObj.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+                newObj.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
                 return;
             }
 
             // Reached only when both objects are already of equal type.
-            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
         }
 
         #endregion Constructors and destructors

@@ -30,7 +30,7 @@ namespace evrilix.Reporting.Dom
             : base("Input", objectCollection, index)
         {
             // Marks the item as a button so CopyFrom maps it to the button kind.
-            InputObjectType = ((int)berInputObjectKind.KindButton).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Button).ToString();
             // Set default action
             Button.Action = "2";
         }
@@ -42,7 +42,7 @@ namespace evrilix.Reporting.Dom
             : base("Input", item)
         {
             // This overwrites any action already stored on the wrapped item.
-            InputObjectType = ((int)berInputObjectKind.KindButton).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Button).ToString();
             // Set default action
             Button.Action = "2";
         }
@@ -59,7 +59,7 @@ namespace evrilix.Reporting.Dom
             // An action of "0" produces no declaration.
             if (Button.Action != "0")
             {
-                buttonActionName = ListLabelCodeDomHelper.GetObjectName(Button.Action, ref objectNames, true);
+                buttonActionName = ListLabelCodeDomHelper.GetObjectName(Button.Action, objectNames, true);
                 CodeVariableDeclarationStatement declaration = ListLabelCodeDomHelper.DeclareVariables(Button.Action.GetType().ToString(), buttonActionName, prefix + ".Action", null);
                 method.Statements.Add(declaration);
             }

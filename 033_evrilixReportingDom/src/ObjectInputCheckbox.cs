@@ -26,7 +26,7 @@ namespace evrilix.Reporting.Dom
             : base("Input", objectCollection, index)
         {
             // Sets the checkbox kind so CopyFrom maps "1" back to this class.
-            InputObjectType = ((int)berInputObjectKind.KindCheckBox).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Checkbox).ToString();
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace evrilix.Reporting.Dom
         internal ObjectInputCheckbox(DomItem item)
             : base("Input", item)
         {
-            InputObjectType = ((int)berInputObjectKind.KindCheckBox).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Checkbox).ToString();
         }
 
         #endregion Constructors and destructors

@@ -26,7 +26,7 @@ namespace evrilix.Reporting.Dom
             : base("Input", objectCollection, index)
         {
             // Sets the combobox kind, which CopyFrom maps from "2".
-            InputObjectType = ((int)berInputObjectKind.KindCombo).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Combobox).ToString();
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace evrilix.Reporting.Dom
         internal ObjectInputCombobox(DomItem item)
             : base("Input", item)
         {
-            InputObjectType = ((int)berInputObjectKind.KindCombo).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Combobox).ToString();
         }
 
         #endregion Constructors and destructors

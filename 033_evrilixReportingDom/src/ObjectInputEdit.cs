@@ -14,7 +14,7 @@ namespace evrilix.Reporting.Dom
         internal ObjectInputEdit()
         {
             // Sets the edit kind here even though no stored item exists yet.
-            InputObjectType = ((int)berInputObjectKind.KindEdit).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Edit).ToString();
         }
 
         /// <summary>Initializes a new ObjectInputEdit instance inside the referenced object collection.</summary>
@@ -23,21 +23,21 @@ namespace evrilix.Reporting.Dom
         {
             // Runs after the chained constructor already set the same kind, so this assignment
             // repeats it.
-            InputObjectType = ((int)berInputObjectKind.KindEdit).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Edit).ToString();
         }
 
         /// <summary>Initializes a new ObjectInputEdit instance inside the referenced object collection with the given index.</summary>
         public ObjectInputEdit(CollectionObjectBases objectCollection, int index)
             : base("Input", objectCollection, index)
         {
-            InputObjectType = ((int)berInputObjectKind.KindEdit).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Edit).ToString();
         }
 
         internal ObjectInputEdit(DomItem item)
             : base("Input", item)
         {
             // Overwrites the wrapped item's stored kind with the edit kind "0".
-            InputObjectType = ((int)berInputObjectKind.KindEdit).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Edit).ToString();
         }
 
         #endregion Constructors and destructors

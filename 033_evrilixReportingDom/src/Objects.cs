@@ -5,9 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Resources;
 using evrilix.Reporting.CustomAttributes;
-using evrilix.Reporting.Dostoevsky;
-using evrilix.Reporting.PublicEnums;
-using static evrilix.Reporting.Dom.DocEnums;
 
 namespace evrilix.Reporting.Dom
 {
@@ -46,7 +43,7 @@ namespace evrilix.Reporting.Dom
         {
             DomItem newItem = signalItemCollection.NewItem(index, @"");
             domHandle = newItem.Handle;
-            SetParentComponent(newItem.Parent);
+            SetParentComponent(newItem.GetParentComponent());
             signalItemCollection.Insert(index, this);
         }
 
@@ -106,7 +103,7 @@ namespace evrilix.Reporting.Dom
         {
             DomItem newItem = sumVariableCollection.NewItem(index, @"");
             domHandle = newItem.Handle;
-            SetParentComponent(newItem.Parent);
+            SetParentComponent(newItem.GetParentComponent());
             sumVariableCollection.Insert(index, this);
         }
         public SumVariable(CollectionSumVariables sumVariableCollection)
@@ -166,7 +163,7 @@ namespace evrilix.Reporting.Dom
         {
             DomItem newItem = templateCollection.NewItem(index, @"");
             domHandle = newItem.Handle;
-            SetParentComponent(newItem.Parent);
+            SetParentComponent(newItem.GetParentComponent());
             templateCollection.Insert(index, this);
         }
         public Template(CollectionTemplates templateCollection)
@@ -232,7 +229,7 @@ namespace evrilix.Reporting.Dom
         {
             DomItem newItem = textRegionCollection.NewItem(index, @"");
             domHandle = newItem.Handle;
-            SetParentComponent(newItem.Parent);
+            SetParentComponent(newItem.GetParentComponent());
             textRegionCollection.Insert(index, this);
         }
         public TextItem(CollectionTextItems textRegionCollection)
@@ -355,7 +352,7 @@ namespace evrilix.Reporting.Dom
         {
             DomItem newItem = userVariableCollection.NewItem(index, @"");
             domHandle = newItem.Handle;
-            SetParentComponent(newItem.Parent);
+            SetParentComponent(newItem.GetParentComponent());
             userVariableCollection.Insert(index, this);
         }
         public UserVariable(CollectionUserVariables userVariableCollection)
@@ -406,7 +403,7 @@ namespace evrilix.Reporting.Dom
         {
             DomItem newItem = rowCollection.NewItem(index, @"");
             domHandle = newItem.Handle;
-            SetParentComponent(newItem.Parent);
+            SetParentComponent(newItem.GetParentComponent());
             rowCollection.Insert(index, this);
         }
         public ChartRow(CollectionChartRows rowCollection)
@@ -631,7 +628,7 @@ namespace evrilix.Reporting.Dom
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Browsable(false)]
-        public override void CopyFrom(DomCollectionBase<CrosstabCellBase> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomCollectionBase<CrosstabCellBase> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             if (!Helper.ObjectsAreOfEqualType(this, source))
             {
@@ -640,7 +637,7 @@ namespace evrilix.Reporting.Dom
 
             for (int i = 0; i < source.Count; i++)
             {
-                this.GetItem(i).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula);
+                this.GetItem(i).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
             }
         }
 
@@ -657,7 +654,7 @@ namespace evrilix.Reporting.Dom
                 var domItem = (DomItem)enumerator.Current;
                 // GetObjectName records the name in objectNames, so repeated calls do not hand out
                 // the same local twice.
-                var objectName = ListLabelCodeDomHelper.GetObjectName(domItem, ref objectNames);
+                var objectName = ListLabelCodeDomHelper.GetObjectName(domItem, objectNames, true);
                 var varStatement = new CodeVariableDeclarationStatement(new CodeTypeReference(domItem.GetType()), objectName);
                 method.Statements.Add(varStatement);
 
@@ -678,7 +675,7 @@ namespace evrilix.Reporting.Dom
 
         internal override void InitializeList()
         {
-            if (cellType == EnumCrosstabCellType.Undefined)
+            if (cellType == EnumCrosstabCellType.Unknown)
             {
                 return;
             }
@@ -878,7 +875,7 @@ namespace evrilix.Reporting.Dom
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Browsable(false)]
-        public override void CopyFrom(DomCollectionBase<DrillDownLinkBase> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomCollectionBase<DrillDownLinkBase> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             if (!Helper.ObjectsAreOfEqualType(this, source))
             {
@@ -901,7 +898,7 @@ namespace evrilix.Reporting.Dom
             InitializeList();
             for (int i = 0; i < source.Count; i++)
             {
-                this.GetItem(i).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula);
+                this.GetItem(i).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
             }
         }
     }
@@ -943,13 +940,13 @@ namespace evrilix.Reporting.Dom
         /// Before the base copy, each source item's InternalObjectType is set to its Name. This
         /// changes the source items as well.
         /// </summary>
-        public override void CopyFrom(DomCollectionBase<DrillDownReportParameterListItem> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomCollectionBase<DrillDownReportParameterListItem> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             foreach (DrillDownReportParameterListItem item in source)
             {
                 item.InternalObjectType = item.Name;
             }
-            base.CopyFrom(source, overwriteInternalId, forceSaveInvalidFormula);
+            base.CopyFrom(source, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
         }
 
         public DrillDownReportParameterListItem AddNew(string name, string value, ReportParameterValueType type)
@@ -1077,7 +1074,7 @@ namespace evrilix.Reporting.Dom
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Browsable(false)]
-        public override void CopyFrom(DomCollectionBase<DomItem> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomCollectionBase<DomItem> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             if (!Helper.ObjectsAreOfEqualType(this, source))
             {
@@ -1121,7 +1118,7 @@ namespace evrilix.Reporting.Dom
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Browsable(false)]
-        public override void CopyFrom(DomCollectionBase<Layer> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomCollectionBase<Layer> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             if (!Helper.ObjectsAreOfEqualType(this, source))
             {
@@ -1157,7 +1154,7 @@ namespace evrilix.Reporting.Dom
                 Layer looplayer = test[i];
                 if (looplayer.FromTemplate != @"True")
                 {
-                    this.GetItem(index).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula);
+                    this.GetItem(index).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
                     index++;
                 }
             }

@@ -1,5 +1,4 @@
 using System;
-using evrilix.Reporting.SystemHelpers;
 using evrilix.Reporting.Dom;
 using evrilix.Reporting.CustomAttributes;
 
@@ -33,7 +32,7 @@ namespace evrilix.Reporting.Dom
             DomItem temp = paragraphCollection.NewItem(index, "");
             this.domHandle = temp.Handle;
             //Assign the parentcomponent of the current item
-            SetParentComponent(temp.Parent);
+            SetParentComponent(temp.GetParentComponent());
 
             // The wrapper is inserted at the same index that was used for NewItem.
             paragraphCollection.Insert(index, this);

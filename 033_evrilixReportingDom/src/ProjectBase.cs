@@ -466,7 +466,7 @@ namespace evrilix.Reporting.Dom {
     /// <param name="printerSettingsStream">The source stream of a project's printer settings.</param> 
     /// <remarks>If <paramref name="projectStream"/> is equal to null, an error occurs. If the printer special settings are equal to null, the project uses the standard printer.</remarks>
     public void Open(Stream projectStream, Stream printerSettingsStream) {
-      Open(projectStream, printerSettingsStream, LlDomSettings.None);
+      Open(projectStream, printerSettingsStream, 0);
     }
 
     /// <summary>
@@ -514,11 +514,11 @@ namespace evrilix.Reporting.Dom {
     /// <param name="fileMode">Specifies how the project will be opened (open or create).</param> 
     /// <param name="accessMode"> Specifies whether the project will be loaded for read or write operations (or both).</param> 
     /// <param name="ignoreErrors">Specifies whether an error should be shown if a problem occurs while trying to send a property to the DOM image.</param>
-    /// <remarks>If <paramref name="projectFile"/> is an empty string or null, an error occurs. If a project is already loaded, it will show auto stocking file management. To display this dialog box for debugging purposes only, choose <see cref="LlDomSettings.BreakOnError"/> for the ignoreErrors parameter.</remarks>
+    /// <remarks>If <paramref name="projectFile"/> is an empty string or null, an error occurs. If a project is already loaded, it will show auto stocking file management. To display this dialog box for debugging purposes only, choose <see cref="LlDomSettings.IgnoreErrors"/> for the ignoreErrors parameter.</remarks>
     public void Open(string projectFile, LlDomFileMode fileMode, LlDomAccessMode accessMode, bool ignoreErrors) {
       // When ignoreErrors is false, no settings flags are passed, which is the same as
       // LlDomSettings.None.
-      this.Open(projectFile, fileMode, accessMode, ignoreErrors ? LlDomSettings.BreakOnError : 0);
+      this.Open(projectFile, fileMode, accessMode, ignoreErrors ? LlDomSettings.IgnoreErrors : 0);
     }
 
     /// <summary>

@@ -36,7 +36,7 @@ namespace evrilix.Reporting.Dom
             DomItem temp = projectParameterCollection.NewItem(0, parameterName);
             this.domHandle = temp.Handle;
             //Assign the parentcomponent of the current item
-            SetParentComponent(temp.Parent);
+            SetParentComponent(temp.GetParentComponent());
 
             // New parameters go to the front of the managed list, not the end.
             projectParameterCollection.Insert(0, this);

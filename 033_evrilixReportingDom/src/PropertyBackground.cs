@@ -113,7 +113,7 @@ namespace evrilix.Reporting.Dom
             // This wrapper now refers to the engine object made by NewItem; the base constructor
             // was given IntPtr.Zero.
             domHandle = newItem.Handle;
-            SetParentComponent(newItem.Parent);
+            SetParentComponent(newItem.GetParentComponent());
             // Insert comes last, so the collection only ever holds an item that already has a
             // handle and parent.
             collectionBackgroundShapesItems.Insert(index, this);

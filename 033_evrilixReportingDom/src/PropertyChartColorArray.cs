@@ -90,13 +90,13 @@ namespace evrilix.Reporting.Dom
         /// <param name="ignoreCollections">specifies whether collections must also be included.</param>
         /// <param name="overwriteInternalId">specifies whether the <seealso cref="InternalID"/> should also be overwritten.</param>
         /// <param name="forceSaveInvalidFormula">specifies whether formulas should be forcefull saved/copied so that the FormulaMessage won't change.</param>
-        public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
-            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
 
             // Automatic property correction is suspended while the colours are copied, so the
             // engine does not adjust them mid-copy.
-            using (new NoAutoPropertyCorrection(Parent.Core))
+            using (new NoAutoPropertyCorrection(GetParentComponent().Core))
             {
                 // The base copy has already run before this type check.
                 if (!Helper.ObjectsAreOfEqualType(this, source))

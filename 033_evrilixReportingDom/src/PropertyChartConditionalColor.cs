@@ -27,7 +27,7 @@ namespace evrilix.Reporting.Dom
             // and is then inserted.
             DomItem newItem = chartConditionalColorsCollection.NewItem(index, string.Empty);
             domHandle = newItem.Handle;
-            SetParentComponent(newItem.Parent);
+            SetParentComponent(newItem.GetParentComponent());
             chartConditionalColorsCollection.Insert(index, this);
         }
 

@@ -227,7 +227,7 @@ namespace evrilix.Reporting.Dom
         internal override void GenerateCode(CodeMemberMethod method, string prefix,
                                 Hashtable objectNames)
         {
-            string name = ListLabelCodeDomHelper.GetObjectName(this.GetType().ToString(), ref objectNames, true);
+            string name = ListLabelCodeDomHelper.GetObjectName(this.GetType().ToString(), objectNames, true);
 
             CodeVariableDeclarationStatement objLabel;
 
@@ -288,7 +288,7 @@ objecttype);
         }
 
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
-        public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
 
             // When the source is a different engine kind, this takes over its kind and identity
@@ -310,7 +310,7 @@ objecttype);
                     throw new NotImplementedException(); 
                 }
 
-                Helper.SafeChartEngineCast(this).CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+                Helper.SafeChartEngineCast(this).CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
                 return; 
             }
 
@@ -346,7 +346,7 @@ objecttype);
                 comparer.Enabled = sourceEnabled;
             }
 
-            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula); 
+            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties); 
         }
     }
 }

@@ -167,7 +167,7 @@ namespace evrilix.Reporting.Dom
         internal override void GenerateCode(CodeMemberMethod method, string prefix,
                                 Hashtable objectNames)
         {
-            string name = ListLabelCodeDomHelper.GetObjectName(this.GetType().ToString(), ref objectNames, true);
+            string name = ListLabelCodeDomHelper.GetObjectName(this.GetType().ToString(), objectNames, true);
 
             CodeVariableDeclarationStatement objLabel;
 

@@ -476,7 +476,7 @@ namespace evrilix.Reporting.Dom
 		{
 			// Gets a variable name for this type, registered in objectNames so that repeated
 			// generation produces distinct names.
-			string name = ListLabelCodeDomHelper.GetObjectName(GetType().ToString(), ref objectNames);
+			string name = ListLabelCodeDomHelper.GetObjectName(GetType().ToString(), objectNames, true);
 			// Declares a variable of the runtime type, initialised by casting the prefix
 			// expression to it. Members of the concrete subclass are then reachable in the
 			// generated code.

@@ -1,5 +1,4 @@
 using evrilix.Reporting.CustomAttributes;
-using evrilix.Reporting.Dom.NestedPropertyContainer;
 
 namespace evrilix.Reporting.Dom
 {
@@ -32,7 +31,7 @@ namespace evrilix.Reporting.Dom
         {
             if (propertyName == nameof(Contents))
             {
-                return nameof(NestedPropertyNames.Formula);
+                return "Formula";
             }
             return base.GetLlPropertyNameFromPropertyName(propertyName);
         }
@@ -92,8 +91,8 @@ namespace evrilix.Reporting.Dom
         {
             get
             {
-                // neverFormula is false here, unlike the default GetProperty calls in this file.
-                return GetProperty(nameof(Placement), neverFormula: false);
+                // throwException is false here, unlike the default GetProperty calls in this file.
+                return GetProperty(nameof(Placement), false);
             }
             set
             {
@@ -129,7 +128,7 @@ namespace evrilix.Reporting.Dom
         {
             get
             {
-                return GetProperty(nameof(Rotation), neverFormula: false);
+                return GetProperty(nameof(Rotation), false);
             }
             set
             {

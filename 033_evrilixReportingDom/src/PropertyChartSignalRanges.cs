@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using evrilix.Reporting.CustomAttributes;
-using evrilix.Reporting.Dom.NestedPropertyContainer;
 
 namespace evrilix.Reporting.Dom
 {

@@ -51,8 +51,8 @@ namespace evrilix.Reporting.Dom
         {
             get
             {
-                // neverFormula is false, unlike Count and Distance.
-                return GetProperty(nameof(ColumnBreakCondition), neverFormula: false);
+                // throwException is false, unlike Count and Distance.
+                return GetProperty(nameof(ColumnBreakCondition), false);
             }
             set
             {
@@ -73,7 +73,7 @@ namespace evrilix.Reporting.Dom
         {
             get
             {
-                return GetProperty(nameof(ColumnBreakBefore), neverFormula: false);
+                return GetProperty(nameof(ColumnBreakBefore), false);
             }
             set
             {

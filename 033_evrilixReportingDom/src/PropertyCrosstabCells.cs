@@ -247,7 +247,7 @@ namespace evrilix.Reporting.Dom
 
 
 		///<inheritdoc cref="DomItem.CopyFrom(DomItem,bool,bool,bool)"/>
-		public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+		internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
 		{
 			CopyFromCrosstabCell(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, false);
 		}

@@ -29,7 +29,7 @@ namespace evrilix.Reporting.Dom
       this.domHandle = newItem.Handle;
       
       // set the item parent component
-      this.SetParentComponent(newItem.Parent);
+      this.SetParentComponent(newItem.GetParentComponent());
       
       // insert the new item before the original one
       itemsCollection.Insert(index, this);
@@ -44,6 +44,26 @@ namespace evrilix.Reporting.Dom
       Initialize(itemsCollection, itemsCollection.Count);
 		}
 
+
+		private CollectionCrosstabSubCells _subCells;
+		/// <description>
+		/// .NET property for ListLabel property SubCells.<br/>
+		/// </description>
+		[evrilix.Reporting.CustomAttributes.JsonInclude]
+		[evrilix.Reporting.CustomAttributes.PropertyIterationOrder(1)]
+		public CollectionCrosstabSubCells SubCells
+		{
+			get
+			{
+				return GetOrInitializeCollection(ref _subCells, "SubCells", () => new CollectionCrosstabSubCells(GetObject("SubCells", true)));
+			}
+			internal set
+			{
+				// Copies the items into the existing collection rather than replacing the reference,
+				// so the cached _subCells stays bound to the native node.
+				SubCells.CopyFrom(value, true);
+			}
+		}
 
 		/// <summary>
 		/// The contents of the crosstab cells.

@@ -1,5 +1,4 @@
 using evrilix.Reporting.CustomAttributes;
-using evrilix.Reporting.Dom.NestedPropertyContainer;
 
 namespace evrilix.Reporting.Dom
 {

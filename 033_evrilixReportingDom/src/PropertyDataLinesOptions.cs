@@ -1,5 +1,4 @@
 using evrilix.Reporting.CustomAttributes;
-using evrilix.Reporting.Dom.NestedPropertyContainer;
 
 namespace evrilix.Reporting.Dom
 {
@@ -49,7 +48,7 @@ namespace evrilix.Reporting.Dom
             {
                 // Reaches the nested value by its dotted path instead of going through the
                 // KeepTogether wrapper.
-                return GetProperty("KeepTogether.DataLine", neverFormula: false);
+                return GetProperty("KeepTogether.DataLine", false);
             }
             set
             {
@@ -70,7 +69,7 @@ namespace evrilix.Reporting.Dom
         {
             get
             {
-                return GetProperty(nameof(Suppress), neverFormula: false);
+                return GetProperty(nameof(Suppress), false);
             }
             set
             {
@@ -90,7 +89,7 @@ namespace evrilix.Reporting.Dom
         {
             get
             {
-                return GetProperty(nameof(ForceSumCalculation), neverFormula: false);
+                return GetProperty(nameof(ForceSumCalculation), false);
             }
             set
             {

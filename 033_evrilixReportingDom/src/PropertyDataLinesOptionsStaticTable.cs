@@ -47,7 +47,7 @@ namespace evrilix.Reporting.Dom
             {
                 // Reaches the nested value by its dotted path instead of through the KeepTogether
                 // wrapper.
-                return GetProperty("KeepTogether.DataLine", neverFormula: false);
+                return GetProperty("KeepTogether.DataLine", false);
             }
             set
             {

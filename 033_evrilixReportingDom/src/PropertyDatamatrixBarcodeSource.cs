@@ -1,6 +1,5 @@
 using System.Text;
 using evrilix.Reporting.CustomAttributes;
-using evrilix.Reporting.Dom.NestedPropertyContainer;
 
 namespace evrilix.Reporting.Dom
 {

@@ -37,11 +37,11 @@ namespace evrilix.Reporting.Dom
         }
 
         /// <inheritdoc />
-        public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             // Automatic property correction is turned off while copying and turned back on when
             // the using block ends, even if an exception is thrown.
-            using (new NoAutoPropertyCorrection(Parent.Core))
+            using (new NoAutoPropertyCorrection(GetParentComponent().Core))
             {
                 // Both objects must be of the same type, because the source is cast to
                 // PropertyDesignSchemeColors below.

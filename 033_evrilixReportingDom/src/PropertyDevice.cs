@@ -38,8 +38,8 @@ namespace evrilix.Reporting.Dom
         {
             get
             {
-                // Devmode is marked NonFormula and is read with neverFormula false.
-                return GetProperty(nameof(Devmode), neverFormula: false);
+                // Devmode is marked NonFormula and is read with throwException false.
+                return GetProperty(nameof(Devmode), false);
             }
             set
             {
@@ -51,8 +51,8 @@ namespace evrilix.Reporting.Dom
         {
             get
             {
-                // Extra data is read with neverFormula false, the same as Devmode.
-                return GetProperty(nameof(ExtraData), neverFormula: false);
+                // Extra data is read with throwException false, the same as Devmode.
+                return GetProperty(nameof(ExtraData), false);
             }
             set
             {

@@ -37,9 +37,9 @@ namespace evrilix.Reporting.Dom
         {
             get
             {
-                // Only Alignment is read with neverFormula false; the other settings use the
+                // Only Alignment is read with throwException false; the other settings use the
                 // default.
-                return GetProperty(nameof(Alignment), neverFormula: false);
+                return GetProperty(nameof(Alignment), false);
             }
             set
             {

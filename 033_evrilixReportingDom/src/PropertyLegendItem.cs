@@ -22,7 +22,7 @@ namespace evrilix.Reporting.Dom
             // The handle has to be taken over before Insert, so the collection gets an item that
             // is already bound to its node.
             domHandle = domItem.Handle;
-            SetParentComponent(domItem.Parent);
+            SetParentComponent(domItem.GetParentComponent());
 
             collectionManualLegend.Insert(index, this);
        }

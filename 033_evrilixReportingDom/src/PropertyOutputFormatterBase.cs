@@ -87,8 +87,8 @@ namespace evrilix.Reporting.Dom
                 return;
             }
 
-            string objName = ListLabelCodeDomHelper.GetObjectName(this, ref objectNames);
-            var obj = ListLabelCodeDomHelper.DeclareVariables(ToString(), objName, prefix);
+            string objName = ListLabelCodeDomHelper.GetObjectName(this, objectNames, true);
+            var obj = ListLabelCodeDomHelper.DeclareVariables(ToString(), objName, prefix, null);
             method.Statements.Add(obj);
 
             foreach (var property in GetType().GetProperties())
@@ -137,7 +137,7 @@ namespace evrilix.Reporting.Dom
 
         [Browsable(false)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             // When the source has a different runtime type and formatter type, the type is
             // switched first and the copy is handed to the cast formatter. Order matters: the cast
@@ -145,11 +145,11 @@ namespace evrilix.Reporting.Dom
             if (!Helper.ObjectsAreOfEqualType(source, this) && (source as PropertyOutputFormatterBase).FormatterType != FormatterType)
             {
                 FormatterType = (source as PropertyOutputFormatterBase).FormatterType;
-                Helper.SafeFormatterCast(this).CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+                Helper.SafeFormatterCast(this).CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
                 return;
             }
 
-            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
         }
 
         [Browsable(false)]

@@ -75,7 +75,7 @@ namespace evrilix.Reporting.Dom
 					// conversion fails.
 					intPtr = Marshal.AllocHGlobal(value.Length);
 					Marshal.Copy(value, 0, intPtr, value.Length);
-					SetProperty("Stream", LlCore.LlConvertBLOBToString(intPtr, value.Length));
+					SetProperty("Stream", LlCore.LlConvertBLOBToString(intPtr, value.Length, true));
 					// Only non-empty content is marked as embedded, with mode "0" and the
 					// placeholder file name. Empty content just clears the stream.
 					if (value.Length != 0)

@@ -82,12 +82,12 @@ namespace evrilix.Reporting.Dom
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Browsable(false)]
-        public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             // Manual items are copied before the base copy; the cast assumes source is a
             // PropertySource, and any other type yields null here and throws.
             ManualItems.CopyFrom((source as PropertySource).ManualItems);
-            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
         }
 
         /// <summary>

@@ -88,7 +88,7 @@ namespace evrilix.Reporting.Dom
                     // The name is made unique across objectNames, which is shared by reference
                     // with the nested GenerateCode calls. This keeps every generated variable name
                     // distinct within one method.
-                    string objName = ListLabelCodeDomHelper.GetObjectName(item.GetType().ToString(), ref objectNames, true);
+                    string objName = ListLabelCodeDomHelper.GetObjectName(item.GetType().ToString(), objectNames, true);
                     CodeVariableDeclarationStatement s = new CodeVariableDeclarationStatement(new CodeTypeReference(item.GetType()), objName.ToString());
                     method.Statements.Add(s);
 
@@ -113,7 +113,7 @@ namespace evrilix.Reporting.Dom
 
         #region CopyFrom
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
-        public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             if (!Helper.ObjectsAreOfEqualType(this, source))
             {
@@ -128,10 +128,10 @@ namespace evrilix.Reporting.Dom
             // the per-element copies.
             for (int index = 0; sources[index] != null && this[index] != null; index++)
             {
-                this[index].CopyFrom(sources[index], ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+                this[index].CopyFrom(sources[index], ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
             }
 
-            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
         }
         #endregion
     }
@@ -1059,7 +1059,7 @@ namespace evrilix.Reporting.Dom
         #endregion
 
         #region CopyFrom
-        public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             // Some types do not have the Visual Object, these are copied as a plain value axis
             if (!Helper.ObjectsAreOfEqualType(this, source))
@@ -1075,14 +1075,14 @@ namespace evrilix.Reporting.Dom
                     // into this axis. The early return skips base.CopyFrom, which would otherwise
                     // run the equal-type path on mismatched objects.
                     PropertyValueAxis tmp = new PropertyValueAxis(this);
-                    tmp.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+                    tmp.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
                     return;
                 }
             }
             else
             {
                 // Equal types take the normal copy, including the Visual object.
-                base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+                base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
             }
         }
         #endregion
@@ -1117,7 +1117,7 @@ namespace evrilix.Reporting.Dom
 
                 if (item != null)
                 {
-                    string objName = ListLabelCodeDomHelper.GetObjectName(item.GetType().ToString(), ref objectNames, true);
+                    string objName = ListLabelCodeDomHelper.GetObjectName(item.GetType().ToString(), objectNames, true);
                     CodeVariableDeclarationStatement s = new CodeVariableDeclarationStatement(new CodeTypeReference(item.GetType()), objName.ToString());
                     method.Statements.Add(s);
 
@@ -1135,7 +1135,7 @@ namespace evrilix.Reporting.Dom
 
         #region CopyFrom
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
-        public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             if (!Helper.ObjectsAreOfEqualType(this, source))
             {
@@ -1148,10 +1148,10 @@ namespace evrilix.Reporting.Dom
             // PropertyValueAxisArray.CopyFrom. The base copy follows afterwards.
             for (int index = 0; sources[index] != null && this[index] != null; index++)
             {
-                this[index].CopyFrom(sources[index], ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+                this[index].CopyFrom(sources[index], ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
             }
 
-            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+            base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
         }
         #endregion
     }
@@ -1386,7 +1386,7 @@ namespace evrilix.Reporting.Dom
         {
             DomItem newItem = colorRangeCollection.NewItem(index, String.Empty);
             domHandle = newItem.Handle;
-            this.SetParentComponent(newItem.Parent);
+            this.SetParentComponent(newItem.GetParentComponent());
             colorRangeCollection.Insert(index, this);
         }
 
@@ -1453,7 +1453,7 @@ namespace evrilix.Reporting.Dom
         {
             DomItem newItem = itemsCollection.NewItem(index, String.Empty);
             domHandle = newItem.Handle;
-            this.SetParentComponent(newItem.Parent);
+            this.SetParentComponent(newItem.GetParentComponent());
             itemsCollection.Insert(index, this);
         }
 

@@ -166,7 +166,7 @@ namespace evrilix.Reporting.Dom
         /// <param name="source">Source.</param>
         /// <param name="ignoreCollections">If set to <c>true</c> ignore collections.</param>
         /// <param name="overwriteInternalId">If set to <c>true</c> overwrite internal identifier.</param>
-        public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             // Objects of equal type copy through the base; a different type is handled only for
             // one known axis type.
@@ -176,7 +176,7 @@ namespace evrilix.Reporting.Dom
                 {
                     // Copies by wrapping this item as the source's type, so the copy lands in the
                     // same underlying object.
-                    new PropertyValueAxisWithPostProcessingAndVisual(this).CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+                    new PropertyValueAxisWithPostProcessingAndVisual(this).CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
                     // Returns here; a source of any other unequal type is ignored and nothing is
                     // copied.
                     return;
@@ -184,7 +184,7 @@ namespace evrilix.Reporting.Dom
             }
             else
             {
-                base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+                base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
             }
         }
     }

@@ -28,7 +28,7 @@ namespace evrilix.Reporting.Dom
 			this.domHandle = newItem.Handle;
 
 			// set the item parent component
-			this.SetParentComponent(newItem.Parent);
+			this.SetParentComponent(newItem.GetParentComponent());
 
 			// insert the new item before the original one
 			rscriptEntryItemCollection.Insert(index, this);

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing.Printing;
-using evrilix.Reporting.SystemHelpers;
 using evrilix.Reporting.Dom;
 using evrilix.Reporting.CustomAttributes;
 
@@ -41,7 +40,7 @@ namespace evrilix.Reporting.Dom
             DomItem temp = regionCollection.NewItem(index, "");
             this.domHandle = temp.Handle;
             // Assign the parentcomponent of the current item
-            SetParentComponent(temp.Parent);
+            SetParentComponent(temp.GetParentComponent());
 
             // The wrapper is inserted at the clamped index, the same one given to NewItem.
             regionCollection.Insert(index, this);

@@ -1,7 +1,7 @@
-using evrilix.Reporting.SystemHelpers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using evrilix.Reporting.CustomAttributes;
 
 namespace evrilix.Reporting.Dom
 {
@@ -28,7 +28,7 @@ namespace evrilix.Reporting.Dom
             DomItem temp = reportParametersCollection.NewItem(index, "");
             this.domHandle = temp.Handle;
             //Assign the parentcomponent of the current item
-            SetParentComponent(temp.Parent);
+            SetParentComponent(temp.GetParentComponent());
 
             // The wrapper is inserted at the same index that was used for NewItem.
             reportParametersCollection.Insert(index, this);
@@ -216,7 +216,7 @@ namespace evrilix.Reporting.Dom
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), Browsable(false)]
-        public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+        internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
         {
             // Automatic property correction is suspended for the whole copy, so partly copied
             // values are not adjusted in between.
@@ -229,7 +229,7 @@ namespace evrilix.Reporting.Dom
                 // follows.
                 this.Id = (source as ReportParameter).Id;
                 this.Source.CopyFrom((DomItem)(source as ReportParameter).Source, forceSaveInvalidFormula);
-                base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+                base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
             }
         }
 

@@ -1,4 +1,3 @@
-using evrilix.Reporting.SystemHelpers;
 using System.ComponentModel;
 
 namespace evrilix.Reporting.Dom
@@ -55,7 +54,7 @@ namespace evrilix.Reporting.Dom
             var temp = signalItemCollection.NewItem(index, "");
             this.domHandle = temp.Handle;
             //Assign the parentcomponent of the current item
-            SetParentComponent(temp.Parent);
+            SetParentComponent(temp.GetParentComponent());
 
             // The wrapper is inserted at the same index that was used for NewItem.
             signalItemCollection.Insert(index, this);

@@ -1,4 +1,3 @@
-using evrilix.Reporting.SystemHelpers;
 using evrilix.Reporting.CustomAttributes;
 
 namespace evrilix.Reporting.Dom

@@ -32,7 +32,7 @@ namespace evrilix.Reporting.Dom
             // wrapper sits where its node was created. Callers pass Count to append.
             var newItem = itemCollection.NewItem(index, objectType);
             domHandle = newItem.Handle;
-            SetParentComponent(newItem.Parent);
+            SetParentComponent(newItem.GetParentComponent());
             itemCollection.Insert(index, this);
       
             // Set last, after the wrapper has been bound to its node and inserted.

@@ -52,7 +52,7 @@ namespace evrilix.Reporting.Dom
             // recorded last.
             var newItem = itemCollection.NewItem(index, objectType);
             domHandle = newItem.Handle;
-            SetParentComponent(newItem.Parent);
+            SetParentComponent(newItem.GetParentComponent());
             itemCollection.Insert(index, this);
 
             this.InternalObjectType = objectType;

@@ -25,7 +25,7 @@ namespace evrilix.Reporting.Dom
         internal override string ModifyGroupName(string propertyName, string groupName)
         {
             if (propertyName == "Source")
-                return string.Format("1.{0}", Parent.Core.LoadString(33607));
+                return string.Format("1.{0}", GetParentComponent().Core.LoadString(33607));
             return base.ModifyGroupName(propertyName, groupName);
         }
 

@@ -14,14 +14,14 @@ namespace evrilix.Reporting.Dom
         {
             // The type is set first, then the button action is set to "2". If Button returns null,
             // the action assignment throws a NullReferenceException.
-            InputObjectType = ((int)LlInputObjectType.PushButton).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Button).ToString();
             Button.Action = "2";
         }
         internal TableInputFieldButton(DomItem item) : base("InputObject", item)
         {
             // Loading from an existing item overwrites both the type and the action, replacing any
             // action stored on the item.
-            InputObjectType = ((int)LlInputObjectType.PushButton).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Button).ToString();
             Button.Action = "2";
         }
 

@@ -17,14 +17,14 @@ namespace evrilix.Reporting.Dom
         /// </summary>
         public TableInputFieldCheckbox(CollectionTableFieldBases itemCollection, int index) : base("InputObject", itemCollection, index)
         {
-            InputObjectType = ((int)LlInputObjectType.Checkbox).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Checkbox).ToString();
         }
         /// <summary>
         /// Loading from an existing item also overwrites InputObjectType with the checkbox value.
         /// </summary>
         internal TableInputFieldCheckbox(DomItem item) : base("InputObject", item)
         {
-            InputObjectType = ((int)LlInputObjectType.Checkbox).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Checkbox).ToString();
         }
 
         public string FieldName

@@ -16,14 +16,14 @@ namespace evrilix.Reporting.Dom
         /// </summary>
         public TableInputFieldComboBox(CollectionTableFieldBases itemCollection, int index) : base("InputObject", itemCollection, index)
         {
-            InputObjectType = ((int)LlInputObjectType.ComboBox).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Combobox).ToString();
         }
         /// <summary>
         /// Loading from an existing item also overwrites InputObjectType with the combo box value.
         /// </summary>
         internal TableInputFieldComboBox(DomItem item) : base("InputObject", item)
         {
-            InputObjectType = ((int)LlInputObjectType.ComboBox).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Combobox).ToString();
         }
 
         public string DefaultValueText

@@ -16,14 +16,14 @@ namespace evrilix.Reporting.Dom
         /// </summary>
         public TableInputFieldEdit(CollectionTableFieldBases itemCollection, int index) : base("InputObject", itemCollection, index)
         {
-            InputObjectType = ((int)LlInputObjectType.EditField).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Edit).ToString();
         }
         /// <summary>
         /// Loading from an existing item also overwrites InputObjectType with the edit field value.
         /// </summary>
         internal TableInputFieldEdit(DomItem item) : base("InputObject", item)
         {
-            InputObjectType = ((int)LlInputObjectType.EditField).ToString();
+            InputObjectType = ((int)Dom.InputObjectType.Edit).ToString();
         }
 
         public string Alignment

@@ -40,7 +40,7 @@ namespace evrilix.Reporting.Dom
             // The handle and parent are set before Insert, so the item is already bound to its
             // node when the collection receives it.
             domHandle = tableLine.Handle;
-            SetParentComponent(tableLine.Parent);
+            SetParentComponent(tableLine.GetParentComponent());
             itemCollection.Insert(index, this);
 
             // Matches the type name passed to NewItem above.

@@ -19,11 +19,11 @@ namespace evrilix.Reporting.Dom
 
 		/// <summary>For internal use.</summary>
 		[EditorBrowsable(EditorBrowsableState.Never), Browsable(false)]
-		public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+		internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
 		{
 			// Adds nothing to the base copy. It is only overridden so that it can be hidden from
 			// the editor and the property grid.
-			base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+			base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
 		}
 
 		#region properties
@@ -556,7 +556,7 @@ namespace evrilix.Reporting.Dom
 			// All the font values below are written inside one scope with automatic property
 			// correction turned off. The using block restores correction when it ends, even if a
 			// write throws.
-			using (new NoAutoPropertyCorrection(Parent.Core))
+			using (new NoAutoPropertyCorrection(GetParentComponent().Core))
 			{
 				var boolMeansNoDefault = true;
 				// "Default" is switched off before the individual values are written. The flag
@@ -683,7 +683,7 @@ namespace evrilix.Reporting.Dom
 		/// </summary>
 		public void SetFont(Font newFont)
 		{
-			using (new NoAutoPropertyCorrection(Parent.Core))
+			using (new NoAutoPropertyCorrection(GetParentComponent().Core))
 			{
 				var boolMeansNoDefault = true;
 				// As in PropertyFont.SetFont, "Default" is switched off first, and only when the
@@ -826,7 +826,7 @@ namespace evrilix.Reporting.Dom
 			// and the document keep the same order.
 			var item = collectionForegroundShapesItems.NewItem(index, "");
 			domHandle = item.Handle;
-			SetParentComponent(item.Parent);
+			SetParentComponent(item.GetParentComponent());
 			collectionForegroundShapesItems.Insert(index, this);
 		}
 
@@ -1262,13 +1262,13 @@ namespace evrilix.Reporting.Dom
 
 		/// <summary>For internal use.</summary>
 		[EditorBrowsable(EditorBrowsableState.Never), Browsable(false)]
-		public override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false)
+		internal override void CopyFrom(DomItem source, bool ignoreCollections, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
 		{
 			// Style is assigned before the base copy, so it is already in place while the
 			// remaining values are copied. The cast gives null when source is not a
 			// PropertyGaugeDefinition, and reading Style then throws.
 			Style = (source as PropertyGaugeDefinition).Style;
-			base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+			base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
 		}
 
 		#endregion

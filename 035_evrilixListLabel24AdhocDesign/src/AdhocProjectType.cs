@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel24.AdhocDesign
+namespace evrilix.Reporting.AdhocDesign
 {
 #region References
     #endregion

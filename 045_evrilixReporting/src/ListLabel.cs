@@ -1,12 +1,14 @@
+using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using evrilix.Reporting.ArchivingState;
 using evrilix.Reporting.DataProviders;
 using evrilix.Reporting.DesignerExtensions;
-using evrilix.Reporting.XFtpClient;
 using System.Collections.Concurrent;
 using System.Dynamic;
 

@@ -12,9 +12,9 @@ namespace evrilix.Reporting
     /// </summary>
     [ToolboxItem(true)]
     [ComVisible(true)]
-    [Designer(typeof(evrilix.Reporting.Design.RTFControlDesigner), typeof(IDesigner))]
+    [Designer(typeof(evrilix.Reporting.Design.ListLabelRTFControlDesigner), typeof(IDesigner))]
     [Description("A rich text editing control encapsulating the Windows control.")]
-    [ToolboxBitmapAttribute(typeof(Resfinder), "evrilix.Reporting.ListLabel.bmp")]
+    [ToolboxBitmapAttribute(typeof(resfinder), "evrilix.Reporting.ListLabel.bmp")]
     [DefaultBindingProperty("")]
     [DesignTimeVisible(true)]
     public class ListLabelRTFControl : Control, ILlRtfEventSink

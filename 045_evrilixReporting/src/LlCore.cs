@@ -321,7 +321,7 @@ namespace evrilix.Reporting
         [EditorBrowsable(EditorBrowsableState.Never)]
         internal IInternalFunctionInfo LlGetInternalFunctionInfo(string functionName)
         {
-            nint funcInfo = nint.Zero;
+            nint funcInfo = IntPtr.Zero;
             switch (currentProcessType)
             {
                 case ProcessType.pt32Bit:
@@ -388,12 +388,12 @@ namespace evrilix.Reporting
             switch (currentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    // Passing nint.Zero as the second argument asks only for the proxy object; the
+                    // Passing IntPtr.Zero as the second argument asks only for the proxy object; the
                     // category decides which debug events it forwards.
-                    LLException.CheckReturn(NativeMethods.LlGetDebugSinkProxyCategory32(category, nint.Zero, out sinkAsObject));
+                    LLException.CheckReturn(NativeMethods.LlGetDebugSinkProxyCategory32(category, IntPtr.Zero, out sinkAsObject));
                     break;
                 case ProcessType.pt64Bit:
-                    LLException.CheckReturn(NativeMethods.LlGetDebugSinkProxyCategory64(category, nint.Zero, out sinkAsObject));
+                    LLException.CheckReturn(NativeMethods.LlGetDebugSinkProxyCategory64(category, IntPtr.Zero, out sinkAsObject));
                     break;
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -819,7 +819,7 @@ namespace evrilix.Reporting
         private string[] ExtractUsedTables()
         {
             // Also covers the shared NullExpressionResult, whose _core is null.
-            if (ParsedExpression == nint.Zero) return Array.Empty<string>();
+            if (ParsedExpression == IntPtr.Zero) return Array.Empty<string>();
             var tmp = _core.LlExprGetUsedVarsExt(ParsedExpression, true);
             var usedTables = new string[tmp.Count];
             for (int i = 0; i < tmp.Count; ++i)
@@ -846,7 +846,7 @@ namespace evrilix.Reporting
         public string GetTranslatedFilter(out object[] filterParameters, string baseTableName)
         {
             filterParameters = null;
-            if (ParsedExpression == nint.Zero) return null;
+            if (ParsedExpression == IntPtr.Zero) return null;
             // Only a cached result is returned here. A filter that could not be cached is
             // translated again on every call, because it depends on baseTableName.
             if (_translatedFilter != null)
@@ -962,7 +962,7 @@ namespace evrilix.Reporting
                 {
                     // _core.Handle of -1 means the job is already closed, and the native
                     // expression is not freed through it.
-                    if (_parsedExpression != nint.Zero && _core.Handle != -1)
+                    if (_parsedExpression != IntPtr.Zero && _core.Handle != -1)
                         _core.LlExprFree(_parsedExpression);
                 }
                 disposedValue = true;

@@ -15,7 +15,7 @@ namespace evrilix.Reporting
     [ToolboxItem(true)]
     [Description("A control that displays the designer inplace.")]
     [Designer(typeof(DesignerControlDesigner), typeof(IDesigner))]
-    [ToolboxBitmap(typeof(Resfinder), "evrilix.Reporting.ListLabel.bmp")]
+    [ToolboxBitmap(typeof(resfinder), "evrilix.Reporting.ListLabel.bmp")]
     [DesignTimeVisible(true)]
     [DesignerCategory("Component")]
     public class DesignerControl: Control

@@ -18,5 +18,8 @@ public enum LlDialogMode
     Win98 = 10,
     Win98_Gray = 11,
     OfficeXP = 12,
-    Office2003 = 13
+    Office2003 = 13,
+    Microsoft_7 = 14,
+    TE_Look = 15,
+    Java_Look = 16
 }

@@ -125,5 +125,11 @@ public enum LlFieldType
     /// Unknown is 0x801, which is TableGroupFooterField with bit 0 set, so masking tests on it can
     /// match that marker.
     /// </summary>
-    Unknown = 0x801
+    Unknown = 0x801,
+
+    /// <summary>
+    /// Any type of value: the OR of the type groups Text, Numeric, Date, Boolean, Drawing, RTF,
+    /// HTML, PDF and Barcode.
+    /// </summary>
+    Any = Text | Numeric | Date | Boolean | Drawing | RTF | HTML | PDF | Barcode
 }

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Linq;
 using System.Text;
-using evrilix.Reporting.Annotations;
 
 namespace evrilix.Reporting.DataProviders
 {
@@ -221,10 +220,10 @@ namespace evrilix.Reporting.DataProviders
             get
             {
                 var list = new List<string>();
-                foreach (var field in _sObject.fields.Where(f => f.sortable))
+                foreach (var @field in _sObject.fields.Where(f => f.sortable))
                 {
-                    list.Add(field.name + " ASC");
-                    list.Add(field.name + " DESC");
+                    list.Add(@field.name + " ASC");
+                    list.Add(@field.name + " DESC");
                 }
 
                 var descriptions = list.AsReadOnly();
@@ -333,38 +332,38 @@ namespace evrilix.Reporting.DataProviders
         {
             switch (part)
             {
-                case LlExpressionPart.ARG_BOOL:
+                case LlExpressionPart.Boolean:
                     if (arguments[0] == null) return "null";
                     // Booleans are written as 1 and 0.
                     return (bool)arguments[0] ? "1" : "0";
 
-                case LlExpressionPart.ARG_STRING:
+                case LlExpressionPart.Text:
                     return arguments[0] == null ? "null" : string.Format("'{0}'", EscapeSoqlString(arguments[0].ToString()));
 
-                case LlExpressionPart.ARG_DATETIME:
+                case LlExpressionPart.Date:
                     return arguments[0] == null ? "null" : (arguments[0] as IConvertible).ToString(CultureInfo.InvariantCulture);
 
-                case LlExpressionPart.ARG_NUMBER:
+                case LlExpressionPart.Number:
                     return arguments[0] == null ? "null" : arguments[0];
 
-                case LlExpressionPart.NEG_NUMBER:
+                case LlExpressionPart.UnaryOperatorSign:
                     return string.Format("(-({0}))", arguments[0]);
-                case LlExpressionPart.NEG_BOOL:
+                case LlExpressionPart.UnaryOperatorNegation:
                     return string.Format("(NOT ({0}))", arguments[0]);
 
-                case LlExpressionPart.PLUS_NUMBER: return string.Format("({0}+{1})", arguments[0], arguments[1]);
-                case LlExpressionPart.PLUS_STRING: return string.Format("({0} + {1})", arguments[0], arguments[1]);
-                case LlExpressionPart.PLUS_DATE: return null;
-                case LlExpressionPart.MINUS_NUMBER: return string.Format("({0}-{1})", arguments[0], arguments[1]);
-                case LlExpressionPart.MULT: return string.Format("({0}*{1})", arguments[0], arguments[1]);
-                case LlExpressionPart.DIV: return string.Format("({0}/{1})", arguments[0], arguments[1]);
-                case LlExpressionPart.MOD: return string.Format("({0}%{1})", arguments[0], arguments[1]);
+                case LlExpressionPart.BinaryOperatorAdd: return string.Format("({0}+{1})", arguments[0], arguments[1]);
+                case LlExpressionPart.BinaryOperatorAppend: return string.Format("({0} + {1})", arguments[0], arguments[1]);
+                case LlExpressionPart.BinaryOperatorAddDateTime: return null;
+                case LlExpressionPart.BinaryOperatorSubtract: return string.Format("({0}-{1})", arguments[0], arguments[1]);
+                case LlExpressionPart.BinaryOperatorMultiply: return string.Format("({0}*{1})", arguments[0], arguments[1]);
+                case LlExpressionPart.BinaryOperatorDivide: return string.Format("({0}/{1})", arguments[0], arguments[1]);
+                case LlExpressionPart.BinaryOperatorModulo: return string.Format("({0}%{1})", arguments[0], arguments[1]);
 
-                case LlExpressionPart.BOP_EXOR: return string.Format("(({0} AND NOT {1}) OR (NOT {0} AND {1}))", arguments[0], arguments[1]);
-                case LlExpressionPart.BOP_OR: return string.Format("({0} OR {1})", arguments[0], arguments[1]);
-                case LlExpressionPart.BOP_AND: return String.Format("({0} AND {1})", arguments[0], arguments[1]);
+                case LlExpressionPart.RelationXor: return string.Format("(({0} AND NOT {1}) OR (NOT {0} AND {1}))", arguments[0], arguments[1]);
+                case LlExpressionPart.RelationOr: return string.Format("({0} OR {1})", arguments[0], arguments[1]);
+                case LlExpressionPart.RelationAnd: return String.Format("({0} AND {1})", arguments[0], arguments[1]);
 
-                case LlExpressionPart.COMPARE_EQ:
+                case LlExpressionPart.RelationEqual:
                     if (!name.ToString().Equals("@ARG:MULTIVALUE", StringComparison.Ordinal))
                         return string.Format("({0} = {1})", arguments[0], NullSafeSqlValue(arguments[1]));
                     else
@@ -373,7 +372,7 @@ namespace evrilix.Reporting.DataProviders
                     else
                         return "(1=0)"; // empty multivalue filter means no rows
 
-                case LlExpressionPart.COMPARE_NE:
+                case LlExpressionPart.RelationNotEqual:
                     if (!name.ToString().Equals("@ARG:MULTIVALUE", StringComparison.Ordinal))
                         return string.Format("({0} != {1})", arguments[0], NullSafeSqlValue(arguments[1]));
                     else
@@ -381,12 +380,12 @@ namespace evrilix.Reporting.DataProviders
                         return string.Format("(NOT ({0} IN ({1})))", arguments[0], NullSafeSqlValue(arguments[1]));
                     else
                         return "(1=1)"; // empty multivalue filter means not excluding any rows
-                case LlExpressionPart.COMPARE_GT: return string.Format("({0} > {1})", arguments[0], arguments[1]);
-                case LlExpressionPart.COMPARE_GE: return string.Format("({0} >= {1})", arguments[0], arguments[1]);
-                case LlExpressionPart.COMPARE_LT: return string.Format("({0} < {1})", arguments[0], arguments[1]);
-                case LlExpressionPart.COMPARE_LE: return string.Format("({0} <= {1})", arguments[0], arguments[1]);
+                case LlExpressionPart.RelationGreaterThan: return string.Format("({0} > {1})", arguments[0], arguments[1]);
+                case LlExpressionPart.RelationGreaterThanOrEqual: return string.Format("({0} >= {1})", arguments[0], arguments[1]);
+                case LlExpressionPart.RelationLessThan: return string.Format("({0} < {1})", arguments[0], arguments[1]);
+                case LlExpressionPart.RelationLessThanOrEqual: return string.Format("({0} <= {1})", arguments[0], arguments[1]);
 
-                case LlExpressionPart.FUNC:
+                case LlExpressionPart.Function:
                     switch (name.ToString().ToUpper())
                     {
                         // A function with an empty name is a plain grouping of its one argument.
@@ -418,7 +417,7 @@ namespace evrilix.Reporting.DataProviders
                             return null;
                     }
 
-                case LlExpressionPart.VARIABLE:
+                case LlExpressionPart.Field:
                     if (arguments[0] == null) return null;
                     var e = arguments[0].ToString();
                     // Only fields of this table, as "Table.Field", become filter columns; anything

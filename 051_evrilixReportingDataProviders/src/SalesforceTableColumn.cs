@@ -32,7 +32,7 @@ namespace evrilix.Reporting.DataProviders
         {
             get
             {
-                return LlFieldType.CharData;
+                return LlFieldType.Unknown;
             }
         }
 

@@ -142,7 +142,7 @@ namespace evrilix.Reporting.DataProviders
         /// </summary>
         public ITable GetChildTable(ITableRelation relation)
         {
-            SalesforceTable childTable = new SalesforceTable(_provider.GetTable(relation.ChildTableName) as SalesforceTable);
+            SalesforceTable childTable = new SalesforceTable(((IDataProvider)_provider).GetTable(relation.ChildTableName) as SalesforceTable);
 
             if (_isSchemaRow)
                 return childTable;
@@ -161,7 +161,7 @@ namespace evrilix.Reporting.DataProviders
         /// </summary>
         public ITableRow GetParentRow(ITableRelation relation)
         {
-            var childTable = _provider.GetTable(relation.ParentTableName) as SalesforceTable;
+            var childTable = ((IDataProvider)_provider).GetTable(relation.ParentTableName) as SalesforceTable;
             childTable.SupportGetParentRow = SupportsGetParentRow;
 
             if (_isSchemaRow)

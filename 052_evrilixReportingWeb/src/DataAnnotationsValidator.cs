@@ -1,7 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using evrilix.Reporting.Repository;
-using evrilix.Reporting.Web.Repository;
-using evrilix.Reporting.Web.Helpers;
 
 namespace evrilix.Reporting.Web
 {

@@ -1,4 +1,4 @@
-using evrilix.ListLabel32;
+using evrilix.Reporting;
 using evrilix.Reporting.Repository;
 using evrilix.Reporting.Web.Helper;
 using Microsoft.AspNetCore.Html;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using evrilix.Reporting.DataProviders;
 
 namespace evrilix.Reporting.Web;
 

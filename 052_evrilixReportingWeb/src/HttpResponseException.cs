@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Net.Http;
-using evrilix.Reporting.Web.Helpers;
 using Microsoft.AspNetCore.Mvc;
 
 namespace evrilix.Reporting.Web

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Web;
-using evrilix.Reporting.Web.Helpers;
 
 namespace evrilix.Reporting.Web
 {

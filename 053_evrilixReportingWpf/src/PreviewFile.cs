@@ -168,8 +168,8 @@ namespace evrilix.Reporting.Wpf
         /// </summary>
         private static class NativeMethods
         {
-            const string _cmls = "cmls32.dll";
-            const string _cxls = "cxls32.dll";
+            const string _cmls = "cmls29.dll";
+            const string _cxls = "cxls29.dll";
 
             [DllImport(_cmls, EntryPoint = "LlStgsysStorageOpenW", SetLastError = false, ExactSpelling = true, CharSet = CharSet.Unicode)]
             public static extern /*HSTG WINAPI*/ IntPtr LlStgsysStorageOpen32(

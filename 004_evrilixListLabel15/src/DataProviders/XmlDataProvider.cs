@@ -7,7 +7,8 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Collections.ObjectModel;
 
-namespace evrilix.ListLabel15.DataProviders {
+namespace evrilix.Reporting.DataProviders {
+#if XML15_REPEATS // XmlDataProvider, XmlTableRelation and XmlTable repeat the built 030 files; XmlTableRow and XmlTableColumn below are built
 	[Serializable()]
 	public sealed class XmlDataProvider : IDataProvider, ICanHandleUsedIdentifiers, ISerializable, IFileList {
 		[NonSerialized]
@@ -579,6 +580,7 @@ namespace evrilix.ListLabel15.DataProviders {
 		#endregion
 	}
 
+#endif
 	class XmlTableRow : ITableRow
 	{
 		private XPathNavigator _item;
@@ -874,6 +876,11 @@ namespace evrilix.ListLabel15.DataProviders {
 		public object Content
 		{
 			get { return _content; }
+		}
+
+		public LlFieldType FieldType
+		{
+			get { return LlFieldType.Unknown; }
 		}
 
 		#endregion

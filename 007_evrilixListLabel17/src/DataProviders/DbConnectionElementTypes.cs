@@ -1,6 +1,6 @@
 using System;
 
-namespace evrilix.ListLabel17.DataProviders {
+namespace evrilix.Reporting.DataProviders {
 	/// <summary>
 	/// Specifies the types of elements that are required from the database schema.
 	/// </summary>

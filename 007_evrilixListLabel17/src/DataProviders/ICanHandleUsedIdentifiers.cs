@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 
-namespace evrilix.ListLabel17.DataProviders {
+namespace evrilix.Reporting.DataProviders {
 	/// <summary>
 	/// Describes a required capability of a data provider to handle a set of "used column names"
 	/// </summary>

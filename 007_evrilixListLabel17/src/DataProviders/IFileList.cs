@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 
-namespace evrilix.ListLabel17.DataProviders {
+namespace evrilix.Reporting.DataProviders {
 	/// <summary>
 	/// Optional interface of a data provider that connects to several files. Allows the user to get and set a list of file names.
 	/// </summary>

@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 
-namespace evrilix.ListLabel17.DataProviders {
+namespace evrilix.Reporting.DataProviders {
 	/// <summary>
 	/// Aggregation interface for the data provider <see cref="DataProviders.DataProvider"/> used within the report.
 	/// </summary>

@@ -1,6 +1,6 @@
 using System;
 
-namespace evrilix.ListLabel17.DataProviders {
+namespace evrilix.Reporting.DataProviders {
 	/// <summary>
 	/// The interface must be implemented by all data providers that are used with List &amp; Label to represent a single column entry in an <see cref="ITableRow"/>
 	/// </summary>
@@ -19,5 +19,10 @@ namespace evrilix.ListLabel17.DataProviders {
 		/// Returns the original content of the column
 		/// </summary>
 		object Content { get; }
+
+		/// <summary>
+		/// Returns the List &amp; Label field type of the column (<see cref="LlFieldType.Unknown"/>: derived from <see cref="DataType"/>)
+		/// </summary>
+		LlFieldType FieldType { get; }
 	}
 }

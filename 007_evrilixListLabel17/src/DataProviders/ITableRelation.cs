@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel17.DataProviders {
+namespace evrilix.Reporting.DataProviders {
 	/// <summary>
 	/// The interface must be implemented by all data providers that are used with List &amp; Label to represent a relation between two <see cref="ITable"/> instances
 	/// </summary>

@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 
-namespace evrilix.ListLabel17.DataProviders {
+namespace evrilix.Reporting.DataProviders {
 	/// <summary>
 	/// The interface must be implemented by all data providers that are used with List &amp; Label to represent a single record in an <see cref="ITable"/>
 	/// </summary>

@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel17.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
 	/// <summary>
 	/// Types of table nodes used with <see cref="MappingTreeView"/>
@@ -12,6 +12,12 @@ namespace evrilix.ListLabel17.DataProviders
 		/// <summary>
 		/// Hierarchical display of column nodes by table
 		/// </summary>
-		Table
+		Table,
+
+		/// <summary>
+		/// The names XmlDataProvider uses: a single element that is flattened into its parent, a collection that becomes a table.
+		/// </summary>
+		FlattableSingleElement = Flat,
+		CollectionOfElements = Table
 	}
 }

@@ -1,6 +1,6 @@
 using System;
 
-namespace evrilix.ListLabel17.DesignerExtensions {
+namespace evrilix.Reporting.DesignerExtensions {
 
 	/// <summary>
 	/// Type of a designer property.

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 
-namespace evrilix.ListLabel17.DesignerExtensions
+namespace evrilix.Reporting.DesignerExtensions
 {
 	public sealed class ColorDesignerProperty: DesignerProperty
 	{

@@ -1,6 +1,6 @@
 using System;
 
-namespace evrilix.ListLabel17.DesignerExtensions {
+namespace evrilix.Reporting.DesignerExtensions {
 
 	/// <summary>
 	/// Kinds of designer property; each selects the editor shown in the property window.

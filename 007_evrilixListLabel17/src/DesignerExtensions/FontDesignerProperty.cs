@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Text.RegularExpressions;
 
-namespace evrilix.ListLabel17.DesignerExtensions
+namespace evrilix.Reporting.DesignerExtensions
 {
 	public sealed class FontDesignerProperty: DesignerProperty
 	{

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace evrilix.ListLabel17.DesignerExtensions {
+namespace evrilix.Reporting.DesignerExtensions {
 	///<summary>
 	/// Enumeration of designer functions.
 	/// </summary>
@@ -17,20 +17,20 @@ namespace evrilix.ListLabel17.DesignerExtensions {
 		/// <param name="functions">Retrieves the requested function(s).</param>
 		/// <param name="count">Retrieves the count of available functions.</param>
 		[return: MarshalAs(UnmanagedType.Error)]
-		void Next(int size, [MarshalAs(UnmanagedType.IUnknown)] out object functions, out int count);
+		[PreserveSig] int Next(int size, [MarshalAs(UnmanagedType.IUnknown)] out object functions, out int count);
 
 		/// <summary>
 		/// Skips <i>value</i> functions.
 		/// </summary>
 		/// <param name="value">Number of functions to skip.</param>
 		[return: MarshalAs(UnmanagedType.Error)]
-		void Skip(int value);
+		[PreserveSig] int Skip(int value);
 
 		/// <summary>
 		/// Resets the enumeration.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.Error)]
-		void Reset();
+		[PreserveSig] int Reset();
 
 
 		/// <summary>

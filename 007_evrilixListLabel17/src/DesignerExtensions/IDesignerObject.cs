@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace evrilix.ListLabel17.DesignerExtensions {
+namespace evrilix.Reporting.DesignerExtensions {
 
 	/// <summary>
 	/// Describes an object that is created by the User in the Visual Designer.
@@ -77,7 +77,7 @@ namespace evrilix.ListLabel17.DesignerExtensions {
 		/// <returns>0 on success, else an errorcode.</returns>
 		[MethodImpl(MethodImplOptions.PreserveSig)]
 		[return: MarshalAs(UnmanagedType.Error)]
-		int GetOption(int nOption, out int pnValue);
+		int GetOption(int nOption, out IntPtr pnValue);
 
 		/// <summary>
 		/// Sets a string option. 
@@ -382,7 +382,7 @@ namespace evrilix.ListLabel17.DesignerExtensions {
 		/// <returns>0 on success, else an errorcode.</returns>
 		[MethodImpl(MethodImplOptions.PreserveSig)]
 		[return: MarshalAs(UnmanagedType.Error)]
-		int OnDeclareChartRow();
+		int OnDeclareChartRow(string sActiveTable);
 
 		/// <summary>
 		/// Retrieves whether this object can be created from type.

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-namespace evrilix.ListLabel17.DesignerExtensions {
+namespace evrilix.Reporting.DesignerExtensions {
 
 	/// <summary>
 	/// Describes a property column inside the Property Windows of an DesignerObject.

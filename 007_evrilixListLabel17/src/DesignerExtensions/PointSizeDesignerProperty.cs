@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel17.DesignerExtensions
+namespace evrilix.Reporting.DesignerExtensions
 {
 	/// <summary>
 	/// Designer property fixed to DesignerPropertyType.PointSize; adds nothing to the base.

@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel17.DesignerExtensions
+namespace evrilix.Reporting.DesignerExtensions
 {
 	/// <summary>
 	/// Designer property fixed to DesignerPropertyType.Text; adds nothing to the base.

@@ -7,12 +7,12 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 
-namespace evrilix.ListLabel18.Design
+namespace evrilix.Reporting.Design
 {
     /// <summary>
     /// This Designer supports the <see cref="Designer"/> component.
     /// <br />More information can be found in the code-documentation:
-    /// <br /><see cref="T:evrilix.ListLabel18.ListLabel"/>
+    /// <br /><see cref="T:evrilix.Reporting.ListLabel"/>
     /// </summary>
     internal class DesignerControlDesigner : ControlDesigner
     {

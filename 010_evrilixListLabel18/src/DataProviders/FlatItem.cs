@@ -2,7 +2,7 @@ using System.Security;
 using System.Security.Permissions;
 using System.Xml.XPath;
 
-namespace evrilix.ListLabel18.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
 	/// <summary>
 	/// One table entry in a FlatItemList: its name, a navigator on its parent node, and a

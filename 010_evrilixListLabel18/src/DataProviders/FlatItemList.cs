@@ -3,7 +3,7 @@ using System.Security;
 using System.Security.Permissions;
 using System.Xml.XPath;
 
-namespace evrilix.ListLabel18.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
 	internal sealed class FlatItemList : List<FlatItem>
 	{

@@ -3,7 +3,7 @@ using System.Security;
 using System.Security.Permissions;
 using System.Xml.XPath;
 
-namespace evrilix.ListLabel18.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
 		/// <summary>
 		/// Convert node values before reading for List &amp; Label.

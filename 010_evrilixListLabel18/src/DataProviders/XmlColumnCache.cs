@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Security;
 using System.Security.Permissions;
 
-namespace evrilix.ListLabel18.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
 		/// <summary>
 		/// Column lookup keyed by table name, then by column name. An unknown table or column gives

@@ -4,7 +4,7 @@ using System.Security.Permissions;
 using System.Xml;
 using System.Xml.XPath;
 
-namespace evrilix.ListLabel18.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
 	/// <summary>
 	/// Compiles each XPath string once and reuses the compiled expression.

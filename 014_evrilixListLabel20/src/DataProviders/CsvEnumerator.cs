@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Data; // IDbConnection etc.
 using System.Text;
 
-namespace evrilix.ListLabel20.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
     /// Forward-only reader over a delimited text file. Each MoveNext reads one line and splits it

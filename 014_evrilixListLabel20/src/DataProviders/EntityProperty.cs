@@ -1,6 +1,6 @@
 using System;
 
-namespace evrilix.ListLabel20.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     [System.Diagnostics.DebuggerDisplay("Name: {Name}; Type: {Type}")]
     class EntityProperty

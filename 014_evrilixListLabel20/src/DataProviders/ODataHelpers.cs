@@ -5,14 +5,13 @@ using System.Xml.XPath;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Collections;
-using System.Data.Services.Client;
 using System.Linq;
 using System.Security.Authentication;
 using System.Web;
 using System.Runtime.Serialization.Json;
 using System.Net.Security;
 
-namespace evrilix.ListLabel20.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     internal static class ODataHelpers
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace evrilix.ListLabel20.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     [System.Diagnostics.DebuggerDisplay("ColumnName: {ColumnName}; Content: {Content}")]
     internal class ODataTableColumn : ITableColumn

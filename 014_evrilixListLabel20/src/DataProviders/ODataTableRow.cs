@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace evrilix.ListLabel20.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     [System.Diagnostics.DebuggerDisplay("TableName: {TableName}")]
     internal class ODataTableRow : ITableRow

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 
-namespace evrilix.ListLabel20.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
     /// This class is used to save descriptions as received in the DataSources schema

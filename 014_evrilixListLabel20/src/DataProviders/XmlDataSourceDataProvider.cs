@@ -1,6 +1,6 @@
 using System.Web.UI.WebControls;
 
-namespace evrilix.ListLabel20.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
   internal class XmlDataSourceDataProvider : DataProviderWrapper
   {

@@ -4,8 +4,9 @@ using System.Diagnostics.Contracts;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.Threading;
+using evrilix.Reporting.DataProviders;
 
-namespace evrilix.ListLabel22.Repository
+namespace evrilix.Reporting.Repository
 {
     /// <summary>
     /// Implements

@@ -1,6 +1,6 @@
 using System;
 
-namespace evrilix.ListLabel22.Repository
+namespace evrilix.Reporting.Repository
 {
     /// <summary>
     /// Specifies how a repository should be accessed by native list &amp; label code when using it via <see cref="ILlRepository"/>.

@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel25.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     using System;
     using System.Collections.Generic;
@@ -6,7 +6,7 @@ namespace evrilix.ListLabel25.DataProviders
     using System.ComponentModel;
     using System.Globalization;
     using System.Linq;
-    using evrilix.ListLabel25.Dom;
+    using evrilix.Reporting.Dom;
 
     /// <summary>
     /// This class is only needed for internal use. It creates REPORT PARAMETERS in a project 
@@ -142,7 +142,7 @@ namespace evrilix.ListLabel25.DataProviders
                     // When GetUsedTables returns null, the expression is null rather than true, so
                     // the parameter is still created. It is skipped only when a list of used
                     // tables exists and lacks this table.
-                    if (!project.ParentComponent.Core.GetUsedTables()?.Contains(
+                    if (!project.GetParentComponent().Core.GetUsedTables()?.Contains(
                             parameter
                                 .ParametrizedTableName) ==
                         true)
@@ -217,7 +217,7 @@ namespace evrilix.ListLabel25.DataProviders
             // Automatic property correction is switched off while the properties are filled in,
             // and switched back on in the finally block even if creation throws.
             reportParameters.DomItem
-                .internalParentComponent.Core.LlSetOption(LlOption.NoAutoPropertyCorrection, 1);
+                .GetParentComponent().Core.LlSetOption(LlOption.NoAutoPropertyCorrection, 1);
             try
             {
                 string identifier = LlCore.LlUtilsIDFromOrgIDStatic(datasourceParameter.Name, 0);
@@ -263,7 +263,7 @@ namespace evrilix.ListLabel25.DataProviders
                     reportParameter.Source.SourceType = LlDomSourceType.Database;
                     reportParameter.AllowMultipleValues = datasourceParameter.MultiSelect ? "True" : "False";
                     ReadOnlyCollection<ITable> availableTables =
-                        reportParameters.DomItem.Parent.GetDataProvider().Tables;
+                        reportParameters.DomItem.GetParentComponent().GetDataProvider().Tables;
                     string sortOrderId = null;
                     if (availableTables != null)
                     {
@@ -306,7 +306,7 @@ namespace evrilix.ListLabel25.DataProviders
             finally
             {
                 reportParameters.DomItem
-                    .internalParentComponent.Core.LlSetOption(LlOption.NoAutoPropertyCorrection, 0);
+                    .GetParentComponent().Core.LlSetOption(LlOption.NoAutoPropertyCorrection, 0);
             }
         }
 

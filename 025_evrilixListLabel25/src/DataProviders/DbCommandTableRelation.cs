@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel25.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
     /// Shows the join columns and schema-level table names so a relation can be identified in the

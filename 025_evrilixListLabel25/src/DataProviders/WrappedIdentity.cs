@@ -6,7 +6,7 @@ using System.Security;
 using System.Security.Principal;
 using System.Security.Permissions;
 
-namespace evrilix.ListLabel25.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     sealed partial class WrappedIdentity : IDisposable
     {

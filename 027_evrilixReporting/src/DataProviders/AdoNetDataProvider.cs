@@ -210,6 +210,7 @@ namespace evrilix.Reporting.DataProviders
     }
   }
 
+#if ADO_NET_REPEATS // repeats of 045 InMemoryDataProviderWrapper.cs and 045 AdoDataProvider.cs, which are built
   /// <summary>
   /// Wraps each row lazily while enumerating. Every row gets the same display table name.
   /// </summary>
@@ -638,5 +639,6 @@ namespace evrilix.Reporting.DataProviders
       }
     }
   }
+#endif
 #pragma warning restore RCS1169
 }

@@ -53,7 +53,15 @@ namespace evrilix.Reporting.DataProviders
         /// Use additional schema rows that will be rendered according to the
         /// specified attributes.
         /// </summary>
-        Attributes
+        Attributes,
+
+        /// <summary>
+        /// Flags for a table's schema row: used while designing, while printing, for custom fields only, by the data manager only.
+        /// </summary>
+        Design = 0x10,
+        Print = 0x20,
+        CustomFieldsOnly = 0x40,
+        DataManagerOnly = 0x80
     }
 
     /// <summary>
@@ -104,7 +112,14 @@ namespace evrilix.Reporting.DataProviders
         /// derive from <see cref="ObjectCollectionDataProvider"/>, which contains thread-unsafe
         /// state.
         /// </summary>
-        UnsafeButThreadSafe
+        UnsafeButThreadSafe,
+
+        /// <summary>
+        /// Names the providers use for <see cref="NotThreadSafe"/> and <see cref="ThreadSafe"/>.
+        /// </summary>
+        None = NotThreadSafe,
+        UnSafe = NotThreadSafe,
+        Full = ThreadSafe
     }
 
     /// <summary>

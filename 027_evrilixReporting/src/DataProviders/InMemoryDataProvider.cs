@@ -43,7 +43,7 @@ namespace evrilix.Reporting.DataProviders
             {
                 string externalTableName = GetExternalTableName(table.TableName);
 
-                if(SuppressAddTableOrRelation(externalTableName))
+                if(SuppressAddTableOrRelation(externalTableName, null))
                     continue;
 
                 // The helper receives the source name and applies the alias itself through
@@ -63,7 +63,7 @@ namespace evrilix.Reporting.DataProviders
             {
                 var relation = _relations[i];
                 // A relation is added only if neither of its tables is suppressed.
-                if(!SuppressAddTableOrRelation(relation.ParentTableName) && !SuppressAddTableOrRelation(relation.ChildTableName))
+                if(!SuppressAddTableOrRelation(relation.ParentTableName, null) && !SuppressAddTableOrRelation(relation.ChildTableName, null))
                     base.AddRelation(relation.RelationName, relation.ParentTableName, relation.ChildTableName,
                         relation.ParentColumnName, relation.ChildColumnName);
             }

@@ -234,7 +234,7 @@ namespace evrilix.Reporting.DataProviders
                     {
                         var tableName = dr["TABLE_NAME"].ToString();
 
-                        if (SuppressAddTableOrRelation(tableName))
+                        if (SuppressAddTableOrRelation(tableName, null))
                         {
                             continue;
                         }
@@ -321,7 +321,7 @@ namespace evrilix.Reporting.DataProviders
 
                                 // A relation is added only when both tables were added, so that it
                                 // never points to a missing or suppressed table.
-                                if (SuppressAddTableOrRelation(parentTable) || SuppressAddTableOrRelation(tableName)
+                                if (SuppressAddTableOrRelation(parentTable, null) || SuppressAddTableOrRelation(tableName, null)
                                     || !addedTables.Contains(parentTable) || !addedTables.Contains(tableName))
                                 {
                                     continue;

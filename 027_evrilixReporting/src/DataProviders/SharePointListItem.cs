@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Linq;
-using JsonValue = evrilix.Json.JsonValue;
-using JsonData = evrilix.Json.JsonData;
-using JsonArray = evrilix.Json.JsonArray;
+using JsonData = LitJson.JsonData;
 namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
@@ -50,24 +48,24 @@ namespace evrilix.Reporting.DataProviders
 
                 //Construct the columns on demand
                 _columns = new List<ITableColumn>();
-                foreach (KeyValuePair<string, SharePointField> field in _fields)
+                foreach (KeyValuePair<string, SharePointField> @field in _fields)
                 {
                     string fieldName = string.Empty;
                         // The flags are compared as strings, so only the exact text "true" counts;
                         // any other casing or value is treated as false.
-                        if (field.Value.IsRelationship == "true")
+                        if (@field.Value.IsRelationship == "true")
                         {
-                            fieldName = string.Format("{0}Id", field.Value.StaticName);
+                            fieldName = string.Format("{0}Id", @field.Value.StaticName);
                         }
                         else
                         {
-                            fieldName = field.Value.EntityPropertyName;
+                            fieldName = @field.Value.EntityPropertyName;
                         }
 
                     // Lookup fields carry an "Id" suffix in the JSON, added on top of any
                     // relationship suffix, so a relationship lookup named "Author" is read from
                     // "AuthorIdId".
-                    if (!string.IsNullOrEmpty(field.Value.LookupList))
+                    if (!string.IsNullOrEmpty(@field.Value.LookupList))
                     {
                         fieldName = fieldName + "Id";
                     }
@@ -75,7 +73,7 @@ namespace evrilix.Reporting.DataProviders
                     // for its type, so every row exposes the same column set.
                     if (_data != null && _data.ContainsKey(fieldName))
                     {
-                        if (field.Value.AllowMultipleValues != "true")
+                        if (@field.Value.AllowMultipleValues != "true")
                         {
                             string fieldCellValue = string.Empty;
 
@@ -87,17 +85,17 @@ namespace evrilix.Reporting.DataProviders
                                 // Url value.
                                 if (_data[fieldName].IsObject)
                                 {
-                                    invariantValue = field.Value.DataType == typeof(System.Drawing.Image) ? _provider.GetImage(_data[fieldName]["Url"].ToString()) : _data[fieldName]["Url"];
+                                    invariantValue = @field.Value.DataType == typeof(System.Drawing.Image) ? _provider.GetImage(_data[fieldName]["Url"].ToString()) : _data[fieldName]["Url"];
                                 }
                                 else
                                 {
                                     fieldCellValue = _data[fieldName] != null ? _data[fieldName].ToString() : string.Empty;
-                                    invariantValue = DateTimeParse(field.Value.DataType, fieldCellValue);
+                                    invariantValue = DateTimeParse(@field.Value.DataType, fieldCellValue);
                                 }
 
                             }
 
-                            _columns.Add(new SharePointField(field.Value.ColumnName, field.Key, field.Value.DataType, invariantValue, field.Value.StaticName, field.Value.IsRelationship, field.Value.AllowMultipleValues, field.Value.LookupList, field.Value.LookupField, field.Value.IsHiddenLookup));
+                            _columns.Add(new SharePointField(@field.Value.ColumnName, @field.Key, @field.Value.DataType, invariantValue, @field.Value.StaticName, @field.Value.IsRelationship, @field.Value.AllowMultipleValues, @field.Value.LookupList, @field.Value.LookupField, @field.Value.IsHiddenLookup));
                         }
                         else
                         {//Multiple Value
@@ -114,13 +112,13 @@ namespace evrilix.Reporting.DataProviders
                                         fieldCellValue += ", ";
                                     }
 
-                                    if (!string.IsNullOrEmpty(field.Value.LookupList))
+                                    if (!string.IsNullOrEmpty(@field.Value.LookupList))
                                     {
                                         string lookupListName = string.Empty;
                                         // The lookup list id is stored with braces, while the id
                                         // map is keyed without them, so "{abc}" is looked up as
                                         // "abc".
-                                        if (_provider._listIds.TryGetValue(field.Value.LookupList.TrimStart('{').TrimEnd('}'), out lookupListName))
+                                        if (_provider._listIds.TryGetValue(@field.Value.LookupList.TrimStart('{').TrimEnd('}'), out lookupListName))
                                         {
 
                                             var lookupListTable = ((IDataProvider)_provider).Tables.Where(t => t.TableName == lookupListName).FirstOrDefault();
@@ -137,7 +135,7 @@ namespace evrilix.Reporting.DataProviders
 
                                                     if (matchingLookup != null)
                                                     {
-                                                        var matchingColumnValue = matchingLookup.Columns.Where(c => (c as SharePointField).StaticName == field.Value.LookupField).FirstOrDefault();
+                                                        var matchingColumnValue = matchingLookup.Columns.Where(c => (c as SharePointField).StaticName == @field.Value.LookupField).FirstOrDefault();
 
                                                         if (matchingColumnValue != null)
                                                         {
@@ -156,18 +154,18 @@ namespace evrilix.Reporting.DataProviders
                                     }
                                     else
                                     {
-                                        fieldCellValue = fieldCellValue + DateTimeParse(field.Value.DataType, item.ToString());
+                                        fieldCellValue = fieldCellValue + DateTimeParse(@field.Value.DataType, item.ToString());
                                     }
                                 }
                             }
 
-                            _columns.Add(new SharePointField(field.Value.ColumnName, field.Key, field.Value.DataType, fieldCellValue, field.Value.StaticName, field.Value.IsRelationship, field.Value.AllowMultipleValues, field.Value.LookupList, field.Value.LookupField, field.Value.IsHiddenLookup));
+                            _columns.Add(new SharePointField(@field.Value.ColumnName, @field.Key, @field.Value.DataType, fieldCellValue, @field.Value.StaticName, @field.Value.IsRelationship, @field.Value.AllowMultipleValues, @field.Value.LookupList, @field.Value.LookupField, @field.Value.IsHiddenLookup));
 
                         }
                     }
                     else
                     {
-                        _columns.Add(new SharePointField(field.Value.ColumnName, field.Key, field.Value.DataType, ODataHelpers.GetDefaultValueForEdmType(field.Value.DataType.ToString().Replace("System", "Edm"), string.Empty), field.Value.StaticName, field.Value.IsRelationship, field.Value.AllowMultipleValues, field.Value.LookupList, field.Value.LookupField, field.Value.IsHiddenLookup));
+                        _columns.Add(new SharePointField(@field.Value.ColumnName, @field.Key, @field.Value.DataType, ODataHelpers.GetDefaultValueForEdmType(@field.Value.DataType.ToString().Replace("System", "Edm"), string.Empty), @field.Value.StaticName, @field.Value.IsRelationship, @field.Value.AllowMultipleValues, @field.Value.LookupList, @field.Value.LookupField, @field.Value.IsHiddenLookup));
                     }
                 }
                 return _columns.AsReadOnly();

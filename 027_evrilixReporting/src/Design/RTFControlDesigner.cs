@@ -2,27 +2,6 @@ using System.ComponentModel.Design;
 using System.Windows.Forms.Design;
 namespace evrilix.Reporting.Design
 {
-	/// <summary>
-	/// Adds a smart-tag panel to the RTF control at design time.
-	/// </summary>
-	public class ListLabelRTFControlDesigner : ControlDesigner
-	{
-		private DesignerActionListCollection actionLists;
-		public override DesignerActionListCollection ActionLists
-		{
-			get
-			{
-				// The collection is built once and cached, so the panel keeps the same action list
-				// for the lifetime of the designer.
-				if (this.actionLists == null)
-				{
-					this.actionLists = new DesignerActionListCollection();
-					this.actionLists.Add(new ListLabelRTFControlActionList(this.Component));
-				}
-				return this.actionLists;
-			}
-		}
-	}
     public class ListLabelRTFControlActionList : DesignerActionList
     {
 		private ListLabelRTFControl classLib;

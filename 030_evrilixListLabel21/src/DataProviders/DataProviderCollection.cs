@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 
-namespace evrilix.ListLabel21.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
 	/// <summary>
 	/// A data provider that combines several <see cref="IDataProvider"/>s into a single one
@@ -286,6 +286,19 @@ namespace evrilix.ListLabel21.DataProviders
 				if (relProv != null)
 					relProv.SetUsedRelations(relations);
 			}
+		}
+
+		/// <summary>
+		/// Asks the provider that holds the relation; a relation no provider restricts counts as supported.
+		/// </summary>
+		bool ICanHandleUsedRelations.SupportedAs1To1Relation(string relationName)
+		{
+			foreach (IDataProvider prov in _providers)
+			{
+				if (prov is ICanHandleUsedRelations relProv && prov.GetRelation(relationName) != null)
+					return relProv.SupportedAs1To1Relation(relationName);
+			}
+			return true;
 		}
 
 		#endregion

@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 
-namespace evrilix.ListLabel21.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
 	/// <summary>
 	/// Abstract base class that simply redirects everything to the member provider

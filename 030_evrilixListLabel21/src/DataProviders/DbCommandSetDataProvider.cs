@@ -7,13 +7,12 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Text.RegularExpressions;
 using System.Data.OleDb;
-using evrilix.ListLabel21.DataProviders.SqlTokenizer;
-using evrilix.ListLabel21.DataProviders.UiAdapters;
+using evrilix.Reporting.DataProviders.SqlTokenizer;
 using System.Collections.ObjectModel;
 
 
 
-namespace evrilix.ListLabel21.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
     /// A data provider for ListLabel that can handle multiple database tables and their relations.
@@ -22,7 +21,7 @@ namespace evrilix.ListLabel21.DataProviders
     /// User-defined aliases are supported but are not recommended.
     /// </remarks>
     [DataProviderThreadSafeness(DataProviderThreadSafeness=DataProviderThreadSafeness.Full)]
-    public sealed class DbCommandSetDataProvider : IDataProvider, ICanHandleUsedIdentifiers, IDisposable
+    public sealed partial class DbCommandSetDataProvider : IDataProvider, ICanHandleUsedIdentifiers, IDisposable
     {
         #region Private Members
         internal Dictionary<string, string> TableSchemas = new Dictionary<string, string>();
@@ -257,7 +256,7 @@ namespace evrilix.ListLabel21.DataProviders
 
             if (handler != null)
             {
-                ExecuteDbCommandEventArgs e = new ExecuteDbCommandEventArgs(command);
+                ExecuteDbCommandEventArgs e = new ExecuteDbCommandEventArgs(command, null, null);
                 handler(this, e);
                 // A handler may replace the command; the caller's reference is updated through
                 // ref.
@@ -287,7 +286,7 @@ namespace evrilix.ListLabel21.DataProviders
             var handler = TranslateFilterSyntax;
             if (handler != null)
             {
-                TranslateFilterSyntaxEventArgs args = new TranslateFilterSyntaxEventArgs(part, argumentCount, name, arguments, result);
+                TranslateFilterSyntaxEventArgs args = new TranslateFilterSyntaxEventArgs(null, part, argumentCount, name, arguments, result);
                 handler(this, args);
                 name = args.Name;
                 result = args.Result;
@@ -368,7 +367,7 @@ namespace evrilix.ListLabel21.DataProviders
         /// <para>Since this data provider allows multiple tables to be added within its SQL code (parent and relation), passed queries can only be SELECT statements. If you want to utilize this driver in ordner to use PowerLists and do not want to enable this support, you can specify a non-SELECT query command and thus disabling ParentRow relations.</para></remarks>
         public void AddCommand(IDbCommand command, string tableName, string identifierDelimiterFormat, string parameterMarkerFormat)
         {
-            LlCore.LlDebugOutput(".NET: AddCommand(Name: '{1}'), MinimalSelect={2}\r\n{0}", command.CommandText, tableName, MinimalSelect);
+            LlCore.LlDebugOutput(string.Format(".NET: AddCommand(Name: '{1}'), MinimalSelect={2}\r\n{0}", command.CommandText, tableName, MinimalSelect));
 
             if (command.Connection == null)
             {
@@ -417,7 +416,7 @@ namespace evrilix.ListLabel21.DataProviders
                 else
                 {
                     alias_disable_minimalselect_setting = false;
-                    LlCore.LlDebugOutput(".NET: WRN: Overriding MinimalSelect to false, Command {0} cannot be parsed.", command.CommandText);
+                    LlCore.LlDebugOutput(string.Format(".NET: WRN: Overriding MinimalSelect to false, Command {0} cannot be parsed.", command.CommandText));
                 }
 
                 if (string.IsNullOrEmpty(identifierDelimiterFormat))
@@ -595,7 +594,7 @@ namespace evrilix.ListLabel21.DataProviders
             {
                 ITokenizedSqlQuery result = null;
 
-                LlCore.LlDebugOutput(".NET: Parsing query by regex (identifier patter: {0})", identifierPattern);
+                LlCore.LlDebugOutput(string.Format(".NET: Parsing query by regex (identifier patter: {0})", identifierPattern));
                 
 
                 var tokenizer = new SqlRegexTokenizer(query, identifierPattern);
@@ -650,7 +649,7 @@ namespace evrilix.ListLabel21.DataProviders
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
         public void AddRelation(string relationName, string parentTableName, string childTableName, string parentColumnName, string childColumnName, string parentTableSchema, string childTableSchema)
         {
-            LlCore.LlDebugOutput(".NET: AddRelation('{0}': [{1}].{2}.{3} <-> [{4}].{5}.{6})", relationName, parentTableSchema, parentTableName, parentColumnName, childTableSchema, childTableName, childColumnName);
+            LlCore.LlDebugOutput(string.Format(".NET: AddRelation('{0}': [{1}].{2}.{3} <-> [{4}].{5}.{6})", relationName, parentTableSchema, parentTableName, parentColumnName, childTableSchema, childTableName, childColumnName));
 
             // Checks the names as passed; a null table or column name makes IsMatch throw
             // ArgumentNullException.
@@ -798,7 +797,7 @@ namespace evrilix.ListLabel21.DataProviders
         {
             if (LlCore.LoggingActive)
             {
-                LlCore.LlDebugOutput(".NET: Executing database command {0}", command.CommandText);
+                LlCore.LlDebugOutput(string.Format(".NET: Executing database command {0}", command.CommandText));
 
                 // lots of serialization here, thus: only do if needed!
                 if (command.Parameters.Count != 0)

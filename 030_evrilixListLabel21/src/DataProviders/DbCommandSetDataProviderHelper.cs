@@ -9,7 +9,7 @@ using System.Text;
 using System.ComponentModel;
 using System.Data.Common;
 
-namespace evrilix.ListLabel21.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
 	internal static class DbCommandSetDataProviderHelper
 	{

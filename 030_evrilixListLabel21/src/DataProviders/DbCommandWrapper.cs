@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel21.DataProviders {
+namespace evrilix.Reporting.DataProviders {
 
     using System;
     using System.Collections;
@@ -10,7 +10,7 @@ namespace evrilix.ListLabel21.DataProviders {
     using System.Diagnostics.CodeAnalysis;
     using System.Globalization;
     using System.Text.RegularExpressions;
-    using evrilix.ListLabel21.DataProviders.SqlTokenizer;
+    using evrilix.Reporting.DataProviders.SqlTokenizer;
 
     [DebuggerDisplay( "TableName: {TableName}; PhysicalTableName: {_physicalTableName}; TableSchema: {_tableSchema}; Count: {Count}, MasterInstance: {IsMasterInstance}" )]
 
@@ -147,7 +147,7 @@ namespace evrilix.ListLabel21.DataProviders {
                 throw new LL_BadDatabaseStructure_Exception( "Only DbConnection descendants can be used as subitem in a report container." );
             }
 
-            LlCore.LlDebugOutput( 1, ".NET: BuildSql({0},{1},{2},{3}", Command.CommandText, relation.RelationName, targetParent, IdentifierDelimiterFormat );
+            LlCore.LlDebugOutput(1, string.Format(".NET: BuildSql({0},{1},{2},{3}", Command.CommandText, relation.RelationName, targetParent, IdentifierDelimiterFormat));
 
             if (Command.CommandType != CommandType.StoredProcedure) {
 
@@ -193,7 +193,7 @@ namespace evrilix.ListLabel21.DataProviders {
                 if (_sqlTokens.SuccessfullyParsed) {
                     // AndWhere is assigned here, replacing any criteria stored there before.
                     _sqlTokens.AndWhere = criteria;
-                    cmd = _sqlTokens.ToSql();
+                    cmd = _sqlTokens.ToSql(_dbCommandType);
                 } else {
                     // When parsing failed, the tokens are expected to be a RegexTokenizedSqlQuery.
                     RegexTokenizedSqlQuery regexTokenizedQuery = _sqlTokens as RegexTokenizedSqlQuery;
@@ -214,7 +214,7 @@ namespace evrilix.ListLabel21.DataProviders {
                     }
                 }
 
-                LlCore.LlDebugOutput( -1, ".NET: ->{0}", cmd );
+                LlCore.LlDebugOutput(-1, string.Format(".NET: ->{0}", cmd));
                 return new CachedRelationQuery { TokenizedSql = _sqlTokens, CommandText = cmd };
             } else {
 
@@ -471,7 +471,7 @@ namespace evrilix.ListLabel21.DataProviders {
                 _sqlTokens.FromOverride = _sqlTokens.From;
             }
 
-            Command.CommandText = _sqlTokens.ToSql();
+            Command.CommandText = _sqlTokens.ToSql(_dbCommandType);
         }
 
         /// <summary>
@@ -588,7 +588,7 @@ namespace evrilix.ListLabel21.DataProviders {
             // inner select.
             _orderByFields = Regex.Replace( sortDescription, " ASC| DESC", string.Empty, RegexOptions.IgnoreCase ); ;
             _sqlTokens.OrderByOverride = sortDescription;
-            Command.CommandText = _sqlTokens.ToSql();
+            Command.CommandText = _sqlTokens.ToSql(_dbCommandType);
         }
 
         public void ApplyFilter( string filter ) {
@@ -654,7 +654,7 @@ namespace evrilix.ListLabel21.DataProviders {
                 idx++;
             }
 
-            Command.CommandText = _sqlTokens.ToSql();
+            Command.CommandText = _sqlTokens.ToSql(_dbCommandType);
         }
 
 
@@ -669,12 +669,12 @@ namespace evrilix.ListLabel21.DataProviders {
                 // the whole query is wrapped instead. Otherwise ORDER BY is dropped, since an
                 // aggregate query ordered by non-aggregated columns is rejected by most databases.
                 if (_sqlTokens.Distinct) {
-                    cmd.CommandText = string.Format( "SELECT COUNT(1) FROM ({0}) t", _sqlTokens.ToSql() );
+                    cmd.CommandText = string.Format( "SELECT COUNT(1) FROM ({0}) t", _sqlTokens.ToSql(_dbCommandType) );
                 } else {
                     ITokenizedSqlQuery clonedSqlTokens = _sqlTokens.Clone();
                     clonedSqlTokens.SelectOverride = "COUNT(*)";
                     clonedSqlTokens.OrderByOverride = "";
-                    cmd.CommandText = clonedSqlTokens.ToSql();
+                    cmd.CommandText = clonedSqlTokens.ToSql(_dbCommandType);
                 }
 
                 DbCommandSetDataProviderHelper.SafeOpen( cmd.Connection );
@@ -884,7 +884,7 @@ namespace evrilix.ListLabel21.DataProviders {
 
                 IDataReader reader = null;
                 try {
-                    LlCore.LlDebugOutput(".NET: Query SchemaRow for table '{0}'.", TableName );
+                    LlCore.LlDebugOutput(string.Format(".NET: Query SchemaRow for table '{0}'.", TableName));
                     reader = cmd.ExecuteReader( CommandBehavior.SchemaOnly );
 
                     DataTable schemaTable;
@@ -923,7 +923,7 @@ namespace evrilix.ListLabel21.DataProviders {
                             Type columnType = row["DataType"] as Type;
 
                             if (columnType == null) {
-                                LlCore.LlDebugOutput(".NET: WRN: Field type of '{0}.{1}' is null!", TableName, columnName);
+                                LlCore.LlDebugOutput(string.Format(".NET: WRN: Field type of '{0}.{1}' is null!", TableName, columnName));
                             }
 
                             FieldValueConverter fvc = _commandSet.GetFieldValueConverter( TableName, columnName );
@@ -1048,7 +1048,7 @@ namespace evrilix.ListLabel21.DataProviders {
             tokenizedQueryStage1.OrderByOverride = "";
             var tokenizedQueryStage2 = _sqlTokens.Clone();
             tokenizedQueryStage2.SelectOverride = drillDownItems.Length == 0 ? "*" : string.Join( ",", drillDownItems );
-            tokenizedQueryStage2.FromOverride = "(" + tokenizedQueryStage1.ToSql() + ") " + string.Format( IdentifierDelimiterFormat, "__t" );
+            tokenizedQueryStage2.FromOverride = "(" + tokenizedQueryStage1.ToSql(_dbCommandType) + ") " + string.Format( IdentifierDelimiterFormat, "__t" );
             // Joins and extra criteria already live in the inner query. Outside it, only "__t" is
             // visible.
             tokenizedQueryStage2.AndWhere = null;
@@ -1092,7 +1092,7 @@ namespace evrilix.ListLabel21.DataProviders {
                 }
             }
 
-            Command.CommandText = tokenizedQueryStage2.ToSql();
+            Command.CommandText = tokenizedQueryStage2.ToSql(_dbCommandType);
             // From here on, sorting, counting and further filters build on the wrapped query.
             this._sqlTokens = tokenizedQueryStage2;
         }

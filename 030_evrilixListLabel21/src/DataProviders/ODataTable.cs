@@ -12,13 +12,13 @@ using System.Text.RegularExpressions;
 using System.IO.Compression;
 using System.IO;
 
-namespace evrilix.ListLabel21.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     using Json = LitJson.JsonData;
     using JsonMapper = LitJson.JsonMapper;
 
     [SchemaRowUsageMode(SchemaRowUsageMode.Print), System.Diagnostics.DebuggerDisplay("TableName: {TableName}; Count: {Count}")]
-    internal class ODataTable : ITable, ICanHandleUsedIdentifiers, IAdvancedFiltering, IDisposable
+    internal partial class ODataTable : ITable, ICanHandleUsedIdentifiers, IAdvancedFiltering, IDisposable
     {
         bool _ignoreTablesWithParrentCheck = false;
 

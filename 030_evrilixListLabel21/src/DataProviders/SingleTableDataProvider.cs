@@ -1,7 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 
-namespace evrilix.ListLabel21.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
 	/// <summary>
 	/// Wraps an <see cref="ITable"/> object in an <see cref="IDataProvider"/>

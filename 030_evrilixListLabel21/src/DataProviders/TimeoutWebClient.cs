@@ -3,7 +3,7 @@ using System.Net;
 using System.Text.RegularExpressions;
 using System.ComponentModel;
 
-namespace evrilix.ListLabel21.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
 	// Subclass to increase timeout of web requests
 	[ToolboxItem(false)]

@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel21.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     using System;
     using System.Collections.Generic;

@@ -1,15 +1,13 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
-using evrilix.ListLabel24.AdhocDesign.Properties;
-using evrilix.ListLabel24.Cdn;
-using evrilix.ListLabel24.DataProviders;
-using evrilix.ListLabel24.Dom;
-using evrilix.ListLabel24.Utils;
-using AggregateFunctions = evrilix.ListLabel24.AdhocDesign.ObjectModel.AggregateFunctions;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
+using evrilix.Reporting.AdhocDesign.Properties;
+using evrilix.Reporting.DataProviders;
+using evrilix.Reporting.Dom;
+using AggregateFunctions = evrilix.Reporting.AdhocDesign.ObjectModel.AggregateFunctions;
 
-namespace evrilix.ListLabel24.AdhocDesign.Converter
+namespace evrilix.Reporting.AdhocDesign.Converter
 {
     #region References
     #endregion

@@ -1,12 +1,12 @@
-using evrilix.ListLabel24.AdhocDesign.Properties;
-using evrilix.ListLabel24.AdhocDesign.Utils;
-using evrilix.ListLabel24.DataProviders;
+using evrilix.Reporting.AdhocDesign.Properties;
+using evrilix.Reporting.AdhocDesign.Utils;
+using evrilix.Reporting.DataProviders;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading;
 
-namespace evrilix.ListLabel24.AdhocDesign.Converter
+namespace evrilix.Reporting.AdhocDesign.Converter
 {
     /// <summary>
     /// Manages access to a <see cref="ListLabel"/>-instance to prevent the recreation on each execution of <see cref="ILlProjectConverter.CreatePreviewImage(string, ObjectModel.ProjectLayout, LlProject, string, bool, int, SortExpressionCollection, FilterExpressionCollection, Dictionary{string, string}, Dictionary{string, object}, List{ExpressionError}, DebugInformation)"/>.

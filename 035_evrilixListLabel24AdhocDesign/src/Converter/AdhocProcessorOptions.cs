@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 
-namespace evrilix.ListLabel24.AdhocDesign.Converter
+namespace evrilix.Reporting.AdhocDesign.Converter
 {
     /// <summary>
     /// Contains configuration settings for <see cref="AdhocDesignJobProcessor"/>.

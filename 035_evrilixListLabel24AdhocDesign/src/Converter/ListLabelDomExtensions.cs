@@ -1,7 +1,7 @@
-using evrilix.ListLabel24.Dom;
+using evrilix.Reporting.Dom;
 using System;
 
-namespace evrilix.ListLabel24.AdhocDesign.Converter
+namespace evrilix.Reporting.AdhocDesign.Converter
 {
     internal static class ListLabelDomExtensions
     {

@@ -1,5 +1,5 @@
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
-using evrilix.ListLabel24.Dom;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
+using evrilix.Reporting.Dom;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -8,7 +8,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading;
 
-namespace evrilix.ListLabel24.AdhocDesign.Converter
+namespace evrilix.Reporting.AdhocDesign.Converter
 {
     [System.ComponentModel.Browsable(false)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -96,7 +96,7 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
             if (!string.IsNullOrEmpty(layout.ColorScheme))
             {
                 var p = llProj.ProjectParameters["LL.DesignScheme"];
-                p.ParameterType = LlProjectParameterFlag.Expression;
+                p.ParameterType = LlProjectParameterFlag.Formula;
                 // Wrapped in quotes so the scheme name becomes a string literal in the expression,
                 // e.g. "BLUE".
                 p.Contents = "\"" + layout.ColorScheme.ToUpperInvariant() + '"';
@@ -187,9 +187,9 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
                     // the same number, e.g. @param0_from and @param0_to.
                     p2.Identifier = "@param" + (reportParamList.Count - 1) + "_to";
                     p2.Prompt = TextToFormula(filter.Caption + untilSuffix);
-                    p1.Source.SourceType = p2.Source.SourceType = LlDomSourceType.FreeInput;
+                    p1.Source.SourceType = p2.Source.SourceType = LlDomSourceType.Text;
                     p1.Source.ContentsType = p2.Source.ContentsType = LlDomSourceContentsType.Date;
-                    p1.ControlType = p2.ControlType = LlDomControlType.EditControl;
+                    p1.ControlType = p2.ControlType = LlDomControlType.Text;
                     p1.AllowNull = p2.AllowNull = bool.FalseString;
 
                     // Both bounds are exclusive; values equal to from or to are filtered out.
@@ -200,9 +200,9 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
                     var p = new ReportParameter(reportParamList);
                     p.Identifier = "@param" + reportParamList.Count;
                     p.Prompt = TextToFormula(filter.Caption);
-                    p.Source.SourceType = LlDomSourceType.FreeInput;
+                    p.Source.SourceType = LlDomSourceType.Text;
                     p.Source.ContentsType = LlDomSourceContentsType.Date;
-                    p.ControlType = LlDomControlType.EditControl;
+                    p.ControlType = LlDomControlType.Text;
 
                     filterClauseParts.Add(string.Format("({0} = {1})", fieldName, p.Identifier));
                 }
@@ -226,9 +226,9 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
                     // Falls back to an empty sort order when no descriptor is found for the
                     // column.
                     p.Source.SortOrderId = _context.DbStructure.TryFindSortDescriptor(filter.Table, filter.Column, true) ?? string.Empty;
-                    p.Source.ContentsType = LlDomSourceContentsType.Number;
+                    p.Source.ContentsType = LlDomSourceContentsType.Numeric;
                     p.Source.DisplayFormula = string.Format("Year$({0})", fieldName);
-                    p.ControlType = LlDomControlType.EditControl;
+                    p.ControlType = LlDomControlType.Text;
                     filterClauseParts.Add(string.Format("(Year({0}) = Year({1}))", fieldName, p.Identifier));
                 }
 
@@ -237,8 +237,8 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
                     var p = new ReportParameter(reportParamList);
                     p.Identifier = "@param" + reportParamList.Count;
                     p.Prompt = TextToFormula(string.Format("{0} ({1})", Properties.Resources.General_Quarter, filter.Caption));
-                    p.Source.SourceType = LlDomSourceType.ManualSpecification;
-                    p.Source.ContentsType = LlDomSourceContentsType.Number;
+                    p.Source.SourceType = LlDomSourceType.Choice;
+                    p.Source.ContentsType = LlDomSourceContentsType.Numeric;
                     p.Source.DisplayFormula = string.Format("\"Q\" + Str$({0}, 1, 0)", p.Identifier);
                     p.DefaultValues.All = true;
                     p.AllowMultipleValues = bool.TrueString;
@@ -253,8 +253,8 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
                     var p = new ReportParameter(reportParamList);
                     p.Identifier = "@param" + reportParamList.Count;
                     p.Prompt = TextToFormula(string.Format("{0} ({1})", Properties.Resources.General_Month, filter.Caption));
-                    p.Source.SourceType = LlDomSourceType.ManualSpecification;
-                    p.Source.ContentsType = LlDomSourceContentsType.Number;
+                    p.Source.SourceType = LlDomSourceType.Choice;
+                    p.Source.ContentsType = LlDomSourceContentsType.Numeric;
                     // The fixed year only serves to build a date from which the month name is
                     // taken.
                     p.Source.DisplayFormula = string.Format("Month$(DateYMD(1974, {0}, 1))", p.Identifier);
@@ -276,7 +276,7 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
             var p = new ReportParameter(reportParamList);
             p.Identifier = "@param" + reportParamList.Count;
             p.Prompt = TextToFormula(filter.Caption);
-            p.Source.ContentsType = LlDomSourceContentsType.String;
+            p.Source.ContentsType = LlDomSourceContentsType.Text;
 
             if (filter.InputType == FilterInputTypes.Datasource_SingleValue || filter.InputType == FilterInputTypes.Datasource_MultiValue)
             {
@@ -302,7 +302,7 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
             }
             else
             {
-                p.Source.SourceType = LlDomSourceType.FreeInput;
+                p.Source.SourceType = LlDomSourceType.Text;
                 p.AllowBlank = filter.AllowNullValue.ToString();
 
                 return GetComparisonWithNullHandling(fieldName, p, filter);
@@ -340,8 +340,8 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
                 // As in the date range, Count - 1 shares p1's number between both identifiers.
                 p2.Identifier = "@param" + (reportParamList.Count - 1) + "_to";
                 p2.Prompt = TextToFormula(filter.Caption + untilSuffix);
-                p1.Source.SourceType = p2.Source.SourceType = LlDomSourceType.FreeInput;
-                p1.Source.ContentsType = p2.Source.ContentsType = LlDomSourceContentsType.Number;
+                p1.Source.SourceType = p2.Source.SourceType = LlDomSourceType.Text;
+                p1.Source.ContentsType = p2.Source.ContentsType = LlDomSourceContentsType.Numeric;
                 p1.AllowNull = p2.AllowNull = bool.FalseString;
 
                 return string.Format("({0} > {1} .and. {0} < {2})", fieldName, p1.Identifier, p2.Identifier);
@@ -351,8 +351,8 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
                 var p = new ReportParameter(reportParamList);
                 p.Identifier = "@param" + reportParamList.Count;
                 p.Prompt = TextToFormula(filter.Caption);
-                p.Source.SourceType = LlDomSourceType.FreeInput;
-                p.Source.ContentsType = LlDomSourceContentsType.Number;
+                p.Source.SourceType = LlDomSourceType.Text;
+                p.Source.ContentsType = LlDomSourceContentsType.Numeric;
                 p.AllowNull = filter.AllowNullValue.ToString();
 
                 return GetComparisonWithNullHandling(fieldName, p, filter);
@@ -385,7 +385,7 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
                 var p = new ReportParameter(reportParamList);
                 p.Identifier = "@param" + reportParamList.Count;
                 p.Prompt = TextToFormula(filter.Caption);
-                p.ControlType = LlDomControlType.CheckBox;
+                p.ControlType = LlDomControlType.BooleanTrueFalse;
                 p.Source.ContentsType = LlDomSourceContentsType.Boolean;
                 p.AllowNull = filter.AllowNullValue.ToString();
                 return this.GetComparisonWithNullHandling(fieldName, p, filter);
@@ -405,7 +405,7 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
                 return string.Format("({0} = {1})", fieldName, param.Identifier);
             }
 
-            if (param.Source.ContentsType == LlDomSourceContentsType.String && param.Source.SourceType == LlDomSourceType.FreeInput)
+            if (param.Source.ContentsType == LlDomSourceContentsType.Text && param.Source.SourceType == LlDomSourceType.Text)
             {
                 //also check for empty string, because "only null" options results in empty string parameter
                 return string.Format("({0} = {1} OR (LEN({1}) = 0 AND IsNull({0})))", fieldName, param.Identifier);

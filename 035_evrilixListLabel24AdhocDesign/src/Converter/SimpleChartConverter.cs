@@ -1,11 +1,10 @@
-using evrilix.ListLabel24.AdhocDesign.Commands;
-using evrilix.ListLabel24.AdhocDesign.Designs;
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
-using evrilix.ListLabel24.Dom;
+using evrilix.Reporting.AdhocDesign.Designs;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
+using evrilix.Reporting.Dom;
 using System;
 using System.Drawing;
 
-namespace evrilix.ListLabel24.AdhocDesign.Converter
+namespace evrilix.Reporting.AdhocDesign.Converter
 {
     /// <summary>
     /// Contains helper methods the convert the data stored in a chart project into an regular ListLabel project.
@@ -171,11 +170,11 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
             PropertyValueAxisBase valueAxis;
             // Plain 2D and 3D bars have a single series on YAxes[0]. Every other bar type has a Y
             // category axis for the series and a Z value axis, set up by ConfigureDataRows.
-            if (engineType == LlChartType.LltChart2DBar)
+            if (engineType == LlChartType.Bar2D)
             {
                 valueAxis = ((PropertyChartEngineBar2D)chart.Definition.ChartEngine).YAxes[0];
             }
-            else if (engineType == LlChartType.LltChart3DBar)
+            else if (engineType == LlChartType.Bar3D)
             {
                 valueAxis = ((PropertyChartEngineBar3D)chart.Definition.ChartEngine).YAxes[0];
             }
@@ -424,22 +423,22 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
             // An engine type outside the four pie or donut kinds throws and stops the conversion.
             switch (engineType) // all pie charts share same structure -> cast 2D versions
             {
-                case LlChartType.LltChartPie2D:
+                case LlChartType.Pie2D:
                     var piePie2D = (PropertyChartEnginePie2D)chart.Definition.ChartEngine;
                     xAxis = piePie2D.XAxis;
                     pyAxis = piePie2D.YAxis;
                     break;
-                case LlChartType.LltChartPie3D:
+                case LlChartType.Pie3D:
                     var piePie3D = (PropertyChartEnginePie3D)chart.Definition.ChartEngine;
                     xAxis = piePie3D.XAxis;
                     pyAxis = piePie3D.YAxis;
                     break;
-                case LlChartType.LLChartDonut2D:
+                case LlChartType.Donut2D:
                     var pieDonut2D = (PropertyChartEngineDonut2D)chart.Definition.ChartEngine;
                     xAxis = pieDonut2D.XAxis;
                     pyAxis = pieDonut2D.YAxis;
                     break;
-                case LlChartType.LLChartDonut3D:
+                case LlChartType.Donut3D:
                     var pieDonut3D = (PropertyChartEngineDonut3D)chart.Definition.ChartEngine;
                     xAxis = pieDonut3D.XAxis;
                     pyAxis = pieDonut3D.YAxis;
@@ -565,7 +564,7 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
         {
             switch (grouping)
             {
-                case GroupingFunctions.NoGrouping:
+                case GroupingFunctions.None:
                     // With no grouping the formula is used as is, so every distinct value becomes
                     // its own category.
                     return formula;

@@ -1,12 +1,12 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using evrilix.ListLabel24.AdhocDesign.Converter;
-using evrilix.ListLabel24.AdhocDesign.Designs;
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
-using evrilix.ListLabel24.Dom;
+using evrilix.Reporting.AdhocDesign.Converter;
+using evrilix.Reporting.AdhocDesign.Designs;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
+using evrilix.Reporting.Dom;
 
-namespace evrilix.ListLabel24.AdhocDesign.Converter
+namespace evrilix.Reporting.AdhocDesign.Converter
 {
     #region References
 
@@ -80,7 +80,7 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
 
                 // Linking to the title lets the container shift and resize when the title grows.
                 // The title is stored under DocumentTitle while the headers are created.
-                rptCnt.LinkTo(_state.RenderedItems[RenderItems.DocumentTitle], LlDomVerticalLinkType.Target_individually, LlDomVerticalSizeAdaptionType.Target_max);
+                rptCnt.LinkTo(_state.RenderedItems[RenderItems.DocumentTitle], LlDomVerticalLinkType.RelativeToEnd, LlDomVerticalSizeAdaptionType.Inverse);
 
                 var table = CreateTable(project.TableDefinition, rptCnt, availableWidth, project.Layout as TableProjectLayout);
 
@@ -439,7 +439,7 @@ namespace evrilix.ListLabel24.AdhocDesign.Converter
 
                 void CreateLabelAndValueCels(DataColumnDefinition sourceColumn, FooterColumnDefinition footerDefinition)
                 {
-                    captionField.Contents = Utils.TextToFormula($"{Utils.AdhocDesignerLocalization.GetAggregateFunctionName(footerDefinition.Aggregate)}:");
+                    captionField.Contents = Utils.TextToFormula($"{AdhocDesign.Utils.AdhocDesignerLocalization.GetAggregateFunctionName(footerDefinition.Aggregate)}:");
                     valueField.Contents = CreateLlAggregateFunction(footerDefinition.Aggregate, $"{sourceColumn.TableName}.{sourceColumn.ColumnName}");
                     sourceColumn.ApplyOutputFormatter(valueField.OutputFormatter, footerDefinition.Aggregate);
                 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 
-namespace evrilix.ListLabel24.AdhocDesign.Designs
+namespace evrilix.Reporting.AdhocDesign.Designs
 {
     /// <summary>
     /// Selects which font style a design applies to an element.

@@ -1,5 +1,5 @@
-using evrilix.ListLabel24.AdhocDesign.Designs;
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
+using evrilix.Reporting.AdhocDesign.Designs;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,7 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading;
 
-namespace evrilix.ListLabel24.AdhocDesign.Designs
+namespace evrilix.Reporting.AdhocDesign.Designs
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Browsable(false)]

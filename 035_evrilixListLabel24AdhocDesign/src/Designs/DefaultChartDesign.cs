@@ -1,9 +1,9 @@
-using evrilix.ListLabel24.AdhocDesign.Converter;
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
-using evrilix.ListLabel24.Dom;
+using evrilix.Reporting.AdhocDesign.Converter;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
+using evrilix.Reporting.Dom;
 using System.ComponentModel;
 
-namespace evrilix.ListLabel24.AdhocDesign.Designs
+namespace evrilix.Reporting.AdhocDesign.Designs
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Browsable(false)]
@@ -17,7 +17,7 @@ namespace evrilix.ListLabel24.AdhocDesign.Designs
 
         public override string InternalName => INTERNAL_NAME;
 
-        public override void ApplyFontStyle(StyleTypes type, PropertyFont font)
+        public override void ApplyFontStyle(StyleTypes type, PropertyFontExt font)
         {
             // Only the shared base fonts apply to charts; no style is adjusted further.
             base.ApplyFontStyle(type, font);

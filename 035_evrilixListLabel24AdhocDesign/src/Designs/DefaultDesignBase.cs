@@ -1,10 +1,10 @@
-using evrilix.ListLabel24.AdhocDesign.Converter;
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
-using evrilix.ListLabel24.Dom;
+using evrilix.Reporting.AdhocDesign.Converter;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
+using evrilix.Reporting.Dom;
 using System.ComponentModel;
 using System.Drawing;
 
-namespace evrilix.ListLabel24.AdhocDesign.Designs
+namespace evrilix.Reporting.AdhocDesign.Designs
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Browsable(false)]
@@ -12,7 +12,7 @@ namespace evrilix.ListLabel24.AdhocDesign.Designs
     {
         public abstract string InternalName { get; }
 
-        public virtual void ApplyFontStyle(StyleTypes type, PropertyFont font)
+        public virtual void ApplyFontStyle(StyleTypes type, PropertyFontExt font)
         {
             // The face name carries its own double quotes, so it is stored as a quoted string
             // value rather than a bare name.

@@ -1,10 +1,10 @@
-using evrilix.ListLabel24.AdhocDesign.Converter;
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
-using evrilix.ListLabel24.Dom;
+using evrilix.Reporting.AdhocDesign.Converter;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
+using evrilix.Reporting.Dom;
 using System.Drawing;
 using System.ComponentModel;
 
-namespace evrilix.ListLabel24.AdhocDesign.Designs
+namespace evrilix.Reporting.AdhocDesign.Designs
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Browsable(false)]
@@ -21,7 +21,7 @@ namespace evrilix.ListLabel24.AdhocDesign.Designs
 
         public override string InternalName => INTERNAL_NAME;
 
-        public override void ApplyFontStyle(StyleTypes type, PropertyFont font)
+        public override void ApplyFontStyle(StyleTypes type, PropertyFontExt font)
         {
             // Base runs first so the shared face name and title settings apply before the
             // table-specific sizes below overwrite them.

@@ -1,8 +1,8 @@
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
 using System;
 using System.ComponentModel;
 
-namespace evrilix.ListLabel24.AdhocDesign.Designs
+namespace evrilix.Reporting.AdhocDesign.Designs
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Browsable(false)]

@@ -1,9 +1,9 @@
 using System.ComponentModel;
-using evrilix.ListLabel24.AdhocDesign.Converter;
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
-using evrilix.ListLabel24.Dom;
+using evrilix.Reporting.AdhocDesign.Converter;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
+using evrilix.Reporting.Dom;
 
-namespace evrilix.ListLabel24.AdhocDesign.Designs
+namespace evrilix.Reporting.AdhocDesign.Designs
 {
     // Interface contract for Designs
     [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
@@ -16,6 +16,6 @@ namespace evrilix.ListLabel24.AdhocDesign.Designs
         /// <summary>
         /// Changes the given font object directly.
         /// </summary>
-        void ApplyFontStyle(StyleTypes type, PropertyFont font);
+        void ApplyFontStyle(StyleTypes type, PropertyFontExt font);
     }
 }

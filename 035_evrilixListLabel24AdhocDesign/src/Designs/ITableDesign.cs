@@ -1,10 +1,10 @@
 using System.ComponentModel;
 using System.Drawing;
-using evrilix.ListLabel24.AdhocDesign.Converter;
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
-using evrilix.ListLabel24.Dom;
+using evrilix.Reporting.AdhocDesign.Converter;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
+using evrilix.Reporting.Dom;
 
-namespace evrilix.ListLabel24.AdhocDesign.Designs
+namespace evrilix.Reporting.AdhocDesign.Designs
 {
     [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
     public interface ITableDesign: IAdhocDesign

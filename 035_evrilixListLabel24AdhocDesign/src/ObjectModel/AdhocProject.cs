@@ -1,6 +1,6 @@
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
 
-namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+namespace evrilix.Reporting.AdhocDesign.ObjectModel
 {
     using System.ComponentModel;
 

@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+namespace evrilix.Reporting.AdhocDesign.ObjectModel
 {
     using System.ComponentModel;
 

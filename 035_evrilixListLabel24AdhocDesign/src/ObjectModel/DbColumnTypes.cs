@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+namespace evrilix.Reporting.AdhocDesign.ObjectModel
 {
     /// <summary>
     /// Numbering starts at 1, so 0 is not a defined column type.

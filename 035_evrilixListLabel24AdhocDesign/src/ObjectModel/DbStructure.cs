@@ -1,12 +1,12 @@
-namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+namespace evrilix.Reporting.AdhocDesign.ObjectModel
 {
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Linq;
 
-    using evrilix.ListLabel24.AdhocDesign.Utils;
-    using evrilix.ListLabel24.DataProviders;
+    using evrilix.Reporting.AdhocDesign.Utils;
+    using evrilix.Reporting.DataProviders;
 
     /// <summary>
     /// Serialization object containing table and relationship information.

@@ -1,7 +1,7 @@
 using System;
 using System.Security.AccessControl;
 
-namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+namespace evrilix.Reporting.AdhocDesign.ObjectModel
 {
     #region References
 

@@ -1,11 +1,11 @@
-namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+namespace evrilix.Reporting.AdhocDesign.ObjectModel
 {
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Linq;
 
-    using evrilix.ListLabel24.AdhocDesign.Utils;
+    using evrilix.Reporting.AdhocDesign.Utils;
 
     /// <summary>
     /// The serializable translation list.

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+namespace evrilix.Reporting.AdhocDesign.ObjectModel
 {
     /// <summary>
     /// Sub types of a line, bar or area chart

@@ -1,8 +1,8 @@
 using System.ComponentModel;
-using evrilix.ListLabel24.AdhocDesign.Utils;
+using evrilix.Reporting.AdhocDesign.Utils;
 using SysRegex = System.Text.RegularExpressions.Regex;
 
-namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+namespace evrilix.Reporting.AdhocDesign.ObjectModel
 {
     /// <summary>
     /// Defines how a column in a table is suited for group aggregation

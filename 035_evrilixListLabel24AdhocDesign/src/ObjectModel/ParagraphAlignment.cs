@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+namespace evrilix.Reporting.AdhocDesign.ObjectModel
 {
     [Browsable(false)]
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using SysRegex = System.Text.RegularExpressions.Regex;
 
-namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+namespace evrilix.Reporting.AdhocDesign.ObjectModel
 {
     [Browsable(false)]
     [EditorBrowsable(EditorBrowsableState.Never)]

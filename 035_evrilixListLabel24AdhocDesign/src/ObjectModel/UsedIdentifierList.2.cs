@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+namespace evrilix.Reporting.AdhocDesign.ObjectModel
 {
     /// <summary>
     /// Lets a model object report the tables and columns it refers to.

@@ -1,8 +1,8 @@
-namespace evrilix.ListLabel24.AdhocDesign.ObjectModel
+namespace evrilix.Reporting.AdhocDesign.ObjectModel
 {
     using System.Collections.Generic;
 
-    using evrilix.ListLabel24.AdhocDesign.Utils;
+    using evrilix.Reporting.AdhocDesign.Utils;
 
     using Newtonsoft.Json;
 

@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel24.AdhocDesign.SessionHandling
+namespace evrilix.Reporting.AdhocDesign.SessionHandling
 {
     using System;
     using System.ComponentModel;
@@ -6,9 +6,9 @@ namespace evrilix.ListLabel24.AdhocDesign.SessionHandling
     using System.Security.Principal;
     using System.Threading;
 
-    using evrilix.ListLabel24.AdhocDesign.Converter;
-    using evrilix.ListLabel24.AdhocDesign.ObjectModel;
-    using evrilix.ListLabel24.AdhocDesign.Utils;
+    using evrilix.Reporting.AdhocDesign.Converter;
+    using evrilix.Reporting.AdhocDesign.ObjectModel;
+    using evrilix.Reporting.AdhocDesign.Utils;
 
     /// <summary>
     /// Base class for the <see cref="IAdhocDesignerSession"/>.

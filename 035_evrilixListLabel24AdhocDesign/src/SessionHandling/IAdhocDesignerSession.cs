@@ -1,7 +1,7 @@
 using System;
 using System.Security.Principal;
 
-namespace evrilix.ListLabel24.AdhocDesign.SessionHandling
+namespace evrilix.Reporting.AdhocDesign.SessionHandling
 {
     /// <summary>
     /// Implements a session for a adhoc designer instance

@@ -1,5 +1,5 @@
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
-using evrilix.ListLabel24.DataProviders;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
+using evrilix.Reporting.DataProviders;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
@@ -9,7 +9,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 
-namespace evrilix.ListLabel24.AdhocDesign.Utils
+namespace evrilix.Reporting.AdhocDesign.Utils
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     [Browsable(false)]

@@ -1,8 +1,8 @@
 using System.ComponentModel;
-using evrilix.ListLabel24.AdhocDesign.ObjectModel;
-using evrilix.ListLabel24.DataProviders;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
+using evrilix.Reporting.DataProviders;
 
-namespace evrilix.ListLabel24.AdhocDesign.Utils
+namespace evrilix.Reporting.AdhocDesign.Utils
 {
     /// <summary>
     ///     Defines how a database structure is created from a database schema using the <see cref="IDataProviderService" />.

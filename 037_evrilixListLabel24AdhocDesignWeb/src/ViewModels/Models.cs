@@ -1,8 +1,8 @@
-using evrilix.ListLabel24.AdhocDesign.SessionHandling;
+using evrilix.Reporting.AdhocDesign.SessionHandling;
 using System.ComponentModel;
 using System.Web;
 
-namespace evrilix.ListLabel24.AdhocDesign.Web.ViewModels
+namespace evrilix.Reporting.AdhocDesign.Web.ViewModels
 {
     /// <summary>
     /// View model for AdhocDesigner.cshtml. ControllerBaseUrl ends with a slash, and

@@ -1,3 +1,4 @@
+using System.Collections.ObjectModel;
 namespace evrilix.Reporting.DataProviders;
 
 /// <summary>

@@ -7,6 +7,7 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Web;
+using LitJson;
 
 namespace evrilix.Reporting.DataProviders
 {

@@ -11,7 +11,7 @@ namespace evrilix.Reporting.DataProviders;
 /// COM-visible table proxy. Methods return HRESULTs: 0 for S_OK.
 /// </summary>
 [ComVisible(true)]
-internal class DataProviderInterfaceProxyBase
+internal partial class DataProviderInterfaceProxyBase
 {
     protected IDataProvider Provider { get; set; }
     protected ListLabel Parent { get; set; }

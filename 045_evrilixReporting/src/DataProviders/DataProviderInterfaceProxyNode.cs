@@ -389,11 +389,11 @@ namespace evrilix.Reporting.DataProviders
 
                 if (!hasCurrentRow){
                     // Table does not contains records, use schema row for definitions
-                    Parent.DefineData(Provider, Table.SchemaRow, ilevel: 1, "", 0, modes, parentPaths, UsedIdentifiers);
+                    Parent.DefineData(Provider, Table.SchemaRow, level: 1, "", 0, modes, parentPaths, UsedIdentifiers);
                 }else{
                     // use current data record (in a disposable wrapper if requried)
                     using (var crow = new DisposableTableRow(Enumerator.Current)){
-                        Parent.DefineData(Provider, crow, ilevel: 1, "", 0, modes, parentPaths, UsedIdentifiers);
+                        Parent.DefineData(Provider, crow, level: 1, "", 0, modes, parentPaths, UsedIdentifiers);
                     }
                 }
 

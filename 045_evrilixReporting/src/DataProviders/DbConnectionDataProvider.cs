@@ -302,11 +302,11 @@ namespace evrilix.Reporting.DataProviders
     {
       get
       {
-        return ((IDataProvider)Provider).UseLegacyColumnNames;
+        return Provider.UseLegacyColumnNames;
       }
       set
       {
-        ((IDataProvider)Provider).UseLegacyColumnNames = value;
+        Provider.UseLegacyColumnNames = value;
       }
     }
 

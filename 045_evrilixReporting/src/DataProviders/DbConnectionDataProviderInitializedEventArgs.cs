@@ -1,3 +1,4 @@
+using System;
 namespace evrilix.Reporting.DataProviders;
 
 /// <summary>

@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
 namespace evrilix.Reporting.DataProviders;
 
 /// <summary>

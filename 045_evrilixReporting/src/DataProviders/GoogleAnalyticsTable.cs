@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Net;
+using LitJson;
 
 namespace evrilix.Reporting.DataProviders;
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Net;
 using System.Text;
+using LitJson;
 
 namespace evrilix.Reporting.DataProviders;
 

@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Text;
+using LitJson;
 
 namespace evrilix.Reporting.DataProviders;
 

@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using LitJson;
 
 namespace evrilix.Reporting.DataProviders;
 

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
+using LitJson;
 
 namespace evrilix.Reporting.DataProviders
 {
@@ -440,7 +441,8 @@ namespace evrilix.Reporting.DataProviders
         }
       }
 
-      foreach (var item in data)
+      // LitJson's JsonData enumerates an object's members as key/value pairs; an array or a value has none here.
+      foreach (KeyValuePair<string, JsonData> item in data.IsObject ? (System.Collections.IEnumerable)data : Array.Empty<KeyValuePair<string, JsonData>>())
       {
         if (item.Value != null)
         {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using LitJson;
 
 namespace evrilix.Reporting.DataProviders
 {

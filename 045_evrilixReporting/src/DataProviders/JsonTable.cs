@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Diagnostics;
+using LitJson;
 
 namespace evrilix.Reporting.DataProviders
 {

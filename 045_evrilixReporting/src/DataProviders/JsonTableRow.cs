@@ -8,6 +8,7 @@ using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Text.RegularExpressions;
+using LitJson;
 
 namespace evrilix.Reporting.DataProviders
 {

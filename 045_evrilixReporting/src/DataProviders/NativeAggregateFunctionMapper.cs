@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System;
 namespace evrilix.Reporting.DataProviders;
 
 internal static class NativeAggregateFunctionMapper

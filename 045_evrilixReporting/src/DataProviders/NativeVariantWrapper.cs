@@ -19,7 +19,7 @@ internal class NativeVariantWrapper : IDisposable
         {
             if (variant != IntPtr.Zero)
             {
-                void* variantPointer = variant.ToPointer();
+                void* variantPointer = ((IntPtr)variant).ToPointer();
                 varStruct = *(Variant*)variantPointer;
 
                 // VT_EMPTY is not handled properly by Marshal.GetObjectForNativeVariant, so first handle this case manually

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
-using evrilix.Reporting.Json;
+using LitJson;
 
 namespace evrilix.Reporting.DataProviders
 {

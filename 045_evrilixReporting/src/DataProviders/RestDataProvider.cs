@@ -7,6 +7,7 @@ using System.Net.Http.Headers;
 using System.Security;
 using System.Text;
 using System.Xml;
+using LitJson;
 
 namespace evrilix.Reporting.DataProviders
 {

@@ -9,7 +9,7 @@ using System.Net.Http.Headers;
 using System.Text;
 using System.Xml;
 using System.IO;
-using evrilix.Reporting.Json;
+using LitJson;
 
 
 namespace evrilix.Reporting.DataProviders

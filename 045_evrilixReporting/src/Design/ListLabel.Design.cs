@@ -1,6 +1,3 @@
-using evrilix.Reporting.Install;
-using evrilix.Reporting.Preview;
-using evrilix.Reporting.Preview.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -51,7 +51,7 @@ public class CollectionCrosstabSubCells : DomCollectionBase<CrosstabSubCell>
     /// Emits one Add(value, formula) call per sub-cell, so the generated code appends to whatever
     /// the target collection already holds.
     /// </summary>
-    internal override void GenerateCode(CodeMemberMethod method, string prefix, Hashtable objectNames)
+    internal override void GenerateCode(CodeMemberMethod method, string prefix, ref Hashtable objectNames)
     {
         foreach (CrosstabSubCell item in this)
         {

@@ -1,7 +1,4 @@
 using evrilix.Reporting.CustomAttributes;
-using evrilix.Reporting.Drawing;
-using evrilix.Primitives;
-using evrilix.Reporting.Designer.ObjectModel;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,8 +7,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Linq;
 using System.Reflection;
-using evrilix.Reporting.Exceptions;
-using evrilix.Wcf.RequestModels;
 
 
 namespace evrilix.Reporting.Dom

@@ -410,7 +410,7 @@ namespace evrilix.Reporting.Repository
                 // descriptor is released when the block ends.
                 item.Descriptor = descriptor.SerializeToString();
             }
-            _repository.CreateOrUpdateItem(item, importData);
+            _repository.CreateOrUpdateItem(item, importData, null);
         }
 
         /// <summary>
@@ -435,7 +435,7 @@ namespace evrilix.Reporting.Repository
                 // so the two stay in step.
                 item.FolderId = folderId;
             }
-            _repository.CreateOrUpdateItem(item, importData);
+            _repository.CreateOrUpdateItem(item, importData, null);
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace AspNetCoreGeneratedDocument
     /// </summary>
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemMetadataAttribute("Identifier", "/Views/SelratecAdhocDesigner/AdhocDesigner.cshtml")]
     [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
-    internal sealed class Views_SelratecAdhocDesigner_AdhocDesigner : global::Microsoft.AspNetCore.Mvc.Razor.RazorPage<evrilix.Reporting.AdhocDesign.Web.ViewModels.AdhocDesignerModel>
+    internal sealed partial class Views_SelratecAdhocDesigner_AdhocDesigner : global::Microsoft.AspNetCore.Mvc.Razor.RazorPage<evrilix.Reporting.AdhocDesign.Web.ViewModels.AdhocDesignerModel>
     {
         #line hidden
         public Views_SelratecAdhocDesigner_AdhocDesigner()

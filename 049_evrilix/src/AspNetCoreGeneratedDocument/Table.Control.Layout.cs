@@ -32,7 +32,7 @@ namespace AspNetCoreGeneratedDocument
             paperSizes.Add(new SelectListItem
             {
                 Text = "A4",
-                Value = PageObjectPosition.Disabled.ToString()
+                Value = PageObjectPosition.None.ToString()
             });
 
             // Option values are enum member names from ToString(). Renaming a PageObjectPosition
@@ -41,7 +41,7 @@ namespace AspNetCoreGeneratedDocument
             pageNumberStyles.Add(new SelectListItem
             {
                 Text = Properties.Resources.General_DontDisplay,
-                Value = PageObjectPosition.Disabled.ToString()
+                Value = PageObjectPosition.None.ToString()
             });
             pageNumberStyles.Add(new SelectListItem
             {
@@ -69,27 +69,27 @@ namespace AspNetCoreGeneratedDocument
             pageNumberFormats.Add(new SelectListItem
             {
                 Text = Properties.Resources.General_StandardSetting,
-                Value = PageNumberFormat.Plain.ToString()
+                Value = PageNumberFormatTypes.Default.ToString()
             });
             pageNumberFormats.Add(new SelectListItem
             {
                 Text = Properties.Resources.General_PageNumberFormat_1_Slash_X,
-                Value = PageNumberFormat.OneOfX.ToString()
+                Value = PageNumberFormatTypes.Format_X_Slash_N.ToString()
             });
             pageNumberFormats.Add(new SelectListItem
             {
                 Text = Properties.Resources.General_PageNumberFormat_Page1_Of_X,
-                Value = PageNumberFormat.PageOneOfX.ToString()
+                Value = PageNumberFormatTypes.Format_Page_X_Of_N.ToString()
             });
             pageNumberFormats.Add(new SelectListItem
             {
                 Text = Properties.Resources.General_PageNumberFormat_N,
-                Value = PageNumberFormat.N.ToString()
+                Value = PageNumberFormatTypes.Format_X.ToString()
             });
             pageNumberFormats.Add(new SelectListItem
             {
                 Text = Properties.Resources.General_PageNumberFormat_Page1,
-                Value = PageNumberFormat.Page1.ToString()
+                Value = PageNumberFormatTypes.Format_Page_X.ToString()
             });
 
             // Each format resource is used as a composite format, with {0} replaced by "1" and {1}
@@ -104,7 +104,7 @@ namespace AspNetCoreGeneratedDocument
             pageDateStyles.Add(new SelectListItem
             {
                 Text = Properties.Resources.General_DontDisplay,
-                Value = PageObjectPosition.Disabled.ToString()
+                Value = PageObjectPosition.None.ToString()
             });
             pageDateStyles.Add(new SelectListItem
             {

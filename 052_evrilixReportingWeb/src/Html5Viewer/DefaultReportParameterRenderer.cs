@@ -7,7 +7,6 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Web;
-using evrilix.Reporting.Cloud;
 
 namespace evrilix.Reporting.Web.Html5Viewer;
 

@@ -10,18 +10,13 @@ using System.Threading;
 using System.Web;
 using evrilix.Reporting.Web.WebReportDesigner.Server;
 using evrilix.Reporting.Web.Helper;
-using evrilix.Reporting.Web.Html;
 using evrilix.Reporting.Web.Html5Viewer;
-using evrilix.Reporting.Web.JsonModels;
 using evrilix.Reporting.Web.WebReportViewer.Helpers;
 using evrilix.Reporting.Web.WebReportViewer.JsonModels;
 using evrilix.Reporting.Web.WebReportViewer.Services;
 using evrilix.Reporting.Dom;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services.Interfaces;
-using evrilix.Reporting.Web.WebReportViewer.JsonModels.Cmd;
 using evrilix.Reporting.Web.WebComponents.Shared;
-using evrilix.Reporting.Web.WebComponents.Shared.DesignerModels;
-using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels.Cmd;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Caching.Memory;
 using Newtonsoft.Json;
@@ -34,7 +29,7 @@ namespace evrilix.Reporting.Web.WebReportViewer
     /// </summary>
     [Helper.JsonExceptionFilter]
     [Helper.JsonFormatterConfig]
-    [ns.RequiredLicense(ns.LicenseType.WebReportViewer)]
+    [ns.RequiredLicense(LicenseType.WebReportViewer)]
     public abstract class WebReportViewerController : ControllerBase
     {
         private int drillDownLevel = 0;

@@ -1,5 +1,4 @@
-using evrilix.ListLabel32;
-using evrilix.Reporting.Helper;
+using evrilix.Reporting;
 using evrilix.Reporting.Web.Helper;
 using evrilix.Reporting.Web.WebReportDesigner.Server;
 using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels;

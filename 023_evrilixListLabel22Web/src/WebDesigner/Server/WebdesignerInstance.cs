@@ -1,9 +1,9 @@
 using System;
 using System.IO;
-using evrilix.ListLabel22.DataProviders;
-using evrilix.ListLabel22.Repository;
+using evrilix.Reporting.DataProviders;
+using evrilix.Reporting.Repository;
 
-namespace evrilix.ListLabel22.Web.WebDesigner.Server
+namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 {
 	/// <summary>
 	/// Represents an instance of the ListLabel Web WebDesigner.

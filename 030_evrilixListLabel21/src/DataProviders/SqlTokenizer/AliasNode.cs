@@ -1,7 +1,7 @@
 using Irony.Ast;
 using Irony.Parsing;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// Reads the alias identifier from the three alias forms in the grammar; any other term name

@@ -1,7 +1,7 @@
 using Irony.Ast;
 using Irony.Parsing;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// Identifier node; only its span is used.

@@ -1,7 +1,7 @@
 using Irony.Ast;
 using Irony.Parsing;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// Placeholder AST node for grammar terms that need an AST object but carry nothing this

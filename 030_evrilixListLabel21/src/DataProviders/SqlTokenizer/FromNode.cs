@@ -3,7 +3,7 @@ using System.Linq;
 using Irony.Ast;
 using Irony.Parsing;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// FROM clause node: with two or more children, Span starts at child 1, so the FROM keyword is

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// Tokenized query built from the grammar parse tree; aliases are read from the select-list
@@ -24,7 +24,7 @@ namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
 			string orderBy,
 			string union,
 			Dictionary<string, string> userDefinedAliases)
-			: base(originalQuery, select, isDistinct, from, join, where, groupBy, having, orderBy, union, true)
+			: base(originalQuery, select, isDistinct, from, join, where, groupBy, having, orderBy, null, union, true)
 		{
 			_userDefinedAliases = userDefinedAliases;
 		}
@@ -43,6 +43,7 @@ namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
 			, statement.GroupBy.GetInnerText(originalQuery)
 			, statement.Having.GetInnerText(originalQuery)
 			, statement.OrderBy.GetInnerText(originalQuery)
+			, null
 			, statement.Union.GetInnerText(originalQuery)
 			, true)
 		{

@@ -3,7 +3,7 @@ using System.Linq;
 using Irony.Ast;
 using Irony.Parsing;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// GROUP BY clause node: skips two keyword children, so Span starts at child 2.

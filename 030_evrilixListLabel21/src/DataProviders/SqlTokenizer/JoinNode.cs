@@ -1,6 +1,6 @@
 using Irony.Ast;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// JOIN part; its inner text, keywords included, is taken verbatim from the source span.

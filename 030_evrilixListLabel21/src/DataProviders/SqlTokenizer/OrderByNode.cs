@@ -3,7 +3,7 @@ using System.Linq;
 using Irony.Ast;
 using Irony.Parsing;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// ORDER BY clause node: skips the two keyword children "ORDER" and "BY".

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// Tokenized query from the regex splitter; it also keeps the query text before WHERE and
@@ -34,7 +34,7 @@ namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
 			string identifierDelimiterPattern,
 			string queryUntilOrderBy,
 			string queryUntilWhere)
-			: base(originalQuery, select, isDistinct, from, join, where, groupBy, having, orderBy, union, successfullyParsed)
+			: base(originalQuery, select, isDistinct, from, join, where, groupBy, having, orderBy, null, union, successfullyParsed)
 		{
 			_identifierDelimiterPattern = identifierDelimiterPattern;
 			_queryUntilOrderBy = queryUntilOrderBy;

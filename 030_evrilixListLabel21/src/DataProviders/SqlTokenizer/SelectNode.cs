@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using Irony.Ast;
 using Irony.Parsing;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// SELECT clause node; its Span is narrowed to the column list, so the keyword and DISTINCT/ALL

@@ -1,7 +1,7 @@
 using Irony.Ast;
 using Irony.Parsing;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// Holds the DISTINCT/ALL modifier; an empty node, with no children, leaves both flags false.

@@ -5,7 +5,7 @@ using Irony;
 using Irony.Ast;
 using Irony.Parsing;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// Parses a query with the Irony grammar; on errors or a missing AST root, GetTokenizedQuery

@@ -1,6 +1,6 @@
 using Irony.Ast;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// UNION part; its inner text is taken verbatim from the source span.

@@ -3,7 +3,7 @@ using System.Linq;
 using Irony.Ast;
 using Irony.Parsing;
 
-namespace evrilix.ListLabel21.DataProviders.SqlTokenizer
+namespace evrilix.Reporting.DataProviders.SqlTokenizer
 {
 	/// <summary>
 	/// WHERE clause node: Span starts at child 1, leaving out the WHERE keyword.

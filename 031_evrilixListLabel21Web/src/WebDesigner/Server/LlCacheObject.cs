@@ -1,8 +1,7 @@
-using System.Runtime.Caching;
 using System.Net.Http.Headers;
 using System.Web;
 
-namespace evrilix.ListLabel21.Web.WebDesigner.Server
+namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 {
 	internal class LlCacheObject
 	{

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
-using evrilix.ListLabel21.DataProviders;
+using evrilix.Reporting.DataProviders;
 using Newtonsoft.Json;
 using System.Collections.ObjectModel;
-using evrilix.ListLabel21.Web.DataProviders;
+using evrilix.Reporting.Web.DataProviders;
 using System.Diagnostics.CodeAnalysis;
 
-namespace evrilix.ListLabel21.Web.WebDesigner.Server
+namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 {
     /// <summary>
     /// Class for transporting a row over the web designer server API.

@@ -1,6 +1,8 @@
 using evrilix.Reporting.DataProviders.DataStructure.Interfaces;
 using System.ComponentModel;
 using System.Diagnostics;
+using System;
+using System.Collections.Generic;
 
 namespace evrilix.Reporting.DataProviders.DataStructure;
 

@@ -1,6 +1,9 @@
 using evrilix.Reporting.DataProviders.DataStructure.Interfaces;
 using System.ComponentModel;
 using System.Diagnostics;
+using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace evrilix.Reporting.DataProviders.DataStructure;
 

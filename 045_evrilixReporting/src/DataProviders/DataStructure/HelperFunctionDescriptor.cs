@@ -1,5 +1,7 @@
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Collections.Generic;
+using System;
 
 namespace evrilix.Reporting.DataProviders.DataStructure;
 

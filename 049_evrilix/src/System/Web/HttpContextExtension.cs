@@ -23,6 +23,9 @@ namespace System.Web
     }
 }
 
+// MemoryCacheHelper, VirtualPathUtility, HttpResponseException and WebPushStreamResult repeat the
+// public classes of evrilix.Reporting.Web (052), where they are built; this assembly uses none of them.
+#if EVRILIX_REPORTING_WEB_REPEATS
 namespace Microsoft.Extensions.Caching.Memory
 {
     public sealed class MemoryCacheHelper
@@ -159,6 +162,7 @@ namespace evrilix.Reporting.Web
 
     }
 }
+#endif
 
 namespace evrilix.Reporting.Web
 {

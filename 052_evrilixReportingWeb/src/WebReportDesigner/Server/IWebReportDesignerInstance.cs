@@ -2,6 +2,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using evrilix.Reporting.DataProviders;
 using evrilix.Reporting.DataProviders.DataStructure;
+using DataStructureTree = evrilix.Reporting.DataProviders.DataStructure.DataStructureTree;
 using evrilix.Reporting.Dom;
 using evrilix.Reporting.Repository;
 

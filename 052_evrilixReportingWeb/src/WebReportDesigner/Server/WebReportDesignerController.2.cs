@@ -7,7 +7,6 @@ using evrilix.Reporting.Repository;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services.Interfaces;
 using evrilix.Reporting.Web.WindowsClientWebDesigner.Server;
-using evrilix.Reporting.Web.WebReportDesigner.Server.Setup;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,6 +20,7 @@ using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Primitives;
 using Newtonsoft.Json;
 using evrilix.Reporting.Web.WebReportViewer.JsonModels;
+using Instance = evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels.Instance;
 
 namespace evrilix.Reporting.Web.WebReportDesigner.Server
 {

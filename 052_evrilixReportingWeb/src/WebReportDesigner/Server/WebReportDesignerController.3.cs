@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Linq;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
-using evrilix.Reporting.Templates;
 using evrilix.Reporting.Web.Helper;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Enums;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Helper;
@@ -16,10 +15,7 @@ using evrilix.Reporting.Web.WebReportDesigner.Server.Services.Interfaces;
 using evrilix.Reporting.Web.WebReportViewer;
 using evrilix.Reporting.Web.WindowsClientWebDesigner.Server;
 using evrilix.Reporting.DataProviders.DataStructure;
-using evrilix.Reporting.Designer;
 using evrilix.Reporting.Dom;
-using evrilix.Reporting.Web.WebReportDesigner.Server.Security;
-using evrilix.Reporting.Web.WebReportViewer.Security;
 using Microsoft.AspNetCore.Authorization;
 
 namespace evrilix.Reporting.Web.WebReportDesigner.Server;

@@ -9,13 +9,9 @@ using evrilix.Reporting.Web.Helper;
 using evrilix.Reporting.Web.WebReportDesigner.Server;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Enums;
 using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels;
-using evrilix.Reporting.Web.WebReportDesigner.Server.Resources.WebDesigner;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services.Interfaces;
-using evrilix.Reporting.Web.WebReportDesigner.Server.Services.Models;
 using evrilix.Reporting.Web.WebReportViewer;
 using evrilix.Reporting.Web.WindowsClientWebDesigner.Server;
-using evrilix.Reporting.Web.WindowsClientWebReportViewer.Server;
-using evrilix.Reporting.Web.WindowsClientWebReportViewer.Server.Services.Models;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 

@@ -1,5 +1,3 @@
-using evrilix.Reporting.Web.ViewModel;
-using evrilix.Reporting.Web.WebReportDesigner.Server.IO;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services.Interfaces;
 using evrilix.Reporting.Web.WindowsClientWebDesigner.Server;
 using System.Collections.Generic;
@@ -7,16 +5,12 @@ using System.ComponentModel;
 using Microsoft.AspNetCore.Mvc;
 using evrilix.Reporting.Web.WebReportViewer;
 using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels;
-using WebGL.WebGlDesigner.JsonModels;
 using Microsoft.AspNetCore.Mvc.Filters;
 using Microsoft.Extensions.Caching.Memory;
-using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels.DataMemberPickerModels;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services;
-using evrilix.Reporting.Web.ViewModel.Responses.WebReportDesigner;
-using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels.PaperModels;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Enums;
 using evrilix.Reporting.Dom;
-using evrilix.ListLabel32;
+using evrilix.Reporting;
 using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels.DataStructureModels;
 using System.Collections.Concurrent;
 

@@ -1,4 +1,4 @@
-using evrilix.ListLabel32;
+using evrilix.Reporting;
 using evrilix.Reporting.Dom;
 using evrilix.Reporting.Web.Helper;
 using evrilix.Reporting.Web.WebReportDesigner.Server;
@@ -6,7 +6,6 @@ using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services.Interfaces;
 using evrilix.Reporting.Web.WebReportViewer;
-using evrilix.Reporting.Web.WebReportViewer.Models;
 using evrilix.Reporting.Web.WindowsClientWebDesigner.Server;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;

@@ -1,5 +1,3 @@
-using evrilix.Reporting.DataProviders.Annotations;
-using evrilix.Reporting.DataProviders.DataSourceWizard;
 using System.Collections.Generic;
 using evrilix.Reporting.Repository;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Enums;

@@ -224,7 +224,7 @@ namespace evrilix.Reporting.DataProviders
         {
             // The LCID option picks the language for folder display names.
             var language = _parent.Core.LlGetOption(LlOption.LCID);
-            var lcid = language.ToInt32();
+            var lcid = (int)language;
 
             var result = new List<DataStructureTreeFolder>();
 

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace Irony.Parsing.Fakes {
   [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Irony.Parsing.Scanner))]
   [System.Diagnostics.DebuggerNonUserCode]

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace Irony.Parsing.Fakes
 {
     /// <summary>Shim type for <see cref="T:Irony.Parsing.Grammar" />.</summary>

@@ -1,5 +1,4 @@
 namespace Irony.Parsing.Fakes {
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes;
     using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace Irony.Parsing.Fakes
 {
     /// <summary>Stub type of Irony.Parsing.Parser </summary>

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using System;

@@ -20,7 +20,7 @@ namespace evrilix.Reporting.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<object, int> GetNameObjectOut;
 
         /// <summary>Sets the stub of IInternalFunctionInfo.GetParameterDescription(Int32 parameter, out Int32 parameterType, out Object description, out Object values)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Out1Out2Out3Func5<int, int, object, object, int> GetParameterDescriptionInt32Int32OutObjectOutObjectOut;
+        public Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Out1Out2Out3Func5<int, int, object, object, int> GetParameterDescriptionInt32Int32OutObjectOutObjectOut;
 
         /// <summary>Sets the stub of IInternalFunctionInfo.GetParameterRestrictions(out Int32 minimum, out Int32 maximum)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutFunc<int, int, int> GetParameterRestrictionsInt32OutInt32Out;
@@ -128,8 +128,8 @@ namespace evrilix.Reporting.Fakes
             // default behavior throws.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter(typeof(global::evrilix.Reporting.IInternalFunctionInfo), new global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Out1Out2Out3Func5<int, int, object, object, int>(((global::evrilix.Reporting.IInternalFunctionInfo)this).GetParameterDescription), new object[] { parameter, null, null, null });
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Out1Out2Out3Func5<int, int, object, object, int> func = this.GetParameterDescriptionInt32Int32OutObjectOutObjectOut;
+                observer.Enter(typeof(global::evrilix.Reporting.IInternalFunctionInfo), new global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Out1Out2Out3Func5<int, int, object, object, int>(((global::evrilix.Reporting.IInternalFunctionInfo)this).GetParameterDescription), new object[] { parameter, null, null, null });
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Out1Out2Out3Func5<int, int, object, object, int> func = this.GetParameterDescriptionInt32Int32OutObjectOutObjectOut;
             // The delegate receives the parameter index unchanged and is responsible for all three
             // out values.
             if (func != null)

@@ -1,5 +1,6 @@
 namespace evrilix.Reporting.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using System;
     using System.Windows.Forms;
     using System.ComponentModel;

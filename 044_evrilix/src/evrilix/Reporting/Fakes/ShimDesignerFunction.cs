@@ -982,7 +982,7 @@ namespace evrilix.Reporting.Fakes
             }
 
             /// <summary>Sets the shimmed instance method 'combit.Reporting.DesignerExtensions.IDesignerFunction.CheckSyntax'.</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Out2Out3Ref4Func11<DesignerFunction, string, int, int, int, int, object, object, object, object, int> combitReportingDesignerExtensionsIDesignerFunctionCheckSyntaxStringRefInt32OutInt32OutInt32RefInt32ObjectObjectObjectObject
+            public static Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Out2Out3Ref4Func11<DesignerFunction, string, int, int, int, int, object, object, object, object, int> combitReportingDesignerExtensionsIDesignerFunctionCheckSyntaxStringRefInt32OutInt32OutInt32RefInt32ObjectObjectObjectObject
             {
                 [ShimMethod("combit.Reporting.DesignerExtensions.IDesignerFunction.CheckSyntax", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
@@ -997,7 +997,7 @@ namespace evrilix.Reporting.Fakes
             }
 
             /// <summary>Sets the shimmed instance method 'combit.Reporting.DesignerExtensions.IDesignerFunction.Execute'.</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Out1Out2Out3Ref4Func11<DesignerFunction, object, int, int, int, int, object, object, object, object, int> combitReportingDesignerExtensionsIDesignerFunctionExecuteObjectOutInt32OutInt32OutInt32RefInt32ObjectObjectObjectObject
+            public static Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Out1Out2Out3Ref4Func11<DesignerFunction, object, int, int, int, int, object, object, object, object, int> combitReportingDesignerExtensionsIDesignerFunctionExecuteObjectOutInt32OutInt32OutInt32RefInt32ObjectObjectObjectObject
             {
                 [ShimMethod("combit.Reporting.DesignerExtensions.IDesignerFunction.Execute", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
@@ -1074,7 +1074,7 @@ namespace evrilix.Reporting.Fakes
             }
 
             /// <summary>Sets the shimmed instance method 'combit.Reporting.DesignerExtensions.IDesignerFunction.GetParaTypes'.</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Out1Out2Out3Out4Out5Func7<DesignerFunction, int, int, int, int, int, int> combitReportingDesignerExtensionsIDesignerFunctionGetParaTypesInt32OutInt32OutInt32OutInt32OutInt32Out
+            public static Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Out1Out2Out3Out4Out5Func7<DesignerFunction, int, int, int, int, int, int> combitReportingDesignerExtensionsIDesignerFunctionGetParaTypesInt32OutInt32OutInt32OutInt32OutInt32Out
             {
                 [ShimMethod("combit.Reporting.DesignerExtensions.IDesignerFunction.GetParaTypes", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set

@@ -2812,7 +2812,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>
             /// Ermittelt oder legt den <see cref="Show(nint, ref RECT, nint, nint, int, int, bool)"/>-Delegaten fest, der auf alle Instanzen angewendet wird, um Methodenaufrufe an <see cref="IDesignerObject.Show(nint, ref RECT, nint, nint, int, int, bool)"/> zu ersetzen.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref2Func9<global::evrilix.Reporting.DesignerObject, global::System.IntPtr, global::evrilix.Reporting.RECT, global::System.IntPtr, global::System.IntPtr, int, int, bool, int> combitReportingDesignerExtensionsIDesignerObjectShowIntPtrRECTRefIntPtrIntPtrInt32Int32Boolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref2Func9<global::evrilix.Reporting.DesignerObject, global::System.IntPtr, global::evrilix.Reporting.RECT, global::System.IntPtr, global::System.IntPtr, int, int, bool, int> combitReportingDesignerExtensionsIDesignerObjectShowIntPtrRECTRefIntPtrIntPtrInt32Int32Boolean
             {
                 // The delegate type for Show comes from the assembly's own delegate set, because
                 // no FakesDelegates type takes this many parameters together with a ref argument.

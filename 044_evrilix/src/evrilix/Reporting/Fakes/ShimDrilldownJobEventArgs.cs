@@ -7,7 +7,6 @@ namespace evrilix.Reporting.Fakes
     using System.Windows.Forms.PropertyGridInternal;
     using global::Microsoft.QualityTools.Testing.Fakes;
     using global::Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using global::Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using global::Microsoft.QualityTools.Testing.Fakes.Shims;
     
     

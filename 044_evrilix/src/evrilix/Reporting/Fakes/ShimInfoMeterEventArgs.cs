@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 using evrilix.Reporting;
 using evrilix.Reporting.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;

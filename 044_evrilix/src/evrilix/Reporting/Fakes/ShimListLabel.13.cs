@@ -4,7 +4,6 @@ namespace evrilix.Reporting.Fakes {
     /// <summary>Shim-Klasse für "evrilix.Reporting.ListLabel"</summary>
     [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(ListLabel))]
     [System.Diagnostics.DebuggerDisplayAttribute("Shim von \"ListLabel\"")]
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public partial class ShimListLabel : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<ListLabel> {
         
         /// <summary>Stellt das Shimming für Instanzmember bereit.</summary>

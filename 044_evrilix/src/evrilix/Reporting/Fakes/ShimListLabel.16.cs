@@ -9,13 +9,12 @@ using Microsoft.QualityTools.Testing.Fakes.Shims;
 namespace evrilix.Reporting.Fakes
 {
     /// <summary>Shim-Klasse für <see cref="ListLabel" />.</summary>
-    [DebuggerNonUserCode]
     [DebuggerDisplay("Shim von \"ListLabel\"")]
     [ShimClass(typeof(ListLabel))]
-    public class ShimListLabel : ShimBase<ListLabel>
+    public partial class ShimListLabel : ShimBase<ListLabel>
     {
         /// <summary>Die Shim-Klasse für alle Instanzenmethoden auf <see cref="ListLabel" />.</summary>
-        public static class AllInstances
+        public static partial class AllInstances
         {
             /// <summary>Sets the stub of ListLabel.SupportPageBreak()</summary>
             public static FakesDelegates.Func<ListLabel, bool> SupportPageBreakGet

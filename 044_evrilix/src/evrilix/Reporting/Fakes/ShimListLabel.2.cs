@@ -1,5 +1,6 @@
 namespace evrilix.Reporting.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using evrilix.Reporting.DataProviders;
     using evrilix.Reporting.DesignerExtensions;
     using Microsoft.QualityTools.Testing.Fakes.Shims;

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace evrilix.Reporting.Fakes
 {
     public partial class ShimListLabel : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::evrilix.Reporting.ListLabel>

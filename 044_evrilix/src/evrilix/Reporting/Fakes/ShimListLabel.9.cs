@@ -1,6 +1,7 @@
 namespace evrilix.Reporting.Fakes {
     using evrilix.Reporting;
     using evrilix.Reporting.DesignerExtensions;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;

@@ -14,7 +14,6 @@ namespace evrilix.Reporting.Fakes
     /// Shim type for <see cref="ListLabel" />
     /// </summary>
     [ShimClass(typeof(ListLabel))]
-    [DebuggerNonUserCode]
     [DebuggerDisplay("Shim von \"ListLabel\"")]
     public partial class ShimListLabel : ShimBase<ListLabel>
     {

@@ -2,6 +2,7 @@
 
 namespace evrilix.Reporting.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using System;
     using System.Runtime.CompilerServices;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
@@ -11,7 +12,7 @@ namespace evrilix.Reporting.Fakes
     [global::System.Diagnostics.DebuggerDisplay("Shim von \"LlCore\"")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [ShimClass(typeof(global::evrilix.Reporting.LlCore))]
-    public class ShimLlCore : ShimBase<global::evrilix.Reporting.LlCore>
+    public partial class ShimLlCore : ShimBase<global::evrilix.Reporting.LlCore>
     {
         
         /// <summary>Sets stubs and actions for the methods of the shimmed class or struct.</summary>

@@ -1,5 +1,6 @@
 namespace evrilix.Reporting.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.IO;
@@ -11,7 +12,6 @@ namespace evrilix.Reporting.Fakes
     /// </summary>
     [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::evrilix.Reporting.LlCore))]
     [System.Diagnostics.DebuggerDisplay("Shim von \"LlCore\"")]
-    [System.Diagnostics.DebuggerNonUserCode]
     public partial class ShimLlCore : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<LlCore>
     {
         /// <summary>

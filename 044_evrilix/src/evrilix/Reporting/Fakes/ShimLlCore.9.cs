@@ -5,11 +5,11 @@ namespace evrilix.Reporting.Fakes
 {
     /// <summary>Stellt Shims für Typ evrilix.Reporting.LlCore dar.</summary>
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClass(typeof(global::evrilix.Reporting.LlCore))]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.DebuggerDisplay("Shim von \"" + "LlCore" + "\"")]
-    public class ShimLlCore : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::evrilix.Reporting.LlCore>
+    [global::System.Diagnostics.DebuggerDisplay("Shim von \"" + "LlCore" + "\"")]
+    public partial class ShimLlCore : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::evrilix.Reporting.LlCore>
     {
         /// <summary>Stellt Definitionen der Shims für alle Instanzen dar.</summary>
-        public static class AllInstances
+        public static partial class AllInstances
         {
             #region Public methods
 

@@ -8,7 +8,6 @@ namespace evrilix.Reporting.Fakes
 {
 	[ShimClass(typeof(LlCore))]
 	[DebuggerDisplay("Shim von \"LlCore\"")]
-	[DebuggerNonUserCode]
 	public partial class ShimLlCore : ShimBase<LlCore>
 	{
 		/// <summary>

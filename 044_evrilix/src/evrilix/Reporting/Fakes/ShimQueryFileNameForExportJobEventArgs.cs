@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace evrilix.Reporting.Fakes
 {
     #pragma warning disable 1591

@@ -1,5 +1,6 @@
 namespace evrilix.Reporting.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using global::System;
     using global::System.Windows.Forms;
     using global::System.Collections.Generic;
@@ -10,7 +11,7 @@ namespace evrilix.Reporting.Fakes
     /// <summary>Der Shim für <see cref="global::evrilix.Reporting.ReportParameterWithData" /> stellt gefälschte Implementierung bereit, die es zulässt, viele weitere Szenarios zu testen.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Shim von \"ReportParameterWithData\"")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttributeAttribute(typeof(global::evrilix.Reporting.ReportParameterWithData))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::evrilix.Reporting.ReportParameterWithData))]
     public class ShimReportParameterWithData : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::evrilix.Reporting.ReportParameterWithData>
     {
         /// <summary>Ruft eine Shim-Platzhalter-Instanz ab, die alle Aufrufe an den aktuellen Typ in Testsitzungen, die ohne die Fakes-Laufzeit ausgeführt werden, an Proxyaufrufe delegiert.</summary>
@@ -61,7 +62,7 @@ namespace evrilix.Reporting.Fakes
             // The method name in this attribute must match the string passed below. Both identify
             // the compiled accessor get_Choices, so renaming one without the other breaks the
             // link.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_Choices", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Choices", 20)]
             set
             {
                 // Uncurrify turns the test's parameterless Func into one that takes the
@@ -78,7 +79,7 @@ namespace evrilix.Reporting.Fakes
         {
             // The name and number here follow the pattern of every other setter in this class.
             // Keep both in step with the string and call used below.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_Choices", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Choices", 36)]
             set
             {
                 // Setters go through SetShimNonPublicInstance, while the matching getter goes
@@ -95,7 +96,7 @@ namespace evrilix.Reporting.Fakes
         {
             // The name ".ctor" refers to the instance constructor. The number matches the getters
             // and the public registration call below.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute(".ctor", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
                 // The constructor replacement passes null as the instance, so it applies to every
@@ -112,7 +113,7 @@ namespace evrilix.Reporting.Fakes
         {
             // get_ControlType returns the enum ReportParameterControlType. The return type passed
             // below must be that same enum type, not an underlying integer type.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_ControlType", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ControlType", 20)]
             set
             {
                 // The Func's result becomes the value of ControlType, but only for the wrapped
@@ -125,7 +126,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>ControlType</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterControlType> ControlTypeSetReportParameterControlType
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_ControlType", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ControlType", 36)]
             set
             {
                 // The setter delegate receives the enum value the code under test assigns. The
@@ -138,7 +139,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>Guid</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> GuidGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_Guid", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Guid", 20)]
             set
             {
                 // Guid here is a string property, not System.Guid. The return type passed below is
@@ -151,7 +152,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>Guid</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> GuidSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_Guid", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Guid", 36)]
             set
             {
                 // This replaces set_Guid on the wrapped instance only. The string parameter in the
@@ -164,7 +165,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>Label</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> LabelGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_Label", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Label", 20)]
             set
             {
                 // Only the wrapped instance sees the replaced Label getter. Other objects keep
@@ -177,7 +178,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>Label</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> LabelSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_Label", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Label", 36)]
             set
             {
                 // The Action receives whatever string the code under test assigns to Label,
@@ -190,7 +191,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>MatchPattern</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> MatchPatternGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_MatchPattern", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MatchPattern", 20)]
             set
             {
                 // The MatchPattern getter is replaced as a plain string; this class applies no
@@ -203,7 +204,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>MatchPattern</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> MatchPatternSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_MatchPattern", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MatchPattern", 36)]
             set
             {
                 // The replacement set_MatchPattern receives the raw string; nothing here checks or
@@ -216,7 +217,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>MayBeEmpty</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> MayBeEmptyGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_MayBeEmpty", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MayBeEmpty", 20)]
             set
             {
                 // MayBeEmpty and MayBeNull are separate bool properties with separate shims.
@@ -229,7 +230,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>MayBeEmpty</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> MayBeEmptySetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_MayBeEmpty", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MayBeEmpty", 36)]
             set
             {
                 // The bool parameter type must be typeof(bool) to match set_MayBeEmpty's
@@ -242,7 +243,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>MayBeNull</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> MayBeNullGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_MayBeNull", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MayBeNull", 20)]
             set
             {
                 // Returns the test's bool for MayBeNull on the wrapped instance only.
@@ -254,7 +255,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>MayBeNull</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> MayBeNullSetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_MayBeNull", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MayBeNull", 36)]
             set
             {
                 // The replacement receives the bool assigned to MayBeNull.
@@ -266,7 +267,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>MultipleChoice</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> MultipleChoiceGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_MultipleChoice", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MultipleChoice", 20)]
             set
             {
                 // Replaces the MultipleChoice getter for the wrapped instance. Selection and
@@ -279,7 +280,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>MultipleChoice</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> MultipleChoiceSetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_MultipleChoice", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MultipleChoice", 36)]
             set
             {
                 // The replacement receives the bool assigned to MultipleChoice.
@@ -291,7 +292,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>Name</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NameGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_Name", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", 20)]
             set
             {
                 // Replaces the Name getter; it is matched by the string "get_Name" and the string
@@ -304,7 +305,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>Name</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> NameSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_Name", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", 36)]
             set
             {
                 // The Action receives the assigned Name.
@@ -316,7 +317,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>NullKey</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NullKeyGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_NullKey", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NullKey", 20)]
             set
             {
                 // NullKey and NullUiValue are distinct string properties with their own accessor
@@ -329,7 +330,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>NullKey</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> NullKeySetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_NullKey", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NullKey", 36)]
             set
             {
                 // The replacement receives the string assigned to NullKey.
@@ -341,7 +342,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>NullUiValue</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NullUiValueGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_NullUiValue", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NullUiValue", 20)]
             set
             {
                 // Replaces the NullUiValue getter on the wrapped instance.
@@ -353,7 +354,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>NullUiValue</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> NullUiValueSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_NullUiValue", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NullUiValue", 36)]
             set
             {
                 // The replacement receives the string assigned to NullUiValue.
@@ -365,7 +366,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>ParentGuid</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ParentGuidGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_ParentGuid", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParentGuid", 20)]
             set
             {
                 // ParentGuid is typed as string here, like Guid, so the return type below is
@@ -378,7 +379,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>ParentGuid</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ParentGuidSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_ParentGuid", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ParentGuid", 36)]
             set
             {
                 // The replacement receives the string assigned to ParentGuid.
@@ -390,7 +391,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>Selection</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<string>> SelectionGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_Selection", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Selection", 20)]
             set
             {
                 // The getter returns a List of strings. The Func's list is handed straight to the
@@ -403,7 +404,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>Selection</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.List<string>> SelectionSetListOfString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_Selection", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Selection", 36)]
             set
             {
                 // The parameter type must be exactly List<string>; another collection type would
@@ -416,7 +417,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>SourceMode</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterSourceMode> SourceModeGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_SourceMode", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SourceMode", 20)]
             set
             {
                 // SourceMode uses the enum ReportParameterSourceMode, which is a different type
@@ -429,7 +430,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>SourceMode</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterSourceMode> SourceModeSetReportParameterSourceMode
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_SourceMode", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SourceMode", 36)]
             set
             {
                 // The replacement receives the enum value assigned to SourceMode.
@@ -441,7 +442,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>SourceType</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterSourceType> SourceTypeGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_SourceType", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SourceType", 20)]
             set
             {
                 // The return type must be ReportParameterSourceType, not the SourceMode enum.
@@ -453,7 +454,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>SourceType</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterSourceType> SourceTypeSetReportParameterSourceType
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_SourceType", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SourceType", 36)]
             set
             {
                 // The replacement receives the enum value assigned to SourceType.
@@ -465,7 +466,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>Tooltip</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TooltipGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_Tooltip", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Tooltip", 20)]
             set
             {
                 // Replaces the Tooltip getter for the wrapped instance.
@@ -477,7 +478,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>Tooltip</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TooltipSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_Tooltip", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Tooltip", 36)]
             set
             {
                 // The replacement receives the string assigned to Tooltip.
@@ -489,7 +490,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>ValidationFailedHint</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ValidationFailedHintGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_ValidationFailedHint", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ValidationFailedHint", 20)]
             set
             {
                 // Replaces the ValidationFailedHint getter; no validation runs in this class.
@@ -501,7 +502,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>ValidationFailedHint</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ValidationFailedHintSetString
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_ValidationFailedHint", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ValidationFailedHint", 36)]
             set
             {
                 // The replacement receives the string assigned to ValidationFailedHint.
@@ -513,7 +514,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>VisibleInControlGroup</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> VisibleInControlGroupGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_VisibleInControlGroup", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_VisibleInControlGroup", 20)]
             set
             {
                 // VisibleInControlGroup and VisibleInPreviewPane are separate bool shims.
@@ -525,7 +526,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>VisibleInControlGroup</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> VisibleInControlGroupSetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_VisibleInControlGroup", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_VisibleInControlGroup", 36)]
             set
             {
                 // The replacement receives the bool assigned to VisibleInControlGroup.
@@ -537,7 +538,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>VisibleInPreviewPane</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> VisibleInPreviewPaneGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_VisibleInPreviewPane", 20)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_VisibleInPreviewPane", 20)]
             set
             {
                 // Replaces the VisibleInPreviewPane getter on the wrapped instance.
@@ -549,7 +550,7 @@ namespace evrilix.Reporting.Fakes
         /// <summary>Ruft die Einstellmethode für den <c>VisibleInPreviewPane</c> Ersatz für die Instanzeigenschaft ab</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> VisibleInPreviewPaneSetBoolean
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_VisibleInPreviewPane", 36)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_VisibleInPreviewPane", 36)]
             set
             {
                 // The replacement receives the bool assigned to VisibleInPreviewPane.
@@ -565,7 +566,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>Choices</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, global::System.Collections.Generic.Dictionary<string, string>> ChoicesGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_Choices", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Choices", 20)]
                 set
                 {
                     // Passing null instead of an instance registers the Func for every
@@ -579,7 +580,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>Choices</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, global::System.Collections.Generic.Dictionary<string, string>> ChoicesSetDictionaryOfStringString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_Choices", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Choices", 36)]
                 set
                 {
                     // With a null instance, every object's set_Choices calls this Action. The
@@ -592,7 +593,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>ControlType</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, global::evrilix.Reporting.ReportParameterControlType> ControlTypeGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_ControlType", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ControlType", 20)]
                 set
                 {
                     // The delegate gets the object as its first argument. That lets one
@@ -605,7 +606,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>ControlType</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, global::evrilix.Reporting.ReportParameterControlType> ControlTypeSetReportParameterControlType
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_ControlType", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ControlType", 36)]
                 set
                 {
                     // The replacement for set_ControlType applies to all objects of the type.
@@ -617,7 +618,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>Guid</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, string> GuidGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_Guid", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Guid", 20)]
                 set
                 {
                     // Replaces get_Guid for every instance; the string return type must match.
@@ -629,7 +630,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>Guid</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, string> GuidSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_Guid", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Guid", 36)]
                 set
                 {
                     // The replacement receives the target object and the assigned string.
@@ -641,7 +642,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>Label</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, string> LabelGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_Label", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Label", 20)]
                 set
                 {
                     // Replaces get_Label for all instances.
@@ -653,7 +654,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>Label</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, string> LabelSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_Label", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Label", 36)]
                 set
                 {
                     // The replacement receives the object and the new Label value.
@@ -665,7 +666,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>MatchPattern</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, string> MatchPatternGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_MatchPattern", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MatchPattern", 20)]
                 set
                 {
                     // Replaces get_MatchPattern type-wide.
@@ -677,7 +678,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>MatchPattern</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, string> MatchPatternSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_MatchPattern", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MatchPattern", 36)]
                 set
                 {
                     // Replaces set_MatchPattern type-wide.
@@ -689,7 +690,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>MayBeEmpty</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, bool> MayBeEmptyGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_MayBeEmpty", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MayBeEmpty", 20)]
                 set
                 {
                     // Replaces get_MayBeEmpty for all instances.
@@ -701,7 +702,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>MayBeEmpty</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, bool> MayBeEmptySetBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_MayBeEmpty", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MayBeEmpty", 36)]
                 set
                 {
                     // Replaces set_MayBeEmpty for all instances.
@@ -713,7 +714,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>MayBeNull</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, bool> MayBeNullGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_MayBeNull", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MayBeNull", 20)]
                 set
                 {
                     // Replaces get_MayBeNull for all instances.
@@ -725,7 +726,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>MayBeNull</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, bool> MayBeNullSetBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_MayBeNull", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MayBeNull", 36)]
                 set
                 {
                     // Replaces set_MayBeNull for all instances.
@@ -737,7 +738,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>MultipleChoice</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, bool> MultipleChoiceGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_MultipleChoice", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MultipleChoice", 20)]
                 set
                 {
                     // Replaces get_MultipleChoice for all instances.
@@ -749,7 +750,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>MultipleChoice</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, bool> MultipleChoiceSetBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_MultipleChoice", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MultipleChoice", 36)]
                 set
                 {
                     // Replaces set_MultipleChoice for all instances.
@@ -761,7 +762,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>Name</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, string> NameGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_Name", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", 20)]
                 set
                 {
                     // Replaces get_Name for all instances.
@@ -773,7 +774,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>Name</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, string> NameSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_Name", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Name", 36)]
                 set
                 {
                     // Replaces set_Name for all instances.
@@ -785,7 +786,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>NullKey</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, string> NullKeyGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_NullKey", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NullKey", 20)]
                 set
                 {
                     // Replaces get_NullKey for all instances.
@@ -797,7 +798,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>NullKey</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, string> NullKeySetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_NullKey", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NullKey", 36)]
                 set
                 {
                     // Replaces set_NullKey for all instances.
@@ -809,7 +810,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>NullUiValue</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, string> NullUiValueGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_NullUiValue", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NullUiValue", 20)]
                 set
                 {
                     // Replaces get_NullUiValue for all instances.
@@ -821,7 +822,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>NullUiValue</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, string> NullUiValueSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_NullUiValue", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NullUiValue", 36)]
                 set
                 {
                     // Replaces set_NullUiValue for all instances.
@@ -833,7 +834,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>ParentGuid</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, string> ParentGuidGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_ParentGuid", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParentGuid", 20)]
                 set
                 {
                     // Replaces get_ParentGuid for all instances.
@@ -845,7 +846,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>ParentGuid</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, string> ParentGuidSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_ParentGuid", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ParentGuid", 36)]
                 set
                 {
                     // Replaces set_ParentGuid for all instances.
@@ -857,7 +858,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>Selection</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, global::System.Collections.Generic.List<string>> SelectionGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_Selection", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Selection", 20)]
                 set
                 {
                     // A list returned here is shared by every caller that reads it, unless the
@@ -870,7 +871,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>Selection</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, global::System.Collections.Generic.List<string>> SelectionSetListOfString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_Selection", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Selection", 36)]
                 set
                 {
                     // The parameter type must stay List<string> to match set_Selection.
@@ -882,7 +883,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>SourceMode</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, global::evrilix.Reporting.ReportParameterSourceMode> SourceModeGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_SourceMode", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SourceMode", 20)]
                 set
                 {
                     // Replaces get_SourceMode for all instances.
@@ -894,7 +895,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>SourceMode</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, global::evrilix.Reporting.ReportParameterSourceMode> SourceModeSetReportParameterSourceMode
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_SourceMode", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SourceMode", 36)]
                 set
                 {
                     // Replaces set_SourceMode for all instances.
@@ -906,7 +907,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>SourceType</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, global::evrilix.Reporting.ReportParameterSourceType> SourceTypeGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_SourceType", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SourceType", 20)]
                 set
                 {
                     // Replaces get_SourceType for all instances.
@@ -918,7 +919,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>SourceType</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, global::evrilix.Reporting.ReportParameterSourceType> SourceTypeSetReportParameterSourceType
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_SourceType", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SourceType", 36)]
                 set
                 {
                     // Replaces set_SourceType for all instances.
@@ -930,7 +931,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>Tooltip</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, string> TooltipGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_Tooltip", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Tooltip", 20)]
                 set
                 {
                     // Replaces get_Tooltip for all instances.
@@ -942,7 +943,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>Tooltip</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, string> TooltipSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_Tooltip", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Tooltip", 36)]
                 set
                 {
                     // Replaces set_Tooltip for all instances.
@@ -954,7 +955,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>ValidationFailedHint</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, string> ValidationFailedHintGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_ValidationFailedHint", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ValidationFailedHint", 20)]
                 set
                 {
                     // Replaces get_ValidationFailedHint for all instances.
@@ -966,7 +967,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>ValidationFailedHint</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, string> ValidationFailedHintSetString
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_ValidationFailedHint", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ValidationFailedHint", 36)]
                 set
                 {
                     // Replaces set_ValidationFailedHint for all instances.
@@ -978,7 +979,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>VisibleInControlGroup</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, bool> VisibleInControlGroupGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_VisibleInControlGroup", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_VisibleInControlGroup", 20)]
                 set
                 {
                     // Replaces get_VisibleInControlGroup for all instances.
@@ -990,7 +991,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>VisibleInControlGroup</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, bool> VisibleInControlGroupSetBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_VisibleInControlGroup", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_VisibleInControlGroup", 36)]
                 set
                 {
                     // Replaces set_VisibleInControlGroup for all instances.
@@ -1002,7 +1003,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>VisibleInPreviewPane</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterWithData, bool> VisibleInPreviewPaneGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("get_VisibleInPreviewPane", 20)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_VisibleInPreviewPane", 20)]
                 set
                 {
                     // Replaces get_VisibleInPreviewPane for all instances.
@@ -1014,7 +1015,7 @@ namespace evrilix.Reporting.Fakes
             /// <summary>Ruft die Einstellmethode für den <c>VisibleInPreviewPane</c> Ersatz für die Shim-Instanzeigenschaft ab</summary>
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterWithData, bool> VisibleInPreviewPaneSetBoolean
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttributeAttribute("set_VisibleInPreviewPane", 36)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_VisibleInPreviewPane", 36)]
                 set
                 {
                     // Replaces set_VisibleInPreviewPane for all instances.

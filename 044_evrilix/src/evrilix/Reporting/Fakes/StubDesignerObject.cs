@@ -21,87 +21,87 @@ namespace evrilix.Reporting.Fakes
         /// <summary>
         /// Sets the stub of DesignerObject.Dispose(Boolean disposing)
         /// </summary>
-        public FD::Action<System.Boolean> DisposeBoolean;
+        public FD.Action<System.Boolean> DisposeBoolean;
         
         /// <summary>
         /// Sets the stub of DesignerObject.get_CanRaiseEvents()
         /// </summary>
-        public FD::Func<System.Boolean> CanRaiseEventsGet;
+        public FD.Func<System.Boolean> CanRaiseEventsGet;
         
         /// <summary>
         /// Sets the stub of Component.GetService(Type service)
         /// </summary>
-        public FD::Func<System.Type, System.Object> GetServiceType;
+        public FD.Func<System.Type, System.Object> GetServiceType;
         
         /// <summary>
         /// Sets the stub of DesignerObject.get_Site()
         /// </summary>
-        public FD::Func<System.ComponentModel.ISite> SiteGet;
+        public FD.Func<System.ComponentModel.ISite> SiteGet;
         
         /// <summary>
         /// Sets the stub of DesignerObject.set_Site(ISite value)
         /// </summary>
-        public FD::Action<System.ComponentModel.ISite> SiteSetISite;
+        public FD.Action<System.ComponentModel.ISite> SiteSetISite;
         
         /// <summary>
         /// Sets the stub of Component.ToString()
         /// </summary>
-        public FD::Func<System.String> ToString01;
+        public FD.Func<System.String> ToString01;
         
         /// <summary>
         /// Sets the stub of DesignerObject.OnCreateDesignerObject(CreateDesignerObjectEventArgs e)
         /// </summary>
-        public FD::Action<evrilix.Reporting.CreateDesignerObjectEventArgs> OnCreateDesignerObjectCreateDesignerObjectEventArgs;
+        public FD.Action<evrilix.Reporting.CreateDesignerObjectEventArgs> OnCreateDesignerObjectCreateDesignerObjectEventArgs;
         
         /// <summary>
         /// Sets the stub of DesignerObject.OnDrawDesignerObject(DrawDesignerObjectEventArgs e)
         /// </summary>
-        public FD::Action<evrilix.Reporting.DrawDesignerObjectEventArgs> OnDrawDesignerObjectDrawDesignerObjectEventArgs;
+        public FD.Action<evrilix.Reporting.DrawDesignerObjectEventArgs> OnDrawDesignerObjectDrawDesignerObjectEventArgs;
         
         /// <summary>
         /// Sets the stub of DesignerObject.OnEditDesignerObject(EditDesignerObjectEventArgs e)
         /// </summary>
-        public FD::Action<evrilix.Reporting.EditDesignerObjectEventArgs> OnEditDesignerObjectEditDesignerObjectEventArgs;
+        public FD.Action<evrilix.Reporting.EditDesignerObjectEventArgs> OnEditDesignerObjectEditDesignerObjectEventArgs;
         
         /// <summary>
         /// Sets the stub of DesignerObject.OnGetFieldHeightInformation(GetFieldHeightInformationEventArgs e)
         /// </summary>
-        public FD::Action<evrilix.Reporting.GetFieldHeightInformationEventArgs> OnGetFieldHeightInformationGetFieldHeightInformationEventArgs;
+        public FD.Action<evrilix.Reporting.GetFieldHeightInformationEventArgs> OnGetFieldHeightInformationGetFieldHeightInformationEventArgs;
         
         /// <summary>
         /// Sets the stub of DesignerObject.OnGetIcon()
         /// </summary>
-        public FD::Action OnGetIcon01;
+        public FD.Action OnGetIcon01;
         
         /// <summary>
         /// Sets the stub of DesignerObject.OnInitializationFinished()
         /// </summary>
-        public FD::Action OnInitializationFinished01;
+        public FD.Action OnInitializationFinished01;
         
         /// <summary>
         /// Sets the stub of DesignerObject.OnObjectPropertiesLoaded()
         /// </summary>
-        public FD::Action OnObjectPropertiesLoaded01;
+        public FD.Action OnObjectPropertiesLoaded01;
         
         /// <summary>
         /// Sets the stub of DesignerObject.OnPostCloneDesignerObject(PostCloneDesignerObjectEventArgs e)
         /// </summary>
-        public FD::Action<evrilix.Reporting.PostCloneDesignerObjectEventArgs> OnPostCloneDesignerObjectPostCloneDesignerObjectEventArgs;
+        public FD.Action<evrilix.Reporting.PostCloneDesignerObjectEventArgs> OnPostCloneDesignerObjectPostCloneDesignerObjectEventArgs;
         
         /// <summary>
         /// Sets the stub of DesignerObject.OnPrintStartDesignerObject(EventArgs e)
         /// </summary>
-        public FD::Action<System.EventArgs> OnPrintStartDesignerObjectEventArgs;
+        public FD.Action<System.EventArgs> OnPrintStartDesignerObjectEventArgs;
         
         /// <summary>
         /// Sets the stub of DesignerObject.OnResetPrintState(EventArgs e)
         /// </summary>
-        public FD::Action<System.EventArgs> OnResetPrintStateEventArgs;
+        public FD.Action<System.EventArgs> OnResetPrintStateEventArgs;
         
         /// <summary>
         /// Sets the stub of DesignerObject.OnSetOptionString(SetOptionStringEventArgs e)
         /// </summary>
-        public FD::Action<evrilix.Reporting.SetOptionStringEventArgs> OnSetOptionStringSetOptionStringEventArgs;
+        public FD.Action<evrilix.Reporting.SetOptionStringEventArgs> OnSetOptionStringSetOptionStringEventArgs;
         #endregion
         
         #region Fields
@@ -168,7 +168,7 @@ namespace evrilix.Reporting.Fakes
                 // The handler passed to the observer is bound to this override, so invoking it
                 // re-enters the stub and goes through the delegate and fallback again. It does not
                 // reach the base method directly.
-                var handler = new FD::Action<System.Boolean>(this.Dispose);
+                var handler = new FD.Action<System.Boolean>(this.Dispose);
                 observer.Enter(typeof(DesignerObject), handler, disposing);
             }
             // When DisposeBoolean is set, base.Dispose is not called, so base cleanup is skipped
@@ -229,7 +229,7 @@ namespace evrilix.Reporting.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if(observer != null)
             {
-                var handler = new FD::Func<System.Type, System.Object>(this.GetService);
+                var handler = new FD.Func<System.Type, System.Object>(this.GetService);
                 // Component is reported as the declaring type because GetService is declared on
                 // Component rather than DesignerObject.
                 observer.Enter(typeof(Component), handler, service);
@@ -256,7 +256,7 @@ namespace evrilix.Reporting.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if(observer != null)
             {
-                var handler = new FD::Action<evrilix.Reporting.CreateDesignerObjectEventArgs>(this.OnCreateDesignerObject);
+                var handler = new FD.Action<evrilix.Reporting.CreateDesignerObjectEventArgs>(this.OnCreateDesignerObject);
                 observer.Enter(typeof(DesignerObject), handler, e);
             }
             if(this.OnCreateDesignerObjectCreateDesignerObjectEventArgs != null)
@@ -283,7 +283,7 @@ namespace evrilix.Reporting.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if(observer != null)
             {
-                var handler = new FD::Action<evrilix.Reporting.DrawDesignerObjectEventArgs>(this.OnDrawDesignerObject);
+                var handler = new FD.Action<evrilix.Reporting.DrawDesignerObjectEventArgs>(this.OnDrawDesignerObject);
                 observer.Enter(typeof(DesignerObject), handler, e);
             }
             if(this.OnDrawDesignerObjectDrawDesignerObjectEventArgs != null)
@@ -310,7 +310,7 @@ namespace evrilix.Reporting.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if(observer != null)
             {
-                var handler = new FD::Action<evrilix.Reporting.EditDesignerObjectEventArgs>(this.OnEditDesignerObject);
+                var handler = new FD.Action<evrilix.Reporting.EditDesignerObjectEventArgs>(this.OnEditDesignerObject);
                 observer.Enter(typeof(DesignerObject), handler, e);
             }
             if(this.OnEditDesignerObjectEditDesignerObjectEventArgs != null)
@@ -335,7 +335,7 @@ namespace evrilix.Reporting.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if(observer != null)
             {
-                var handler = new FD::Action<evrilix.Reporting.GetFieldHeightInformationEventArgs>(this.OnGetFieldHeightInformation);
+                var handler = new FD.Action<evrilix.Reporting.GetFieldHeightInformationEventArgs>(this.OnGetFieldHeightInformation);
                 observer.Enter(typeof(DesignerObject), handler, e);
             }
             if(this.OnGetFieldHeightInformationGetFieldHeightInformationEventArgs != null)
@@ -361,7 +361,7 @@ namespace evrilix.Reporting.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if(observer != null)
             {
-                var handler = new FD::Action(this.OnGetIcon);
+                var handler = new FD.Action(this.OnGetIcon);
                 observer.Enter(typeof(DesignerObject), handler);
             }
             if(this.OnGetIcon01 != null)
@@ -387,7 +387,7 @@ namespace evrilix.Reporting.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if(observer != null)
             {
-                var handler = new FD::Action(this.OnInitializationFinished);
+                var handler = new FD.Action(this.OnInitializationFinished);
                 observer.Enter(typeof(DesignerObject), handler);
             }
             if(this.OnInitializationFinished01 != null)
@@ -411,7 +411,7 @@ namespace evrilix.Reporting.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if(observer != null)
             {
-                var handler = new FD::Action(this.OnObjectPropertiesLoaded);
+                var handler = new FD.Action(this.OnObjectPropertiesLoaded);
                 observer.Enter(typeof(DesignerObject), handler);
             }
             if(this.OnObjectPropertiesLoaded01 != null)
@@ -436,7 +436,7 @@ namespace evrilix.Reporting.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if(observer != null)
             {
-                var handler = new FD::Action<evrilix.Reporting.PostCloneDesignerObjectEventArgs>(this.OnPostCloneDesignerObject);
+                var handler = new FD.Action<evrilix.Reporting.PostCloneDesignerObjectEventArgs>(this.OnPostCloneDesignerObject);
                 observer.Enter(typeof(DesignerObject), handler, e);
             }
             if(this.OnPostCloneDesignerObjectPostCloneDesignerObjectEventArgs != null)
@@ -461,7 +461,7 @@ namespace evrilix.Reporting.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if(observer != null)
             {
-                var handler = new FD::Action<System.EventArgs>(this.OnPrintStartDesignerObject);
+                var handler = new FD.Action<System.EventArgs>(this.OnPrintStartDesignerObject);
                 observer.Enter(typeof(DesignerObject), handler, e);
             }
             if(this.OnPrintStartDesignerObjectEventArgs != null)
@@ -488,7 +488,7 @@ namespace evrilix.Reporting.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if(observer != null)
             {
-                var handler = new FD::Action<System.EventArgs>(this.OnResetPrintState);
+                var handler = new FD.Action<System.EventArgs>(this.OnResetPrintState);
                 observer.Enter(typeof(DesignerObject), handler, e);
             }
             if(this.OnResetPrintStateEventArgs != null)
@@ -515,7 +515,7 @@ namespace evrilix.Reporting.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if(observer != null)
             {
-                var handler = new FD::Action<evrilix.Reporting.SetOptionStringEventArgs>(this.OnSetOptionString);
+                var handler = new FD.Action<evrilix.Reporting.SetOptionStringEventArgs>(this.OnSetOptionString);
                 observer.Enter(typeof(DesignerObject), handler, e);
             }
             if(this.OnSetOptionStringSetOptionStringEventArgs != null)
@@ -541,7 +541,7 @@ namespace evrilix.Reporting.Fakes
             var observer = ((IStubObservable) this).InstanceObserver;
             if(observer != null)
             {
-                var handler = new FD::Func<System.String>(this.ToString);
+                var handler = new FD.Func<System.String>(this.ToString);
                 observer.Enter(typeof(Component), handler);
             }
             if(this.ToString01 != null)

@@ -7,7 +7,6 @@ namespace evrilix.Reporting.Fakes
     using System.Windows.Forms;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     
     
     /// <summary>Stub type of combit.Reporting.EditUserObjectEventArgs</summary>

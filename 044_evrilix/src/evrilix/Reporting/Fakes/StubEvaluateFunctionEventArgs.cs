@@ -6,7 +6,6 @@ namespace evrilix.Reporting.Fakes
     using System.Runtime.CompilerServices;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     
     
     /// <summary>Stub type of combit.Reporting.EvaluateFunctionEventArgs</summary>

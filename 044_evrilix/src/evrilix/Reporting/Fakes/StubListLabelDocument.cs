@@ -1,6 +1,5 @@
 namespace evrilix.Reporting.Fakes
 {
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;
     using System.ComponentModel;

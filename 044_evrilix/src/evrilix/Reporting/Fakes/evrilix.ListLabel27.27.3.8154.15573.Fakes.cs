@@ -2,7 +2,6 @@ namespace evrilix.Reporting.Fakes {
     using evrilix.Reporting;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using System;
     using System.Collections.Generic;
     using System.Drawing.Printing;

@@ -2,10 +2,11 @@ using System;
 using System.Diagnostics;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
+using evrilix.Reporting.DataProviders;
 
 namespace evrilix.Reporting.Fakes
 {
-    /// <summary>Shim für evrilix.Reporting.CacheDictionary`2.</summary>
+    /// <summary>Shim für evrilix.Reporting.DataProviders.CacheDictionary`2.</summary>
     [DebuggerDisplay("Shim von \"CacheDictionary`2\"")]
     [DebuggerNonUserCode]
     [ShimClass(typeof(CacheDictionary<,>))]

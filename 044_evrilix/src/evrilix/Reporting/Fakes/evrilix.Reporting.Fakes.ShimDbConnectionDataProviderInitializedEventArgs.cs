@@ -1,6 +1,5 @@
 using System;
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
@@ -13,9 +12,9 @@ namespace evrilix.Reporting.Fakes
     /// <summary>
     /// Shim-Typ für "DbConnectionDataProviderInitializedEventArgs".
     /// </summary>
-    [ShimClass(typeof(global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs))]
+    [ShimClass(typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs))]
     [DebuggerNonUserCode, DebuggerDisplay("Shim von \"DbConnectionDataProviderInitializedEventArgs\"")]
-    public class ShimDbConnectionDataProviderInitializedEventArgs : ShimBase<global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs>
+    public class ShimDbConnectionDataProviderInitializedEventArgs : ShimBase<global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs>
     {
         /// <summary>
         /// Initialisiert eine neue Instanz der <see cref="ShimDbConnectionDataProviderInitializedEventArgs"/>-Klasse.
@@ -25,7 +24,7 @@ namespace evrilix.Reporting.Fakes
         /// Initialisiert eine neue Instanz der <see cref="ShimDbConnectionDataProviderInitializedEventArgs"/>-Klasse.
         /// </summary>
         /// <param name="instance">Ein <see cref="global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs"/>-Wert, der die Instanz angibt, die focusiert wird.</param>
-        public ShimDbConnectionDataProviderInitializedEventArgs(global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs instance) : base(instance) { }
+        public ShimDbConnectionDataProviderInitializedEventArgs(global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs instance) : base(instance) { }
 
         /// <summary>
         /// Gibt ein Verhalten an, das die Aktuell-Delegaten aller Fälschungen im System an die aktuellen Anwendungsdelegaten delegiert.
@@ -57,20 +56,20 @@ namespace evrilix.Reporting.Fakes
             set {
                 // Attaches to the type, so all instances follow this behavior wherever no delegate
                 // is set.
-                ShimBehaviors.AttachToType(typeof(global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs), value);
+                ShimBehaviors.AttachToType(typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs), value);
             }
         }
 
         /// <summary>
         /// Gibt den aktuellen Anwendungsdelegaten für den DbConnectionDataProviderInitializedEventArgs(DbCommandSetDataProvider)-konstruktor an, der im Umfang des aktuellen Shim-Objekts gefälscht werden soll.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs, global::evrilix.Reporting.DataProviders.DbCommandSetDataProvider> ConstructorDbCommandSetDataProvider {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs, global::evrilix.Reporting.DataProviders.DbCommandSetDataProvider> ConstructorDbCommandSetDataProvider {
             [ShimMethod(".ctor", 20)]
             set
             {
                 // Replaces the constructor taking a DbCommandSetDataProvider for every instance;
                 // the argument type must match exactly.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs), null, ".ctor", typeof(void), new Type[] { typeof(global::evrilix.Reporting.DataProviders.DbCommandSetDataProvider) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs), null, ".ctor", typeof(void), new Type[] { typeof(global::evrilix.Reporting.DataProviders.DbCommandSetDataProvider) });
             }
         }
         /// <summary>
@@ -82,7 +81,7 @@ namespace evrilix.Reporting.Fakes
             {
                 // Only the wrapped instance returns the delegate's provider; other instances still
                 // use the real getter.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs, global::evrilix.Reporting.DataProviders.DbCommandSetDataProvider>(), typeof(global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs), (object)Instance, "get_InternalDbCommandSetProvider", typeof(global::evrilix.Reporting.DataProviders.DbCommandSetDataProvider), new Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs, global::evrilix.Reporting.DataProviders.DbCommandSetDataProvider>(), typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs), (object)Instance, "get_InternalDbCommandSetProvider", typeof(global::evrilix.Reporting.DataProviders.DbCommandSetDataProvider), new Type[] {});
             }
         }
         /// <summary>
@@ -93,13 +92,13 @@ namespace evrilix.Reporting.Fakes
             /// <summary>
             /// Gibt den aktuellen Anwendungsdelegaten für die InternalDbCommandSetProvider-Eigenschaft an, der im Umfang des aktuellen Shim-Objekts gefälscht werden soll.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs, global::evrilix.Reporting.DataProviders.DbCommandSetDataProvider> InternalDbCommandSetProviderGet {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs, global::evrilix.Reporting.DataProviders.DbCommandSetDataProvider> InternalDbCommandSetProviderGet {
                 [ShimMethod("get_InternalDbCommandSetProvider", 20)]
                 set
                 {
                     // Every instance's getter is redirected, with the receiving object passed to
                     // the delegate.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs), null, "get_InternalDbCommandSetProvider", typeof(global::evrilix.Reporting.DataProviders.DbCommandSetDataProvider), new Type[] { });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs), null, "get_InternalDbCommandSetProvider", typeof(global::evrilix.Reporting.DataProviders.DbCommandSetDataProvider), new Type[] { });
                 }
             }
         }

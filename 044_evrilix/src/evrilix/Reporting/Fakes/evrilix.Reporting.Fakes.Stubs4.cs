@@ -6,11 +6,11 @@ using System.Windows.Forms;
 
 namespace evrilix.Reporting.Fakes
 {
-    /// <summary>Stub type of evrilix.Reporting.CacheDictionary&lt;TKey, TValue&gt;</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::evrilix.Reporting.CacheDictionary<,> ))]
+    /// <summary>Stub type of evrilix.Reporting.DataProviders.CacheDictionary&lt;TKey, TValue&gt;</summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::evrilix.Reporting.DataProviders.CacheDictionary<,> ))]
     [DebuggerDisplay("Stub of CacheDictionary`2")]
     [DebuggerNonUserCodeAttribute]
-    public class StubCacheDictionary<TKey, TValue> : global::evrilix.Reporting.CacheDictionary<TKey, TValue>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::evrilix.Reporting.CacheDictionary<TKey, TValue>>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    public class StubCacheDictionary<TKey, TValue> : global::evrilix.Reporting.DataProviders.CacheDictionary<TKey, TValue>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::evrilix.Reporting.DataProviders.CacheDictionary<TKey, TValue>>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     {
         /// <summary>
         /// The fields start as false and null; until they are assigned, behavior and observer come

@@ -1,4 +1,5 @@
 namespace evrilix.Reporting.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     using evrilix.Reporting;
     using System;
     using System.Design;

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace evrilix.Reporting.Fakes {
     /// <summary>
     /// Shim class for evrilix.ListLabel27.dll!evrilix.Reporting.PreviewPage

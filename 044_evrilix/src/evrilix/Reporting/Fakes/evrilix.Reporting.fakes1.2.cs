@@ -18,7 +18,7 @@ namespace evrilix.Reporting.Fakes
         /// A custom delegate type is needed because the standard Func types cannot declare a by-ref
         /// parameter; the fifth argument is ref so a test can replace the text.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref4Func6<global::evrilix.Reporting.LlObjectType,string,string,global::evrilix.Reporting.TextType,object,int> ProcessTextLlObjectTypeStringStringTextTypeObjectRef;
+        public global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref4Func6<global::evrilix.Reporting.LlObjectType,string,string,global::evrilix.Reporting.TextType,object,int> ProcessTextLlObjectTypeStringStringTextTypeObjectRef;
         
         int global::evrilix.Reporting.IPrePrintTextProcessor.ProcessText(global::evrilix.Reporting.LlObjectType objectType, string llxObjectType, string objectName, global::evrilix.Reporting.TextType textType, ref object text)
         {
@@ -27,7 +27,7 @@ namespace evrilix.Reporting.Fakes
             {
                 // The observer is handed the text value as it was on entry, so changes the test
                 // delegate makes through ref are not reflected in that recorded call.
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref4Func6<global::evrilix.Reporting.LlObjectType, string, string, global::evrilix.Reporting.TextType, object, int> d = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref4Func6<global::evrilix.Reporting.LlObjectType, string, string, global::evrilix.Reporting.TextType, object, int>(((global::evrilix.Reporting.IPrePrintTextProcessor)(this)).ProcessText);
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref4Func6<global::evrilix.Reporting.LlObjectType, string, string, global::evrilix.Reporting.TextType, object, int> d = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref4Func6<global::evrilix.Reporting.LlObjectType, string, string, global::evrilix.Reporting.TextType, object, int>(((global::evrilix.Reporting.IPrePrintTextProcessor)(this)).ProcessText);
                 observer.Enter(typeof(global::evrilix.Reporting.IPrePrintTextProcessor), ((global::System.Delegate)(d)), new object[] {
                         objectType,
                         llxObjectType,
@@ -35,7 +35,7 @@ namespace evrilix.Reporting.Fakes
                         textType,
                         text});
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref4Func6<global::evrilix.Reporting.LlObjectType,string,string,global::evrilix.Reporting.TextType,object,int> c = this.ProcessTextLlObjectTypeStringStringTextTypeObjectRef;
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref4Func6<global::evrilix.Reporting.LlObjectType,string,string,global::evrilix.Reporting.TextType,object,int> c = this.ProcessTextLlObjectTypeStringStringTextTypeObjectRef;
             if ((c != null))
             {
                 // Passing text by ref lets a test delegate overwrite the caller's text; the caller

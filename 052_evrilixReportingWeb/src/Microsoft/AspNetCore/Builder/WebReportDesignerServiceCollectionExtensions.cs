@@ -1,5 +1,4 @@
 using evrilix.Reporting.Web.WebReportDesigner.Server;
-using evrilix.Reporting.Web.WebReportDesigner.Server.Repository;
 using evrilix.Reporting.Web.WindowsClientWebDesigner.Server;
 using evrilix.Reporting.Web.WebReportDesigner;
 

@@ -1,5 +1,4 @@
 using evrilix.Reporting.Web.Helper;
-using evrilix.Reporting.Web.Utilities;
 using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels;
 using System.ComponentModel;
 using System.Drawing;

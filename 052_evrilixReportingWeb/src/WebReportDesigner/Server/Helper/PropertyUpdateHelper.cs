@@ -5,8 +5,6 @@
 namespace evrilix.Reporting.Web.WebReportDesigner.Server.Helper;
 
 using evrilix.Reporting.Dom;
-using evrilix.Reporting.Dom.Charting;
-using evrilix.Reporting.Dom.CompileTimeFormatting.Serialize;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Enums;
 using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels;
 

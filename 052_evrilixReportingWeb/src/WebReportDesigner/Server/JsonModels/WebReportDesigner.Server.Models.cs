@@ -1,4 +1,4 @@
-using evrilix.ListLabel32;
+using evrilix.Reporting;
 using evrilix.Reporting.Web.WebReportViewer.Helpers;
 using evrilix.Reporting.Web.WebReportViewer.JsonModels;
 using System;

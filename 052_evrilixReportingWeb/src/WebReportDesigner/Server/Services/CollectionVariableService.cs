@@ -1,6 +1,5 @@
 using evrilix.Reporting.Dom;
 using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels;
-using evrilix.Reporting.Web.WebReportDesigner.Server.PayloadEntities.JsonPayloadModels;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services.Interfaces;
 using System;
 using System.Collections.Generic;

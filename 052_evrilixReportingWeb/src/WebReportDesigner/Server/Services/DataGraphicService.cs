@@ -1,7 +1,6 @@
 using evrilix.Reporting.Dom;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Enums;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Helper;
-using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels.DataGraphicModels;
 using Microsoft.AspNetCore.Mvc.ModelBinding;
 using System.ComponentModel.DataAnnotations;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services.Interfaces;

@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
 using evrilix.Reporting.Dom;
-using evrilix.Reporting.Dom.IO;
 using evrilix.Reporting.Repository;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Enums;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Helper;

@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 using System.Text;
 
 using evrilix.Reporting.Dom;
-using evrilix.Reporting.Dom.IO;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services.Interfaces;
 
 using Newtonsoft.Json;

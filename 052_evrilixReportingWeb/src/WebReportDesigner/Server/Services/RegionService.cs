@@ -1,5 +1,4 @@
 using evrilix.Reporting.Dom;
-using evrilix.Reporting.Web.Globalize;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Helper;
 using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services.Interfaces;

@@ -1,8 +1,7 @@
-using evrilix.ListLabel32;
+using evrilix.Reporting;
 using evrilix.Reporting.Dom;
 using evrilix.Reporting.Web.Helper;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Enums;
-using evrilix.Reporting.Web.WebReportDesigner.Server.Exceptions;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Helper;
 using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels;
 using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels.DataStructureModels;

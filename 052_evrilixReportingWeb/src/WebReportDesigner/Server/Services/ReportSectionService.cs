@@ -1,9 +1,7 @@
 using evrilix.Reporting.Dom;
-using evrilix.Reporting.Web.ServerAPI.Extensions;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Helper;
 using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services.Interfaces;
-using evrilix.ListLabel32.Preview.PreviewAPI;
 using Newtonsoft.Json;
 using System;
 using System.Linq;

@@ -202,12 +202,12 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
             }
         }
 
-        public (byte[] File, string FileName) ExportFile(ListLabel ll, string repositoryItemId)
+        public (byte[] bytes, string name) ExportFile(ListLabel ll, string repositoryItemId)
         {
             return WebRepositoryHelper.ExportFile(ll, repositoryItemId);
         }
 
-        public (byte[] File, string FileName) ExportFiles(List<(ListLabel llInstance, string repositoryItemId)> exportData)
+        public (byte[] bytes, string name) ExportFiles(List<(ListLabel ll, string repositoryItemId)> exportData)
         {
             return WebRepositoryHelper.ExportFiles(exportData);
         }

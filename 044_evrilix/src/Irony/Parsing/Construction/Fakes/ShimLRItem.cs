@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace Irony.Parsing.Construction.Fakes
 {
     /// <summary>Shim von LRItem</summary>

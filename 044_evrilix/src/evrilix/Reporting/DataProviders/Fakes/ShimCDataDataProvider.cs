@@ -1,5 +1,6 @@
 namespace evrilix.Reporting.DataProviders.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Collections.ObjectModel;

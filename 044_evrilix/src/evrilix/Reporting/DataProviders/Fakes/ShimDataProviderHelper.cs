@@ -108,7 +108,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
         /// <summary>
         /// Ermöglicht Shims für die Methode <see cref="DataProviderHelper.GetParentTableNames(IDataProvider,System.String,System.Collections.Generic.HashSet{System.String}@,System.Boolean)" />.
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref2Action4<global::evrilix.Reporting.DataProviders.IDataProvider, string, System.Collections.Generic.HashSet<string>, bool> GetParentTableNamesIDataProviderStringHashSetOfStringRefBoolean
+        public static global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref2Action4<global::evrilix.Reporting.DataProviders.IDataProvider, string, System.Collections.Generic.HashSet<string>, bool> GetParentTableNamesIDataProviderStringHashSetOfStringRefBoolean
         {
             // This is the only helper with four parameters, so it needs the generated Ref2Action4
             // delegate where the by-ref HashSet is the third argument and the bool stays by value.

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace evrilix.Reporting.DataProviders.Fakes
 {
     /// <summary>Shim für DataStructureTree.</summary>

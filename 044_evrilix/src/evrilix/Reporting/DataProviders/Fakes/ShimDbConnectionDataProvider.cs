@@ -10,7 +10,6 @@ namespace evrilix.Reporting.DataProviders.Fakes
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Wrappers;
     
     
     /// <summary>Shim von <see cref="T:evrilix.Reporting.DataProviders.DbConnectionDataProvider" /> .</summary>
@@ -548,30 +547,30 @@ namespace evrilix.Reporting.DataProviders.Fakes
 
         [ExcludeFromCodeCoverage]
         [DebuggerNonUserCode]
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DbConnectionDataProviderInitializedHandler> InitializationCompletedAddDbConnectionDataProviderInitializedHandler
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedHandler> InitializationCompletedAddDbConnectionDataProviderInitializedHandler
         {
             [DebuggerNonUserCode]
             [ShimMethod("add_InitializationCompleted", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DbConnectionDataProviderInitializedHandler>(value), typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProvider), (object)this.Instance, "add_InitializationCompleted", typeof(void), new System.Type[1]
+                ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedHandler>(value), typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProvider), (object)this.Instance, "add_InitializationCompleted", typeof(void), new System.Type[1]
                 {
-                    typeof(global::evrilix.Reporting.DbConnectionDataProviderInitializedHandler)
+                    typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedHandler)
                 });
             }
         }
 
         [ExcludeFromCodeCoverage]
         [DebuggerNonUserCode]
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DbConnectionDataProviderInitializedHandler> InitializationCompletedRemoveDbConnectionDataProviderInitializedHandler
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedHandler> InitializationCompletedRemoveDbConnectionDataProviderInitializedHandler
         {
             [DebuggerNonUserCode]
             [ShimMethod("remove_InitializationCompleted", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DbConnectionDataProviderInitializedHandler>(value), typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProvider), (object)this.Instance, "remove_InitializationCompleted", typeof(void), new System.Type[1]
+                ShimRuntime.SetShimPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedHandler>(value), typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProvider), (object)this.Instance, "remove_InitializationCompleted", typeof(void), new System.Type[1]
                 {
-                    typeof(global::evrilix.Reporting.DbConnectionDataProviderInitializedHandler)
+                    typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedHandler)
                 });
             }
         }
@@ -666,15 +665,15 @@ namespace evrilix.Reporting.DataProviders.Fakes
 
         [ExcludeFromCodeCoverage]
         [DebuggerNonUserCode]
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs> OnDbConnectionDataProviderInitializedDbConnectionDataProviderInitializedEventArgs
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs> OnDbConnectionDataProviderInitializedDbConnectionDataProviderInitializedEventArgs
         {
             [DebuggerNonUserCode]
             [ShimMethod("OnDbConnectionDataProviderInitialized", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs>(value), typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProvider), (object)this.Instance, "OnDbConnectionDataProviderInitialized", typeof(void), new System.Type[1]
+                ShimRuntime.SetShimNonPublicInstance((System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs>(value), typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProvider), (object)this.Instance, "OnDbConnectionDataProviderInitialized", typeof(void), new System.Type[1]
                 {
-                    typeof(global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs)
+                    typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs)
                 });
             }
         }
@@ -1302,7 +1301,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
             }
 
             [DebuggerNonUserCode]
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DbConnectionDataProviderInitializedHandler> InitializationCompletedAddDbConnectionDataProviderInitializedHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedHandler> InitializationCompletedAddDbConnectionDataProviderInitializedHandler
             {
                 [DebuggerNonUserCode]
                 [ShimMethod("add_InitializationCompleted", 20)]
@@ -1310,13 +1309,13 @@ namespace evrilix.Reporting.DataProviders.Fakes
                 {
                     ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProvider), (object)null, "add_InitializationCompleted", typeof(void), new System.Type[1]
                     {
-                        typeof(global::evrilix.Reporting.DbConnectionDataProviderInitializedHandler)
+                        typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedHandler)
                     });
                 }
             }
 
             [DebuggerNonUserCode]
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DbConnectionDataProviderInitializedHandler> InitializationCompletedRemoveDbConnectionDataProviderInitializedHandler
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedHandler> InitializationCompletedRemoveDbConnectionDataProviderInitializedHandler
             {
                 [DebuggerNonUserCode]
                 [ShimMethod("remove_InitializationCompleted", 20)]
@@ -1324,7 +1323,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
                 {
                     ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProvider), (object)null, "remove_InitializationCompleted", typeof(void), new System.Type[1]
                     {
-                        typeof(global::evrilix.Reporting.DbConnectionDataProviderInitializedHandler)
+                        typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedHandler)
                     });
                 }
             }
@@ -1408,7 +1407,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
             }
 
             [DebuggerNonUserCode]
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs> OnDbConnectionDataProviderInitializedDbConnectionDataProviderInitializedEventArgs
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs> OnDbConnectionDataProviderInitializedDbConnectionDataProviderInitializedEventArgs
             {
                 [DebuggerNonUserCode]
                 [ShimMethod("OnDbConnectionDataProviderInitialized", 36)]
@@ -1416,7 +1415,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
                 {
                     ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProvider), (object)null, "OnDbConnectionDataProviderInitialized", typeof(void), new System.Type[1]
                     {
-                        typeof(global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs)
+                        typeof(global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs)
                     });
                 }
             }

@@ -4,6 +4,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
 {
     using System;
     using System.Diagnostics;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     

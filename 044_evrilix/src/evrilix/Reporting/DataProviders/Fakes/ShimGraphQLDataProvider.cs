@@ -1,4 +1,5 @@
 namespace evrilix.Reporting.DataProviders.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     using evrilix.Reporting;
     using evrilix.Reporting.DataProviders;
     using Microsoft.QualityTools.Testing.Fakes.Shims;

@@ -1,7 +1,6 @@
 namespace evrilix.Reporting.DataProviders.Fakes
 {
     using evrilix.Reporting.DataProviders;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;

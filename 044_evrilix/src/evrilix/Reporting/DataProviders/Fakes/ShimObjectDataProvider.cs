@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace evrilix.Reporting.DataProviders.Fakes {
     /// <summary>Shim for combit.Reporting.DataProviders.ObjectDataProvider.</summary>
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider))]

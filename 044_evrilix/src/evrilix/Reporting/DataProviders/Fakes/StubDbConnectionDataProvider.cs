@@ -284,18 +284,18 @@ namespace evrilix.Reporting.DataProviders.Fakes
         }
         
         /// <summary>Sets the stub of DbConnectionDataProvider.OnDbConnectionDataProviderInitialized(DbConnectionDataProviderInitializedEventArgs e)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs> OnDbConnectionDataProviderInitializedDbConnectionDataProviderInitializedEventArgs;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs> OnDbConnectionDataProviderInitializedDbConnectionDataProviderInitializedEventArgs;
 
         [global::System.Diagnostics.DebuggerHidden]
-        protected override void OnDbConnectionDataProviderInitialized(global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs e)
+        protected override void OnDbConnectionDataProviderInitialized(global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs e)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs> __baseMethod_Callback = OnDbConnectionDataProviderInitialized;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs> __baseMethod_Callback = OnDbConnectionDataProviderInitialized;
                 observer.Enter(typeof (global::evrilix.Reporting.DataProviders.DbConnectionDataProvider), __baseMethod_Callback, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs> d = this.OnDbConnectionDataProviderInitializedDbConnectionDataProviderInitializedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs> d = this.OnDbConnectionDataProviderInitializedDbConnectionDataProviderInitializedEventArgs;
             if ((d != null))
             {
                 d(e);

@@ -1,6 +1,6 @@
 using evrilix.Reporting;
 using evrilix.Reporting.DataProviders;
-using Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates;
+using static Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 
 
@@ -47,19 +47,19 @@ namespace evrilix.Reporting.DataProviders.Fakes
         }
         
         /// <summary>Sets the stub of IAdvancedFiltering.TranslateFilterSyntax(LlExpressionPart part, Object name, Int32 argumentCount, Object[] arguments)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func5<global::evrilix.Reporting.LlExpressionPart, object, int, object[], object> TranslateFilterSyntaxLlExpressionPartObjectRefInt32ObjectArray;
+        public Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func5<global::evrilix.Reporting.LlExpressionPart, object, int, object[], object> TranslateFilterSyntaxLlExpressionPartObjectRefInt32ObjectArray;
 
         object global::evrilix.Reporting.DataProviders.IAdvancedFiltering.TranslateFilterSyntax(global::evrilix.Reporting.LlExpressionPart part, ref object name, int argumentCount, object[] arguments)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func5<global::evrilix.Reporting.LlExpressionPart, object, int, object[], object> __targetAction = ((evrilix.Reporting.DataProviders.IAdvancedFiltering)this).TranslateFilterSyntax;
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func5<global::evrilix.Reporting.LlExpressionPart, object, int, object[], object> __targetAction = ((evrilix.Reporting.DataProviders.IAdvancedFiltering)this).TranslateFilterSyntax;
                 observer.Enter(typeof (global::evrilix.Reporting.DataProviders.IAdvancedFiltering), __targetAction, part, name, argumentCount, arguments);
             }
             // The delegate receives name by reference, so a value it assigns flows back to the
             // caller.
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func5<global::evrilix.Reporting.LlExpressionPart, object, int, object[], object> d = this.TranslateFilterSyntaxLlExpressionPartObjectRefInt32ObjectArray;
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func5<global::evrilix.Reporting.LlExpressionPart, object, int, object[], object> d = this.TranslateFilterSyntaxLlExpressionPartObjectRefInt32ObjectArray;
             if ((d != null))
             {
                 return d(part, ref name, argumentCount, arguments);

@@ -1,6 +1,6 @@
 using evrilix.Reporting;
 using evrilix.Reporting.DataProviders;
-using Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates;
+using static Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 
 
@@ -52,7 +52,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
         }
         
         /// <summary>Sets the stub of IAdvancedFiltering.TranslateFilterSyntax(LlExpressionPart part, Object name, Int32 argumentCount, Object[] arguments)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func5<global::evrilix.Reporting.LlExpressionPart, object, int, object[], object> TranslateFilterSyntaxLlExpressionPartObjectRefInt32ObjectArray;
+        public Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func5<global::evrilix.Reporting.LlExpressionPart, object, int, object[], object> TranslateFilterSyntaxLlExpressionPartObjectRefInt32ObjectArray;
 
         /// <summary>
         /// Delegate names and behaviour keys match those of StubIAdvancedFiltering, so a behaviour
@@ -63,10 +63,10 @@ namespace evrilix.Reporting.DataProviders.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func5<global::evrilix.Reporting.LlExpressionPart, object, int, object[], object> __targetAction = ((evrilix.Reporting.DataProviders.IAdvancedFiltering)this).TranslateFilterSyntax;
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func5<global::evrilix.Reporting.LlExpressionPart, object, int, object[], object> __targetAction = ((evrilix.Reporting.DataProviders.IAdvancedFiltering)this).TranslateFilterSyntax;
                 observer.Enter(typeof (global::evrilix.Reporting.DataProviders.IAdvancedFiltering), __targetAction, part, name, argumentCount, arguments);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func5<global::evrilix.Reporting.LlExpressionPart, object, int, object[], object> d = this.TranslateFilterSyntaxLlExpressionPartObjectRefInt32ObjectArray;
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func5<global::evrilix.Reporting.LlExpressionPart, object, int, object[], object> d = this.TranslateFilterSyntaxLlExpressionPartObjectRefInt32ObjectArray;
             if ((d != null))
             {
                 // A value the delegate writes to name is passed back to the caller through the ref

@@ -16,11 +16,11 @@ namespace evrilix.Reporting.DataProviders.Fakes
         /// <summary>Sets the stub of ILlDataProvider.ApplyAdvancedFilter(String filter, Object&amp; parameters)</summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Naming", "CA2204:Literals should be spelled correctly", MessageId="ApplyAdvancedFilter")]
-        public Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func3<string, object, int> ApplyAdvancedFilterStringObjectRef;
+        public Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func3<string, object, int> ApplyAdvancedFilterStringObjectRef;
         /// <summary>Sets the stub of ILlDataProvider.ApplyFilter(Object&amp; keys, Object&amp; values)</summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Naming", "CA2204:Literals should be spelled correctly", MessageId="ApplyFilter")]
-        public Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref0Ref1Func3<object, object, int> ApplyFilterObjectRefObjectRef;
+        public Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref0Ref1Func3<object, object, int> ApplyFilterObjectRefObjectRef;
         /// <summary>Sets the stub of ILlDataProvider.ApplySortOrder(String sortDescription)</summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Naming", "CA2204:Literals should be spelled correctly")]
@@ -40,7 +40,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
         /// <summary>Sets the stub of ILlDataProvider.GetOption(TableOption option, Object&amp; value)</summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Naming", "CA2204:Literals should be spelled correctly", MessageId="GetOption")]
-        public Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func301<global::evrilix.Reporting.DataProviders.TableOption, object, int> GetOptionTableOptionObjectRef;
+        public Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func301<global::evrilix.Reporting.DataProviders.TableOption, object, int> GetOptionTableOptionObjectRef;
         /// <summary>Sets the stub of ILlDataProvider.GetRowCount(Int32&amp; count)</summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Naming", "CA2204:Literals should be spelled correctly", MessageId="GetRowCount")]
@@ -60,11 +60,11 @@ namespace evrilix.Reporting.DataProviders.Fakes
         /// <summary>Sets the stub of ILlDataProvider.SetOption(TableOption option, Object&amp; value)</summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Naming", "CA2204:Literals should be spelled correctly", MessageId="SetOption")]
-        public Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func3<global::evrilix.Reporting.DataProviders.TableOption, object, int> SetOptionTableOptionObjectRef;
+        public Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func3<global::evrilix.Reporting.DataProviders.TableOption, object, int> SetOptionTableOptionObjectRef;
         /// <summary>Sets the stub of ILlDataProvider.SetUsedIdentifiers(Object&amp; usedIdentifiers)</summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Naming", "CA2204:Literals should be spelled correctly", MessageId="SetUsedIdentifiers")]
-        public Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref0Func2<object, int> SetUsedIdentifiersObjectRef;
+        public Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref0Func2<object, int> SetUsedIdentifiersObjectRef;
         
         /// <summary>Initializes a new instance</summary>
         public StubILlDataProvider()
@@ -81,7 +81,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func3<string, object, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func3<string, object, int>(((global::evrilix.Reporting.DataProviders.ILlDataProvider)(this)).ApplyAdvancedFilter);
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func3<string, object, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func3<string, object, int>(((global::evrilix.Reporting.DataProviders.ILlDataProvider)(this)).ApplyAdvancedFilter);
                 // parameters is passed to the observer by value, so the observer cannot replace
                 // the caller's object.
                 observer.Enter(typeof(global::evrilix.Reporting.DataProviders.ILlDataProvider), callback, filter, parameters);
@@ -108,7 +108,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref0Ref1Func3<object, object, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref0Ref1Func3<object, object, int>(((global::evrilix.Reporting.DataProviders.ILlDataProvider)(this)).ApplyFilter);
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref0Ref1Func3<object, object, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref0Ref1Func3<object, object, int>(((global::evrilix.Reporting.DataProviders.ILlDataProvider)(this)).ApplyFilter);
                 observer.Enter(typeof(global::evrilix.Reporting.DataProviders.ILlDataProvider), callback, keys, values);
             }
             if ((this.ApplyFilterObjectRefObjectRef != null))
@@ -233,7 +233,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func301<global::evrilix.Reporting.DataProviders.TableOption, object, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func301<global::evrilix.Reporting.DataProviders.TableOption, object, int>(((global::evrilix.Reporting.DataProviders.ILlDataProvider)(this)).GetOption);
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func301<global::evrilix.Reporting.DataProviders.TableOption, object, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func301<global::evrilix.Reporting.DataProviders.TableOption, object, int>(((global::evrilix.Reporting.DataProviders.ILlDataProvider)(this)).GetOption);
                 observer.Enter(typeof(global::evrilix.Reporting.DataProviders.ILlDataProvider), callback, option, value);
             }
             if ((this.GetOptionTableOptionObjectRef != null))
@@ -363,7 +363,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func3<global::evrilix.Reporting.DataProviders.TableOption, object, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func3<global::evrilix.Reporting.DataProviders.TableOption, object, int>(((global::evrilix.Reporting.DataProviders.ILlDataProvider)(this)).SetOption);
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func3<global::evrilix.Reporting.DataProviders.TableOption, object, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func3<global::evrilix.Reporting.DataProviders.TableOption, object, int>(((global::evrilix.Reporting.DataProviders.ILlDataProvider)(this)).SetOption);
                 observer.Enter(typeof(global::evrilix.Reporting.DataProviders.ILlDataProvider), callback, option, value);
             }
             if ((this.SetOptionTableOptionObjectRef != null))
@@ -386,7 +386,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref0Func2<object, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref0Func2<object, int>(((global::evrilix.Reporting.DataProviders.ILlDataProvider)(this)).SetUsedIdentifiers);
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref0Func2<object, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref0Func2<object, int>(((global::evrilix.Reporting.DataProviders.ILlDataProvider)(this)).SetUsedIdentifiers);
                 observer.Enter(typeof(global::evrilix.Reporting.DataProviders.ILlDataProvider), callback, usedIdentifiers);
             }
             if ((this.SetUsedIdentifiersObjectRef != null))

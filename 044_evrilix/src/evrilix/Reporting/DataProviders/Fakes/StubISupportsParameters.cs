@@ -3,7 +3,6 @@ namespace evrilix.Reporting.DataProviders.Fakes
     using System;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes;
     using evrilix.Reporting.DataProviders;

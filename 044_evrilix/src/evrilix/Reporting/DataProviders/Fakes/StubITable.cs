@@ -2,7 +2,6 @@ namespace evrilix.Reporting.DataProviders.Fakes
 {
     using System;
     using System.Diagnostics;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes;
     using evrilix.Reporting.DataProviders;

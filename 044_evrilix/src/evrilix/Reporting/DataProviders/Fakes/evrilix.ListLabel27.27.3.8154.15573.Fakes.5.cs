@@ -815,7 +815,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, evrilix.Reporting.DataProviders.AddDbCommandEventArgs> OnAddDbCommandObjectAddDbCommandEventArgs;
         
         /// <summary>Sets the stub of OleDbConnectionDataProvider.OnDbConnectionDataProviderInitialized(DbConnectionDataProviderInitializedEventArgs eventArgs)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<evrilix.Reporting.DbConnectionDataProviderInitializedEventArgs> OnDbConnectionDataProviderInitializedDbConnectionDataProviderInitializedEventArgs;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<evrilix.Reporting.DataProviders.DbConnectionDataProviderInitializedEventArgs> OnDbConnectionDataProviderInitializedDbConnectionDataProviderInitializedEventArgs;
         
         /// <summary>Sets the stub of OleDbConnectionDataProvider.OnExecuteDbCommand(Object sender, ExecuteDbCommandEventArgs eventArgs)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, evrilix.Reporting.DataProviders.ExecuteDbCommandEventArgs> OnExecuteDbCommandObjectExecuteDbCommandEventArgs;

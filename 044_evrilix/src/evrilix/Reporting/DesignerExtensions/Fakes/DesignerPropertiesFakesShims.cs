@@ -1,4 +1,5 @@
 namespace evrilix.Reporting.DesignerExtensions.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     using System;
     using System.Drawing;
     using Microsoft.QualityTools.Testing.Fakes.Shims;

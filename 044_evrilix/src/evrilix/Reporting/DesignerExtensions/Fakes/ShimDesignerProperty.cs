@@ -1,4 +1,5 @@
 namespace evrilix.Reporting.DesignerExtensions.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     using System;
 
     /// <summary>Shim-Typ für <see cref="combit.Reporting.DesignerExtensions.DesignerProperty" />.</summary>

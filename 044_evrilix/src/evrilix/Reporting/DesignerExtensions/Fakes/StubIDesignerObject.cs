@@ -133,7 +133,7 @@ namespace evrilix.Reporting.DesignerExtensions.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> SetParametersObject;
         
         /// <summary>Sets the stub of IDesignerObject.Show(IntPtr hDC, RECT&amp; prcPaint, IntPtr hExportProfJob, IntPtr hExportProfList, Int32 nExportVerbosity, Int32 nDestination, Boolean bSelected)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func8<global::System.IntPtr, global::evrilix.Reporting.RECT, global::System.IntPtr, global::System.IntPtr, int, int, bool, int> ShowIntPtrRECTRefIntPtrIntPtrInt32Int32Boolean;
+        public Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func8<global::System.IntPtr, global::evrilix.Reporting.RECT, global::System.IntPtr, global::System.IntPtr, int, int, bool, int> ShowIntPtrRECTRefIntPtrIntPtrInt32Int32Boolean;
         
         /// <summary>Initializes a new instance</summary>
         public StubIDesignerObject() {
@@ -972,7 +972,7 @@ namespace evrilix.Reporting.DesignerExtensions.Fakes
             // hook runs.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func8<global::System.IntPtr, global::evrilix.Reporting.RECT, global::System.IntPtr, global::System.IntPtr, int, int, bool, int> e133 = new Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func8<global::System.IntPtr, global::evrilix.Reporting.RECT, global::System.IntPtr, global::System.IntPtr, int, int, bool, int>(((global::evrilix.Reporting.DesignerExtensions.IDesignerObject)this).Show);
+                Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func8<global::System.IntPtr, global::evrilix.Reporting.RECT, global::System.IntPtr, global::System.IntPtr, int, int, bool, int> e133 = new Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func8<global::System.IntPtr, global::evrilix.Reporting.RECT, global::System.IntPtr, global::System.IntPtr, int, int, bool, int>(((global::evrilix.Reporting.DesignerExtensions.IDesignerObject)this).Show);
                 // Show takes seven arguments, so the observer gets them in an object array.
                 // prcPaint goes in as a boxed copy of the rectangle as it was on entry. Anything
                 // the hook or behavior later writes into prcPaint does not appear in the recorded
@@ -989,7 +989,7 @@ namespace evrilix.Reporting.DesignerExtensions.Fakes
             // Show's signature mixes one ref parameter with six by-value ones, so it uses its own
             // delegate type. Any change to the parameter order of Show must change this delegate's
             // type arguments in the same order.
-            Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref1Func8<global::System.IntPtr, global::evrilix.Reporting.RECT, global::System.IntPtr, global::System.IntPtr, int, int, bool, int> hook134 = this.ShowIntPtrRECTRefIntPtrIntPtrInt32Int32Boolean;
+            Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref1Func8<global::System.IntPtr, global::evrilix.Reporting.RECT, global::System.IntPtr, global::System.IntPtr, int, int, bool, int> hook134 = this.ShowIntPtrRECTRefIntPtrIntPtrInt32Int32Boolean;
             if ((hook134 != null)) {
                 // Only prcPaint is passed by reference here. Whatever the hook writes into it
                 // reaches the real caller. The six other arguments are copies, and the hook's

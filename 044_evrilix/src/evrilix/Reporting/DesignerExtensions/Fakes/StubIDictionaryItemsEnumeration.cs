@@ -12,7 +12,7 @@ namespace evrilix.Reporting.DesignerExtensions.Fakes
     public class StubIDictionaryItemsEnumeration : global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<global::evrilix.Reporting.DesignerExtensions.IDictionaryItemsEnumeration>, global::evrilix.Reporting.DesignerExtensions.IDictionaryItemsEnumeration
     {
         /// <summary>Sets the stub of IDictionaryItemsEnumeration.Next(Int32 size, Object key, String value, Int32 count)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Out1Out2Out3Func5<int, object, string, int, int> NextInt32ObjectOutStringOutInt32Out;
+        public Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Out1Out2Out3Func5<int, object, string, int, int> NextInt32ObjectOutStringOutInt32Out;
         
         // Methods
         
@@ -22,13 +22,13 @@ namespace evrilix.Reporting.DesignerExtensions.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Out1Out2Out3Func5<int, object, string, int, int> emptyDelegate = new Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Out1Out2Out3Func5<int, object, string, int, int>(((global::evrilix.Reporting.DesignerExtensions.IDictionaryItemsEnumeration)(this)).Next);
+                Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Out1Out2Out3Func5<int, object, string, int, int> emptyDelegate = new Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Out1Out2Out3Func5<int, object, string, int, int>(((global::evrilix.Reporting.DesignerExtensions.IDictionaryItemsEnumeration)(this)).Next);
                 // A method with this many parameters reports its arguments as an explicit array:
                 // size, followed by null for each of the three out values.
                 observer.Enter(typeof(global::evrilix.Reporting.DesignerExtensions.IDictionaryItemsEnumeration), emptyDelegate, new object[] {
                             size, null, null, null});
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Out1Out2Out3Func5<int, object, string, int, int> expr97 = this.NextInt32ObjectOutStringOutInt32Out;
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Out1Out2Out3Func5<int, object, string, int, int> expr97 = this.NextInt32ObjectOutStringOutInt32Out;
             if ((expr97 != null))
             {
                 // The delegate must assign key, value and count itself, because the default

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms.Design;
@@ -214,7 +215,7 @@ namespace evrilix.Reporting.DesignerExtensions.Fakes
             }
             /// <summary>Der Delegat für <see cref="DictionaryDesignerProperty.CombitReportingDesignerExtensionsIDictionaryItemsEnumerationNext(Int32,Object&,String&,Int32&)"/>.</summary>
             /// <returns>Der Schimmer für <see cref="DictionaryDesignerProperty.CombitReportingDesignerExtensionsIDictionaryItemsEnumerationNext(Int32,Object&,String&,Int32&)"/>.</returns>
-            public static global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Out2Out3Out4Func6<global::evrilix.Reporting.DesignerExtensions.DictionaryDesignerProperty, global::System.Int32, global::System.Object, global::System.String, global::System.Int32, global::System.Int32> combitReportingDesignerExtensionsIDictionaryItemsEnumerationNextInt32ObjectOutStringOutInt32Out
+            public static global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Out2Out3Out4Func6<global::evrilix.Reporting.DesignerExtensions.DictionaryDesignerProperty, global::System.Int32, global::System.Object, global::System.String, global::System.Int32, global::System.Int32> combitReportingDesignerExtensionsIDictionaryItemsEnumerationNextInt32ObjectOutStringOutInt32Out
             {
                 // Next is shimmed only here, for all instances; the per-instance shim class has no
                 // entry for it.

@@ -46,7 +46,7 @@ namespace evrilix.Reporting.DesignerExtensions.Fakes
         /// Its first parameter is by reference.
         /// </summary>
         [SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores", Justification="This is generated code.")]
-        public global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref0Func3<global::evrilix.Reporting.RECT, global::System.IntPtr, int> GetObjectRectRECTRefIntPtr;
+        public global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref0Func3<global::evrilix.Reporting.RECT, global::System.IntPtr, int> GetObjectRectRECTRefIntPtr;
         
         [SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores", Justification="This is generated code.")]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> NotifyObjectGone;
@@ -375,12 +375,12 @@ namespace evrilix.Reporting.DesignerExtensions.Fakes
                 // The callback type is the Ref0Func3 delegate declared for this library, because
                 // the first parameter is by reference and the second is not. No standard delegate
                 // in the shown types has that shape.
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref0Func3<global::evrilix.Reporting.RECT, global::System.IntPtr, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref0Func3<global::evrilix.Reporting.RECT, global::System.IntPtr, int>(((global::evrilix.Reporting.DesignerExtensions.IDesignerObjectNotifySink2)(this)).GetObjectRect);
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref0Func3<global::evrilix.Reporting.RECT, global::System.IntPtr, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref0Func3<global::evrilix.Reporting.RECT, global::System.IntPtr, int>(((global::evrilix.Reporting.DesignerExtensions.IDesignerObjectNotifySink2)(this)).GetObjectRect);
                 // Both arguments reach the observer by value, and the rectangle is recorded as it
                 // arrived.
                 observer.Enter(typeof(global::evrilix.Reporting.DesignerExtensions.IDesignerObjectNotifySink2), callback, prcObject, pObjectID);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref0Func3<global::evrilix.Reporting.RECT, global::System.IntPtr, int> inDelegate = this.GetObjectRectRECTRefIntPtr;
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref0Func3<global::evrilix.Reporting.RECT, global::System.IntPtr, int> inDelegate = this.GetObjectRectRECTRefIntPtr;
             if ((inDelegate != null))
             {
                 // The handler can write the rectangle back to the caller. pObjectID is passed on

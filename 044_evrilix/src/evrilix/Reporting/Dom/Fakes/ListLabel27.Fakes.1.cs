@@ -4,7 +4,6 @@ namespace evrilix.Reporting.Dom.Fakes
     using System.Reflection;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using evrilix.Reporting;
     using evrilix.Reporting.Dom;

@@ -1,5 +1,4 @@
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using System;
 using System.Diagnostics;

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace evrilix.Reporting.Dom.Fakes {
     
     

@@ -183,7 +183,7 @@ namespace evrilix.Reporting.Dom.Fakes {
         }
         
         /// <summary>Shimmethode für die Instanzenkonstruktor "CollectionParagraphs(evrilix.Reporting.DomItem)`0"</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.CollectionParagraphs, global::evrilix.Reporting.DomItem> ConstructorDomItem {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.CollectionParagraphs, global::evrilix.Reporting.Dom.DomItem> ConstructorDomItem {
             // The DomItem overload gets a separate shim. Shimming one constructor leaves the other
             // one running its real code.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
@@ -191,7 +191,7 @@ namespace evrilix.Reporting.Dom.Fakes {
                 // The single DomItem parameter in the Type array tells this overload apart from
                 // the parameterless constructor.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::evrilix.Reporting.Dom.CollectionParagraphs), null, ".ctor", typeof(void), new global::System.Type[] {
-                            typeof(global::evrilix.Reporting.DomItem)});
+                            typeof(global::evrilix.Reporting.Dom.DomItem)});
             }
         }
         

@@ -163,13 +163,13 @@ namespace evrilix.Reporting.Dom.Fakes {
         }
         
         /// <summary>Shimmethode für die Instanzenkonstruktor "CollectionProjectParameters(evrilix.Reporting.DomItem)`0"</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.CollectionProjectParameters, global::evrilix.Reporting.DomItem> ConstructorDomItem {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.CollectionProjectParameters, global::evrilix.Reporting.Dom.DomItem> ConstructorDomItem {
             // The DomItem constructor is shimmed separately from the parameterless one.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
             set {
                 // The single DomItem entry in the Type array selects this constructor overload.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::evrilix.Reporting.Dom.CollectionProjectParameters), null, ".ctor", typeof(void), new global::System.Type[] {
-                            typeof(global::evrilix.Reporting.DomItem)});
+                            typeof(global::evrilix.Reporting.Dom.DomItem)});
             }
         }
         

@@ -48,13 +48,13 @@ namespace evrilix.Reporting.Dom.Fakes {
         }
         
         /// <summary>Shimmethode für die Instanzenkonstruktor "CollectionPropertyShapeAxis(evrilix.Reporting.DomItem)`0"</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.CollectionPropertyShapeAxis, global::evrilix.Reporting.DomItem> ConstructorDomItem {
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.CollectionPropertyShapeAxis, global::evrilix.Reporting.Dom.DomItem> ConstructorDomItem {
             // The DomItem constructor is shimmed independently of the parameterless one.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
             set {
                 // The single DomItem entry in the Type array selects this constructor overload.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::evrilix.Reporting.Dom.CollectionPropertyShapeAxis), null, ".ctor", typeof(void), new global::System.Type[] {
-                            typeof(global::evrilix.Reporting.DomItem)});
+                            typeof(global::evrilix.Reporting.Dom.DomItem)});
             }
         }
         

@@ -1,6 +1,5 @@
 namespace evrilix.Reporting.Dom.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Collections;

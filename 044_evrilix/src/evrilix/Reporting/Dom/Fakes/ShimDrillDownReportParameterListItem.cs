@@ -70,7 +70,7 @@ namespace evrilix.Reporting.Dom.Fakes
 
         
         /// <summary>Setzt die Stub-Methode für DrillDownReportParameterListItem.ctor(CollectionDrillDownReportParameter Owner, System.String designName, System.String text, ReportParameterValueType contentType).</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter, System.String, System.String, global::evrilix.Reporting.ReportParameterValueType> ConstructorCollectionDrillDownReportParameterStringStringReportParameterValueType
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter, System.String, System.String, global::evrilix.Reporting.Dom.ReportParameterValueType> ConstructorCollectionDrillDownReportParameterStringStringReportParameterValueType
         {
             // Both constructors of this type are non-public, so both use the NonPublic flag
             // together with SetShimNonPublicInstance.
@@ -80,7 +80,7 @@ namespace evrilix.Reporting.Dom.Fakes
                 // The four-entry Type array must list owner, designName, text and contentType in
                 // this exact order. Both strings have the same type, so swapping them in the array
                 // still matches, but the delegate must read them in declared order.
-                ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), null, ".ctor", typeof(void), new Type[] {typeof(global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter), typeof(System.String), typeof(System.String), typeof(global::evrilix.Reporting.ReportParameterValueType)});
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), null, ".ctor", typeof(void), new Type[] {typeof(global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter), typeof(System.String), typeof(System.String), typeof(global::evrilix.Reporting.Dom.ReportParameterValueType)});
             }
         }
 
@@ -100,7 +100,7 @@ namespace evrilix.Reporting.Dom.Fakes
         }
 
         /// <summary>Setzt die Stub-Methode für get_ContentType().</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.ReportParameterValueType> ContentTypeGet
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.Dom.ReportParameterValueType> ContentTypeGet
         {
             // The getter is public but its setter below is not. Each one needs its own flag.
             [ShimMethod("get_ContentType", BindingFlags.Instance | BindingFlags.Public)]
@@ -108,12 +108,12 @@ namespace evrilix.Reporting.Dom.Fakes
             {
                 // The delegate's return type must be ReportParameterValueType to match the real
                 // getter.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.ReportParameterValueType>(), typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), Instance, "get_ContentType", typeof(global::evrilix.Reporting.ReportParameterValueType), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.Dom.ReportParameterValueType>(), typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), Instance, "get_ContentType", typeof(global::evrilix.Reporting.Dom.ReportParameterValueType), new Type[0]);
             }
         }
 
         /// <summary>Setzt die Stub-Methode für set_ContentType(ReportParameterValueType value).</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.ReportParameterValueType> ContentTypeSetReportParameterValueType
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.ReportParameterValueType> ContentTypeSetReportParameterValueType
         {
             // set_ContentType is non-public, so it takes the NonPublic flag and API even though
             // the getter is public.
@@ -122,12 +122,12 @@ namespace evrilix.Reporting.Dom.Fakes
             {
                 // Uncurrify binds the delegate to Instance. Only that object's non-public setter
                 // is replaced.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.ReportParameterValueType>(), typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), Instance, "set_ContentType", typeof(void), new Type[] {typeof(global::evrilix.Reporting.ReportParameterValueType)});
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.Dom.ReportParameterValueType>(), typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), Instance, "set_ContentType", typeof(void), new Type[] {typeof(global::evrilix.Reporting.Dom.ReportParameterValueType)});
             }
         }
 
         /// <summary>Setzt die Stub-Methode für Initialize(CollectionDrillDownReportParameter owner, System.String designName, System.String text, ReportParameterValueType contentType).</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter, System.String, System.String, global::evrilix.Reporting.ReportParameterValueType> InitializeCollectionDrillDownReportParameterStringStringReportParameterValueType
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter, System.String, System.String, global::evrilix.Reporting.Dom.ReportParameterValueType> InitializeCollectionDrillDownReportParameterStringStringReportParameterValueType
         {
             // Initialize takes the same four parameters as the non-public constructor. If that
             // constructor hands them on to Initialize, shimming only Initialize leaves the
@@ -137,7 +137,7 @@ namespace evrilix.Reporting.Dom.Fakes
             {
                 // The parameter types and order must match the real Initialize exactly, or no
                 // detour is attached.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter, System.String, System.String, global::evrilix.Reporting.ReportParameterValueType>(), typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), Instance, "Initialize", typeof(void), new Type[] {typeof(global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter), typeof(System.String), typeof(System.String), typeof(global::evrilix.Reporting.ReportParameterValueType)});
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter, System.String, System.String, global::evrilix.Reporting.Dom.ReportParameterValueType>(), typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), Instance, "Initialize", typeof(void), new Type[] {typeof(global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter), typeof(System.String), typeof(System.String), typeof(global::evrilix.Reporting.Dom.ReportParameterValueType)});
             }
         }
 
@@ -196,37 +196,37 @@ namespace evrilix.Reporting.Dom.Fakes
             }
 
         /// <summary>Setzt die Stub-Methode für get_ContentType().</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.ReportParameterValueType> ContentTypeGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.Dom.ReportParameterValueType> ContentTypeGet
             {
                 [ShimMethod("get_ContentType", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Applies to all objects. The return type must stay ReportParameterValueType.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), null, "get_ContentType", typeof(global::evrilix.Reporting.ReportParameterValueType), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), null, "get_ContentType", typeof(global::evrilix.Reporting.Dom.ReportParameterValueType), new Type[0]);
                 }
             }
 
         /// <summary>Setzt die Stub-Methode für set_ContentType(ReportParameterValueType value).</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.ReportParameterValueType> ContentTypeSetReportParameterValueType
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.Dom.ReportParameterValueType> ContentTypeSetReportParameterValueType
             {
                 [ShimMethod("set_ContentType", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // Non-public setter for all objects, so it uses the NonPublic API with a null
                     // instance.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), null, "set_ContentType", typeof(void), new Type[] {typeof(global::evrilix.Reporting.ReportParameterValueType)});
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), null, "set_ContentType", typeof(void), new Type[] {typeof(global::evrilix.Reporting.Dom.ReportParameterValueType)});
                 }
             }
 
         /// <summary>Setzt die Stub-Methode für Initialize(CollectionDrillDownReportParameter owner, System.String designName, System.String text, ReportParameterValueType contentType).</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter, System.String, System.String, global::evrilix.Reporting.ReportParameterValueType> InitializeCollectionDrillDownReportParameterStringStringReportParameterValueType
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.Dom.DrillDownReportParameterListItem, global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter, System.String, System.String, global::evrilix.Reporting.Dom.ReportParameterValueType> InitializeCollectionDrillDownReportParameterStringStringReportParameterValueType
             {
                 [ShimMethod("Initialize", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // Replaces Initialize on every object. The delegate receives the object
                     // followed by the four arguments.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), null, "Initialize", typeof(void), new Type[] {typeof(global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter), typeof(System.String), typeof(System.String), typeof(global::evrilix.Reporting.ReportParameterValueType)});
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.Dom.DrillDownReportParameterListItem), null, "Initialize", typeof(void), new Type[] {typeof(global::evrilix.Reporting.Dom.CollectionDrillDownReportParameter), typeof(System.String), typeof(System.String), typeof(global::evrilix.Reporting.Dom.ReportParameterValueType)});
                 }
             }
 

@@ -31,7 +31,7 @@ namespace evrilix.Reporting.Dom.Fakes
         /// <summary>
         /// Fakes the method returned by getter of Animation()
         /// </summary>
-        public FakesDelegates.Func<evrilix.Reporting.PropertyAnimation> AnimationGet
+        public FakesDelegates.Func<evrilix.Reporting.Dom.PropertyAnimation> AnimationGet
         {
             // The attribute value sits with the public registration call below. Members registered
             // through the non-public call carry a different value, so the two must be changed
@@ -43,7 +43,7 @@ namespace evrilix.Reporting.Dom.Fakes
                 // the (ObjectBase) form the runtime invokes, and this.Instance limits the detour
                 // to that one object. The empty Type array marks the target as parameterless, and
                 // the return type must match the getter exactly or no method is found.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ObjectBase, evrilix.Reporting.PropertyAnimation>(value))), typeof(ObjectBase), this.Instance, "get_Animation", typeof(evrilix.Reporting.PropertyAnimation), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ObjectBase, evrilix.Reporting.Dom.PropertyAnimation>(value))), typeof(ObjectBase), this.Instance, "get_Animation", typeof(evrilix.Reporting.Dom.PropertyAnimation), new System.Type[0]);
             }
         }
         
@@ -86,12 +86,12 @@ namespace evrilix.Reporting.Dom.Fakes
         /// <summary>
         /// Fakes the method returned by getter of Bookmark()
         /// </summary>
-        public FakesDelegates.Func<evrilix.Reporting.PropertyBookmark> BookmarkGet
+        public FakesDelegates.Func<evrilix.Reporting.Dom.PropertyBookmark> BookmarkGet
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Bookmark", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ObjectBase, evrilix.Reporting.PropertyBookmark>(value))), typeof(ObjectBase), this.Instance, "get_Bookmark", typeof(evrilix.Reporting.PropertyBookmark), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ObjectBase, evrilix.Reporting.Dom.PropertyBookmark>(value))), typeof(ObjectBase), this.Instance, "get_Bookmark", typeof(evrilix.Reporting.Dom.PropertyBookmark), new System.Type[0]);
             }
         }
         
@@ -228,12 +228,12 @@ namespace evrilix.Reporting.Dom.Fakes
         /// <summary>
         /// Fakes the method returned by getter of IndexBookmark()
         /// </summary>
-        public FakesDelegates.Func<evrilix.Reporting.PropertyBookmark> IndexBookmarkGet
+        public FakesDelegates.Func<evrilix.Reporting.Dom.PropertyBookmark> IndexBookmarkGet
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IndexBookmark", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ObjectBase, evrilix.Reporting.PropertyBookmark>(value))), typeof(ObjectBase), this.Instance, "get_IndexBookmark", typeof(evrilix.Reporting.PropertyBookmark), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ObjectBase, evrilix.Reporting.Dom.PropertyBookmark>(value))), typeof(ObjectBase), this.Instance, "get_IndexBookmark", typeof(evrilix.Reporting.Dom.PropertyBookmark), new System.Type[0]);
             }
         }
         
@@ -487,12 +487,12 @@ namespace evrilix.Reporting.Dom.Fakes
         /// <summary>
         /// Fakes the method returned by getter of Position()
         /// </summary>
-        public FakesDelegates.Func<evrilix.Reporting.PropertyRect> PositionGet
+        public FakesDelegates.Func<evrilix.Reporting.Dom.PropertyRect> PositionGet
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Position", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ObjectBase, evrilix.Reporting.PropertyRect>(value))), typeof(ObjectBase), this.Instance, "get_Position", typeof(evrilix.Reporting.PropertyRect), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ObjectBase, evrilix.Reporting.Dom.PropertyRect>(value))), typeof(ObjectBase), this.Instance, "get_Position", typeof(evrilix.Reporting.Dom.PropertyRect), new System.Type[0]);
             }
         }
         
@@ -615,12 +615,12 @@ namespace evrilix.Reporting.Dom.Fakes
         /// <summary>
         /// Fakes the method returned by getter of XhtmlAnimation()
         /// </summary>
-        public FakesDelegates.Func<evrilix.Reporting.PropertyXhtmlAnimation> XhtmlAnimationGet
+        public FakesDelegates.Func<evrilix.Reporting.Dom.PropertyXhtmlAnimation> XhtmlAnimationGet
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_XhtmlAnimation", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ObjectBase, evrilix.Reporting.PropertyXhtmlAnimation>(value))), typeof(ObjectBase), this.Instance, "get_XhtmlAnimation", typeof(evrilix.Reporting.PropertyXhtmlAnimation), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ObjectBase, evrilix.Reporting.Dom.PropertyXhtmlAnimation>(value))), typeof(ObjectBase), this.Instance, "get_XhtmlAnimation", typeof(evrilix.Reporting.Dom.PropertyXhtmlAnimation), new System.Type[0]);
             }
         }
         
@@ -633,7 +633,7 @@ namespace evrilix.Reporting.Dom.Fakes
             /// <summary>
             /// Fakes the method returned by getter of Animation()
             /// </summary>
-            public static FakesDelegates.Func<ObjectBase, evrilix.Reporting.PropertyAnimation> AnimationGet
+            public static FakesDelegates.Func<ObjectBase, evrilix.Reporting.Dom.PropertyAnimation> AnimationGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Animation", 20)]
                 set
@@ -641,19 +641,19 @@ namespace evrilix.Reporting.Dom.Fakes
                     // In AllInstances every delegate takes the receiving ObjectBase explicitly as
                     // its first argument, and the instance passed here is null. That null is what
                     // makes the detour apply to every object of the type rather than to one.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(ObjectBase), null, "get_Animation", typeof(evrilix.Reporting.PropertyAnimation), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(ObjectBase), null, "get_Animation", typeof(evrilix.Reporting.Dom.PropertyAnimation), new System.Type[0]);
                 }
             }
             
             /// <summary>
             /// Fakes the method returned by getter of Bookmark()
             /// </summary>
-            public static FakesDelegates.Func<ObjectBase, evrilix.Reporting.PropertyBookmark> BookmarkGet
+            public static FakesDelegates.Func<ObjectBase, evrilix.Reporting.Dom.PropertyBookmark> BookmarkGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Bookmark", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(ObjectBase), null, "get_Bookmark", typeof(evrilix.Reporting.PropertyBookmark), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(ObjectBase), null, "get_Bookmark", typeof(evrilix.Reporting.Dom.PropertyBookmark), new System.Type[0]);
                 }
             }
             
@@ -735,12 +735,12 @@ namespace evrilix.Reporting.Dom.Fakes
             /// <summary>
             /// Fakes the method returned by getter of IndexBookmark()
             /// </summary>
-            public static FakesDelegates.Func<ObjectBase, evrilix.Reporting.PropertyBookmark> IndexBookmarkGet
+            public static FakesDelegates.Func<ObjectBase, evrilix.Reporting.Dom.PropertyBookmark> IndexBookmarkGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IndexBookmark", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(ObjectBase), null, "get_IndexBookmark", typeof(evrilix.Reporting.PropertyBookmark), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(ObjectBase), null, "get_IndexBookmark", typeof(evrilix.Reporting.Dom.PropertyBookmark), new System.Type[0]);
                 }
             }
             
@@ -988,12 +988,12 @@ namespace evrilix.Reporting.Dom.Fakes
             /// <summary>
             /// Fakes the method returned by getter of Position()
             /// </summary>
-            public static FakesDelegates.Func<ObjectBase, evrilix.Reporting.PropertyRect> PositionGet
+            public static FakesDelegates.Func<ObjectBase, evrilix.Reporting.Dom.PropertyRect> PositionGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Position", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(ObjectBase), null, "get_Position", typeof(evrilix.Reporting.PropertyRect), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(ObjectBase), null, "get_Position", typeof(evrilix.Reporting.Dom.PropertyRect), new System.Type[0]);
                 }
             }
             
@@ -1115,12 +1115,12 @@ namespace evrilix.Reporting.Dom.Fakes
             /// <summary>
             /// Fakes the method returned by getter of XhtmlAnimation()
             /// </summary>
-            public static FakesDelegates.Func<ObjectBase, evrilix.Reporting.PropertyXhtmlAnimation> XhtmlAnimationGet
+            public static FakesDelegates.Func<ObjectBase, evrilix.Reporting.Dom.PropertyXhtmlAnimation> XhtmlAnimationGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_XhtmlAnimation", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(ObjectBase), null, "get_XhtmlAnimation", typeof(evrilix.Reporting.PropertyXhtmlAnimation), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(ObjectBase), null, "get_XhtmlAnimation", typeof(evrilix.Reporting.Dom.PropertyXhtmlAnimation), new System.Type[0]);
                 }
             }
         }

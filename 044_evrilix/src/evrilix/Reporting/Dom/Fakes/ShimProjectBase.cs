@@ -108,12 +108,12 @@ namespace evrilix.Reporting.Dom.Fakes
         }
 
         /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.CollectionVariables" /> (get) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.CollectionCollectionVariables> CollectionVariablesGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CollectionCollectionVariables> CollectionVariablesGet
         {
             [ShimMethod("get_CollectionVariables", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionCollectionVariables>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_CollectionVariables", typeof(evrilix.Reporting.CollectionCollectionVariables));
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionCollectionVariables>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_CollectionVariables", typeof(evrilix.Reporting.Dom.CollectionCollectionVariables));
             }
         }
 
@@ -229,14 +229,14 @@ namespace evrilix.Reporting.Dom.Fakes
         }
 
         /// <summary>Ruft <see cref="M:evrilix.Reporting.Dom.ProjectBase.Find(System.String,evrilix.Reporting.LlFindAndReplaceOptions)" /> (set) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, evrilix.Reporting.LlFindAndReplaceOptions, int> FindStringLlFindAndReplaceOptions
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, evrilix.Reporting.Dom.LlFindAndReplaceOptions, int> FindStringLlFindAndReplaceOptions
         {
             [ShimMethod("Find", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The parameter order, string and then LlFindAndReplaceOptions, must follow the
                 // declared Find signature so that the intended overload is hooked.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, string, evrilix.Reporting.LlFindAndReplaceOptions, int>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "Find", typeof(int), new global::System.Type[] { typeof(string), typeof(evrilix.Reporting.LlFindAndReplaceOptions) });
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, string, evrilix.Reporting.Dom.LlFindAndReplaceOptions, int>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "Find", typeof(int), new global::System.Type[] { typeof(string), typeof(evrilix.Reporting.Dom.LlFindAndReplaceOptions) });
             }
         }
 
@@ -308,32 +308,32 @@ namespace evrilix.Reporting.Dom.Fakes
         }
 
         /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.Layers" /> (get) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.CollectionLayers> LayersGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CollectionLayers> LayersGet
         {
             [ShimMethod("get_Layers", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionLayers>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_Layers", typeof(evrilix.Reporting.CollectionLayers));
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionLayers>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_Layers", typeof(evrilix.Reporting.Dom.CollectionLayers));
             }
         }
 
         /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.Layout" /> (get) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.PropertyLayoutBase> LayoutGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.PropertyLayoutBase> LayoutGet
         {
             [ShimMethod("get_Layout", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.PropertyLayoutBase>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_Layout", typeof(evrilix.Reporting.PropertyLayoutBase));
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.PropertyLayoutBase>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_Layout", typeof(evrilix.Reporting.Dom.PropertyLayoutBase));
             }
         }
 
         /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.Objects" /> (get) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.CollectionObjectBases> ObjectsGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CollectionObjectBases> ObjectsGet
         {
             [ShimMethod("get_Objects", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionObjectBases>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_Objects", typeof(evrilix.Reporting.CollectionObjectBases));
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionObjectBases>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_Objects", typeof(evrilix.Reporting.Dom.CollectionObjectBases));
             }
         }
 
@@ -475,32 +475,32 @@ namespace evrilix.Reporting.Dom.Fakes
         }
 
         /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.ProjectParameters" /> (get) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.CollectionProjectParameters> ProjectParametersGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CollectionProjectParameters> ProjectParametersGet
         {
             [ShimMethod("get_ProjectParameters", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionProjectParameters>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_ProjectParameters", typeof(evrilix.Reporting.CollectionProjectParameters));
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionProjectParameters>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_ProjectParameters", typeof(evrilix.Reporting.Dom.CollectionProjectParameters));
             }
         }
 
         /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.ProjectTemplates" /> (get) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.CollectionTemplates> ProjectTemplatesGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CollectionTemplates> ProjectTemplatesGet
         {
             [ShimMethod("get_ProjectTemplates", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionTemplates>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_ProjectTemplates", typeof(evrilix.Reporting.CollectionTemplates));
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionTemplates>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_ProjectTemplates", typeof(evrilix.Reporting.Dom.CollectionTemplates));
             }
         }
 
         /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.Regions" /> (get) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.CollectionRegions> RegionsGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CollectionRegions> RegionsGet
         {
             [ShimMethod("get_Regions", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionRegions>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_Regions", typeof(evrilix.Reporting.CollectionRegions));
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionRegions>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_Regions", typeof(evrilix.Reporting.Dom.CollectionRegions));
             }
         }
 
@@ -542,44 +542,44 @@ namespace evrilix.Reporting.Dom.Fakes
         }
 
         /// <summary>Ruft <see cref="M:evrilix.Reporting.Dom.ProjectBase.Replace(System.String,System.String,evrilix.Reporting.LlFindAndReplaceOptions)" /> (set) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, evrilix.Reporting.LlFindAndReplaceOptions, int> ReplaceStringStringLlFindAndReplaceOptions
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, evrilix.Reporting.Dom.LlFindAndReplaceOptions, int> ReplaceStringStringLlFindAndReplaceOptions
         {
             [ShimMethod("Replace", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The options-taking Replace overload is told apart only by its third parameter
                 // type.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, string, string, evrilix.Reporting.LlFindAndReplaceOptions, int>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "Replace", typeof(int), new global::System.Type[] { typeof(string), typeof(string), typeof(evrilix.Reporting.LlFindAndReplaceOptions) });
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, string, string, evrilix.Reporting.Dom.LlFindAndReplaceOptions, int>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "Replace", typeof(int), new global::System.Type[] { typeof(string), typeof(string), typeof(evrilix.Reporting.Dom.LlFindAndReplaceOptions) });
             }
         }
 
         /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.ReportParametersFromTemplates" /> (get) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.CollectionReportParametersFromTemplates> ReportParametersFromTemplatesGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CollectionReportParametersFromTemplates> ReportParametersFromTemplatesGet
         {
             [ShimMethod("get_ReportParametersFromTemplates", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionReportParametersFromTemplates>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_ReportParametersFromTemplates", typeof(evrilix.Reporting.CollectionReportParametersFromTemplates));
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionReportParametersFromTemplates>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_ReportParametersFromTemplates", typeof(evrilix.Reporting.Dom.CollectionReportParametersFromTemplates));
             }
         }
 
         /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.ReportParameters" /> (get) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.CollectionReportParameters> ReportParametersGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CollectionReportParameters> ReportParametersGet
         {
             [ShimMethod("get_ReportParameters", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionReportParameters>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_ReportParameters", typeof(evrilix.Reporting.CollectionReportParameters));
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionReportParameters>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_ReportParameters", typeof(evrilix.Reporting.Dom.CollectionReportParameters));
             }
         }
 
         /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.ReportSections" /> (get) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.PropertyReportSections> ReportSectionsGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.PropertyReportSections> ReportSectionsGet
         {
             [ShimMethod("get_ReportSections", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.PropertyReportSections>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_ReportSections", typeof(evrilix.Reporting.PropertyReportSections));
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.PropertyReportSections>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_ReportSections", typeof(evrilix.Reporting.Dom.PropertyReportSections));
             }
         }
 
@@ -640,22 +640,22 @@ namespace evrilix.Reporting.Dom.Fakes
         }
 
         /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.Settings" /> (get) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.PropertySettings> SettingsGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.PropertySettings> SettingsGet
         {
             [ShimMethod("get_Settings", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.PropertySettings>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_Settings", typeof(evrilix.Reporting.PropertySettings));
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.PropertySettings>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_Settings", typeof(evrilix.Reporting.Dom.PropertySettings));
             }
         }
 
         /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.SumVariables" /> (get) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.CollectionSumVariables> SumVariablesGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CollectionSumVariables> SumVariablesGet
         {
             [ShimMethod("get_SumVariables", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionSumVariables>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_SumVariables", typeof(evrilix.Reporting.CollectionSumVariables));
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionSumVariables>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_SumVariables", typeof(evrilix.Reporting.Dom.CollectionSumVariables));
             }
         }
 
@@ -680,12 +680,12 @@ namespace evrilix.Reporting.Dom.Fakes
         }
 
         /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.UserVariables" /> (get) ab und legt diese fest (set).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.CollectionUserVariables> UserVariablesGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CollectionUserVariables> UserVariablesGet
         {
             [ShimMethod("get_UserVariables", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionUserVariables>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_UserVariables", typeof(evrilix.Reporting.CollectionUserVariables));
+                ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionUserVariables>(), typeof(evrilix.Reporting.Dom.ProjectBase), (object)Instance, "get_UserVariables", typeof(evrilix.Reporting.Dom.CollectionUserVariables));
             }
         }
 
@@ -716,12 +716,12 @@ namespace evrilix.Reporting.Dom.Fakes
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.CollectionVariables" /> (get) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionCollectionVariables> CollectionVariablesGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionCollectionVariables> CollectionVariablesGet
             {
                 [ShimMethod("get_CollectionVariables", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_CollectionVariables", typeof(evrilix.Reporting.CollectionCollectionVariables));
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_CollectionVariables", typeof(evrilix.Reporting.Dom.CollectionCollectionVariables));
                 }
             }
             /// <summary>Ruft <see cref="M:evrilix.Reporting.Dom.ProjectBase.CurrentObject(evrilix.Reporting.Dom.LlDomCurrentObjectLevel)" /> (set) ab und legt diese fest (set).</summary>
@@ -790,12 +790,12 @@ namespace evrilix.Reporting.Dom.Fakes
                 }
             }
             /// <summary>Ruft <see cref="M:evrilix.Reporting.Dom.ProjectBase.Find(System.String,evrilix.Reporting.LlFindAndReplaceOptions)" /> (set) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, string, evrilix.Reporting.LlFindAndReplaceOptions, int> FindStringLlFindAndReplaceOptions
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, string, evrilix.Reporting.Dom.LlFindAndReplaceOptions, int> FindStringLlFindAndReplaceOptions
             {
                 [ShimMethod("Find", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "Find", typeof(int), new global::System.Type[] { typeof(string), typeof(evrilix.Reporting.LlFindAndReplaceOptions) });
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "Find", typeof(int), new global::System.Type[] { typeof(string), typeof(evrilix.Reporting.Dom.LlFindAndReplaceOptions) });
                 }
             }
             /// <summary>Ruft <see cref="M:evrilix.Reporting.Dom.ProjectBase.GetFromParent" /> (set) ab und legt diese fest (set).</summary>
@@ -846,30 +846,30 @@ namespace evrilix.Reporting.Dom.Fakes
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.Layers" /> (get) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionLayers> LayersGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionLayers> LayersGet
             {
                 [ShimMethod("get_Layers", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_Layers", typeof(evrilix.Reporting.CollectionLayers));
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_Layers", typeof(evrilix.Reporting.Dom.CollectionLayers));
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.Layout" /> (get) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.PropertyLayoutBase> LayoutGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.PropertyLayoutBase> LayoutGet
             {
                 [ShimMethod("get_Layout", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_Layout", typeof(evrilix.Reporting.PropertyLayoutBase));
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_Layout", typeof(evrilix.Reporting.Dom.PropertyLayoutBase));
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.Objects" /> (get) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionObjectBases> ObjectsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionObjectBases> ObjectsGet
             {
                 [ShimMethod("get_Objects", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_Objects", typeof(evrilix.Reporting.CollectionObjectBases));
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_Objects", typeof(evrilix.Reporting.Dom.CollectionObjectBases));
                 }
             }
             /// <summary>Ruft <see cref="M:evrilix.Reporting.Dom.ProjectBase.OnReplace(System.Object,evrilix.Reporting.ReplaceEventArgs)" /> (set) ab und legt diese fest (set).</summary>
@@ -985,30 +985,30 @@ namespace evrilix.Reporting.Dom.Fakes
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.ProjectParameters" /> (get) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionProjectParameters> ProjectParametersGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionProjectParameters> ProjectParametersGet
             {
                 [ShimMethod("get_ProjectParameters", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_ProjectParameters", typeof(evrilix.Reporting.CollectionProjectParameters));
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_ProjectParameters", typeof(evrilix.Reporting.Dom.CollectionProjectParameters));
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.ProjectTemplates" /> (get) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionTemplates> ProjectTemplatesGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionTemplates> ProjectTemplatesGet
             {
                 [ShimMethod("get_ProjectTemplates", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_ProjectTemplates", typeof(evrilix.Reporting.CollectionTemplates));
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_ProjectTemplates", typeof(evrilix.Reporting.Dom.CollectionTemplates));
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.Regions" /> (get) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionRegions> RegionsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionRegions> RegionsGet
             {
                 [ShimMethod("get_Regions", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_Regions", typeof(evrilix.Reporting.CollectionRegions));
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_Regions", typeof(evrilix.Reporting.Dom.CollectionRegions));
                 }
             }
             /// <summary>Ruft <see cref="M:evrilix.Reporting.Dom.ProjectBase.add_ReplaceHit(System.EventHandler{evrilix.Reporting.ReplaceEventArgs})" /> (set) ab und legt diese fest (set).</summary>
@@ -1043,39 +1043,39 @@ namespace evrilix.Reporting.Dom.Fakes
                 }
             }
             /// <summary>Ruft <see cref="M:evrilix.Reporting.Dom.ProjectBase.Replace(System.String,System.String,evrilix.Reporting.LlFindAndReplaceOptions)" /> (set) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, string, string, evrilix.Reporting.LlFindAndReplaceOptions, int> ReplaceStringStringLlFindAndReplaceOptions
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, string, string, evrilix.Reporting.Dom.LlFindAndReplaceOptions, int> ReplaceStringStringLlFindAndReplaceOptions
             {
                 [ShimMethod("Replace", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "Replace", typeof(int), new global::System.Type[] { typeof(string), typeof(string), typeof(evrilix.Reporting.LlFindAndReplaceOptions) });
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "Replace", typeof(int), new global::System.Type[] { typeof(string), typeof(string), typeof(evrilix.Reporting.Dom.LlFindAndReplaceOptions) });
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.ReportParametersFromTemplates" /> (get) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionReportParametersFromTemplates> ReportParametersFromTemplatesGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionReportParametersFromTemplates> ReportParametersFromTemplatesGet
             {
                 [ShimMethod("get_ReportParametersFromTemplates", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_ReportParametersFromTemplates", typeof(evrilix.Reporting.CollectionReportParametersFromTemplates));
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_ReportParametersFromTemplates", typeof(evrilix.Reporting.Dom.CollectionReportParametersFromTemplates));
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.ReportParameters" /> (get) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionReportParameters> ReportParametersGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionReportParameters> ReportParametersGet
             {
                 [ShimMethod("get_ReportParameters", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_ReportParameters", typeof(evrilix.Reporting.CollectionReportParameters));
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_ReportParameters", typeof(evrilix.Reporting.Dom.CollectionReportParameters));
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.ReportSections" /> (get) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.PropertyReportSections> ReportSectionsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.PropertyReportSections> ReportSectionsGet
             {
                 [ShimMethod("get_ReportSections", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_ReportSections", typeof(evrilix.Reporting.PropertyReportSections));
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_ReportSections", typeof(evrilix.Reporting.Dom.PropertyReportSections));
                 }
             }
             /// <summary>Ruft <see cref="M:evrilix.Reporting.Dom.ProjectBase.ResetInformation" /> (set) ab und legt diese fest (set).</summary>
@@ -1128,21 +1128,21 @@ namespace evrilix.Reporting.Dom.Fakes
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.Settings" /> (get) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.PropertySettings> SettingsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.PropertySettings> SettingsGet
             {
                 [ShimMethod("get_Settings", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_Settings", typeof(evrilix.Reporting.PropertySettings));
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_Settings", typeof(evrilix.Reporting.Dom.PropertySettings));
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.SumVariables" /> (get) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionSumVariables> SumVariablesGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionSumVariables> SumVariablesGet
             {
                 [ShimMethod("get_SumVariables", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_SumVariables", typeof(evrilix.Reporting.CollectionSumVariables));
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_SumVariables", typeof(evrilix.Reporting.Dom.CollectionSumVariables));
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.UserData" /> (get) ab und legt diese fest (set).</summary>
@@ -1164,12 +1164,12 @@ namespace evrilix.Reporting.Dom.Fakes
                 }
             }
             /// <summary>Ruft <see cref="P:evrilix.Reporting.Dom.ProjectBase.UserVariables" /> (get) ab und legt diese fest (set).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.CollectionUserVariables> UserVariablesGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.ProjectBase, evrilix.Reporting.Dom.CollectionUserVariables> UserVariablesGet
             {
                 [ShimMethod("get_UserVariables", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_UserVariables", typeof(evrilix.Reporting.CollectionUserVariables));
+                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(evrilix.Reporting.Dom.ProjectBase), (object)null, "get_UserVariables", typeof(evrilix.Reporting.Dom.CollectionUserVariables));
                 }
             }
         }

@@ -10,6 +10,7 @@
 
 namespace evrilix.Reporting.Dom.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using global::System;
     
     

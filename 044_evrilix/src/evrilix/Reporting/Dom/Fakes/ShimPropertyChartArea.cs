@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;

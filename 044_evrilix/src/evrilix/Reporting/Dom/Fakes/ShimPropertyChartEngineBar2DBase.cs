@@ -1,7 +1,6 @@
 namespace evrilix.Reporting.Dom.Fakes
 {
     using evrilix.Reporting;
-    using evrilix.Reporting.Serialize;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Diagnostics;

@@ -1,5 +1,6 @@
 namespace evrilix.Reporting.Dom.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using global::System;
     
     

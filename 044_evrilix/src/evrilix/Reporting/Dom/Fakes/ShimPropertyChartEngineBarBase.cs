@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 #pragma warning disable 1591
 
 namespace evrilix.Reporting.Dom.Fakes

@@ -14,6 +14,7 @@ namespace evrilix.Reporting.Dom.Fakes
     using global::System.Collections.Generic;
     using global::System.Linq;
     using global::Microsoft.QualityTools.Testing.Fakes;
+    using global::Microsoft.QualityTools.Testing.Fakes.Shims;
     using global::evrilix.Reporting.Dom;
     using global::evrilix.Reporting.Dom.Fakes;
     

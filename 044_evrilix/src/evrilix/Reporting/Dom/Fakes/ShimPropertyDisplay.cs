@@ -1,7 +1,7 @@
 namespace evrilix.Reporting.Dom.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;

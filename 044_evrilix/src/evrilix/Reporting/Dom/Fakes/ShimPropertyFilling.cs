@@ -1,4 +1,5 @@
 namespace evrilix.Reporting.Dom.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System.Diagnostics;
     

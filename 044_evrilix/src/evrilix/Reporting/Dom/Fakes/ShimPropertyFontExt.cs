@@ -5,7 +5,6 @@ namespace evrilix.Reporting.Dom.Fakes
     using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 using System;
 using System.ComponentModel.Design;
 using System.Data.Common;

@@ -1,5 +1,6 @@
 namespace evrilix.Reporting.Dom.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using evrilix.Reporting;
     using evrilix.Reporting.Dom;
     using evrilix.Reporting.Dom.Rendering;

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 using System;
 
 namespace evrilix.Reporting.Dom.Fakes

@@ -1,6 +1,7 @@
 namespace evrilix.Reporting.Dom.Fakes
 {
     using evrilix.Reporting.Dom;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Diagnostics;

@@ -1,7 +1,6 @@
 namespace evrilix.Reporting.Dom.Fakes 
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using global::System;
     using global::System.Collections;

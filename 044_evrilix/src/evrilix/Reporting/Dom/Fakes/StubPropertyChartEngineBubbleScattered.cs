@@ -5,10 +5,7 @@ namespace evrilix.Reporting.Dom.Fakes
     using System;
     using System.CodeDom;
     using System.Diagnostics;
-    using evrilix.Reporting.Expressions;
     using evrilix.Reporting;
-    using evrilix.Localization;
-    using evrilix.Archives;
     
     
     /// <summary>Stub type of evrilix.Reporting.Dom.PropertyChartEngineBubbleScattered</summary>

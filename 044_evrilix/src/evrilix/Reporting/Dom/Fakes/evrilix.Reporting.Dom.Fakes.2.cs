@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace evrilix.Reporting.Dom.Fakes {
     /// <summary>
     /// Each property here is write-only. Assigning a delegate reroutes the matching member of

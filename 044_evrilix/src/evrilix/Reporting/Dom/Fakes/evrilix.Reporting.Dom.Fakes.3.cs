@@ -1,6 +1,5 @@
 namespace evrilix.Reporting.Dom.Fakes {
     using evrilix.Reporting;
-    using evrilix.Reporting.Resources;
     using System;
     using System.CodeDom;
     using System.CodeDom.Compiler;

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace evrilix.Reporting.Dom.Fakes {
     /// <summary>Shim für PropertyTableFieldDatamatrixBarcodeSource.</summary>
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof (global::evrilix.Reporting.Dom.PropertyTableFieldDatamatrixBarcodeSource))]

@@ -54,13 +54,13 @@ namespace evrilix.Reporting.Dom.Fakes {
         /// Replaces the AlignmentHorizontal getter for the bound instance only; the delegate
         /// supplies the value returned to the code under test.
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.PropertyAlignmentHorizontal> AlignmentHorizontalGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.PropertyAlignmentHorizontal> AlignmentHorizontalGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AlignmentHorizontal", 20)]
             set {
                 // Uncurrify turns the parameterless delegate into one that takes the receiver,
                 // which the runtime needs because the real getter is an instance method; the
                 // receiver is then ignored when the test delegate runs.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.PropertyAlignmentHorizontal>(), typeof(CrosstabCellBase), Instance, "get_AlignmentHorizontal", typeof(evrilix.Reporting.PropertyAlignmentHorizontal));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.Dom.PropertyAlignmentHorizontal>(), typeof(CrosstabCellBase), Instance, "get_AlignmentHorizontal", typeof(evrilix.Reporting.Dom.PropertyAlignmentHorizontal));
             }
         }
         
@@ -101,13 +101,13 @@ namespace evrilix.Reporting.Dom.Fakes {
         /// Redirects every member of IDomItemWithConditionalFormatter on the shimmed object to the
         /// given target, so interface calls reach the target instead of the real cell.
         /// </summary>
-        public ShimCrosstabCellBase Bind(evrilix.Reporting.IDomItemWithConditionalFormatter target) {
+        public ShimCrosstabCellBase Bind(evrilix.Reporting.Dom.IDomItemWithConditionalFormatter target) {
             // A null target is rejected up front rather than left to fail later inside the runtime
             // binding.
             if ((target == null)) {
                 throw new System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<evrilix.Reporting.Dom.CrosstabCellBase, ShimCrosstabCellBase, evrilix.Reporting.IDomItemWithConditionalFormatter>(this, target);
+            ShimRuntime.Bind<evrilix.Reporting.Dom.CrosstabCellBase, ShimCrosstabCellBase, evrilix.Reporting.Dom.IDomItemWithConditionalFormatter>(this, target);
             // Returns this so binding can be chained with further detour assignments.
             return this;
         }
@@ -136,20 +136,20 @@ namespace evrilix.Reporting.Dom.Fakes {
         /// <summary>
         /// Returns the filling property object the test supplies in place of the real one.
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.PropertyFillingExt> FillingGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.PropertyFillingExt> FillingGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Filling", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.PropertyFillingExt>(), typeof(CrosstabCellBase), Instance, "get_Filling", typeof(evrilix.Reporting.PropertyFillingExt));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.Dom.PropertyFillingExt>(), typeof(CrosstabCellBase), Instance, "get_Filling", typeof(evrilix.Reporting.Dom.PropertyFillingExt));
             }
         }
         
         /// <summary>
         /// Returns the font property object the test supplies in place of the real one.
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.PropertyFontExt> FontGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.PropertyFontExt> FontGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Font", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.PropertyFontExt>(), typeof(CrosstabCellBase), Instance, "get_Font", typeof(evrilix.Reporting.PropertyFontExt));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.Dom.PropertyFontExt>(), typeof(CrosstabCellBase), Instance, "get_Font", typeof(evrilix.Reporting.Dom.PropertyFontExt));
             }
         }
         
@@ -176,10 +176,10 @@ namespace evrilix.Reporting.Dom.Fakes {
         /// <summary>
         /// Returns the frame property object the test supplies in place of the real one.
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.PropertyFrameExt> FrameGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.PropertyFrameExt> FrameGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Frame", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.PropertyFrameExt>(), typeof(CrosstabCellBase), Instance, "get_Frame", typeof(evrilix.Reporting.PropertyFrameExt));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.Dom.PropertyFrameExt>(), typeof(CrosstabCellBase), Instance, "get_Frame", typeof(evrilix.Reporting.Dom.PropertyFrameExt));
             }
         }
         
@@ -267,20 +267,20 @@ namespace evrilix.Reporting.Dom.Fakes {
         /// Returns the output formatter the test supplies, which may be any
         /// PropertyOutputFormatterBase subtype.
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.PropertyOutputFormatterBase> OutputFormatterGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.PropertyOutputFormatterBase> OutputFormatterGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OutputFormatter", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.PropertyOutputFormatterBase>(), typeof(CrosstabCellBase), Instance, "get_OutputFormatter", typeof(evrilix.Reporting.PropertyOutputFormatterBase));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.Dom.PropertyOutputFormatterBase>(), typeof(CrosstabCellBase), Instance, "get_OutputFormatter", typeof(evrilix.Reporting.Dom.PropertyOutputFormatterBase));
             }
         }
         
         /// <summary>
         /// Captures the formatter assigned to the cell; the real formatter is not replaced.
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<evrilix.Reporting.PropertyOutputFormatterBase> OutputFormatterSetPropertyOutputFormatterBase {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<evrilix.Reporting.Dom.PropertyOutputFormatterBase> OutputFormatterSetPropertyOutputFormatterBase {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OutputFormatter", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.PropertyOutputFormatterBase>(), typeof(CrosstabCellBase), Instance, "set_OutputFormatter", typeof(void), typeof(evrilix.Reporting.PropertyOutputFormatterBase));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.Dom.PropertyOutputFormatterBase>(), typeof(CrosstabCellBase), Instance, "set_OutputFormatter", typeof(void), typeof(evrilix.Reporting.Dom.PropertyOutputFormatterBase));
             }
         }
         
@@ -314,12 +314,12 @@ namespace evrilix.Reporting.Dom.Fakes {
         /// </summary>
         public static class AllInstances {
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.PropertyAlignmentHorizontal> AlignmentHorizontalGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.Dom.PropertyAlignmentHorizontal> AlignmentHorizontalGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AlignmentHorizontal", 20)]
                 set {
                     // The null instance argument makes this detour type-wide; a detour set for a
                     // bound instance through the outer class takes that object's calls instead.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(CrosstabCellBase), null, "get_AlignmentHorizontal", typeof(evrilix.Reporting.PropertyAlignmentHorizontal));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(CrosstabCellBase), null, "get_AlignmentHorizontal", typeof(evrilix.Reporting.Dom.PropertyAlignmentHorizontal));
                 }
             }
             
@@ -362,17 +362,17 @@ namespace evrilix.Reporting.Dom.Fakes {
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.PropertyFillingExt> FillingGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.Dom.PropertyFillingExt> FillingGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Filling", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(CrosstabCellBase), null, "get_Filling", typeof(evrilix.Reporting.PropertyFillingExt));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(CrosstabCellBase), null, "get_Filling", typeof(evrilix.Reporting.Dom.PropertyFillingExt));
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.PropertyFontExt> FontGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.Dom.PropertyFontExt> FontGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Font", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(CrosstabCellBase), null, "get_Font", typeof(evrilix.Reporting.PropertyFontExt));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(CrosstabCellBase), null, "get_Font", typeof(evrilix.Reporting.Dom.PropertyFontExt));
                 }
             }
             
@@ -392,10 +392,10 @@ namespace evrilix.Reporting.Dom.Fakes {
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.PropertyFrameExt> FrameGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.Dom.PropertyFrameExt> FrameGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Frame", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(CrosstabCellBase), null, "get_Frame", typeof(evrilix.Reporting.PropertyFrameExt));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(CrosstabCellBase), null, "get_Frame", typeof(evrilix.Reporting.Dom.PropertyFrameExt));
                 }
             }
             
@@ -455,19 +455,19 @@ namespace evrilix.Reporting.Dom.Fakes {
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.PropertyOutputFormatterBase> OutputFormatterGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.Dom.PropertyOutputFormatterBase> OutputFormatterGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OutputFormatter", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(CrosstabCellBase), null, "get_OutputFormatter", typeof(evrilix.Reporting.PropertyOutputFormatterBase));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(CrosstabCellBase), null, "get_OutputFormatter", typeof(evrilix.Reporting.Dom.PropertyOutputFormatterBase));
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.PropertyOutputFormatterBase> OutputFormatterSetPropertyOutputFormatterBase {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<evrilix.Reporting.Dom.CrosstabCellBase, evrilix.Reporting.Dom.PropertyOutputFormatterBase> OutputFormatterSetPropertyOutputFormatterBase {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OutputFormatter", 20)]
                 set {
                     // Type-wide setter detour for OutputFormatter; the delegate receives the
                     // instance and the formatter being assigned.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(CrosstabCellBase), null, "set_OutputFormatter", typeof(void), typeof(evrilix.Reporting.PropertyOutputFormatterBase));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(CrosstabCellBase), null, "set_OutputFormatter", typeof(void), typeof(evrilix.Reporting.Dom.PropertyOutputFormatterBase));
                 }
             }
         }

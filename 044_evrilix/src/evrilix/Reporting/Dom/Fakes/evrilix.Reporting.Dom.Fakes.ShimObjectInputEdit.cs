@@ -1,21 +1,7 @@
 using System;
 using evrilix.Reporting;
-using evrilix.Reporting.Designer;
 using evrilix.Reporting.Dom;
-using evrilix.Reporting.Dom.ListProvider;
-using evrilix.Reporting.Dom.Printing;
-using evrilix.Reporting.Dom.Serializer;
-using evrilix.Reporting.Jav;
-using evrilix.Reporting.Preview;
-using evrilix.Reporting.Printing;
-using evrilix.Reporting.ProjectFile;
-using evrilix.Reporting.Rtf;
-using evrilix.Reporting.Synchronizer;
-using evrilix.Reporting.Text;
-using evrilix.Reporting.ViewerControl;
-using evrilix.Reporting.Xls;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes;
 using evrilix.Reporting.Dom.Fakes;
 

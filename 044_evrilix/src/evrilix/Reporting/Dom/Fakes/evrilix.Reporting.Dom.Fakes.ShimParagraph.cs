@@ -1,4 +1,3 @@
-using evrilix.Reporting.Dom.Common;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using System;

@@ -2,7 +2,6 @@ using System;
 
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 
 namespace evrilix.Reporting.Dom.Fakes
 {

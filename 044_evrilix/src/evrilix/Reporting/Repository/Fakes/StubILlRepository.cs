@@ -105,7 +105,7 @@ namespace evrilix.Reporting.Repository.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref3Func5<global::System.IntPtr, string, global::evrilix.Reporting.Repository.RepositoryItemInfo, System.Object, int> condition = ((Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref3Func5<global::System.IntPtr, string, global::evrilix.Reporting.Repository.RepositoryItemInfo, System.Object, int>)((global::evrilix.Reporting.Repository.ILlRepository)this).GetInfo);
+                Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref3Func5<global::System.IntPtr, string, global::evrilix.Reporting.Repository.RepositoryItemInfo, System.Object, int> condition = ((Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref3Func5<global::System.IntPtr, string, global::evrilix.Reporting.Repository.RepositoryItemInfo, System.Object, int>)((global::evrilix.Reporting.Repository.ILlRepository)this).GetInfo);
                 // The arguments are packed into an array because this overload has four values;
                 // Info is recorded as it was on entry, before the delegate changes it.
                 observer.Enter(typeof(global::evrilix.Reporting.Repository.ILlRepository), condition, new object[] { debugSink, id, infoType, Info});
@@ -128,7 +128,7 @@ namespace evrilix.Reporting.Repository.Fakes
         /// Assign this to control GetInfo; the ref parameter lets a test hand back a value for the
         /// requested infoType.
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.Delegates.CombitListLabel27Delegates.Ref3Func5<global::System.IntPtr, string, global::evrilix.Reporting.Repository.RepositoryItemInfo, System.Object, int> GetInfoIntPtrStringRepositoryItemInfoObjectRef;
+        public Microsoft.QualityTools.Testing.Fakes.Delegates.EvrilixListLabel27Delegates.Ref3Func5<global::System.IntPtr, string, global::evrilix.Reporting.Repository.RepositoryItemInfo, System.Object, int> GetInfoIntPtrStringRepositoryItemInfoObjectRef;
 
         int global::evrilix.Reporting.Repository.ILlRepository.Load(global::System.IntPtr debugSink, string id, global::System.IntPtr destinationStream)
         {

@@ -4,6 +4,7 @@ using System.IO;
 using System.Security.Principal;
 using evrilix.Reporting.AdhocDesign.SessionHandling;
 using evrilix.Reporting.AdhocDesign.Utils;
+using evrilix.Reporting.AdhocDesign.Web.Controllers;
 using evrilix.Reporting.AdhocDesign.Web.Infrastructure;
 
 namespace evrilix.Reporting.AdhocDesign.Web;

@@ -5,7 +5,7 @@ using System;
 using System.Web;
 using evrilix.Reporting;
 using evrilix.Reporting.Web;
-using evrilix.Reporting.LoggingHelper;
+using static evrilix.Reporting.LoggingHelper;
 using Microsoft.AspNetCore.Mvc.ModelBinding;
 using Microsoft.Extensions.Primitives;
 

@@ -3,7 +3,7 @@ using Microsoft.AspNetCore.Mvc;
 using System;
 using System.Net;
 using System.Net.Http.Headers;
-using evrilix.Reporting.LoggingHelper;
+using static evrilix.Reporting.LoggingHelper;
 using System.Text.RegularExpressions;
 using System.Text;
 using System.IO;

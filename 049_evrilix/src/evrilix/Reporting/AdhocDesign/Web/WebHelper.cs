@@ -8,7 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
-using evrilix.Reporting.LoggingHelper;
+using static evrilix.Reporting.LoggingHelper;
 using evrilix.Reporting;
 using evrilix.Reporting.Web;
 
@@ -148,10 +148,10 @@ namespace evrilix.Reporting.AdhocDesign.Web
             string libFileName;
             switch (LlCore.CurrentProcessType)
             {
-                case LlCore.ProcessType.Professional:
+                case LlCore.ProcessType.pt32Bit:
                     libFileName = string.Format("cmll{0}.dll", version);
                     break;
-                case LlCore.ProcessType.Express:
+                case LlCore.ProcessType.pt64Bit:
                     libFileName = string.Format("cxll{0}.dll", version);
                     break;
                 default:
@@ -161,11 +161,11 @@ namespace evrilix.Reporting.AdhocDesign.Web
             // A capacity of 260 matches MAX_PATH, and GetModuleFileName truncates longer paths to
             // fit the buffer.
             var sb = new StringBuilder(260);
-            var handle = NativeMethods.GetModuleHandle(libFileName);
+            var handle = evrilix.Reporting.Web.NativeMethods.GetModuleHandle(libFileName);
 
             if (handle != IntPtr.Zero)
             {
-                uint dwSize = NativeMethods.GetModuleFileName(handle, sb, sb.Capacity);
+                uint dwSize = evrilix.Reporting.Web.NativeMethods.GetModuleFileName(handle, sb, sb.Capacity);
                 return Path.GetDirectoryName(sb.ToString());
             }
 

@@ -7,9 +7,9 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels.DataStructur
 [System.ComponentModel.Browsable(false)]
 public class DataStructureModel
 {
-    public List<DataProviders.DataStructure.DataStructureFolder> Folders { get; private set; } = [];
+    public List<global::evrilix.Reporting.DataProviders.DataStructure.DataStructureFolder> Folders { get; private set; } = [];
 
-    public DataStructureModel(List<DataProviders.DataStructure.DataStructureFolder> folders)
+    public DataStructureModel(List<global::evrilix.Reporting.DataProviders.DataStructure.DataStructureFolder> folders)
     {
         // Replaces the empty default list, so Folders holds the caller's list object itself.
         this.Folders = folders;

@@ -58,12 +58,12 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services.Interfaces
 		/// <summary>
 		/// Bundles export project files, build the export data stream and returns the export file's bytes together with its file name.
 		/// </summary>
-		(byte[] stream, string filename) ExportFile(ListLabel ll, string repositoryItemId);
+		(byte[] bytes, string name) ExportFile(ListLabel ll, string repositoryItemId);
 
 		/// <summary>
 		/// Bundles export project files, build the export data stream and returns the export file's bytes together with its file name.
 		/// </summary>
-		(byte[] stream, string filename) ExportFiles(List<(ListLabel ll, string repositoryItemId)> exportData);
+		(byte[] bytes, string name) ExportFiles(List<(ListLabel ll, string repositoryItemId)> exportData);
 
 		/// <summary>
 		/// Returns a repository item as a Base64 string from the repository identified by it's given ID.

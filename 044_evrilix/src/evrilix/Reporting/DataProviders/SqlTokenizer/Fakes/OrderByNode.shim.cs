@@ -6,7 +6,6 @@ using Irony.Ast;
 using Irony.Parsing;
 
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 

@@ -7,7 +7,6 @@ using Irony.Ast;
 using Irony.Parsing;
 
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 

@@ -126,7 +126,7 @@ namespace evrilix.Reporting.AdhocDesign.Web.Controllers
                 // Stays null when the converted project came from the cache, in which case the
                 // record limit falls back to the default.
                 UploadProjectRequest uploadProjectRequest = null;
-                if (!File.Exists(llProjectFilePath))
+                if (!System.IO.File.Exists(llProjectFilePath))
                 {
                     uploadProjectRequest = AdhocObjectJsonSerializer.Instance.DecodeJson<UploadProjectRequest>(json);
                     session.GetJobProcessor().ConvertAdhocProject(uploadProjectRequest.Project, llProjectFilePath, projectConverterContext);
@@ -141,7 +141,7 @@ namespace evrilix.Reporting.AdhocDesign.Web.Controllers
                 string previewImagePath = Path.ChangeExtension(llProjectFilePath, allowSvg ? ".svg" : ".png");
 
                 // we check again because the cache may have been cleared since we called ConvertAdhocProject
-                if (!File.Exists(previewImagePath))
+                if (!System.IO.File.Exists(previewImagePath))
                 {
                     try
                     {
@@ -160,7 +160,7 @@ namespace evrilix.Reporting.AdhocDesign.Web.Controllers
                     catch (Exception)
                     {
                         // we might have written an broken png file in case of an error => make sure that the cache is empty
-                        File.Delete(previewImagePath);
+                        System.IO.File.Delete(previewImagePath);
                         // Rethrown so the outer handler logs it and writes the error response.
                         throw;
                     }
@@ -278,7 +278,7 @@ namespace evrilix.Reporting.AdhocDesign.Web.Controllers
                 else
                 {
                     LicenseType licenseType = GetLicenseType(session.Options.LicensingInfo);
-                    response.ShowLicenseWarning = licenseType != LicenseType.Demo && licenseType != LicenseType.Standard;
+                    response.ShowLicenseWarning = licenseType != LicenseType.Trial && licenseType != LicenseType.Standard;
                 }
 
                 response.DefaultCurrencySymbol = CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;
@@ -362,9 +362,9 @@ namespace evrilix.Reporting.AdhocDesign.Web.Controllers
 
             string imageFile = Path.Combine(session.GetSessionSpecificTempDirectory(), imageIdInt.ToString() + ext);
 
-            if (File.Exists(imageFile))
+            if (System.IO.File.Exists(imageFile))
             {
-                return new FileContentResult(File.ReadAllBytes(imageFile), mimeType);
+                return new FileContentResult(System.IO.File.ReadAllBytes(imageFile), mimeType);
             }
             else
             {
@@ -403,7 +403,7 @@ namespace evrilix.Reporting.AdhocDesign.Web.Controllers
                 tempLlProjectPath = GetLlProjectFilePath(session, json, options);
                 // Reuses a converted file from an identical earlier request; it is deleted in the
                 // finally block anyway.
-                if (!File.Exists(tempLlProjectPath))
+                if (!System.IO.File.Exists(tempLlProjectPath))
                 {
                     // convert and save to temp file
                     session.GetJobProcessor().ConvertAdhocProject(
@@ -423,7 +423,7 @@ namespace evrilix.Reporting.AdhocDesign.Web.Controllers
                 // we do this by creating a new Adhoc project and set the Adhoc project data on it.
                 using (TextWriter tw = new StringWriter())
                 {
-                    tw.Write(File.ReadAllText(tempLlProjectPath));
+                    tw.Write(System.IO.File.ReadAllText(tempLlProjectPath));
 
                     var clientProjectJson = AdhocObjectJsonSerializer.Instance.EncodeJson(uploadProjectRequest.Project);
                     ProjectMergeUtil.ExtendClassicProjectWithAdhocProject(tw, session.ProjectType, clientProjectJson);
@@ -440,7 +440,7 @@ namespace evrilix.Reporting.AdhocDesign.Web.Controllers
             {
                 // The temp project is always removed after saving, whether or not it succeeded.
                 if (tempLlProjectPath != null)
-                    File.Delete(tempLlProjectPath);
+                    System.IO.File.Delete(tempLlProjectPath);
             }
 
             return this.Content("ok");

@@ -1,0 +1,51 @@
+/* evrilix.Reporting.Web: the <ll-webreportviewer> element (written for this library). It opens a
+   viewer instance for defaultProject at backendUrl, starts the print job and shows the pages that
+   the WebReportViewer controller answers with. */
+(function () {
+  var version = '1.0.0';
+  function WebReportViewerElement() { return Reflect.construct(HTMLElement, [], WebReportViewerElement); }
+  WebReportViewerElement.prototype = Object.create(HTMLElement.prototype);
+  WebReportViewerElement.prototype.constructor = WebReportViewerElement;
+  WebReportViewerElement.prototype.url = function (action, args) {
+    var base = this.getAttribute('backendUrl') || '/WebReportViewer/', q = [];
+    if (base.charAt(base.length - 1) !== '/') { base += '/'; }
+    for (var k in args) { if (args[k] !== undefined && args[k] !== null) { q.push(encodeURIComponent(k) + '=' + encodeURIComponent(args[k])); } }
+    return base + action + (q.length ? '?' + q.join('&') : '');
+  };
+  WebReportViewerElement.prototype.json = function (action, args, init) {
+    return fetch(this.url(action, args), init || { credentials: 'same-origin' }).then(function (r) {
+      if (!r.ok) { throw new Error(action + ': ' + r.status); } return r.json();
+    });
+  };
+  WebReportViewerElement.prototype.connectedCallback = function () {
+    var self = this; self.page = 1; self.pageCount = 0;
+    self.innerHTML = "<div class='wrv-toolbar'><button data-a='prev'>&lt;</button> <span class='wrv-pos'></span> <button data-a='next'>&gt;</button></div><div class='wrv-page'></div>";
+    self.querySelector("[data-a='prev']").onclick = function () { if (self.page > 1) { self.show(self.page - 1); } };
+    self.querySelector("[data-a='next']").onclick = function () { if (self.page < self.pageCount) { self.show(self.page + 1); } };
+    var clientData = self.getAttribute('clientData');
+    self.json('FrontendVersionWRV', { frontendVersion: version })
+      .then(function () { return self.json('InitWRV', { projectName: self.getAttribute('defaultProject'), customData: '', clientData: clientData }); })
+      .then(function (inst) {
+        self.instanceId = inst.InstanceID;
+        return self.json('TriggerPrint', { instanceId: self.instanceId, data: '', pageNum: 1, isDrillDown: false },
+          { method: 'POST', credentials: 'same-origin', headers: { 'Content-Type': 'application/json' }, body: JSON.stringify({ Parameters: '', OptionOffset: 0 }) });
+      })
+      .then(function () { return self.show(1); })
+      .catch(function (e) { self.querySelector('.wrv-page').textContent = e.message; });
+    self.touch = setInterval(function () { if (self.instanceId) { self.json('TouchWRV', { instanceId: self.instanceId }).catch(function () { }); } }, 60000);
+  };
+  WebReportViewerElement.prototype.disconnectedCallback = function () {
+    clearInterval(this.touch);
+    if (this.instanceId) { fetch(this.url('Cleanup', { instanceId: this.instanceId })); }
+  };
+  WebReportViewerElement.prototype.show = function (n) {
+    var self = this;
+    return self.json('Page', { instanceId: self.instanceId, pageNum: n, isBack: false }).then(function (res) {
+      if (!res) { return; }
+      if (res.CurrentPrintState) { self.pageCount = res.CurrentPrintState.PageCount; }
+      if (res.Page) { self.page = res.Page.PageNumber || n; self.querySelector('.wrv-page').innerHTML = res.Page.PageHtml || ''; }
+      self.querySelector('.wrv-pos').textContent = self.page + ' / ' + (self.pageCount || '?');
+    });
+  };
+  if (!customElements.get('ll-webreportviewer')) { customElements.define('ll-webreportviewer', WebReportViewerElement); }
+})();

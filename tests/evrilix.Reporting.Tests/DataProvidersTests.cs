@@ -1,0 +1,385 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SQLite;
+using System.Linq;
+using System.Xml;
+using evrilix.Reporting;
+using evrilix.Reporting.DataProviders;
+using Xunit;
+
+namespace evrilix.Reporting.Tests
+{
+    /// <summary>
+    /// The data providers an application hands to ListLabel.DataSource: each reads tables, rows and a relation
+    /// from data the test makes, as the engine walks them (Tables, Rows, GetChildTable, GetParentRow).
+    /// </summary>
+    public class DataProvidersTests
+    {
+        private static object Value(ITableRow row, string column)
+        {
+            return row.Columns.First(c => c.ColumnName == column).Content;
+        }
+
+        private static List<ITableRow> Rows(ITable table)
+        {
+            return table.Rows.ToList();
+        }
+
+        /// <summary>
+        /// The values of a column, read while the rows are enumerated (a database row is valid only until the next one).
+        /// </summary>
+        private static List<string> Values(ITable table, string column)
+        {
+            var values = new List<string>();
+            foreach (ITableRow row in table.Rows)
+                values.Add(System.Convert.ToString(Value(row, column), System.Globalization.CultureInfo.InvariantCulture));
+            return values;
+        }
+
+        [Fact]
+        public void AdoDataProvider_ReadsTablesRowsAndRelationOfADataSet()
+        {
+            var dataSet = new DataSet();
+            DataTable customers = dataSet.Tables.Add("Customers");
+            customers.Columns.Add("Id", typeof(int));
+            customers.Columns.Add("Name", typeof(string));
+            customers.Rows.Add(1, "Ann");
+            customers.Rows.Add(2, "Bob");
+            DataTable orders = dataSet.Tables.Add("Orders");
+            orders.Columns.Add("OrderId", typeof(int));
+            orders.Columns.Add("CustomerId", typeof(int));
+            orders.Rows.Add(10, 1);
+            orders.Rows.Add(11, 1);
+            orders.Rows.Add(12, 2);
+            dataSet.Relations.Add("Customers2Orders", customers.Columns["Id"], orders.Columns["CustomerId"]);
+
+            IDataProvider provider = new AdoDataProvider(dataSet);
+
+            Assert.Equal(new[] { "Customers", "Orders" }, provider.Tables.Select(t => t.TableName).OrderBy(n => n));
+            ITableRelation relation = provider.GetRelation("Customers2Orders");
+            Assert.Equal("Customers", relation.ParentTableName);
+            Assert.Equal("Orders", relation.ChildTableName);
+
+            List<ITableRow> customerRows = Rows(provider.GetTable("Customers"));
+            Assert.Equal(new object[] { "Ann", "Bob" }, customerRows.Select(r => Value(r, "Name")));
+
+            List<ITableRow> annsOrders = Rows(customerRows[0].GetChildTable(relation));
+            Assert.Equal(new object[] { 10, 11 }, annsOrders.Select(r => Value(r, "OrderId")));
+            Assert.Equal("Ann", Value(annsOrders[0].GetParentRow(relation), "Name"));
+        }
+
+        [Fact]
+        public void AdoDataProvider_FilterAndSortWorkOnTheView()
+        {
+            var table = new DataTable("Items");
+            table.Columns.Add("Name", typeof(string));
+            table.Columns.Add("Price", typeof(int));
+            table.Rows.Add("b", 2);
+            table.Rows.Add("a", 1);
+            table.Rows.Add("c", 3);
+            ITable items = ((IDataProvider)new AdoDataProvider(table)).GetTable("Items");
+
+            items.ApplySort("Name ASC");
+            Assert.Equal(new object[] { "a", "b", "c" }, Rows(items).Select(r => Value(r, "Name")));
+
+            items.ApplyFilter("Name=c");
+            Assert.Equal(new object[] { 3 }, Rows(items).Select(r => Value(r, "Price")));
+
+            items.ApplyFilter(string.Empty);
+            Assert.Equal(3, items.Count);
+        }
+
+        [Fact]
+        public void JsonDataProvider_ReadsTablesRowsAndRelation()
+        {
+            const string json = "{\"Customers\":[{\"Name\":\"Ann\",\"Orders\":[{\"OrderId\":10},{\"OrderId\":11}]},{\"Name\":\"Bob\",\"Orders\":[{\"OrderId\":12}]}]}";
+            IDataProvider provider = new JsonDataProvider(json);
+
+            Assert.Equal(new[] { "Table", "Customers", "Orders" }, provider.Tables.Select(t => t.TableName));
+            ITableRelation relation = provider.Relations.Single(r => r.ChildTableName == "Orders");
+            Assert.Equal("Customers", relation.ParentTableName);
+
+            List<ITableRow> rows = Rows(provider.GetTable("Customers"));
+            Assert.Equal(new[] { "Ann", "Bob" }, rows.Select(r => Value(r, "Name").ToString()));
+            List<ITableRow> bobsOrders = Rows(rows[1].GetChildTable(relation));
+            Assert.Equal(new[] { "12" }, bobsOrders.Select(r => Value(r, "OrderId").ToString()));
+        }
+
+        [Fact]
+        public void XmlDataProvider_ReadsTablesRowsAndRelation()
+        {
+            var document = new XmlDocument();
+            document.LoadXml("<Customers><Customer><Name>Ann</Name><Order><OrderId>10</OrderId></Order><Order><OrderId>11</OrderId></Order></Customer>"
+                             + "<Customer><Name>Bob</Name><Order><OrderId>12</OrderId></Order></Customer></Customers>");
+            IDataProvider provider = new XmlDataProvider(document);
+
+            ITable customers = provider.GetTable("Customer");
+            ITableRelation relation = provider.Relations.Single(r => r.ParentTableName == "Customer");
+            Assert.Equal("Order", relation.ChildTableName);
+
+            List<ITableRow> rows = Rows(customers);
+            Assert.Equal(new[] { "Ann", "Bob" }, rows.Select(r => Value(r, "Name").ToString()));
+            List<ITableRow> annsOrders = Rows(rows[0].GetChildTable(relation));
+            Assert.Equal(new[] { "10", "11" }, annsOrders.Select(r => Value(r, "OrderId").ToString()));
+        }
+
+        public class Person
+        {
+            public string Name { get; set; }
+            public List<Project> Projects { get; set; } = new List<Project>();
+        }
+
+        public class Project
+        {
+            public string ProjectName { get; set; }
+            public double Hours { get; set; }
+        }
+
+        [Fact]
+        public void ObjectDataProvider_ReadsTablesRowsAndRelationOfObjects()
+        {
+            var people = new List<Person>
+            {
+                new Person { Name = "Ann", Projects = { new Project { ProjectName = "Roof", Hours = 2.5 }, new Project { ProjectName = "Wall", Hours = 4 } } },
+                new Person { Name = "Bob" },
+            };
+            IDataProvider provider = new ObjectDataProvider(people);
+
+            Assert.Equal(new[] { "Person", "Projects" }, provider.Tables.Select(t => t.TableName));
+            ITableRelation relation = provider.Relations.Single();
+            Assert.Equal("Person", relation.ParentTableName);
+            Assert.Equal("Projects", relation.ChildTableName);
+
+            List<ITableRow> rows = Rows(provider.GetTable("Person"));
+            Assert.Equal(new[] { "Ann", "Bob" }, rows.Select(r => (string)Value(r, "Name")));
+            List<ITableRow> annsProjects = Rows(rows[0].GetChildTable(relation));
+            Assert.Equal(new object[] { 2.5, 4.0 }, annsProjects.Select(r => Value(r, "Hours")));
+            Assert.Equal("Ann", Value(annsProjects[1].GetParentRow(relation), "Name"));
+            Assert.Empty(Rows(rows[1].GetChildTable(relation)));
+        }
+
+        [Fact]
+        public void CsvDataProvider_ReadsTheRowsOfAFile()
+        {
+            string path = System.IO.Path.GetTempFileName();
+            try
+            {
+                System.IO.File.WriteAllText(path, "\"Name\";\"City\"\n\"Ann\";\"Oslo\"\n\n\"Bob\";\"Rome\"\n");
+                IDataProvider provider = new CsvDataProvider(path, true, "People", ';', '"', 0);
+
+                ITable people = provider.Tables.Single();
+                Assert.Equal("People", people.TableName);
+                Assert.Empty(provider.Relations);
+                Assert.Equal(new[] { "Oslo", "Rome" }, Values(people, "City"));
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void OpenXmlXlsDataProvider_ReadsTheRowsOfAWorksheet()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".xlsx");
+            try
+            {
+                using (var document = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Create(path, DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook))
+                {
+                    var workbookPart = document.AddWorkbookPart();
+                    workbookPart.Workbook = new DocumentFormat.OpenXml.Spreadsheet.Workbook();
+                    var strings = workbookPart.AddNewPart<DocumentFormat.OpenXml.Packaging.SharedStringTablePart>();
+                    strings.SharedStringTable = new DocumentFormat.OpenXml.Spreadsheet.SharedStringTable();
+                    foreach (string text in new[] { "Name", "Age", "Ann", "Bob" })
+                        strings.SharedStringTable.AppendChild(new DocumentFormat.OpenXml.Spreadsheet.SharedStringItem(new DocumentFormat.OpenXml.Spreadsheet.Text(text)));
+                    var sheetPart = workbookPart.AddNewPart<DocumentFormat.OpenXml.Packaging.WorksheetPart>();
+                    var data = new DocumentFormat.OpenXml.Spreadsheet.SheetData();
+                    object[][] lines = { new object[] { 0, 1 }, new object[] { 2, 41.0 }, new object[] { 3, 35.0 } };
+                    for (int r = 0; r < lines.Length; r++)
+                    {
+                        var row = new DocumentFormat.OpenXml.Spreadsheet.Row { RowIndex = (uint)(r + 1) };
+                        for (int c = 0; c < 2; c++)
+                        {
+                            var cell = new DocumentFormat.OpenXml.Spreadsheet.Cell { CellReference = (c == 0 ? "A" : "B") + (r + 1) };
+                            if (lines[r][c] is int index)
+                            {
+                                cell.DataType = DocumentFormat.OpenXml.Spreadsheet.CellValues.SharedString;
+                                cell.CellValue = new DocumentFormat.OpenXml.Spreadsheet.CellValue(index.ToString());
+                            }
+                            else
+                                cell.CellValue = new DocumentFormat.OpenXml.Spreadsheet.CellValue(((double)lines[r][c]).ToString(System.Globalization.CultureInfo.InvariantCulture));
+                            row.AppendChild(cell);
+                        }
+                        data.AppendChild(row);
+                    }
+                    sheetPart.Worksheet = new DocumentFormat.OpenXml.Spreadsheet.Worksheet(data);
+                    workbookPart.Workbook.AppendChild(new DocumentFormat.OpenXml.Spreadsheet.Sheets(
+                        new DocumentFormat.OpenXml.Spreadsheet.Sheet { Id = workbookPart.GetIdOfPart(sheetPart), SheetId = 1, Name = "People" }));
+                }
+
+                IDataProvider provider = new OpenXmlXlsDataProvider(path);
+                ITable people = provider.GetTable("People");
+                Assert.Equal(2, people.Count);
+                Assert.Equal(new[] { "Ann", "Bob" }, Values(people, "Name"));
+                Assert.Equal(new[] { "41", "35" }, Values(people, "Age"));
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+        }
+
+        /// <summary>
+        /// Serves the answers the test makes on 127.0.0.1 (for the REST and GraphQL providers) until disposed.
+        /// </summary>
+        private sealed class LocalHttpServer : System.IDisposable
+        {
+            private readonly System.Net.HttpListener _listener = new System.Net.HttpListener();
+            private readonly System.Threading.Thread _thread;
+
+            public LocalHttpServer(System.Func<System.Net.HttpListenerRequest, string, string> answer)
+            {
+                var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                Prefix = "http://127.0.0.1:" + port + "/";
+                _listener.Prefixes.Add(Prefix);
+                _listener.Start();
+                _thread = new System.Threading.Thread(() =>
+                {
+                    while (_listener.IsListening)
+                    {
+                        System.Net.HttpListenerContext context;
+                        try { context = _listener.GetContext(); }
+                        catch (System.Exception) { return; }
+                        string body;
+                        using (var reader = new System.IO.StreamReader(context.Request.InputStream))
+                            body = reader.ReadToEnd();
+                        byte[] bytes = System.Text.Encoding.UTF8.GetBytes(answer(context.Request, body));
+                        context.Response.ContentType = "application/json";
+                        context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                        context.Response.Close();
+                    }
+                }) { IsBackground = true };
+                _thread.Start();
+            }
+
+            public string Prefix { get; }
+
+            public void Dispose()
+            {
+                _listener.Close();
+            }
+        }
+
+        private static readonly string[][] Customers = { new[] { "Ann", "Oslo" }, new[] { "Bob", "Rome" }, new[] { "Cid", "Oslo" } };
+
+        [Fact]
+        public void RestDataProvider_ReadsJsonFromAUrlWithAParameter()
+        {
+            var asked = new List<string>();
+            using (var server = new LocalHttpServer((request, body) =>
+            {
+                string city = request.QueryString["city"];
+                asked.Add(city);
+                return "{\"Customers\":[" + string.Join(",", Customers.Where(c => c[1] == city).Select(c => "{\"Name\":\"" + c[0] + "\"}")) + "]}";
+            }))
+            {
+                var provider = new RestDataProvider(server.Prefix + "customers?city={{City=Rome}}");
+                IDataProvider data = provider;
+                Assert.Equal(new[] { "Bob" }, Values(data.GetTable("Customers"), "Name"));
+
+                var parameters = (ISupportsParameters)provider;
+                Assert.True(parameters.IsParametrized);
+                Assert.Equal("City", parameters.ParameterBinder.GetParameters().Single().Name);
+                parameters.ParameterBinder.UpdateParameterValues(new Dictionary<string, object> { { "City", "Oslo" } });
+
+                Assert.Equal(new[] { "Ann", "Cid" }, Values(data.GetTable("Customers"), "Name"));
+                Assert.Equal(new[] { "Rome", "Oslo" }, asked);
+            }
+        }
+
+        [Fact]
+        public void GraphQLDataProvider_PostsTheQueryAndReadsTheData()
+        {
+            string posted = null;
+            using (var server = new LocalHttpServer((request, body) =>
+            {
+                posted = body;
+                return "{\"data\":{\"customers\":[" + string.Join(",", Customers.Select(c => "{\"name\":\"" + c[0] + "\",\"orders\":[{\"id\":1}]}")) + "]}}";
+            }))
+            {
+                IDataProvider provider = new GraphQLDataProvider(server.Prefix, "customers { name orders { id } }");
+
+                Assert.Equal(new[] { "Ann", "Bob", "Cid" }, Values(provider.GetTable("customers"), "name"));
+                Assert.Contains(provider.Relations, r => r.ParentTableName == "customers" && r.ChildTableName == "orders");
+                Assert.Equal("{\"query\":\"{customers { name orders { id } }}\"}", posted);
+            }
+        }
+
+        private static SQLiteConnection CreateShop()
+        {
+            var connection = new SQLiteConnection("Data Source=:memory:");
+            connection.Open();
+            using (IDbCommand command = connection.CreateCommand())
+            {
+                command.CommandText =
+                    "CREATE TABLE Customers (Id INTEGER PRIMARY KEY, Name TEXT);" +
+                    "CREATE TABLE Orders (OrderId INTEGER PRIMARY KEY, CustomerId INTEGER, Amount INTEGER, FOREIGN KEY (CustomerId) REFERENCES Customers (Id));" +
+                    "INSERT INTO Customers VALUES (1, 'Ann'), (2, 'Bob');" +
+                    "INSERT INTO Orders VALUES (10, 1, 5), (11, 1, 7), (12, 2, 9);";
+                command.ExecuteNonQuery();
+            }
+            return connection;
+        }
+
+        [Fact]
+        public void DbConnectionDataProvider_ReadsTablesRowsAndRelationFromSQLite()
+        {
+            using (SQLiteConnection connection = CreateShop())
+            {
+                IDataProvider provider = new SQLiteConnectionDataProvider(connection);
+
+                Assert.Equal(new[] { "Customers", "Orders" }, provider.Tables.Select(t => t.TableName).OrderBy(n => n));
+                ITableRelation relation = provider.Relations.Single();
+                Assert.Equal("Customers", relation.ParentTableName);
+                Assert.Equal("Orders", relation.ChildTableName);
+
+                Assert.Equal(new[] { "Ann", "Bob" }, Values(provider.GetTable("Customers"), "Name"));
+                using (IEnumerator<ITableRow> customers = provider.GetTable("Customers").Rows.GetEnumerator())
+                {
+                    Assert.True(customers.MoveNext());
+                    Assert.Equal(new[] { "10", "11" }, Values(customers.Current.GetChildTable(relation), "OrderId"));
+                }
+            }
+        }
+
+        [Fact]
+        public void SqlFilter_TranslatesAnExpressionWithAParameterAndFiltersTheRows()
+        {
+            using (SQLiteConnection connection = CreateShop())
+            {
+                var provider = new SQLiteConnectionDataProvider(connection);
+                ITable orders = ((IDataProvider)provider).GetTable("Orders");
+                var filtering = (IAdvancedFiltering)orders;
+
+                // The engine hands the parts of "Orders.Amount > 6" over one by one: the field, the value as a
+                // parameter, then the relation of both.
+                object name = 0;
+                object value = filtering.TranslateFilterSyntax(LlExpressionPart.Number, ref name, 1, new object[] { 6, null, null, null });
+                object field = "Amount";
+                object condition = filtering.TranslateFilterSyntax(LlExpressionPart.RelationGreaterThan, ref field, 2, new object[] { "\"Amount\"", value, null, null });
+                Assert.Equal("(\"Amount\" > 6)", condition);
+
+                object parameterName = 0;
+                object text = filtering.TranslateFilterSyntax(LlExpressionPart.Text, ref parameterName, 1, new object[] { "Ann", null, null, null });
+                Assert.Equal("Ann", text);
+                Assert.Equal("@LLAdvancedFilterKeyVal0", parameterName);
+
+                filtering.ApplyAdvancedFilter((string)condition, new object[0]);
+                Assert.Equal(new[] { "11", "12" }, Values(orders, "OrderId"));
+            }
+        }
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using evrilix.Reporting.Dom;
+using Xunit;
+
+namespace evrilix.Reporting.Tests
+{
+    /// <summary>
+    /// The report object model (evrilix.Reporting.Dom) as an application uses it. These tests run
+    /// against the engine stand-in (stubs/engine), which keeps the DOM tree and writes it to the
+    /// project file.
+    /// </summary>
+    public class DomTests : IDisposable
+    {
+        private readonly string _projectFile = Path.Combine(Path.GetTempPath(), "domtest-" + Guid.NewGuid().ToString("N") + ".lst");
+
+        public void Dispose()
+        {
+            if (File.Exists(_projectFile))
+            {
+                File.Delete(_projectFile);
+            }
+        }
+
+        [Fact]
+        public void ListProjectWithTextAndTableIsSavedAndLoadedAgain()
+        {
+            using (var ll = new ListLabel())
+            {
+                using (var project = new ProjectList(ll))
+                {
+                    project.Open(_projectFile, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
+                    var title = new ObjectText(project.Objects) { Name = "Title" };
+                    new Paragraph(title.Paragraphs) { Contents = "\"Customers\"" };
+                    var container = new ObjectReportContainer(project.Objects) { Name = "Container" };
+                    var table = new SubItemTable(container.SubItems) { TableId = "Customers" };
+                    var line = new TableLineData(table.Lines.Data);
+                    new TableFieldText(line.Fields) { Contents = "Customers.Name" };
+                    project.Save();
+                    project.Close();
+                }
+
+                Assert.True(File.Exists(_projectFile));
+
+                using (var project = new ProjectList(ll))
+                {
+                    project.Open(_projectFile, LlDomFileMode.Open, LlDomAccessMode.ReadOnly);
+                    Assert.Equal(2, project.Objects.Count);
+
+                    var title = Assert.IsType<ObjectText>(project.Objects[0]);
+                    Assert.Equal("Title", title.Name);
+                    Assert.Equal("\"Customers\"", title.Paragraphs[0].Contents);
+
+                    var container = Assert.IsType<ObjectReportContainer>(project.Objects[1]);
+                    var table = Assert.IsType<SubItemTable>(container.SubItems[0]);
+                    Assert.Equal("Customers", table.TableId);
+                    var field = Assert.IsType<TableFieldText>(table.Lines.Data[0].Fields[0]);
+                    Assert.Equal("Customers.Name", field.Contents);
+                }
+            }
+        }
+
+        [Fact]
+        public void OpeningAMissingProjectFileFailsAndLeavesNoProjectLoaded()
+        {
+            using (var ll = new ListLabel())
+            using (var project = new ProjectList(ll))
+            {
+                Assert.ThrowsAny<ListLabelException>(() => project.Open(_projectFile, LlDomFileMode.Open, LlDomAccessMode.ReadOnly));
+                Assert.False(File.Exists(_projectFile));
+                // Nothing is loaded, so Save writes nothing.
+                project.Save(_projectFile);
+                Assert.False(File.Exists(_projectFile));
+            }
+        }
+
+        [Fact]
+        public void ReplaceRefusesNullValues()
+        {
+            using (var ll = new ListLabel())
+            using (var project = new ProjectList(ll))
+            {
+                Assert.Throws<ArgumentNullException>(() => project.Replace(null, "new"));
+                // A null replacement would turn the replace into a find, so it is refused.
+                Assert.Throws<ListLabelException>(() => project.Replace("old", null));
+            }
+        }
+    }
+}

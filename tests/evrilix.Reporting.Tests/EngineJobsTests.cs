@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using evrilix.Reporting.DataProviders;
+using evrilix.Reporting.Dom;
+using Xunit;
+
+namespace evrilix.Reporting.Tests
+{
+    /// <summary>
+    /// The jobs of ListLabel as an application runs them: export, print, design and expressions,
+    /// on data the test makes. They run against the report engine stand-in (stubs/engine), which
+    /// writes the records it is handed as plain text to the export or preview file.
+    /// </summary>
+    public class EngineJobsTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "enginejobs-" + Guid.NewGuid().ToString("N"));
+
+        public EngineJobsTests()
+        {
+            Directory.CreateDirectory(_folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_folder, true);
+        }
+
+        public class Product
+        {
+            public string Name { get; set; }
+            public double Price { get; set; }
+        }
+
+        private static DataSet CustomersWithOrders()
+        {
+            var data = new DataSet("Shop");
+            var customers = data.Tables.Add("Customers");
+            customers.Columns.Add("Id", typeof(int));
+            customers.Columns.Add("Name", typeof(string));
+            var orders = data.Tables.Add("Orders");
+            orders.Columns.Add("Id", typeof(int));
+            orders.Columns.Add("CustomerId", typeof(int));
+            orders.Columns.Add("Item", typeof(string));
+            customers.Rows.Add(1, "Ada");
+            customers.Rows.Add(2, "Grace");
+            orders.Rows.Add(10, 1, "Lamp");
+            orders.Rows.Add(11, 1, "Desk");
+            orders.Rows.Add(12, 2, "Chair");
+            data.Relations.Add("CustomersOrders", customers.Columns["Id"], orders.Columns["CustomerId"]);
+            return data;
+        }
+
+        /// <summary>A list project made through the Dom; the tables it names are those the print walks.</summary>
+        private string ListProject(ListLabel ll, string name, Action<ProjectList> layout)
+        {
+            string file = Path.Combine(_folder, name);
+            using (var project = new ProjectList(ll))
+            {
+                project.Open(file, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
+                layout?.Invoke(project);
+                project.Save();
+                project.Close();
+            }
+            return file;
+        }
+
+        [Fact]
+        public void ExportWritesTheRecordsOfTwoRelatedTablesToTheTargetFile()
+        {
+            using (var ll = new ListLabel())
+            {
+                ll.DataSource = CustomersWithOrders();
+                string projectFile = ListProject(ll, "orders.lst", project =>
+                {
+                    var container = new ObjectReportContainer(project.Objects);
+                    var customers = new SubItemTable(container.SubItems) { TableId = "Customers" };
+                    new SubItemTable(customers.SubItems) { TableId = "Orders", RelationId = "CustomersOrders" };
+                });
+                string target = Path.Combine(_folder, "orders.pdf");
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, projectFile));
+
+                string text = File.ReadAllText(target);
+                Assert.Contains("Format: PDF", text);
+                // Each customer is followed by its own orders.
+                int ada = text.IndexOf("Customers.Name = Ada"), grace = text.IndexOf("Customers.Name = Grace");
+                Assert.True(ada >= 0 && grace > ada, text);
+                Assert.InRange(text.IndexOf("Orders.Item = Lamp"), ada, grace);
+                Assert.InRange(text.IndexOf("Orders.Item = Desk"), ada, grace);
+                Assert.True(text.IndexOf("Orders.Item = Chair") > grace, text);
+            }
+        }
+
+        [Fact]
+        public void PrintToFileRunsThroughEveryObjectOfAList()
+        {
+            using (var ll = new ListLabel())
+            {
+                ll.DataSource = new List<Product>
+                {
+                    new Product { Name = "Lamp", Price = 19.5 },
+                    new Product { Name = "Desk", Price = 120 },
+                    new Product { Name = "Chair", Price = 45 },
+                };
+                // A project that names no table: the engine walks the tables the data source defines.
+                string projectFile = ListProject(ll, "products.lst", null);
+
+                ll.Print(LlProject.List, projectFile, false, LlPrintMode.File, LlBoxType.None, string.Empty, false, _folder);
+
+                string text = File.ReadAllText(Path.Combine(_folder, "products.ll"));
+                foreach (var name in new[] { "Lamp", "Desk", "Chair" })
+                {
+                    Assert.Contains("Name = " + name, text);
+                }
+            }
+        }
+
+        [Fact]
+        public void DesignOfAJsonSourceReturns()
+        {
+            using (var ll = new ListLabel())
+            {
+                ll.DataSource = new JsonDataProvider("{ \"Customers\": [ { \"Name\": \"Ada\" }, { \"Name\": \"Grace\" } ] }");
+                string projectFile = ListProject(ll, "design.lst", null);
+
+                ll.Design(LlProject.List, projectFile);
+
+                Assert.True(File.Exists(projectFile));
+            }
+        }
+
+        [Fact]
+        public void EvaluateExpressionReturnsTheValueOfAField()
+        {
+            using (var ll = new ListLabel())
+            {
+                ll.Fields.Add("Order.Item", "Lamp");
+                ll.Fields.Add("Order.Price", 19.5);
+
+                Assert.Equal("Lamp", ll.EvaluateExpression("Order.Item", true));
+                Assert.Equal(39.0, ll.EvaluateExpression("Order.Price * 2", true));
+                // Without fields the name is unknown.
+                Assert.Throws<LL_Expression_Exception>(() => ll.EvaluateExpression("Order.Item", false));
+            }
+        }
+
+        [Fact]
+        public void PrintOfAnUnknownProjectFileFails()
+        {
+            using (var ll = new ListLabel())
+            {
+                ll.DataSource = CustomersWithOrders();
+
+                Assert.Throws<LL_CfgNotFound_Exception>(() =>
+                    ll.Print(LlProject.List, Path.Combine(_folder, "missing.lst"), false, LlPrintMode.File, LlBoxType.None, string.Empty, false, _folder));
+                Assert.False(File.Exists(Path.Combine(_folder, "missing.ll")));
+            }
+        }
+    }
+}
