@@ -111,7 +111,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
         /// Binds the delegates of the shim to the target in this instance.
         /// </summary>
         /// <param name="target">Target object bound to this shim.</param>
-        public ShimDB2ConnectionDataProvider Bind(global::evrilix.Reporting.IDataProvider target)
+        public ShimDB2ConnectionDataProvider Bind(global::evrilix.Reporting.DataProviders.IDataProvider target)
         {
             if (((object)target == null))
             {
@@ -120,7 +120,7 @@ namespace evrilix.Reporting.DataProviders.Fakes
 
             // Redirects the IDataProvider members of the shimmed instance to target. Members
             // outside IDataProvider keep their current shim or behavior.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<DB2ConnectionDataProvider, ShimDB2ConnectionDataProvider, global::evrilix.Reporting.IDataProvider>(this, target);
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<DB2ConnectionDataProvider, ShimDB2ConnectionDataProvider, global::evrilix.Reporting.DataProviders.IDataProvider>(this, target);
             return this;
         }
 

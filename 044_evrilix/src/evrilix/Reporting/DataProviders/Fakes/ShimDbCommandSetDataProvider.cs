@@ -732,14 +732,14 @@ namespace evrilix.Reporting.DataProviders.Fakes
         /// <summary>
         /// Sets the Evrilix_reporting_dataproviders_idataprovider_get_relations shim.
         /// </summary>
-        public FakesDelegates.Func<System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.ITableRelation>> RelationsEvrilixReportingDataProvidersIDataProviderget
+        public FakesDelegates.Func<System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.DataProviders.ITableRelation>> RelationsEvrilixReportingDataProvidersIDataProviderget
         {
             [ShimMethod("evrilix.Reporting.DataProviders.IDataProvider.get_Relations", 36)]
             set
             {
                 // The Relations getter is an explicit IDataProvider member. Its result must be the
                 // ReadOnlyCollection of ITableRelation, the exact generic type.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DbCommandSetDataProvider, System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.ITableRelation>>(), typeof(DbCommandSetDataProvider), Instance, "evrilix.Reporting.DataProviders.IDataProvider.get_Relations", typeof(System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.ITableRelation>), new Type[] {  });
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DbCommandSetDataProvider, System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.DataProviders.ITableRelation>>(), typeof(DbCommandSetDataProvider), Instance, "evrilix.Reporting.DataProviders.IDataProvider.get_Relations", typeof(System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.DataProviders.ITableRelation>), new Type[] {  });
             }
         }
 
@@ -900,14 +900,14 @@ namespace evrilix.Reporting.DataProviders.Fakes
         /// <summary>
         /// Sets the Evrilix_reporting_dataproviders_idataprovider_get_tables shim.
         /// </summary>
-        public FakesDelegates.Func<System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.ITable>> TablesEvrilixReportingDataProvidersIDataProviderget
+        public FakesDelegates.Func<System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.DataProviders.ITable>> TablesEvrilixReportingDataProvidersIDataProviderget
         {
             [ShimMethod("evrilix.Reporting.DataProviders.IDataProvider.get_Tables", 36)]
             set
             {
                 // The Tables getter is an explicit IDataProvider member that returns a
                 // ReadOnlyCollection of ITable.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DbCommandSetDataProvider, System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.ITable>>(), typeof(DbCommandSetDataProvider), Instance, "evrilix.Reporting.DataProviders.IDataProvider.get_Tables", typeof(System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.ITable>), new Type[] {  });
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DbCommandSetDataProvider, System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.DataProviders.ITable>>(), typeof(DbCommandSetDataProvider), Instance, "evrilix.Reporting.DataProviders.IDataProvider.get_Tables", typeof(System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.DataProviders.ITable>), new Type[] {  });
             }
         }
 
@@ -1040,28 +1040,28 @@ namespace evrilix.Reporting.DataProviders.Fakes
         /// <summary>
         /// Sets the Evrilix_reporting_dataproviders_idataprovider_getrelation shim.
         /// </summary>
-        public FakesDelegates.Func<System.String, evrilix.Reporting.ITableRelation> evrilixReportingDataProvidersIDataProviderGetRelationString
+        public FakesDelegates.Func<System.String, evrilix.Reporting.DataProviders.ITableRelation> evrilixReportingDataProvidersIDataProviderGetRelationString
         {
             [ShimMethod("evrilix.Reporting.DataProviders.IDataProvider.GetRelation", 36)]
             set
             {
                 // GetRelation is an explicit IDataProvider member that takes a string and returns
                 // an ITableRelation.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DbCommandSetDataProvider, System.String, evrilix.Reporting.ITableRelation>(), typeof(DbCommandSetDataProvider), Instance, "evrilix.Reporting.DataProviders.IDataProvider.GetRelation", typeof(evrilix.Reporting.ITableRelation), new Type[] { typeof(System.String) });
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DbCommandSetDataProvider, System.String, evrilix.Reporting.DataProviders.ITableRelation>(), typeof(DbCommandSetDataProvider), Instance, "evrilix.Reporting.DataProviders.IDataProvider.GetRelation", typeof(evrilix.Reporting.DataProviders.ITableRelation), new Type[] { typeof(System.String) });
             }
         }
 
         /// <summary>
         /// Sets the Evrilix_reporting_dataproviders_idataprovider_gettable shim.
         /// </summary>
-        public FakesDelegates.Func<System.String, evrilix.Reporting.ITable> evrilixReportingDataProvidersIDataProviderGetTableString
+        public FakesDelegates.Func<System.String, evrilix.Reporting.DataProviders.ITable> evrilixReportingDataProvidersIDataProviderGetTableString
         {
             [ShimMethod("evrilix.Reporting.DataProviders.IDataProvider.GetTable", 36)]
             set
             {
                 // GetTable is an explicit IDataProvider member that takes a string and returns an
                 // ITable.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DbCommandSetDataProvider, System.String, evrilix.Reporting.ITable>(), typeof(DbCommandSetDataProvider), Instance, "evrilix.Reporting.DataProviders.IDataProvider.GetTable", typeof(evrilix.Reporting.ITable), new Type[] { typeof(System.String) });
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DbCommandSetDataProvider, System.String, evrilix.Reporting.DataProviders.ITable>(), typeof(DbCommandSetDataProvider), Instance, "evrilix.Reporting.DataProviders.IDataProvider.GetTable", typeof(evrilix.Reporting.DataProviders.ITable), new Type[] { typeof(System.String) });
             }
         }
 
@@ -1645,13 +1645,13 @@ namespace evrilix.Reporting.DataProviders.Fakes
             /// <summary>
             /// Sets the Evrilix_reporting_dataproviders_idataprovider_get_relations shim.
             /// </summary>
-            public static FakesDelegates.Func<evrilix.Reporting.DataProviders.DbCommandSetDataProvider, System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.ITableRelation>> RelationsEvrilixReportingDataProvidersIDataProviderget
+            public static FakesDelegates.Func<evrilix.Reporting.DataProviders.DbCommandSetDataProvider, System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.DataProviders.ITableRelation>> RelationsEvrilixReportingDataProvidersIDataProviderget
             {
                 [ShimMethod("evrilix.Reporting.DataProviders.IDataProvider.get_Relations", 36)]
                 set
                 {
                     // The result type must be the exact ReadOnlyCollection<ITableRelation>.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DbCommandSetDataProvider), null, "evrilix.Reporting.DataProviders.IDataProvider.get_Relations", typeof(System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.ITableRelation>), new Type[] {  });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DbCommandSetDataProvider), null, "evrilix.Reporting.DataProviders.IDataProvider.get_Relations", typeof(System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.DataProviders.ITableRelation>), new Type[] {  });
                 }
             }
 
@@ -1790,13 +1790,13 @@ namespace evrilix.Reporting.DataProviders.Fakes
             /// <summary>
             /// Sets the Evrilix_reporting_dataproviders_idataprovider_get_tables shim.
             /// </summary>
-            public static FakesDelegates.Func<evrilix.Reporting.DataProviders.DbCommandSetDataProvider, System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.ITable>> TablesEvrilixReportingDataProvidersIDataProviderget
+            public static FakesDelegates.Func<evrilix.Reporting.DataProviders.DbCommandSetDataProvider, System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.DataProviders.ITable>> TablesEvrilixReportingDataProvidersIDataProviderget
             {
                 [ShimMethod("evrilix.Reporting.DataProviders.IDataProvider.get_Tables", 36)]
                 set
                 {
                     // The result type must be the exact ReadOnlyCollection<ITable>.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DbCommandSetDataProvider), null, "evrilix.Reporting.DataProviders.IDataProvider.get_Tables", typeof(System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.ITable>), new Type[] {  });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DbCommandSetDataProvider), null, "evrilix.Reporting.DataProviders.IDataProvider.get_Tables", typeof(System.Collections.ObjectModel.ReadOnlyCollection<evrilix.Reporting.DataProviders.ITable>), new Type[] {  });
                 }
             }
 
@@ -1924,26 +1924,26 @@ namespace evrilix.Reporting.DataProviders.Fakes
             /// <summary>
             /// Sets the Evrilix_reporting_dataproviders_idataprovider_getrelation shim.
             /// </summary>
-            public static FakesDelegates.Func<evrilix.Reporting.DataProviders.DbCommandSetDataProvider, System.String, evrilix.Reporting.ITableRelation> evrilixReportingDataProvidersIDataProviderGetRelationString
+            public static FakesDelegates.Func<evrilix.Reporting.DataProviders.DbCommandSetDataProvider, System.String, evrilix.Reporting.DataProviders.ITableRelation> evrilixReportingDataProvidersIDataProviderGetRelationString
             {
                 [ShimMethod("evrilix.Reporting.DataProviders.IDataProvider.GetRelation", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DbCommandSetDataProvider), null, "evrilix.Reporting.DataProviders.IDataProvider.GetRelation", typeof(evrilix.Reporting.ITableRelation), new Type[] { typeof(System.String) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DbCommandSetDataProvider), null, "evrilix.Reporting.DataProviders.IDataProvider.GetRelation", typeof(evrilix.Reporting.DataProviders.ITableRelation), new Type[] { typeof(System.String) });
                 }
             }
 
             /// <summary>
             /// Sets the Evrilix_reporting_dataproviders_idataprovider_gettable shim.
             /// </summary>
-            public static FakesDelegates.Func<evrilix.Reporting.DataProviders.DbCommandSetDataProvider, System.String, evrilix.Reporting.ITable> evrilixReportingDataProvidersIDataProviderGetTableString
+            public static FakesDelegates.Func<evrilix.Reporting.DataProviders.DbCommandSetDataProvider, System.String, evrilix.Reporting.DataProviders.ITable> evrilixReportingDataProvidersIDataProviderGetTableString
             {
                 [ShimMethod("evrilix.Reporting.DataProviders.IDataProvider.GetTable", 36)]
                 set
                 {
                     // The delegate takes the provider and a table name string and returns an
                     // ITable.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DbCommandSetDataProvider), null, "evrilix.Reporting.DataProviders.IDataProvider.GetTable", typeof(evrilix.Reporting.ITable), new Type[] { typeof(System.String) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DbCommandSetDataProvider), null, "evrilix.Reporting.DataProviders.IDataProvider.GetTable", typeof(evrilix.Reporting.DataProviders.ITable), new Type[] { typeof(System.String) });
                 }
             }
 

@@ -197,25 +197,25 @@ namespace evrilix.Reporting.DataProviders.Fakes
 
         [ExcludeFromCodeCoverage]
         [DebuggerNonUserCode]
-        public ShimDbConnectionDataProvider Bind(global::evrilix.Reporting.ICanHandleUsedIdentifiers target)
+        public ShimDbConnectionDataProvider Bind(global::evrilix.Reporting.DataProviders.ICanHandleUsedIdentifiers target)
         {
             if ((object)target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DataProviders.Fakes.ShimDbConnectionDataProvider, global::evrilix.Reporting.ICanHandleUsedIdentifiers>(this, target);
+            ShimRuntime.Bind<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DataProviders.Fakes.ShimDbConnectionDataProvider, global::evrilix.Reporting.DataProviders.ICanHandleUsedIdentifiers>(this, target);
             return this;
         }
 
         [ExcludeFromCodeCoverage]
         [DebuggerNonUserCode]
-        public ShimDbConnectionDataProvider Bind(global::evrilix.Reporting.IDataProvider target)
+        public ShimDbConnectionDataProvider Bind(global::evrilix.Reporting.DataProviders.IDataProvider target)
         {
             if ((object)target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            ShimRuntime.Bind<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DataProviders.Fakes.ShimDbConnectionDataProvider, global::evrilix.Reporting.IDataProvider>(this, target);
+            ShimRuntime.Bind<global::evrilix.Reporting.DataProviders.DbConnectionDataProvider, global::evrilix.Reporting.DataProviders.Fakes.ShimDbConnectionDataProvider, global::evrilix.Reporting.DataProviders.IDataProvider>(this, target);
             return this;
         }
 

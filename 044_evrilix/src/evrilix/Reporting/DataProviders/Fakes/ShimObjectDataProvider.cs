@@ -306,7 +306,7 @@ namespace evrilix.Reporting.DataProviders.Fakes {
         }
 
         /// <summary>Sets the fake body of method combit.Reporting.DataProviders.ObjectDataProvider.combit-Reporting-DataProviders-IDataProvider.Relations.get().</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.ITableRelation>> RelationsCombitReportingDataProvidersIDataProviderget {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.DataProviders.ITableRelation>> RelationsCombitReportingDataProvidersIDataProviderget {
             // Explicit interface members are private on the class, and their runtime name carries
             // the full interface prefix. That is why this string is used with NonPublic flags, not
             // just "get_Relations".
@@ -314,17 +314,17 @@ namespace evrilix.Reporting.DataProviders.Fakes {
             set {
                 // The delegate must return the same ReadOnlyCollection type that IDataProvider
                 // declares for Relations.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), this.Instance, "combit.Reporting.DataProviders.IDataProvider.get_Relations", typeof(global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.ITableRelation>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), this.Instance, "combit.Reporting.DataProviders.IDataProvider.get_Relations", typeof(global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.DataProviders.ITableRelation>), new global::System.Type[0]);
             }
         }
 
         /// <summary>Sets the fake body of method combit.Reporting.DataProviders.ObjectDataProvider.ReplaceTableInstance(System.String,combit.Reporting.ITable).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::evrilix.Reporting.ITable> ReplaceTableInstanceStringITable {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::evrilix.Reporting.DataProviders.ITable> ReplaceTableInstanceStringITable {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReplaceTableInstance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), this.Instance, "ReplaceTableInstance", typeof(void), new global::System.Type[] {
                             typeof(string),
-                            typeof(global::evrilix.Reporting.ITable)});
+                            typeof(global::evrilix.Reporting.DataProviders.ITable)});
             }
         }
 
@@ -436,13 +436,13 @@ namespace evrilix.Reporting.DataProviders.Fakes {
         }
 
         /// <summary>Sets the fake body of method combit.Reporting.DataProviders.ObjectDataProvider.combit-Reporting-DataProviders-IDataProvider.Tables.get().</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.ITable>> TablesCombitReportingDataProvidersIDataProviderget {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.DataProviders.ITable>> TablesCombitReportingDataProvidersIDataProviderget {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("combit.Reporting.DataProviders.IDataProvider.get_Tables", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Shimming this getter changes what callers see through IDataProvider.Tables only.
                 // A test that calls other members that read tables internally may need those
                 // shimmed as well.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), this.Instance, "combit.Reporting.DataProviders.IDataProvider.get_Tables", typeof(global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.ITable>), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), this.Instance, "combit.Reporting.DataProviders.IDataProvider.get_Tables", typeof(global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.DataProviders.ITable>), new global::System.Type[0]);
             }
         }
 
@@ -475,23 +475,23 @@ namespace evrilix.Reporting.DataProviders.Fakes {
         }
 
         /// <summary>Sets the fake body of method combit.Reporting.DataProviders.ObjectDataProvider.combit-Reporting-DataProviders-IDataProvider.GetRelation(System.String).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::evrilix.Reporting.ITableRelation> combitReportingDataProvidersIDataProviderGetRelationString {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::evrilix.Reporting.DataProviders.ITableRelation> combitReportingDataProvidersIDataProviderGetRelationString {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("combit.Reporting.DataProviders.IDataProvider.GetRelation", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set {
                 // Explicit GetRelation takes a relation name and returns an ITableRelation. A null
                 // from the delegate is returned as is.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), this.Instance, "combit.Reporting.DataProviders.IDataProvider.GetRelation", typeof(global::evrilix.Reporting.ITableRelation), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), this.Instance, "combit.Reporting.DataProviders.IDataProvider.GetRelation", typeof(global::evrilix.Reporting.DataProviders.ITableRelation), new global::System.Type[] {
                             typeof(string)});
             }
         }
 
         /// <summary>Sets the fake body of method combit.Reporting.DataProviders.ObjectDataProvider.combit-Reporting-DataProviders-IDataProvider.GetTable(System.String).</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::evrilix.Reporting.ITable> combitReportingDataProvidersIDataProviderGetTableString {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::evrilix.Reporting.DataProviders.ITable> combitReportingDataProvidersIDataProviderGetTableString {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("combit.Reporting.DataProviders.IDataProvider.GetTable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
             set {
                 // A lookup by table name through IDataProvider is answered by the delegate for
                 // this one instance only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), this.Instance, "combit.Reporting.DataProviders.IDataProvider.GetTable", typeof(global::evrilix.Reporting.ITable), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), this.Instance, "combit.Reporting.DataProviders.IDataProvider.GetTable", typeof(global::evrilix.Reporting.DataProviders.ITable), new global::System.Type[] {
                             typeof(string)});
             }
         }
@@ -680,23 +680,23 @@ namespace evrilix.Reporting.DataProviders.Fakes {
             }
 
             /// <summary>Sets the fake body of method combit.Reporting.DataProviders.ObjectDataProvider.combit-Reporting-DataProviders-IDataProvider.Relations.get().</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.DataProviders.ObjectDataProvider, global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.ITableRelation>> RelationsCombitReportingDataProvidersIDataProviderget {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.DataProviders.ObjectDataProvider, global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.DataProviders.ITableRelation>> RelationsCombitReportingDataProvidersIDataProviderget {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("combit.Reporting.DataProviders.IDataProvider.get_Relations", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // This uses the same prefixed explicit name as the per-instance shim. If both
                     // are set, the per-instance one is expected to take precedence for its bound
                     // object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), null, "combit.Reporting.DataProviders.IDataProvider.get_Relations", typeof(global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.ITableRelation>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), null, "combit.Reporting.DataProviders.IDataProvider.get_Relations", typeof(global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.DataProviders.ITableRelation>), new global::System.Type[0]);
                 }
             }
 
             /// <summary>Sets the fake body of method combit.Reporting.DataProviders.ObjectDataProvider.ReplaceTableInstance(System.String,combit.Reporting.ITable).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.ObjectDataProvider, string, global::evrilix.Reporting.ITable> ReplaceTableInstanceStringITable {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::evrilix.Reporting.DataProviders.ObjectDataProvider, string, global::evrilix.Reporting.DataProviders.ITable> ReplaceTableInstanceStringITable {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReplaceTableInstance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), null, "ReplaceTableInstance", typeof(void), new global::System.Type[] {
                                 typeof(string),
-                                typeof(global::evrilix.Reporting.ITable)});
+                                typeof(global::evrilix.Reporting.DataProviders.ITable)});
                 }
             }
 
@@ -790,12 +790,12 @@ namespace evrilix.Reporting.DataProviders.Fakes {
             }
 
             /// <summary>Sets the fake body of method combit.Reporting.DataProviders.ObjectDataProvider.combit-Reporting-DataProviders-IDataProvider.Tables.get().</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.DataProviders.ObjectDataProvider, global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.ITable>> TablesCombitReportingDataProvidersIDataProviderget {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.DataProviders.ObjectDataProvider, global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.DataProviders.ITable>> TablesCombitReportingDataProvidersIDataProviderget {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("combit.Reporting.DataProviders.IDataProvider.get_Tables", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // Every provider answers IDataProvider.Tables from this delegate, which
                     // receives the provider and must return the collection.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), null, "combit.Reporting.DataProviders.IDataProvider.get_Tables", typeof(global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.ITable>), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), null, "combit.Reporting.DataProviders.IDataProvider.get_Tables", typeof(global::System.Collections.ObjectModel.ReadOnlyCollection<global::evrilix.Reporting.DataProviders.ITable>), new global::System.Type[0]);
                 }
             }
 
@@ -826,21 +826,21 @@ namespace evrilix.Reporting.DataProviders.Fakes {
             }
 
             /// <summary>Sets the fake body of method combit.Reporting.DataProviders.ObjectDataProvider.combit-Reporting-DataProviders-IDataProvider.GetRelation(System.String).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.DataProviders.ObjectDataProvider, string, global::evrilix.Reporting.ITableRelation> combitReportingDataProvidersIDataProviderGetRelationString {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.DataProviders.ObjectDataProvider, string, global::evrilix.Reporting.DataProviders.ITableRelation> combitReportingDataProvidersIDataProviderGetRelationString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("combit.Reporting.DataProviders.IDataProvider.GetRelation", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), null, "combit.Reporting.DataProviders.IDataProvider.GetRelation", typeof(global::evrilix.Reporting.ITableRelation), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), null, "combit.Reporting.DataProviders.IDataProvider.GetRelation", typeof(global::evrilix.Reporting.DataProviders.ITableRelation), new global::System.Type[] {
                                 typeof(string)});
                 }
             }
 
             /// <summary>Sets the fake body of method combit.Reporting.DataProviders.ObjectDataProvider.combit-Reporting-DataProviders-IDataProvider.GetTable(System.String).</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.DataProviders.ObjectDataProvider, string, global::evrilix.Reporting.ITable> combitReportingDataProvidersIDataProviderGetTableString {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::evrilix.Reporting.DataProviders.ObjectDataProvider, string, global::evrilix.Reporting.DataProviders.ITable> combitReportingDataProvidersIDataProviderGetTableString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("combit.Reporting.DataProviders.IDataProvider.GetTable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set {
                     // Table lookups by name on any provider go through this delegate. It receives
                     // the provider and the name.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), null, "combit.Reporting.DataProviders.IDataProvider.GetTable", typeof(global::evrilix.Reporting.ITable), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::evrilix.Reporting.DataProviders.ObjectDataProvider), null, "combit.Reporting.DataProviders.IDataProvider.GetTable", typeof(global::evrilix.Reporting.DataProviders.ITable), new global::System.Type[] {
                                 typeof(string)});
                 }
             }
