@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using evrilix.ListLabel25;
-using evrilix.ListLabel25.DataProviders;
+using evrilix.Reporting;
+using evrilix.Reporting.DataProviders;
 using System.IO;
 
 namespace Analyzer

@@ -252,6 +252,12 @@ namespace evrilix.Reporting.Dom
     {
         internal CrosstabCellContent(DomItem item): base(item) {}
 
+        public string Condition
+        {
+            get { return GetProperty("Condition", true); }
+            set { SetProperty("Condition", value); }
+        }
+
         public string Value
         {
             get { return GetProperty("Value", true); }

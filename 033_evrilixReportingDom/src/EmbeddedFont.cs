@@ -71,6 +71,16 @@ namespace evrilix.Reporting.Dom
         }
 
         /// <summary>
+        /// Gets the Base64 encoded data of the font file.
+        /// </summary>
+        [JsonInclude]
+        public string Data
+        {
+            get => GetProperty("Data", true);
+            internal set => SetProperty("Data", value);
+        }
+
+        /// <summary>
         /// The charset used for font embedding.
         /// </summary>
         public int Charset

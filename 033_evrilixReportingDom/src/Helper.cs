@@ -78,7 +78,6 @@ namespace evrilix.Reporting.Dom
             {
                 return null;
             }
-            DomItem item = action;
             switch (action.Action)
             {
                 case "0":
@@ -92,7 +91,7 @@ namespace evrilix.Reporting.Dom
                 case "4":
                     return new PropertyInputButtonActionPdfSig(action);
                 default:
-                    return new PropertyInputButtonActionBase(item);
+                    return action;
             }
         }
 

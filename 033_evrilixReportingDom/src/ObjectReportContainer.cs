@@ -161,5 +161,14 @@ namespace evrilix.Reporting.Dom
 	 		  }
 		  }
 	  }
+
+	  /// <summary>
+	  /// Gets or sets a value whether page breaks within the container are possible.
+	  /// </summary>
+	  public string AllowPageBreak
+	  {
+		  get { return GetProperty("AllowPageBreak", true); }
+		  set { SetProperty("AllowPageBreak", value); }
+	  }
 	}
 }

@@ -71,10 +71,27 @@ namespace evrilix.Reporting.Dom
 		[evrilix.Reporting.CustomAttributes.JsonInclude]
 		public PropertyCrosstabCells Cells
 		{
-			// Each access wraps the current cell DOM object in a new instance.
-			get { return new PropertyCrosstabCells(GetObject("Cells", true)); }
-			internal set { ReplaceObject("Cells", value); }
+			get
+			{
+				// The wrapper is built once and reused, so every caller shares the same Cells
+				// instance; a PropertyCrosstabDefinition passes itself so that the cell collection
+				// follows its sub cells and groupings.
+				if (_cellsObj == null)
+				{
+					var crosstabDef = this as PropertyCrosstabDefinition;
+					_cellsObj = crosstabDef == null
+						? new PropertyCrosstabCells(GetObject("Cells", true))
+						: new PropertyCrosstabCells(GetObject("Cells", true), crosstabDef);
+				}
+				return _cellsObj;
+			}
+			internal set
+			{
+				ReplaceObject("Cells", value);
+				_cellsObj = value;
+			}
 		}
+		private PropertyCrosstabCells _cellsObj;
 
 
 		/// <summary>

@@ -63,6 +63,25 @@ namespace evrilix.Reporting.Dom
         }
 
         /// <summary>
+        /// The unique id of the sub item.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [NonFormula]
+        public string UUID
+        {
+            get
+            {
+                try { return this.GetProperty("UUID"); }
+                catch (ListLabelException) { return string.Empty; }
+            }
+            set
+            {
+                try { this.SetProperty("UUID", value); }
+                catch (ListLabelException) { }
+            }
+        }
+
+        /// <summary>
         /// Gets or sets the relation ID, if the object is a container.
         /// </summary>
         [NonFormula]

@@ -121,5 +121,45 @@ namespace evrilix.Reporting.Dom
                 catch (ListLabelException) { }
             }
         }    
+
+        /// <summary>
+        /// The condition for a page break before the subreport.
+        /// </summary>
+        public string PageBreakCondition
+        {
+            get { return (this.PropertyExists("PageBreakCondition")) ? this.GetProperty("PageBreakCondition") : null; }
+            set
+            {
+                try { this.SetProperty("PageBreakCondition", value); }
+                catch (ListLabelException) { }
+            }
+        }
+
+        /// <summary>
+        /// The sort order of the subreport's records; spelt "SortOrderId", unlike the tables'
+        /// "SortOrderID".
+        /// </summary>
+        public string SortOrderId
+        {
+            get { return (this.PropertyExists("SortOrderId")) ? this.GetProperty("SortOrderId") : null; }
+            set
+            {
+                try { this.SetProperty("SortOrderId", value); }
+                catch (ListLabelException) { }
+            }
+        }
+
+        /// <summary>
+        /// The indentation of the subreport.
+        /// </summary>
+        public string Indentation
+        {
+            get { return (this.PropertyExists("Subreport.Indentation")) ? this.GetProperty("Subreport.Indentation") : null; }
+            set
+            {
+                try { this.SetProperty("Subreport.Indentation", value); }
+                catch (ListLabelException) { }
+            }
+        }
   }
 }

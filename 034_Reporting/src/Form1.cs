@@ -1,7 +1,7 @@
 #region Using Directives
 
-using evrilix.ListLabel22;
-using evrilix.ListLabel22.DataProviders;
+using evrilix.Reporting;
+using evrilix.Reporting.DataProviders;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Runtime.InteropServices;
@@ -23,8 +23,8 @@ namespace Reporting
 		// Datenquelle für den gemeinsamen Report (Designer und Preview)
 		private System.Data.DataSet ds = new System.Data.DataSet();
 		private System.ComponentModel.IContainer components;
-		private evrilix.ListLabel22.ListLabel LL;
-		private evrilix.ListLabel22.ListLabelPreviewControl listLabelPreviewControl1;
+		private evrilix.Reporting.ListLabel LL;
+		private evrilix.Reporting.ListLabelPreviewControl listLabelPreviewControl1;
 		private System.Windows.Forms.Button okButton;
 		private System.Windows.Forms.CheckBox PrintOnPlainPaper;
 		private System.Windows.Forms.ComboBox comboSendTo;
@@ -99,8 +99,8 @@ namespace Reporting
         #region Vom Windows Form-Designer generierter Code
 		private void InitializeComponent()
 		{
-            this.LL = new evrilix.ListLabel22.ListLabel();
-            this.listLabelPreviewControl1 = new evrilix.ListLabel22.ListLabelPreviewControl();
+            this.LL = new evrilix.Reporting.ListLabel();
+            this.listLabelPreviewControl1 = new evrilix.Reporting.ListLabelPreviewControl();
             this.okButton = new System.Windows.Forms.Button();
             this.PrintOnPlainPaper = new System.Windows.Forms.CheckBox();
             this.comboSendTo = new System.Windows.Forms.ComboBox();
@@ -115,18 +115,18 @@ namespace Reporting
             // 
             // LL
             // 
-            this.LL.AutoBoxType = ((evrilix.ListLabel22.LlBoxType)(-1));
-            this.LL.AutoDestination = evrilix.ListLabel22.LlPrintMode.Preview | evrilix.ListLabel22.LlPrintMode.NoAnimation;
+            this.LL.AutoBoxType = ((evrilix.Reporting.LlBoxType)(-1));
+            this.LL.AutoDestination = evrilix.Reporting.LlPrintMode.Preview | evrilix.Reporting.LlPrintMode.NoAnimation;
             this.LL.AutoDialogTitle = "Northwind DMS";
-            this.LL.AutoMasterMode = evrilix.ListLabel22.LlAutoMasterMode.AsFields;
+            this.LL.AutoMasterMode = evrilix.Reporting.LlAutoMasterMode.AsFields;
             this.LL.AutoShowPrintOptions = false;
             this.LL.AutoShowSelectFile = false;
             this.LL.CompressStorage = true;
-            this.LL.Debug = evrilix.ListLabel22.LlDebug.Enabled;
+            this.LL.Debug = evrilix.Reporting.LlDebug.Enabled;
             this.LL.DebugLogFilePath = "C:\\WINDOWS\\COMBIT.LOG";
             this.LL.LicensingInfo = "<LICENSING_INFO>";
-            this.LL.DrawPage += new evrilix.ListLabel22.DrawPageHandler(this.LL_DrawPage);
-            this.LL.AutoDefineNewPage += new evrilix.ListLabel22.AutoDefineNewPageHandler(this.LL_AutoDefineNewPage);
+            this.LL.DrawPage += new evrilix.Reporting.DrawPageHandler(this.LL_DrawPage);
+            this.LL.AutoDefineNewPage += new evrilix.Reporting.AutoDefineNewPageHandler(this.LL_AutoDefineNewPage);
             // 
             // listLabelPreviewControl1
             // 
@@ -134,34 +134,34 @@ namespace Reporting
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right));
             this.listLabelPreviewControl1.BackColor = System.Drawing.SystemColors.ControlDark;
-            this.listLabelPreviewControl1.CloseMode = evrilix.ListLabel22.LlPreviewControlCloseMode.Button;
+            this.listLabelPreviewControl1.CloseMode = evrilix.Reporting.LlPreviewControlCloseMode.Button;
             this.listLabelPreviewControl1.CurrentPage = 0;
             this.listLabelPreviewControl1.Location = new System.Drawing.Point(12, 129);
             this.listLabelPreviewControl1.Name = "listLabelPreviewControl1";
             this.listLabelPreviewControl1.Size = new System.Drawing.Size(968, 396);
             this.listLabelPreviewControl1.TabIndex = 4;
             this.listLabelPreviewControl1.Text = "listLabelPreviewControl1";
-            this.listLabelPreviewControl1.ToolbarButtons.Exit = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.GotoFirst = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.GotoLast = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.GotoNext = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.GotoPrev = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.PageRange = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.PrintAllPages = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.PrintCurrentPage = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.PrintToFax = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.SaveAs = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.SendTo = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.ZoomCombo = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.ZoomReset = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.ZoomRevert = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.ZoomTimes2 = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.SearchNext = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.SearchOptions = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.SearchStart = evrilix.ListLabel22.LlButtonState.Enabled;
-            this.listLabelPreviewControl1.ToolbarButtons.SearchText = evrilix.ListLabel22.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.Exit = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.GotoFirst = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.GotoLast = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.GotoNext = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.GotoPrev = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.PageRange = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.PrintAllPages = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.PrintCurrentPage = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.PrintToFax = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.SaveAs = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.SendTo = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.ZoomCombo = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.ZoomReset = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.ZoomRevert = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.ZoomTimes2 = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.SearchNext = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.SearchOptions = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.SearchStart = evrilix.Reporting.LlButtonState.Enabled;
+            this.listLabelPreviewControl1.ToolbarButtons.SearchText = evrilix.Reporting.LlButtonState.Enabled;
             this.listLabelPreviewControl1.Visible = false;
-            this.listLabelPreviewControl1.ButtonPress += new evrilix.ListLabel22.ListLabelPreviewControl.ButtonPressHandler(this.listLabelPreviewControl1_ButtonPress);
+            this.listLabelPreviewControl1.ButtonPress += new evrilix.Reporting.ListLabelPreviewControl.ButtonPressHandler(this.listLabelPreviewControl1_ButtonPress);
             // 
             // okButton
             // 
@@ -420,7 +420,7 @@ namespace Reporting
 		/// Runs during printing to supply page variables. It reads pagesInPart and pagesInCheck as
 		/// they stand, so the totals are only right on a pass that runs after counting.
 		/// </summary>
-		private void LL_AutoDefineNewPage(object sender, evrilix.ListLabel22.AutoDefineNewPageEventArgs e)
+		private void LL_AutoDefineNewPage(object sender, evrilix.Reporting.AutoDefineNewPageEventArgs e)
 		{
 			// The value is read before the increment, so a part's pages get CurrentPage 0, 1, 2
 			// and so on. It restarts only because every caller sets currentPage to 0 before each
@@ -464,7 +464,7 @@ namespace Reporting
 			}
 		}
 
-		private void listLabelPreviewControl1_ButtonPress(object sender, evrilix.ListLabel22.ListLabelPreviewControl.ButtonPressEventArgs e)
+		private void listLabelPreviewControl1_ButtonPress(object sender, evrilix.Reporting.ListLabelPreviewControl.ButtonPressEventArgs e)
 		{
 			if (e.ButtonID == 114)
 			{
@@ -486,11 +486,11 @@ namespace Reporting
 			{
 				this.comboSendTo.Items.Add("Design");
 				// The debug log is written to a file only in design mode.
-				LL.Debug = evrilix.ListLabel22.LlDebug.Enabled | evrilix.ListLabel22.LlDebug.LogToFile;
+				LL.Debug = evrilix.Reporting.LlDebug.Enabled | evrilix.Reporting.LlDebug.LogToFile;
 			}
 			else
 			{
-				LL.Debug = evrilix.ListLabel22.LlDebug.None;
+				LL.Debug = evrilix.Reporting.LlDebug.None;
 			}
 
 			// This forces the _all templates for the IET types. GetDataMemberTable knows no _data
@@ -511,12 +511,12 @@ namespace Reporting
 				case "DE":
                 case "AU":
 				case "CHD":
-                    LL.Language = evrilix.ListLabel22.LlLanguage.German;
-					listLabelPreviewControl1.Language = evrilix.ListLabel22.LlLanguage.German;
+                    LL.Language = evrilix.Reporting.LlLanguage.German;
+					listLabelPreviewControl1.Language = evrilix.Reporting.LlLanguage.German;
                     break;
                 default:
-                    LL.Language = evrilix.ListLabel22.LlLanguage.German;
-                    listLabelPreviewControl1.Language = evrilix.ListLabel22.LlLanguage.English;
+                    LL.Language = evrilix.Reporting.LlLanguage.German;
+                    listLabelPreviewControl1.Language = evrilix.Reporting.LlLanguage.English;
                     break;
             }
 
@@ -793,7 +793,7 @@ namespace Reporting
 
 
 		// watermark for the demo modes
-		private void LL_DrawPage(object sender, evrilix.ListLabel22.DrawPageEventArgs e)
+		private void LL_DrawPage(object sender, evrilix.Reporting.DrawPageEventArgs e)
 		{
 			// Drawing before the page content puts the text underneath the report.
 			if (e.IsBeforePaint)

@@ -548,18 +548,14 @@ namespace evrilix.Reporting
     public enum LlZoomMode
     {
         Factor = 0,
-        PageWidth = 1,
-        FullPage = 2,
+        Percent = 1,
     }
 
     /// <summary>Predefined zoom steps of the preview control.</summary>
     public enum LlZoomPredefined
     {
-        Percent25 = 25,
-        Percent50 = 50,
-        Percent100 = 100,
-        Percent200 = 200,
-        Percent400 = 400,
+        Width = 1,
+        Height = 2,
     }
 
     /// <summary>Options of a preview storage.</summary>

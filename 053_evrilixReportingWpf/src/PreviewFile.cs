@@ -82,7 +82,7 @@ namespace evrilix.Reporting.Wpf
 
         /// <summary>
         /// Each call into the storage goes to the library matching the current process bitness.
-        /// cmls32.dll and cxls32.dll export the same entry points.
+        /// cmls29.dll and cxls29.dll (the core's engine libraries) export the same entry points.
         /// </summary>
         public PreviewFile(string filename)
         {

@@ -46,7 +46,7 @@ namespace evrilix.Reporting.Wpf
             }
 
             // The Exit button is hidden because closing is left to the hosting WPF window.
-            _previewControl.ToolbarButtons.Exit = LlButtonState.Hide;
+            _previewControl.ToolbarButtons.Exit = LlButtonState.Invisible;
             _previewControl.BackColor = System.Drawing.Color.White;
             _previewControl.SizeChanged += LLPreviewControl_SizeChanged;
             _previewControl.PageChanged += LLPreviewControl_PageChanged;

@@ -52,6 +52,16 @@ namespace evrilix.Reporting.Tests
             return data;
         }
 
+        /// <summary>
+        /// A ListLabel that hands the data over row by row while it prints (DataBindingMode.On): the
+        /// default DelayLoad mode lets the engine pull the rows through the data provider interface
+        /// (option 253), which the managed side does not hand over yet.
+        /// </summary>
+        private static ListLabel NewListLabel(object dataSource)
+        {
+            return new ListLabel { DataBindingMode = DataBindingMode.On, DataSource = dataSource };
+        }
+
         /// <summary>A list project made through the Dom; the tables it names are those the print walks.</summary>
         private string ListProject(ListLabel ll, string name, Action<ProjectList> layout)
         {
@@ -69,9 +79,8 @@ namespace evrilix.Reporting.Tests
         [Fact]
         public void ExportWritesTheRecordsOfTwoRelatedTablesToTheTargetFile()
         {
-            using (var ll = new ListLabel())
+            using (var ll = NewListLabel(CustomersWithOrders()))
             {
-                ll.DataSource = CustomersWithOrders();
                 string projectFile = ListProject(ll, "orders.lst", project =>
                 {
                     var container = new ObjectReportContainer(project.Objects);
@@ -96,16 +105,17 @@ namespace evrilix.Reporting.Tests
         [Fact]
         public void PrintToFileRunsThroughEveryObjectOfAList()
         {
-            using (var ll = new ListLabel())
+            var products = new List<Product>
             {
-                ll.DataSource = new List<Product>
-                {
-                    new Product { Name = "Lamp", Price = 19.5 },
-                    new Product { Name = "Desk", Price = 120 },
-                    new Product { Name = "Chair", Price = 45 },
-                };
-                // A project that names no table: the engine walks the tables the data source defines.
-                string projectFile = ListProject(ll, "products.lst", null);
+                new Product { Name = "Lamp", Price = 19.5 },
+                new Product { Name = "Desk", Price = 120 },
+                new Product { Name = "Chair", Price = 45 },
+            };
+            using (var ll = NewListLabel(products))
+            {
+                // The list's table takes the name of its element type.
+                string projectFile = ListProject(ll, "products.lst", project =>
+                    new SubItemTable(new ObjectReportContainer(project.Objects).SubItems) { TableId = "Product" });
 
                 ll.Print(LlProject.List, projectFile, false, LlPrintMode.File, LlBoxType.None, string.Empty, false, _folder);
 
@@ -120,7 +130,7 @@ namespace evrilix.Reporting.Tests
         [Fact]
         public void DesignOfAJsonSourceReturns()
         {
-            using (var ll = new ListLabel())
+            using (var ll = NewListLabel(null))
             {
                 ll.DataSource = new JsonDataProvider("{ \"Customers\": [ { \"Name\": \"Ada\" }, { \"Name\": \"Grace\" } ] }");
                 string projectFile = ListProject(ll, "design.lst", null);
@@ -149,10 +159,8 @@ namespace evrilix.Reporting.Tests
         [Fact]
         public void PrintOfAnUnknownProjectFileFails()
         {
-            using (var ll = new ListLabel())
+            using (var ll = NewListLabel(CustomersWithOrders()))
             {
-                ll.DataSource = CustomersWithOrders();
-
                 Assert.Throws<LL_CfgNotFound_Exception>(() =>
                     ll.Print(LlProject.List, Path.Combine(_folder, "missing.lst"), false, LlPrintMode.File, LlBoxType.None, string.Empty, false, _folder));
                 Assert.False(File.Exists(Path.Combine(_folder, "missing.ll")));

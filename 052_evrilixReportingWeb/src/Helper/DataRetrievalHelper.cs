@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using evrilix.Reporting.DataProviders;
 using evrilix.Reporting.DataProviders.DataStructure;
+using DataStructureTree = evrilix.Reporting.DataProviders.DataStructure.DataStructureTree;
 using evrilix.Reporting.Dom;
 using evrilix.Reporting.Web.WebReportDesigner.Server;
 using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels.DataStructureModels;

@@ -555,7 +555,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 					Logger = _currentInstance.Options.Logger,
 					Initializing = false
 				};
-				OnProvideListLabel_Internal(provideListLabelContext, removeLicense: true);
+				OnProvideListLabel_Internal(provideListLabelContext, isWebReportDesignerHost: true);
 				wrdReportInstance.Ll = provideListLabelContext.NewInstance;
 			}
 			return _configurationService.GetLoadedModules(_currentInstance);
@@ -583,7 +583,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 					Logger = _currentInstance.Options.Logger,
 					Initializing = true
 				};
-				OnProvideListLabel_Internal(provideListLabelContext, removeLicense: true);
+				OnProvideListLabel_Internal(provideListLabelContext, isWebReportDesignerHost: true);
 				wrdReportInstance.Ll = provideListLabelContext.NewInstance;
 			}
 			return _configurationService.GetAvailableLanguages(_currentInstance);
@@ -611,7 +611,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 					Logger = _currentInstance.Options.Logger,
 					Initializing = true
 				};
-				OnProvideListLabel_Internal(provideListLabelContext, removeLicense: true);
+				OnProvideListLabel_Internal(provideListLabelContext, isWebReportDesignerHost: true);
 				wrdReportInstance.Ll = provideListLabelContext.NewInstance;
 			}
 			return _configurationService.GetInstanceLCID(_currentInstance);

@@ -1,5 +1,6 @@
 using evrilix.Reporting.DataProviders;
 using evrilix.Reporting.DataProviders.DataStructure;
+using DataStructureTree = evrilix.Reporting.DataProviders.DataStructure.DataStructureTree;
 using evrilix.Reporting.Dom;
 using evrilix.Reporting.Web.Helper;
 using evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels.DataStructureModels;
