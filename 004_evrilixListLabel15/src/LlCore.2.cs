@@ -131,7 +131,7 @@ namespace evrilix.Reporting
         {
             if (this.m_Parent != null)
             {
-                this.m_Parent.UpdateLLXBase(false);
+                this.m_Parent.UpdateLLXBase(true);
             }
             // The fixed printer is applied before the engine opens the project, so the start
             // already sees the forced device.
@@ -180,7 +180,7 @@ namespace evrilix.Reporting
         {
             if (this.m_Parent != null)
             {
-                this.m_Parent.UpdateLLXBase(false);
+                this.m_Parent.UpdateLLXBase(true);
             }
             int num = -1;
             switch (CurrentProcessType)

@@ -793,7 +793,7 @@ namespace evrilix.Reporting
                         menuIDIndex++;
                     }
 
-                    m_Parent.UpdateLLXBase(false);
+                    m_Parent.UpdateLLXBase(true);
 
                     // The empty-name call is made only when at least one function is listed, and
                     // always before the entries. An empty list sends nothing and leaves the job's

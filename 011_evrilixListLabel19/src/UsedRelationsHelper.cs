@@ -1,7 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 
-namespace evrilix.ListLabel19
+namespace evrilix.Reporting
 {
 	/// <summary>
 	/// Provides an method to get a flag if there are relations used in the report.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 
-namespace evrilix.ListLabel19
+namespace evrilix.Reporting
 {
     /// <summary>
     /// Wraps one mail job handle that lives from construction until Dispose. Each property setter

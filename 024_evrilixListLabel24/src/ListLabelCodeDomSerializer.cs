@@ -8,7 +8,7 @@ using System.IO;
 using System.Text;
 using System.ComponentModel.Design.Serialization;
 
-namespace evrilix.ListLabel24
+namespace evrilix.Reporting
 {
     /// <summary>
     /// Helper serializer for use with code dom, it can serialize any LL object.
@@ -62,14 +62,14 @@ namespace evrilix.ListLabel24
                 // The parameter name must match the name passed to GenerateCode below, because the
                 // generated statements refer to it. A null value throws here, and a value of any
                 // other type still yields an empty Generate method.
-                method.Parameters.Add(new CodeParameterDeclarationExpression(value.GetType().ToString(), value is evrilix.ListLabel24.Dom.ProjectBase ? "project" : "item"));
+                method.Parameters.Add(new CodeParameterDeclarationExpression(value.GetType().ToString(), value is evrilix.Reporting.Dom.ProjectBase ? "project" : "item"));
                 method.Attributes = MemberAttributes.Public | MemberAttributes.Static;
-                if (value is evrilix.ListLabel24.Dom.ProjectBase)
-                    (value as evrilix.ListLabel24.Dom.ProjectBase).GenerateCode(method, "project");
-                else if (value is evrilix.ListLabel24.Dom.DomItem)
-                    (value as evrilix.ListLabel24.Dom.DomItem).GenerateCode(method, "item");
-                else if (value is evrilix.ListLabel24.Dom.DomCollectionBase)
-                    (value as evrilix.ListLabel24.Dom.DomCollectionBase).GenerateCode(method, "item");
+                if (value is evrilix.Reporting.Dom.ProjectBase)
+                    (value as evrilix.Reporting.Dom.ProjectBase).GenerateCode(method, "project");
+                else if (value is evrilix.Reporting.Dom.DomItem)
+                    (value as evrilix.Reporting.Dom.DomItem).GenerateCode(method, "item");
+                else if (value is evrilix.Reporting.Dom.IDomCollectionBase)
+                    ((dynamic)value).GenerateCode(method, "item"); // DomCollectionBase<T>.GenerateCode
                 decl.Members.Add(method);
         
                 // The default provider is stored in the field, so Provider returns it afterwards
@@ -87,9 +87,9 @@ namespace evrilix.ListLabel24
                 // whose extension is "cs" gets the C# form; any other provider is treated as using
                 // "Imports", so a provider with neither syntax is left unchanged.
                 if (provider.FileExtension == "cs")
-                    sb.Replace("using Dom", "using evrilix.ListLabel24.Dom");
+                    sb.Replace("using Dom", "using evrilix.Reporting.Dom");
                 else
-                    sb.Replace("Imports Dom", "Imports evrilix.ListLabel24.Dom");
+                    sb.Replace("Imports Dom", "Imports evrilix.Reporting.Dom");
         
                 return sb.ToString();
             }

@@ -3,7 +3,7 @@ using System.Data;
 using System.Collections;
 using System.Reflection;
 
-namespace evrilix.ListLabel21
+namespace evrilix.Reporting
 {
     /// <summary>
     /// Wraps one record: a DataRow, a DataRowView, a positioned reader or any object read through

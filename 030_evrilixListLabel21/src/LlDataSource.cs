@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Collections;
 using System.Data;
 
-namespace evrilix.ListLabel21
+namespace evrilix.Reporting
 {
     /// <summary>
     /// Wraps every supported source in one enumerable of LlDataRecord. Test order matters: DataSet

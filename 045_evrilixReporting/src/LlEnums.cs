@@ -775,10 +775,11 @@ namespace evrilix.Reporting
     {
         Disabled = 0,
         On = 1,
-        DelayLoad = 2,
-        ExternalDelayLoad = 3,
-        GenericData = 4,
-        FullSupportIncludingProgress = 5,
+        // The callers compare with >=: each mode adds to those below it; DelayLoad, the default, has them all.
+        ExternalDelayLoad = 2,
+        GenericData = 3,
+        FullSupportIncludingProgress = 4,
+        DelayLoad = 5,
     }
 
     /// <summary>What the print goes on with after the report parameters were collected.</summary>

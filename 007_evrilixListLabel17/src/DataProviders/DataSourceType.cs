@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel17.DataProviders {
+namespace evrilix.Reporting.DataProviders {
 	/// <summary>
 	/// List &amp; Label data provider types.
 	/// </summary>

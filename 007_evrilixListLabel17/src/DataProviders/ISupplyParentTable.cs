@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel17.DataProviders {
+namespace evrilix.Reporting.DataProviders {
 	/// <summary>
 	/// Links a table to its parent; following ParentTable repeatedly walks up to the root table.
 	/// </summary>

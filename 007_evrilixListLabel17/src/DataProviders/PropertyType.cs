@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel17.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
 	/// <summary>
 	/// Classifies how a member is exposed as data: column, nested list or class.

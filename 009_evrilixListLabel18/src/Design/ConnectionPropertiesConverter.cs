@@ -1,11 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Globalization;
-using evrilix.ListLabel18.DataProviders;
+using evrilix.Reporting.DataProviders;
 
 
 
-namespace evrilix.ListLabel18.Design
+namespace evrilix.Reporting.Design
 {
     /// <summary>
     /// Provides a simple converter for display purposes in the Properties window

@@ -4,11 +4,11 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using evrilix.ListLabel18.DataProviders;
+using evrilix.Reporting.DataProviders;
 using System.Globalization;
 
 
-namespace evrilix.ListLabel18.Design
+namespace evrilix.Reporting.Design
 {
     /// <summary>
     /// This is the smart-tag panel for a DataSource component, showing its connection properties

@@ -2,10 +2,10 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using evrilix.ListLabel18.DataProviders;
+using evrilix.Reporting.DataProviders;
 
 
-namespace evrilix.ListLabel18.Design
+namespace evrilix.Reporting.Design
 {
     /// <summary>
     /// A Designer that adds a custom menu entry for adjusting DataSource properties.

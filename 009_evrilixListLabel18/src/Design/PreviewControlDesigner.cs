@@ -4,7 +4,7 @@ using System.Windows.Forms.Design;
 using System.Windows.Forms;
 
 
-namespace evrilix.ListLabel18.Design
+namespace evrilix.Reporting.Design
 {
     /// <summary>
     /// This Designer supports the <see cref="PreviewControl"/> component.

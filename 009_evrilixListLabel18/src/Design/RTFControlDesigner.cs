@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms.Design;
 using System.Collections;
 
-namespace evrilix.ListLabel18.Design
+namespace evrilix.Reporting.Design
 {
     /// <summary>
     /// This designer ensures, that <see cref="ListLabelRTFControl"/> only shows the

@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel19.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     using System;
 

@@ -7,14 +7,14 @@ using System.Data.Odbc;
 using System.Data.SqlClient;
 using System.Drawing;
 
-namespace evrilix.ListLabel20.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
     /// A component that encapsulates a universal data connection.
     /// </summary>
     [Description("Data provider component to connect to diverse data sources.")]
     [DefaultProperty("ConnectionString")]
-    [ToolboxItem(true), ToolboxBitmap(typeof(resfinder), "evrilix.ListLabel20.ListLabel.bmp")]
+    [ToolboxItem(true), ToolboxBitmap(typeof(resfinder), "evrilix.Reporting.ListLabel.bmp")]
     [DesignTimeVisible(true)]
     [DesignerCategory("Component")]
     [CLSCompliant(true)]

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace evrilix.ListLabel20.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
   /// <summary>
   /// The connection properties for this provider.

@@ -8,7 +8,7 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Security.Permissions;
 
-namespace evrilix.ListLabel20.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
     /// The data provider for RSSBus.

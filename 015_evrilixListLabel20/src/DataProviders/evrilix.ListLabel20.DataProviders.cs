@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel20.DataProviders {
+namespace evrilix.Reporting.DataProviders {
 
 /// <summary>
 /// Only one instance per class; AttributeTargets.Class rejects placement on members.
@@ -14,4 +14,4 @@ public bool UseTableSchemaForDesignMode { get; set; }
 
 public DesignerDataTypeAttribute() {}
 }
-} // namespace evrilix.ListLabel20.DataProviders
+} // namespace evrilix.Reporting.DataProviders

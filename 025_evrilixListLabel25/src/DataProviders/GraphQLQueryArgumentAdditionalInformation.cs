@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Diagnostics.CodeAnalysis;
 
-namespace evrilix.ListLabel25.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
     /// Provides additional information for the <see cref="GraphQLQueryArgument"/> and is used to store data needed when a nested argument input differ from what we have in Sql Api something like "{field: columnName, direction: ASC}".

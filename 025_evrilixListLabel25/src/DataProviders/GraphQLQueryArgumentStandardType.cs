@@ -1,6 +1,6 @@
 using System.Linq;
 
-namespace evrilix.ListLabel25.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
     /// Defines the GraphQLArgumentStandardTypes types in a query enhanced from <see cref="GraphQLQueryArgumentStandardType"/> referenced as "standardType"

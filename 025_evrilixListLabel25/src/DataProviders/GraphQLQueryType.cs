@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel25.DataProviders
+namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
     /// The member names are written in lower case with underscores, so they probably match text

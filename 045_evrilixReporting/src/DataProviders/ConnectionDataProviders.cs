@@ -190,12 +190,23 @@ namespace evrilix.Reporting.DataProviders
     /// </summary>
     public class OleDbConnectionDataProvider : SchemaConnectionDataProvider
     {
+        private readonly string _identifierDelimiterFormat = "[{0}]";
+
         public OleDbConnectionDataProvider(OleDbConnection connection)
             : base(connection)
         {
         }
 
-        protected override string IdentifierDelimiterFormat => "[{0}]";
+        /// <summary>
+        /// With the identifier format of the caller (DataSource.IdentifierDelimiterFormat), e.g. "[{0}]".
+        /// </summary>
+        public OleDbConnectionDataProvider(OleDbConnection connection, string identifierDelimiterFormat)
+            : this(connection)
+        {
+            _identifierDelimiterFormat = identifierDelimiterFormat;
+        }
+
+        protected override string IdentifierDelimiterFormat => _identifierDelimiterFormat;
 
         protected override string ParameterMarkerFormat => "?";
 
@@ -228,10 +239,23 @@ namespace evrilix.Reporting.DataProviders
     /// </summary>
     public class OdbcConnectionDataProvider : SchemaConnectionDataProvider
     {
+        private readonly string _identifierDelimiterFormat;
+
         public OdbcConnectionDataProvider(OdbcConnection connection)
             : base(connection)
         {
         }
+
+        /// <summary>
+        /// With the identifier format of the caller (DataSource.IdentifierDelimiterFormat), e.g. "[{0}]".
+        /// </summary>
+        public OdbcConnectionDataProvider(OdbcConnection connection, string identifierDelimiterFormat)
+            : this(connection)
+        {
+            _identifierDelimiterFormat = identifierDelimiterFormat;
+        }
+
+        protected override string IdentifierDelimiterFormat => _identifierDelimiterFormat ?? base.IdentifierDelimiterFormat;
 
         protected override string ParameterMarkerFormat => "?";
 

@@ -425,7 +425,7 @@ namespace evrilix.Reporting.Dom
                         dynamic list = p.GetValue(this, null);
                         if (list != null)
                         {
-                            list.GenerateCode(method, prefix + "." + p.Name, objectNames);
+                            list.GenerateCode(method, prefix + "." + p.Name, ref objectNames);
                         }
                     }
                     else if (p.PropertyType.IsSubclassOf(typeof(DomItem)))

@@ -652,7 +652,7 @@ namespace evrilix.Reporting.Web.WebReportViewer
         [ActionName("FrontendVersionWRV")]
         public bool FrontendVersionWRV(string frontendVersion)
         {
-            var content = Html.BaseHtmlRenderer.EmbeddedResourceAsString(
+            var content = BaseHtmlRenderer.EmbeddedResourceAsString(
                 "evrilix.Reporting.Web.Scripts.WebReportViewer.WebReportViewerVersion.js");
 
             // The version is read as the text between the first two single quotes of the embedded

@@ -1,0 +1,2245 @@
+/*
+ * STAND-IN: a plain stand-in for the native report engine that evrilix.Reporting drives through
+ * NativeMethods (045_evrilixReporting/src/NativeMethods.cs). The real engine (cmll29/cxll29,
+ * cmls29/cxls29) can't be had here; this C library exports the same entry points with the same
+ * signatures so that the project's own code runs on Linux under Mono and .NET.
+ *
+ * What it does, and no more:
+ * - job handles from LlJobOpen to LlJobClose; options, option strings, print options, LLX
+ *   parameters and project parameters are kept per job as they are set;
+ * - fields, variables, chart fields, tables, relations and sort orders are kept as defined;
+ * - the DOM property tree (LlDom...) of the project a job opens: properties, named objects and
+ *   sub-object lists, saved to and loaded from the project file in a plain text format of its
+ *   own (see dom_save/dom_load);
+ * - the print loop: LlPrint(WithBox)Start checks the project file, LlPrint/LlPrintFields/
+ *   LlPrintFieldsEnd walk the tables the project's layout names (the "TableID"/"RelationID"
+ *   properties of its table objects; a project that names no table takes the defined root
+ *   tables and their relations) and return the codes the managed loop waits for (0, -996 when
+ *   a sub-table or the next table follows). Each record and each table row is written with the
+ *   variables and fields defined at that moment;
+ * - the delayed data binding: when the managed side hands over its data provider (option 253,
+ *   ILlDataProvider) in the DelayLoad binding mode (option 309), LlPrint reads the rows of the
+ *   layout's tables through it; in the other modes the managed loop hands the rows over itself;
+ * - output: an export writes a plain text file of those records to Export.Path/Export.File of
+ *   the export format (LlXSetParameter); preview and file printing write the same text to the
+ *   preview file. A printer job writes nothing;
+ * - LlExprParse/LlExprEvaluate: literals (numbers, "strings", True/False), variable and field
+ *   values, + - * / and comparisons, parentheses. Nothing more of the formula language;
+ * - storage (LlStgsys...) reads the text files written above; RTF objects keep their text;
+ * - the Windows and C runtime calls NativeMethods also declares (kernel32, user32, msvcrt) and
+ *   the control helpers (cmct/cxct): GlobalLock & co. for the memory blocks the engine hands
+ *   out, no windows, no libraries to load, a message box goes to stderr.
+ * One library serves every name (engine.targets puts it beside evrilix.Reporting.dll as
+ * lib<name>.dll.so). LL_STANDIN_TRACE=1 in the environment writes the print calls to stderr.
+ * It opens no window: design, dialogs and preview display return at once with "ok" (design first
+ *   reads the rows of a data provider it is handed, as above, to the trace only).
+ * It accepts no licensing string as valid: LicensingInfo is kept like any option string and
+ * nothing depends on it; the licence type the engine reports (option 184) is always 0 (none) and
+ * cannot be set; it makes no key. Functions with nothing to keep (UI, fonts, printers,
+ * mail, debug sinks) return the plain "ok/none" value.
+ */
+#define _GNU_SOURCE
+#include <stdint.h>
+#include <stdio.h>
+#include <stdlib.h>
+#include <string.h>
+#include <strings.h>
+#include <ctype.h>
+#include <math.h>
+#include <time.h>
+#include <unistd.h>
+#include <sys/stat.h>
+#include <pthread.h>
+
+#define API __attribute__((visibility("default")))
+typedef uint16_t wc;      /* UTF-16 code unit, as CharSet.Unicode hands it over */
+typedef intptr_t nint;
+
+/* return codes the managed side checks (045 llError.cs, llConstants.2.cs) */
+#define LL_OK 0
+#define LL_ERR_BAD_JOBHANDLE -1
+#define LL_ERR_ALREADY_PRINTING -6
+#define LL_ERR_NOT_YET_PRINTING -7
+#define LL_ERR_NO_PROJECT -10
+#define LL_ERR_PARAMETER -18
+#define LL_ERR_BAD_EXPRESSION -19
+#define LL_ERR_CFGNOTFOUND -22
+#define LL_ERR_EXPRESSION -23
+#define LL_ERR_CFGBADFILE -24
+#define LL_ERR_UNKNOWNFIELD -36
+#define LL_ERR_BUFFERTOOSMALL -44
+#define LL_ERR_CANNOTCREATETEMPFILE -46
+#define LL_ERR_UNKNOWNPROPERTY -56
+#define LL_ERR_INVALIDOPERATION -57
+#define LL_ERR_FILEEXISTS -59
+#define LL_ERR_USER_ABORTED -99
+#define LL_WRN_TABLECHANGE -996
+#define LL_ERR_STG_NOSTORAGE -1000
+#define LL_ERR_STG_BADHANDLE -1005
+
+/* print modes (LlPrintMode) and print options (LlPrintOption) as the managed code passes them */
+#define PM_PREVIEW 0x0200
+#define PM_FILE 0x0400
+#define PM_EXPORT 0x0800
+#define PO_COPIES 0
+#define PO_STARTPAGE 1
+#define PO_PAGEINDEX 2
+#define PO_DIALOG_DESTINATION 4
+#define PO_LASTPAGE 6
+#define PO_ISPREPROCESSING 7
+/* option numbers with a meaning here (LlOption / LlOptionString) */
+#define OPT_VARSCASESENSITIVE 46
+#define OPT_GETCURRENTPROJECTTYPE 508
+#define OPT_LICENSETYPE 184
+#define OPT_DATAPROVIDER 253      /* the data provider (ILlDataProvider) the component hands over */
+#define OPT_DELAYLOAD 309         /* 1 while the component is in the DelayLoad binding mode */
+#define OSTR_PREVIEWFILENAME 46
+#define OSTR_LICENSINGINFO 44
+
+/* ---------------------------------------------------------------- strings */
+
+static size_t wlen(const wc *s) { size_t n = 0; if (s) while (s[n]) n++; return n; }
+
+/* UTF-16 -> UTF-8, malloc'd; NULL gives "" */
+static char *u8(const wc *s)
+{
+    size_t n = wlen(s), o = 0;
+    char *r = malloc(n * 3 + 1);
+    for (size_t i = 0; i < n; i++) {
+        uint32_t c = s[i];
+        if (c >= 0xD800 && c < 0xDC00 && i + 1 < n && s[i + 1] >= 0xDC00 && s[i + 1] < 0xE000) {
+            c = 0x10000 + ((c - 0xD800) << 10) + (s[i + 1] - 0xDC00);
+            i++;
+        }
+        if (c < 0x80) r[o++] = (char)c;
+        else if (c < 0x800) { r[o++] = 0xC0 | (c >> 6); r[o++] = 0x80 | (c & 0x3F); }
+        else if (c < 0x10000) { r[o++] = 0xE0 | (c >> 12); r[o++] = 0x80 | ((c >> 6) & 0x3F); r[o++] = 0x80 | (c & 0x3F); }
+        else { r = realloc(r, n * 3 + 8 + o); r[o++] = 0xF0 | (c >> 18); r[o++] = 0x80 | ((c >> 12) & 0x3F); r[o++] = 0x80 | ((c >> 6) & 0x3F); r[o++] = 0x80 | (c & 0x3F); }
+    }
+    r[o] = 0;
+    return r;
+}
+
+/* UTF-8 -> UTF-16 into out (may be NULL to count); returns units written/needed (no NUL) */
+static size_t to16(const char *s, wc *out)
+{
+    size_t o = 0;
+    const unsigned char *p = (const unsigned char *)s;
+    while (*p) {
+        uint32_t c = *p++;
+        if (c >= 0xF0 && p[0] && p[1] && p[2]) { c = ((c & 7) << 18) | ((p[0] & 0x3F) << 12) | ((p[1] & 0x3F) << 6) | (p[2] & 0x3F); p += 3; }
+        else if (c >= 0xE0 && p[0] && p[1]) { c = ((c & 15) << 12) | ((p[0] & 0x3F) << 6) | (p[1] & 0x3F); p += 2; }
+        else if (c >= 0xC0 && p[0]) { c = ((c & 31) << 6) | (p[0] & 0x3F); p += 1; }
+        if (c >= 0x10000) {
+            c -= 0x10000;
+            if (out) { out[o] = 0xD800 + (c >> 10); out[o + 1] = 0xDC00 + (c & 0x3FF); }
+            o += 2;
+        } else {
+            if (out) out[o] = (wc)c;
+            o++;
+        }
+    }
+    return o;
+}
+
+/* engine-owned UTF-16 copy (for values the engine hands back and keeps) */
+static wc *w16(const char *s)
+{
+    size_t n = to16(s, NULL);
+    wc *r = malloc((n + 1) * sizeof(wc));
+    to16(s, r);
+    r[n] = 0;
+    return r;
+}
+
+/* Copies s into the caller's UTF-16 buffer of size chars. A NULL buffer or size 0 asks for the
+   size needed (with the NUL). A buffer that is too short gets what fits and LL_ERR_BUFFERTOOSMALL;
+   otherwise the length of the text is returned. */
+static int wput(wc *buf, int size, const char *s)
+{
+    if (!s) s = "";
+    size_t n = to16(s, NULL);
+    if (!buf || size <= 0) return (int)n + 1;
+    wc *tmp = malloc((n + 1) * sizeof(wc));
+    to16(s, tmp);
+    size_t k = n < (size_t)size - 1 ? n : (size_t)size - 1;
+    memcpy(buf, tmp, k * sizeof(wc));
+    buf[k] = 0;
+    free(tmp);
+    return k < n ? LL_ERR_BUFFERTOOSMALL : (int)n;
+}
+
+static char *sdup(const char *s) { return strdup(s ? s : ""); }
+
+/* growable text buffer */
+typedef struct { char *p; size_t n, cap; } sbuf;
+static void sb_add(sbuf *b, const char *s)
+{
+    size_t k = strlen(s);
+    if (b->n + k + 1 > b->cap) { b->cap = (b->n + k + 1) * 2; b->p = realloc(b->p, b->cap); }
+    memcpy(b->p + b->n, s, k + 1);
+    b->n += k;
+}
+static void sb_fmt(sbuf *b, const char *fmt, ...) __attribute__((format(printf, 2, 3)));
+#include <stdarg.h>
+static void sb_fmt(sbuf *b, const char *fmt, ...)
+{
+    va_list ap; char *t = NULL;
+    va_start(ap, fmt);
+    if (vasprintf(&t, fmt, ap) >= 0) { sb_add(b, t); free(t); }
+    va_end(ap);
+}
+
+/* ---------------------------------------------------------------- ordered name/value lists */
+
+typedef struct { char *name, *value; int type; } item;
+typedef struct { item *v; int n, cap; } list;
+
+static item *l_find(list *l, const char *name, int nocase)
+{
+    for (int i = 0; i < l->n; i++)
+        if (nocase ? !strcasecmp(l->v[i].name, name) : !strcmp(l->v[i].name, name)) return &l->v[i];
+    return NULL;
+}
+static item *l_set(list *l, const char *name, const char *value, int type, int nocase)
+{
+    item *it = l_find(l, name, nocase);
+    if (!it) {
+        if (l->n == l->cap) { l->cap = l->cap ? l->cap * 2 : 16; l->v = realloc(l->v, l->cap * sizeof(item)); }
+        it = &l->v[l->n++];
+        it->name = sdup(name);
+        it->value = NULL;
+    }
+    free(it->value);
+    it->value = sdup(value);
+    it->type = type;
+    return it;
+}
+static item *l_add(list *l, const char *name, const char *value, int type)
+{
+    if (l->n == l->cap) { l->cap = l->cap ? l->cap * 2 : 16; l->v = realloc(l->v, l->cap * sizeof(item)); }
+    item *it = &l->v[l->n++];
+    it->name = sdup(name); it->value = sdup(value); it->type = type;
+    return it;
+}
+static void l_clear(list *l)
+{
+    for (int i = 0; i < l->n; i++) { free(l->v[i].name); free(l->v[i].value); }
+    free(l->v);
+    l->v = NULL; l->n = l->cap = 0;
+}
+static const char *l_get(list *l, const char *name, int nocase)
+{
+    item *it = l_find(l, name, nocase);
+    return it ? it->value : NULL;
+}
+static void l_setw(list *l, const wc *name, const wc *value, int type, int nocase)
+{
+    char *n = u8(name), *v = u8(value);
+    l_set(l, n, v, type, nocase);
+    free(n); free(v);
+}
+
+/* int keyed options */
+typedef struct { int key; nint value; } iopt;
+typedef struct { iopt *v; int n, cap; } ilist;
+static nint *i_slot(ilist *l, int key)
+{
+    for (int i = 0; i < l->n; i++) if (l->v[i].key == key) return &l->v[i].value;
+    return NULL;
+}
+static void i_set(ilist *l, int key, nint value)
+{
+    nint *s = i_slot(l, key);
+    if (s) { *s = value; return; }
+    if (l->n == l->cap) { l->cap = l->cap ? l->cap * 2 : 16; l->v = realloc(l->v, l->cap * sizeof(iopt)); }
+    l->v[l->n].key = key; l->v[l->n].value = value; l->n++;
+}
+static nint i_get(ilist *l, int key, nint def) { nint *s = i_slot(l, key); return s ? *s : def; }
+static char *keyname(int k) { char *s; if (asprintf(&s, "%d", k) < 0) return sdup(""); return s; }
+
+/* ---------------------------------------------------------------- DOM */
+
+typedef struct dom dom;
+struct dom {
+    char *type;          /* object type, e.g. "Table" */
+    list props;          /* properties in the order they were set */
+    char **onames;       /* named sub-objects */
+    dom **objs;
+    int nobj;
+    dom **subs;          /* sub-object list */
+    int nsub, capsub;
+    dom *parent;
+};
+
+static dom *dom_new(const char *type, dom *parent)
+{
+    dom *d = calloc(1, sizeof(dom));
+    d->type = sdup(type);
+    d->parent = parent;
+    return d;
+}
+static void dom_free(dom *d)
+{
+    if (!d) return;
+    free(d->type);
+    l_clear(&d->props);
+    for (int i = 0; i < d->nobj; i++) { free(d->onames[i]); dom_free(d->objs[i]); }
+    free(d->onames); free(d->objs);
+    for (int i = 0; i < d->nsub; i++) dom_free(d->subs[i]);
+    free(d->subs);
+    free(d);
+}
+/* the named sub-object, created on first use (the engine gives every object its sub-objects) */
+static dom *dom_obj(dom *d, const char *name, int create)
+{
+    for (int i = 0; i < d->nobj; i++) if (!strcmp(d->onames[i], name)) return d->objs[i];
+    if (!create) return NULL;
+    d->onames = realloc(d->onames, (d->nobj + 1) * sizeof(char *));
+    d->objs = realloc(d->objs, (d->nobj + 1) * sizeof(dom *));
+    d->onames[d->nobj] = sdup(name);
+    d->objs[d->nobj] = dom_new(name, d);
+    return d->objs[d->nobj++];
+}
+static dom *dom_insert(dom *d, int pos, const char *type)
+{
+    if (pos < 0 || pos > d->nsub) pos = d->nsub;
+    if (d->nsub == d->capsub) { d->capsub = d->capsub ? d->capsub * 2 : 8; d->subs = realloc(d->subs, d->capsub * sizeof(dom *)); }
+    memmove(d->subs + pos + 1, d->subs + pos, (d->nsub - pos) * sizeof(dom *));
+    d->subs[pos] = dom_new(type, d);
+    d->nsub++;
+    return d->subs[pos];
+}
+
+/* Project file format of the stand-in, one entry a line, fields split by TAB, with \\ \t \n \r
+   escaped:  "LLSTANDIN-PROJECT 1 <projectType>", then  P <name> <value>  (property),
+   O <name> (named object begins), S <type> (sub-object begins), E (object ends). */
+static void esc(FILE *f, const char *s)
+{
+    for (; *s; s++) {
+        if (*s == '\\') fputs("\\\\", f);
+        else if (*s == '\t') fputs("\\t", f);
+        else if (*s == '\n') fputs("\\n", f);
+        else if (*s == '\r') fputs("\\r", f);
+        else fputc(*s, f);
+    }
+}
+static void unesc(char *s)
+{
+    char *o = s;
+    for (; *s; s++) {
+        if (*s == '\\' && s[1]) {
+            s++;
+            *o++ = *s == 't' ? '\t' : *s == 'n' ? '\n' : *s == 'r' ? '\r' : *s;
+        } else *o++ = *s;
+    }
+    *o = 0;
+}
+/* a named object nothing was put into (the engine hands one out on every lookup) */
+static int dom_empty(dom *d)
+{
+    if (d->props.n || d->nsub) return 0;
+    for (int i = 0; i < d->nobj; i++) if (!dom_empty(d->objs[i])) return 0;
+    return 1;
+}
+static void dom_write(FILE *f, dom *d)
+{
+    for (int i = 0; i < d->props.n; i++) {
+        fputs("P\t", f); esc(f, d->props.v[i].name); fputc('\t', f); esc(f, d->props.v[i].value); fputc('\n', f);
+    }
+    for (int i = 0; i < d->nobj; i++) {
+        if (dom_empty(d->objs[i])) continue;
+        fputs("O\t", f); esc(f, d->onames[i]); fputc('\n', f);
+        dom_write(f, d->objs[i]);
+        fputs("E\n", f);
+    }
+    for (int i = 0; i < d->nsub; i++) {
+        fputs("S\t", f); esc(f, d->subs[i]->type); fputc('\n', f);
+        dom_write(f, d->subs[i]);
+        fputs("E\n", f);
+    }
+}
+static int dom_save(dom *d, const char *path, int projectType)
+{
+    FILE *f = fopen(path, "w");
+    if (!f) return LL_ERR_CANNOTCREATETEMPFILE;
+    fprintf(f, "LLSTANDIN-PROJECT\t1\t%d\n", projectType);
+    dom_write(f, d);
+    return fclose(f) == 0 ? LL_OK : LL_ERR_CANNOTCREATETEMPFILE;
+}
+/* reads a project file; returns the tree or NULL (missing file: *err = CFGNOTFOUND, other
+   content: CFGBADFILE) */
+static dom *dom_load(const char *path, int *projectType, int *err)
+{
+    FILE *f = fopen(path, "r");
+    if (!f) { *err = LL_ERR_CFGNOTFOUND; return NULL; }
+    char *line = NULL; size_t cap = 0; ssize_t len;
+    if ((len = getline(&line, &cap, f)) <= 0 || strncmp(line, "LLSTANDIN-PROJECT\t", 18)) {
+        free(line); fclose(f); *err = LL_ERR_CFGBADFILE; return NULL;
+    }
+    char *t = strrchr(line, '\t');
+    if (projectType) *projectType = atoi(t + 1);
+    dom *root = dom_new("Project", NULL), *cur = root;
+    while ((len = getline(&line, &cap, f)) > 0) {
+        while (len && (line[len - 1] == '\n' || line[len - 1] == '\r')) line[--len] = 0;
+        if (!len) continue;
+        char *a = strchr(line, '\t'), *b = a ? strchr(a + 1, '\t') : NULL;
+        if (a) *a++ = 0;
+        if (b) *b++ = 0;
+        if (a) unesc(a);
+        if (b) unesc(b);
+        if (line[0] == 'P' && a) l_add(&cur->props, a, b ? b : "", 0);
+        else if (line[0] == 'O' && a) cur = dom_obj(cur, a, 1);
+        else if (line[0] == 'S' && a) cur = dom_insert(cur, cur->nsub, a);
+        else if (line[0] == 'E' && cur->parent) cur = cur->parent;
+    }
+    free(line);
+    fclose(f);
+    *err = LL_OK;
+    return root;
+}
+
+/* ---------------------------------------------------------------- jobs */
+
+typedef struct tnode tnode;
+struct tnode {           /* a table of the layout as the print loop walks it */
+    char *table, *relation, *sortorder;
+    tnode **kids;
+    int nkids;
+};
+
+typedef struct { tnode *node; int kid; } frame;
+
+typedef struct {
+    int open;
+    int language;
+    ilist options, printOptions;
+    list ostr, printOstr;         /* option strings, keyed by number as text */
+    list llx;                     /* "type|extension|key" -> value */
+    list projectParams, defaultProjectParams;
+    list variables, fields, chartFields, sumVariables;
+    list tables;                  /* id -> display name (type = options) */
+    list relations;               /* relation id -> "child\tparent\tdisplay\tkey\tparentkey" */
+    list tableSortOrders;         /* "table\tsortorder" -> display name */
+    list sortOrders;              /* LlDefineSortOrder */
+    list dictionary;              /* LlLocAddDictionaryEntry */
+    char *masterTable;
+    char *tempPath;
+    char *exprError;
+    void *callback;
+    /* project (DOM) */
+    dom *project;
+    char *projectFile;
+    int projectType;
+    /* print state */
+    int printing, printMode, page, records, rows, pulled;
+    char *printFile;
+    tnode **roots;
+    int nroots, rootIndex;
+    frame stack[64];
+    int depth;
+    sbuf out;
+} job;
+
+#define MAXJOBS 256
+static job jobs[MAXJOBS];
+static int debugFlag, dlgboxMode;
+
+/* LL_STANDIN_TRACE=1 in the environment writes the print calls to stderr */
+static int tracing(void) { static int t = -1; if (t < 0) { const char *e = getenv("LL_STANDIN_TRACE"); t = e && *e && *e != '0'; } return t; }
+#define TRACE(...) do { if (tracing()) { fprintf(stderr, "[engine] " __VA_ARGS__); fputc('\n', stderr); } } while (0)
+
+static job *J(int h) { return (h >= 1 && h < MAXJOBS && jobs[h].open) ? &jobs[h] : NULL; }
+
+static int casesens(job *j) { return i_get(&j->options, OPT_VARSCASESENSITIVE, 0) != 0; }
+
+static void tn_free(tnode *t)
+{
+    if (!t) return;
+    for (int i = 0; i < t->nkids; i++) tn_free(t->kids[i]);
+    free(t->kids); free(t->table); free(t->relation); free(t->sortorder); free(t);
+}
+static void print_reset(job *j)
+{
+    for (int i = 0; i < j->nroots; i++) tn_free(j->roots[i]);
+    free(j->roots);
+    j->roots = NULL; j->nroots = 0; j->rootIndex = 0; j->depth = 0;
+    j->printing = 0; j->page = 0; j->records = 0; j->rows = 0; j->pulled = 0;
+    free(j->printFile); j->printFile = NULL;
+    free(j->out.p); memset(&j->out, 0, sizeof j->out);
+}
+static void project_close(job *j)
+{
+    dom_free(j->project);
+    j->project = NULL;
+    free(j->projectFile);
+    j->projectFile = NULL;
+}
+static void provider_hold(job *j, nint value);
+static void job_free(job *j)
+{
+    provider_hold(j, 0);
+    print_reset(j);
+    project_close(j);
+    free(j->options.v); free(j->printOptions.v);
+    list *ls[] = { &j->ostr, &j->printOstr, &j->llx, &j->projectParams, &j->defaultProjectParams, &j->variables,
+                   &j->fields, &j->chartFields, &j->sumVariables, &j->tables, &j->relations, &j->tableSortOrders,
+                   &j->sortOrders, &j->dictionary };
+    for (size_t i = 0; i < sizeof ls / sizeof *ls; i++) l_clear(ls[i]);
+    free(j->masterTable); free(j->tempPath); free(j->exprError);
+    memset(j, 0, sizeof *j);
+}
+
+/* file names from the managed side may carry Windows separators (MONO_IOMAP only helps
+   managed code) */
+static char *path8(const wc *p)
+{
+    char *s = u8(p);
+    if (!strchr(s, '/')) for (char *c = s; *c; c++) if (*c == '\\') *c = '/';
+    return s;
+}
+static int file_exists(const char *p) { struct stat st; return p && *p && stat(p, &st) == 0 && S_ISREG(st.st_mode); }
+
+/* ---------------------------------------------------------------- job, options */
+
+/* jobs are opened and closed from several threads at once (parallel tests, web requests); each
+   job itself is used by one thread at a time */
+static pthread_mutex_t jobsLock = PTHREAD_MUTEX_INITIALIZER;
+
+API int LlJobOpen(int nLanguage)
+{
+    int r = LL_ERR_BAD_JOBHANDLE;
+    pthread_mutex_lock(&jobsLock);
+    for (int h = 1; h < MAXJOBS; h++)
+        if (!jobs[h].open) {
+            memset(&jobs[h], 0, sizeof(job));
+            jobs[h].open = 1;
+            jobs[h].language = nLanguage;
+            r = h;
+            break;
+        }
+    pthread_mutex_unlock(&jobsLock);
+    return r;
+}
+API int LlJobOpenLCID(int nLCID) { return LlJobOpen(nLCID); }
+API void LlJobClose(int h) { pthread_mutex_lock(&jobsLock); job *j = J(h); if (j) job_free(j); pthread_mutex_unlock(&jobsLock); }
+API void LlSetDebug(int n) { debugFlag = n; }
+API int LlGetDebug(void) { return debugFlag; }
+/* 1: major version, 2: minor version (the version the library names carry) */
+API int LlGetVersion(int nCmd) { return nCmd == 1 ? 29 : 0; }
+API int LlSetNotificationCallback(int h, void *cb)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    j->callback = cb;
+    return LL_OK;
+}
+API void LlDebugOutputW(int nIndent, const wc *text)
+{
+    if (!debugFlag) return;
+    char *s = u8(text);
+    fprintf(stderr, "%*s%s\n", nIndent > 0 ? nIndent * 2 : 0, "", s);
+    free(s);
+}
+
+/* Options set without an open job (the managed side does so between LlJobClose and LlJobOpen)
+   are kept in slot 0. */
+static job *JO(int h) { job *j = J(h); if (!j) { jobs[0].open = 0; return &jobs[0]; } return j; }
+
+/* the value is pointer-sized: some options carry interface pointers (53, 253, 353). The engine
+   holds a reference to the data provider it keeps (the managed side releases its own at once). */
+typedef struct { struct { void *QueryInterface; unsigned (*AddRef)(void *); unsigned (*Release)(void *); } *v; } iunknown;
+static void provider_hold(job *j, nint value)
+{
+    iunknown *old = (iunknown *)i_get(&j->options, OPT_DATAPROVIDER, 0), *now = (iunknown *)value;
+    if (now == old) return;
+    if (now) now->v->AddRef(now);
+    if (old) old->v->Release(old);
+}
+API int LlSetOption(int h, int mode, nint value)
+{
+    if (mode == OPT_LICENSETYPE) return LL_ERR_PARAMETER;   /* read-only */
+    if (mode == OPT_DATAPROVIDER) provider_hold(JO(h), value);
+    i_set(&JO(h)->options, mode, value);
+    return LL_OK;
+}
+API int LlGetOption(int h, int mode)
+{
+    job *j = JO(h);
+    if (mode == OPT_LICENSETYPE)             /* no licence: the stand-in validates none and grants none */
+        return 0;
+    if (mode == OPT_GETCURRENTPROJECTTYPE)   /* the type of the open project, else LL_ERR_NO_PROJECT */
+        return j->project || j->printing ? j->projectType : LL_ERR_NO_PROJECT;
+    return (int)i_get(&j->options, mode, 0);
+}
+API int LlSetPreviewOption(int h, int mode, int value) { i_set(&JO(h)->options, 0x100000 + mode, value); return LL_OK; }
+API int LlGetPreviewOption(int h, int mode) { return (int)i_get(&JO(h)->options, 0x100000 + mode, 0); }
+
+static int ostr_set(list *l, int idx, const wc *value)
+{
+    char *k = keyname(idx), *v = u8(value);
+    l_set(l, k, v, 0, 0);
+    free(k); free(v);
+    return LL_OK;
+}
+static int ostr_get(list *l, int idx, wc *buf, int size)
+{
+    char *k = keyname(idx);
+    const char *v = l_get(l, k, 0);
+    free(k);
+    int r = wput(buf, size, v);
+    return r < 0 ? r : LL_OK;
+}
+API int LlSetOptionStringW(int h, int idx, const wc *s) { return ostr_set(&JO(h)->ostr, idx, s); }
+API int LlGetOptionStringW(int h, int idx, wc *buf, int size) { return ostr_get(&JO(h)->ostr, idx, buf, size); }
+API int LlDesignerSetOptionStringW(int h, int idx, const wc *s) { return ostr_set(&JO(h)->ostr, 0x100000 + idx, s); }
+API int LlDesignerGetOptionStringW(int h, int idx, wc *buf, int size) { return ostr_get(&JO(h)->ostr, 0x100000 + idx, buf, size); }
+API int LlPrintSetOptionStringW(int h, int idx, const wc *s)
+{
+    job *j = J(h);
+    return j ? ostr_set(&j->printOstr, idx, s) : LL_ERR_BAD_JOBHANDLE;
+}
+API int LlPrintGetOptionStringW(int h, int idx, wc *buf, int size)
+{
+    job *j = J(h);
+    return j ? ostr_get(&j->printOstr, idx, buf, size) : LL_ERR_BAD_JOBHANDLE;
+}
+
+API int LlPrintSetOption(int h, int idx, int value)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    i_set(&j->printOptions, idx, value);
+    return LL_OK;
+}
+static int print_option(int h, int idx);
+API int LlPrintGetOption(int h, int idx)
+{
+    int r = print_option(h, idx);
+    TRACE("LlPrintGetOption %d -> %d", idx, r);
+    return r;
+}
+static int print_option(int h, int idx)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    nint *s = i_slot(&j->printOptions, idx);
+    if (idx == PO_PAGEINDEX) return j->printing ? j->page : 1;   /* the engine counts pages */
+    if (s) return (int)*s;
+    switch (idx) {
+    case PO_COPIES: case PO_STARTPAGE: return 1;
+    case PO_LASTPAGE: return 999999;
+    case PO_DIALOG_DESTINATION:
+        return (j->printMode & PM_EXPORT) ? 3 : (j->printMode & PM_PREVIEW) ? 2 : (j->printMode & PM_FILE) ? 1 : 0;
+    default: return 0;
+    }
+}
+
+API int LlXSetParameterW(int h, int type, const wc *ext, const wc *key, const wc *value)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    char *e = u8(ext), *k = u8(key), *v = u8(value), *name;
+    if (asprintf(&name, "%d|%s|%s", type, e, k) >= 0) { l_set(&j->llx, name, v, 0, 1); free(name); }
+    free(e); free(k); free(v);
+    return LL_OK;
+}
+/* a parameter of an extension, else the one set without an extension name */
+static const char *llx_get(job *j, int type, const char *ext, const char *key)
+{
+    char *name; const char *v = NULL;
+    if (asprintf(&name, "%d|%s|%s", type, ext, key) >= 0) { v = l_get(&j->llx, name, 1); free(name); }
+    if (!v && *ext && asprintf(&name, "%d||%s", type, key) >= 0) { v = l_get(&j->llx, name, 1); free(name); }
+    return v;
+}
+API int LlXGetParameterW(int h, int type, const wc *ext, const wc *key, wc *buf, int size)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    char *e = u8(ext), *k = u8(key);
+    int r = wput(buf, size, llx_get(j, type, e, k));
+    free(e); free(k);
+    return r < 0 ? r : LL_OK;
+}
+
+/* ---------------------------------------------------------------- fields and variables */
+
+#define TYPE_TEXT 0x10000000
+#define IS_NUMERIC(t) (((t) & 0xFF000000) == 0x08000000)
+#define IS_DATE(t) (((t) & 0xFF000000) == 0x04000000)
+#define IS_BOOL(t) (((t) & 0xFF000000) == 0x02000000)
+
+static int define(int h, int which, const wc *name, const wc *value, int type)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    list *l = which == 0 ? &j->fields : which == 1 ? &j->variables : which == 2 ? &j->chartFields : &j->sumVariables;
+    l_setw(l, name, value, type, !casesens(j));
+    return LL_OK;
+}
+static int define_handle(int h, int which, const wc *name, void *handle, int type)
+{
+    wc buf[40];
+    char t[40];
+    snprintf(t, sizeof t, "(handle %p)", handle);
+    size_t n = to16(t, buf); buf[n] = 0;
+    return define(h, which, name, buf, type);
+}
+API int LlDefineFieldW(int h, const wc *n, const wc *v) { return define(h, 0, n, v, TYPE_TEXT); }
+API int LlDefineFieldExtW(int h, const wc *n, const wc *v, int t, int p) { (void)p; return define(h, 0, n, v, t); }
+API int LlDefineFieldExtHandleW(int h, const wc *n, void *v, int t, int p) { (void)p; return define_handle(h, 0, n, v, t); }
+API void LlDefineFieldStart(int h) { job *j = J(h); if (j) l_clear(&j->fields); }
+API int LlDefineVariableW(int h, const wc *n, const wc *v) { return define(h, 1, n, v, TYPE_TEXT); }
+API int LlDefineVariableExtW(int h, const wc *n, const wc *v, int t, int p) { (void)p; return define(h, 1, n, v, t); }
+API int LlDefineVariableExtHandleW(int h, const wc *n, void *v, int t, int p) { (void)p; return define_handle(h, 1, n, v, t); }
+API void LlDefineVariableStart(int h) { job *j = J(h); if (j) l_clear(&j->variables); }
+API int LlDefineChartFieldExtW(int h, const wc *n, const wc *v, int t, int p) { (void)p; return define(h, 2, n, v, t); }
+API void LlDefineChartFieldStart(int h) { job *j = J(h); if (j) l_clear(&j->chartFields); }
+API int LlDefineSumVariableW(int h, const wc *n, const wc *v) { return define(h, 3, n, v, 0x08000000); }
+
+static int contents(int h, int which, const wc *name, wc *buf, int size)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    list *l = which == 0 ? &j->fields : which == 1 ? &j->variables : which == 2 ? &j->chartFields : &j->sumVariables;
+    char *n = u8(name);
+    item *it = l_find(l, n, !casesens(j));
+    free(n);
+    if (!it) return which == 1 || which == 3 ? -35 /* LL_ERR_UNKNOWNVARIABLE */ : LL_ERR_UNKNOWNFIELD;
+    int r = wput(buf, size, it->value);
+    return r < 0 ? r : LL_OK;
+}
+API int LlGetFieldContentsW(int h, const wc *n, wc *b, int s) { return contents(h, 0, n, b, s); }
+API int LlGetVariableContentsW(int h, const wc *n, wc *b, int s) { return contents(h, 1, n, b, s); }
+API int LlGetChartFieldContentsW(int h, const wc *n, wc *b, int s) { return contents(h, 2, n, b, s); }
+API int LlGetSumVariableContentsW(int h, const wc *n, wc *b, int s) { return contents(h, 3, n, b, s); }
+/* user variables live in the project; the stand-in has none */
+API int LlGetUserVariableContentsW(int h, const wc *n, wc *b, int s) { (void)n; (void)b; (void)s; return J(h) ? -35 : LL_ERR_BAD_JOBHANDLE; }
+
+static int typeof_(int h, int which, const wc *name)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    char *n = u8(name);
+    item *it = l_find(which ? &j->variables : &j->fields, n, !casesens(j));
+    free(n);
+    return it ? it->type : which ? -35 : LL_ERR_UNKNOWNFIELD;
+}
+API int LlGetVariableTypeW(int h, const wc *n) { return typeof_(h, 1, n); }
+API int LlGetFieldTypeW(int h, const wc *n) { return typeof_(h, 0, n); }
+
+/* Enumeration positions: kind (1 variables, 2 fields, 3 chart fields) in the high byte,
+   index + 1 below it. */
+static list *enum_list(job *j, nint pos)
+{
+    int kind = (int)(pos >> 24);
+    return kind == 1 ? &j->variables : kind == 2 ? &j->fields : kind == 3 ? &j->chartFields : NULL;
+}
+static void *enum_first(int h, int kind)
+{
+    job *j = J(h);
+    if (!j) return NULL;
+    list *l = enum_list(j, (nint)kind << 24);
+    return l && l->n ? (void *)(((nint)kind << 24) | 1) : NULL;
+}
+API void *LlEnumGetFirstVar(int h, int f) { (void)f; return enum_first(h, 1); }
+API void *LlEnumGetFirstField(int h, int f) { (void)f; return enum_first(h, 2); }
+API void *LlEnumGetFirstChartField(int h, int f) { (void)f; return enum_first(h, 3); }
+API void *LlEnumGetNextEntry(int h, void *p, int f)
+{
+    (void)f;
+    job *j = J(h);
+    nint pos = (nint)p;
+    list *l = j ? enum_list(j, pos) : NULL;
+    if (!l) return NULL;
+    int idx = (int)(pos & 0xFFFFFF);
+    return idx < l->n ? (void *)(pos + 1) : NULL;
+}
+API int LlEnumGetEntryW(int h, void *p, wc *name, int nsize, wc *cont, int csize, void **handle, int *type)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    nint pos = (nint)p;
+    list *l = enum_list(j, pos);
+    int idx = (int)(pos & 0xFFFFFF) - 1;
+    if (!l || idx < 0 || idx >= l->n) return LL_ERR_PARAMETER;
+    wput(name, nsize, l->v[idx].name);
+    wput(cont, csize, l->v[idx].value);
+    if (handle) *handle = NULL;
+    if (type) *type = l->v[idx].type;
+    return LL_OK;
+}
+
+API int LlDefineSortOrderStart(int h) { job *j = J(h); if (!j) return LL_ERR_BAD_JOBHANDLE; l_clear(&j->sortOrders); return LL_OK; }
+API int LlDefineSortOrderW(int h, const wc *id, const wc *text)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    l_setw(&j->sortOrders, id, text, 0, 0);
+    return LL_OK;
+}
+API int LlPrintGetSortOrderW(int h, wc *buf, int size)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    int r = wput(buf, size, "");
+    return r < 0 ? r : LL_OK;
+}
+
+/* ---------------------------------------------------------------- tables */
+
+/* an empty table id clears the data structure */
+API int LlDbAddTableW(int h, const wc *id, const wc *display)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (!wlen(id)) {
+        l_clear(&j->tables); l_clear(&j->relations); l_clear(&j->tableSortOrders);
+        free(j->masterTable); j->masterTable = NULL;
+        return LL_OK;
+    }
+    l_setw(&j->tables, id, display, 0, 0);
+    if (tracing()) { char *n = u8(id); TRACE("LlDbAddTable %s", n); free(n); }
+    return LL_OK;
+}
+/* the table options (calculated sorting/filtering allowed) are kept with the table */
+API int LlDbAddTableExW(int h, const wc *id, const wc *display, int options)
+{
+    int r = LlDbAddTableW(h, id, display);
+    job *j = J(h);
+    if (r == LL_OK && wlen(id)) { char *n = u8(id); item *it = l_find(&j->tables, n, 0); if (it) it->type = options; free(n); }
+    return r;
+}
+API int LlDbAddTableRelationExW(int h, const wc *table, const wc *parent, const wc *rel, const wc *display, const wc *key, const wc *pkey)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    char *t = u8(table), *p = u8(parent), *r = u8(rel), *d = u8(display), *k = u8(key), *pk = u8(pkey), *v;
+    if (asprintf(&v, "%s\t%s\t%s\t%s\t%s", t, p, d, k, pk) >= 0) { l_set(&j->relations, r, v, 0, 0); free(v); }
+    free(t); free(p); free(r); free(d); free(k); free(pk);
+    return LL_OK;
+}
+API int LlDbAddTableSortOrderExW(int h, const wc *table, const wc *sort, const wc *display, const wc *field)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    char *t = u8(table), *s = u8(sort), *d = u8(display), *f = u8(field), *k;
+    if (asprintf(&k, "%s\t%s", t, s) >= 0) { l_set(&j->tableSortOrders, k, d, 0, 0); free(k); }
+    free(t); free(s); free(d); free(f);
+    return LL_OK;
+}
+API int LlDbSetMasterTableW(int h, const wc *table)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    free(j->masterTable);
+    j->masterTable = u8(table);
+    return LL_OK;
+}
+/* the child and parent table of a relation */
+static void rel_tables(const char *v, char *child, char *parent, size_t n)
+{
+    const char *a = strchr(v, '\t');
+    size_t k = a ? (size_t)(a - v) : strlen(v);
+    snprintf(child, n, "%.*s", (int)k, v);
+    parent[0] = 0;
+    if (a) { const char *b = strchr(a + 1, '\t'); k = b ? (size_t)(b - a - 1) : strlen(a + 1); snprintf(parent, n, "%.*s", (int)k, a + 1); }
+}
+
+/* ---------------------------------------------------------------- layout and print loop */
+
+static tnode *tn_new(const char *table, const char *rel, const char *sort)
+{
+    tnode *t = calloc(1, sizeof(tnode));
+    t->table = sdup(table); t->relation = sdup(rel); t->sortorder = sdup(sort);
+    return t;
+}
+static void tn_add(tnode ***arr, int *n, tnode *t)
+{
+    *arr = realloc(*arr, (*n + 1) * sizeof(tnode *));
+    (*arr)[(*n)++] = t;
+}
+/* the tables the project's layout names: every object with a TableID property; those inside
+   another such object are its sub-tables */
+static void collect(dom *d, tnode *parent, job *j)
+{
+    const char *id = l_get(&d->props, "TableID", 1);
+    if (id && *id) {
+        const char *rel = l_get(&d->props, "RelationID", 1), *sort = l_get(&d->props, "SortOrderID", 1);
+        tnode *t = tn_new(id, rel ? rel : "", sort ? sort : "");
+        if (parent) tn_add(&parent->kids, &parent->nkids, t);
+        else tn_add(&j->roots, &j->nroots, t);
+        parent = t;
+    }
+    for (int i = 0; i < d->nobj; i++) collect(d->objs[i], parent, j);
+    for (int i = 0; i < d->nsub; i++) collect(d->subs[i], parent, j);
+}
+/* without tables in the project: the tables below the master table (or the tables that are no
+   relation's child) with their relations' child tables as sub-tables */
+static void add_children(job *j, tnode *t, int level)
+{
+    if (level > 8) return;
+    char child[512], parent[512];
+    for (int i = 0; i < j->relations.n; i++) {
+        rel_tables(j->relations.v[i].value, child, parent, sizeof child);
+        if (!strcmp(parent, t->table)) {
+            tnode *k = tn_new(child, j->relations.v[i].name, "");
+            tn_add(&t->kids, &t->nkids, k);
+            add_children(j, k, level + 1);
+        }
+    }
+}
+static void default_layout(job *j)
+{
+    char child[512], parent[512];
+    if (j->masterTable && *j->masterTable) {
+        tnode master = { .table = j->masterTable };
+        add_children(j, &master, 0);
+        j->roots = master.kids; j->nroots = master.nkids;
+        return;
+    }
+    for (int i = 0; i < j->tables.n; i++) {
+        int isChild = 0;
+        for (int r = 0; r < j->relations.n; r++) {
+            rel_tables(j->relations.v[r].value, child, parent, sizeof child);
+            if (!strcmp(child, j->tables.v[i].name)) isChild = 1;
+        }
+        /* LLStaticTable is the name the managed side gives static tables, not a data table */
+        if (isChild || !strcmp(j->tables.v[i].name, "LLStaticTable")) continue;
+        tnode *t = tn_new(j->tables.v[i].name, "", "");
+        tn_add(&j->roots, &j->nroots, t);
+        add_children(j, t, 0);
+    }
+}
+static void push(job *j, tnode *t)
+{
+    if (j->depth < 64) { j->stack[j->depth].node = t; j->stack[j->depth].kid = 0; j->depth++; }
+}
+static void restart_tables(job *j)
+{
+    j->depth = 0; j->rootIndex = 0;
+    if (j->nroots) push(j, j->roots[0]);
+}
+
+/* the values of a list; with a table, only the fields of that table ("Table." ...) */
+static void write_list(sbuf *b, list *l, const char *table)
+{
+    size_t n = table ? strlen(table) : 0;
+    for (int i = 0; i < l->n; i++)
+        if (!n || (!strncmp(l->v[i].name, table, n) && l->v[i].name[n] == '.'))
+            sb_fmt(b, "  %s = %s\n", l->v[i].name, l->v[i].value);
+}
+
+static int print_start(int h, int objType, const wc *objName, int options)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (j->printing) return LL_ERR_ALREADY_PRINTING;
+    char *file = path8(objName);
+    int type = 0, err = LL_OK;
+    dom *d = dom_load(file, &type, &err);
+    if (!d) { free(file); return err; }
+    print_reset(j);
+    if ((objType & 0x0F) == 2 /* list */) {
+        collect(d, NULL, j);
+        if (!j->nroots) default_layout(j);
+    }
+    dom_free(d);
+    j->printing = 1;
+    if (!j->project) j->projectType = objType & 0x0F;
+    j->printMode = options;
+    j->page = 1;
+    j->printFile = file;
+    restart_tables(j);
+    TRACE("print start %s mode 0x%x, %d root table(s)", file, options, j->nroots);
+    sb_add(&j->out, "");
+    return LL_OK;
+}
+API int LlPrintStartW(int h, int objType, const wc *objName, int options, int dummy) { (void)dummy; return print_start(h, objType, objName, options); }
+API int LlPrintWithBoxStartW(int h, int objType, const wc *objName, int options, int boxType, void *wnd, const wc *title)
+{
+    (void)boxType; (void)wnd; (void)title;
+    return print_start(h, objType, objName, options);
+}
+
+/* The data provider the managed side hands over as option 253 (ILlDataProvider, a COM object):
+   in the delayed binding mode (option 309) the engine reads the rows itself while LlPrint runs. */
+typedef struct { uint32_t a; uint16_t b, c; uint8_t d[8]; } guid;
+typedef struct dpvt dpvt;
+typedef struct { dpvt *v; } dp;
+struct dpvt {
+    int (*QueryInterface)(dp *, const guid *, void **);
+    unsigned (*AddRef)(dp *);
+    unsigned (*Release)(dp *);
+    int (*OpenTable)(dp *, const wc *, dp **);
+    int (*OpenChildTable)(dp *, const wc *, dp **);
+    int (*GetRowCount)(dp *, int *);
+    int (*MoveNext)(dp *);
+    int (*DefineRow)(dp *, int, void *);
+    int (*Dispose)(dp *);
+    int (*ApplySortOrder)(dp *, const wc *);
+};
+static const guid IID_ILlDataProvider = { 0x9A4C3E2B, 0x6F0D, 0x4B7E, { 0x9C, 0x51, 0x3B, 0x2D, 0x8E, 0x7A, 0x41, 0xF6 } };
+#define DEFINE_BASE_IDENTIFIERS 1
+#define DEFINE_ROW_MODE_FIELD 8   /* the row is a table line: its columns become fields, not variables */
+
+static dp *dp_query(void *unk)
+{
+    dp *u = unk, *r = NULL;
+    if (!u || u->v->QueryInterface(u, &IID_ILlDataProvider, (void **)&r) != 0) return NULL;
+    return r;
+}
+static dp *dp_open(dp *from, int child, const char *name)
+{
+    wc *n = w16(name);
+    dp *unk = NULL, *r = NULL;
+    int hr = child ? from->v->OpenChildTable(from, n, &unk) : from->v->OpenTable(from, n, &unk);
+    free(n);
+    if (hr == 0 && unk) { r = dp_query(unk); unk->v->Release(unk); }
+    return r;
+}
+static void dp_close(dp *t) { t->v->Dispose(t); t->v->Release(t); }
+
+/* the rows of a layout table and, below each, its sub-tables */
+static void pull_table(job *j, dp *root, dp *table, tnode *t, int label)
+{
+    unsigned char parentPath[32];          /* a VARIANT, left empty */
+    if (*t->sortorder) { wc *s = w16(t->sortorder); table->v->ApplySortOrder(table, s); free(s); }
+    while (j->printing && table->v->MoveNext(table) == 0) {
+        memset(parentPath, 0, sizeof parentPath);
+        if (table->v->DefineRow(table, DEFINE_BASE_IDENTIFIERS | (label ? 0 : DEFINE_ROW_MODE_FIELD), parentPath) != 0) break;
+        if (label) {
+            j->records++;
+            TRACE("record %d of %s", j->records, t->table);
+            sb_fmt(&j->out, "Record %d of %s\n", j->records, t->table);
+            write_list(&j->out, &j->variables, NULL);
+            write_list(&j->out, &j->fields, t->table);
+            continue;
+        }
+        j->rows++;
+        TRACE("row %d of %s", j->rows, t->table);
+        sb_fmt(&j->out, "Row %d of %s\n", j->rows, t->table);
+        write_list(&j->out, &j->fields, t->table);
+        for (int i = 0; i < t->nkids; i++) {
+            tnode *k = t->kids[i];
+            dp *child = *k->relation ? dp_open(table, 1, k->relation) : dp_open(root, 0, k->table);
+            if (!child) continue;
+            push(j, k);
+            pull_table(j, root, child, k, 0);
+            j->depth--;
+            dp_close(child);
+        }
+    }
+}
+static void pull_data(job *j, void *provider)
+{
+    dp *root = dp_query(provider);
+    if (!root) return;
+    int label = (j->projectType & 0x0F) != 2;
+    tnode master = { .table = j->masterTable ? j->masterTable : (char *)"", .relation = (char *)"", .sortorder = (char *)"" };
+    int n = label ? (*master.table ? 1 : 0) : j->nroots;
+    for (int i = 0; i < n; i++) {
+        tnode *t = label ? &master : j->roots[i];
+        dp *table = dp_open(root, 0, t->table);
+        if (!table) continue;
+        j->depth = 0;
+        push(j, t);
+        pull_table(j, root, table, t, label);
+        dp_close(table);
+    }
+    j->depth = 0;
+    j->rootIndex = j->nroots;
+    root->v->Release(root);
+}
+
+static int aborted(job *j) { return i_get(&j->printOptions, -1, 0) != 0; }
+
+API int LlPrint(int h)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (!j->printing) return LL_ERR_NOT_YET_PRINTING;
+    if (aborted(j)) return LL_ERR_USER_ABORTED;
+    void *provider = (void *)i_get(&j->options, OPT_DATAPROVIDER, 0);
+    if (provider && i_get(&j->options, OPT_DELAYLOAD, 0) && !j->pulled) {   /* delayed binding: the engine reads the rows now */
+        j->pulled = 1;
+        if ((j->projectType & 0x0F) == 2) {
+            j->records++;
+            sb_fmt(&j->out, "Record %d\n", j->records);
+            write_list(&j->out, &j->variables, NULL);
+        }
+        pull_data(j, provider);
+        return LL_OK;
+    }
+    j->records++;
+    TRACE("LlPrint record %d", j->records);
+    sb_fmt(&j->out, "Record %d\n", j->records);
+    write_list(&j->out, &j->variables, NULL);
+    return LL_OK;
+}
+API int LlPrintFields(int h)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (!j->printing) return LL_ERR_NOT_YET_PRINTING;
+    if (aborted(j)) return LL_ERR_USER_ABORTED;
+    tnode *t = j->depth ? j->stack[j->depth - 1].node : NULL;
+    j->rows++;
+    TRACE("LlPrintFields row %d of %s", j->rows, t ? t->table : "-");
+    sb_fmt(&j->out, "Row %d%s%s\n", j->rows, t ? " of " : "", t ? t->table : "");
+    write_list(&j->out, &j->fields, t ? t->table : NULL);
+    if (t && t->nkids) {            /* the row's sub-tables follow */
+        j->stack[j->depth - 1].kid = 0;
+        push(j, t->kids[0]);
+        return LL_WRN_TABLECHANGE;
+    }
+    return LL_OK;
+}
+API int LlPrintFieldsEnd(int h)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (!j->printing) return LL_ERR_NOT_YET_PRINTING;
+    if (aborted(j)) return LL_ERR_USER_ABORTED;
+    TRACE("LlPrintFieldsEnd depth %d", j->depth);
+    if (!j->depth) return LL_OK;
+    j->depth--;
+    if (!j->depth) {                /* a root table ended: the next one follows */
+        if (++j->rootIndex < j->nroots) { push(j, j->roots[j->rootIndex]); return LL_WRN_TABLECHANGE; }
+        return LL_OK;
+    }
+    frame *p = &j->stack[j->depth - 1];   /* a sub-table ended: its sibling follows */
+    if (++p->kid < p->node->nkids) { push(j, p->node->kids[p->kid]); return LL_WRN_TABLECHANGE; }
+    return LL_OK;
+}
+API int LlPrintResetProjectState(int h)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    restart_tables(j);
+    return LL_OK;
+}
+API int LlPrintAbort(int h)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (j->printing) i_set(&j->printOptions, -1, 1);
+    return LL_OK;
+}
+
+static char *join_path(const char *dir, const char *file)
+{
+    char *r;
+    if (!dir || !*dir || file[0] == '/') return sdup(file);
+    size_t n = strlen(dir);
+    if (asprintf(&r, "%s%s%s", dir, dir[n - 1] == '/' ? "" : "/", file) < 0) return sdup(file);
+    for (char *c = r; *c; c++) if (*c == '\\' && !strchr(r, '/')) *c = '/';
+    return r;
+}
+static const char *base_name(const char *p) { const char *s = strrchr(p, '/'); return s ? s + 1 : p; }
+static char *change_ext(const char *p, const char *ext)
+{
+    char *r = malloc(strlen(p) + strlen(ext) + 2);
+    strcpy(r, p);
+    char *dot = strrchr(r, '.'), *slash = strrchr(r, '/');
+    if (dot && (!slash || dot > slash)) *dot = 0;
+    strcat(r, ext);
+    return r;
+}
+/* where the records go: export -> Export.Path/Export.File of the export format;
+   preview and file printing -> the preview file; a printer -> nowhere */
+static char *output_path(job *j, char *format, size_t fsize)
+{
+    char k[16];
+    snprintf(k, sizeof k, "%d", 0);
+    const char *fmt = l_get(&j->printOstr, k, 0);
+    snprintf(format, fsize, "%s", fmt ? fmt : "");
+    if ((j->printMode & PM_EXPORT) && strcasecmp(format, "PRV")) {
+        const char *dir = llx_get(j, 1, format, "Export.Path"), *file = llx_get(j, 1, format, "Export.File");
+        char *name = NULL, *lower = sdup(format), *r;
+        for (char *c = lower; *c; c++) *c = tolower((unsigned char)*c);
+        if (!file || !*file) {
+            char *ext; if (asprintf(&ext, ".%s", *lower ? lower : "txt") < 0) ext = sdup(".txt");
+            name = change_ext(base_name(j->printFile), ext);
+            free(ext);
+            file = name;
+        }
+        r = join_path(dir && *dir ? dir : j->tempPath, file);
+        free(name); free(lower);
+        return r;
+    }
+    if (j->printMode & (PM_PREVIEW | PM_FILE | PM_EXPORT)) {
+        char key[16]; snprintf(key, sizeof key, "%d", OSTR_PREVIEWFILENAME);
+        const char *pv = l_get(&j->ostr, key, 0);
+        char *name = pv && *pv ? sdup(pv) : change_ext(j->printFile, ".ll");
+        const char *dir = (j->printMode & PM_EXPORT) ? llx_get(j, 1, format, "Export.Path") : NULL;
+        if (!dir || !*dir) dir = j->tempPath;
+        if (dir && *dir) { char *r = join_path(dir, base_name(name)); free(name); return r; }
+        return name;
+    }
+    return NULL;
+}
+API int LlPrintEnd(int h, int pages)
+{
+    (void)pages;
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    int r = LL_OK;
+    TRACE("LlPrintEnd");
+    if (j->printing && !aborted(j)) {
+        char format[64];
+        char *path = output_path(j, format, sizeof format);
+        if (path) {
+            FILE *f = fopen(path, "w");
+            if (!f) r = LL_ERR_CANNOTCREATETEMPFILE;
+            else {
+                fputs("# evrilix.Reporting engine stand-in: the records of a print job as plain text\n", f);
+                fprintf(f, "Project: %s\n", j->printFile);
+                fprintf(f, "Format: %s\n", *format ? format : (j->printMode & PM_PREVIEW) ? "preview" : (j->printMode & PM_FILE) ? "file" : "");
+                fputs(j->out.p, f);
+                if (fclose(f)) r = LL_ERR_CANNOTCREATETEMPFILE;
+            }
+            free(path);
+        }
+    }
+    i_set(&j->printOptions, -1, 0);
+    print_reset(j);
+    return r;
+}
+
+API int LlPrintGetCurrentPage(int h) { job *j = J(h); return j ? (j->printing ? j->page : 0) : LL_ERR_BAD_JOBHANDLE; }
+API int LlPrintGetItemsPerPage(int h) { return J(h) ? 0 : LL_ERR_BAD_JOBHANDLE; }
+API int LlPrintGetItemsPerTable(int h) { return J(h) ? 0 : LL_ERR_BAD_JOBHANDLE; }
+API int LlPrintGetRemainingItemsPerTableW(int h, const wc *f) { (void)f; return J(h) ? 0 : LL_ERR_BAD_JOBHANDLE; }
+API int LlPrintGetRemainingSpacePerTableW(int h, const wc *f, int d) { (void)f; (void)d; return J(h) ? 0 : LL_ERR_BAD_JOBHANDLE; }
+API int LlPrintCheckLineFit(int h) { return J(h) ? 1 : 0; }
+
+API int LlPrintDbGetCurrentTableW(int h, wc *buf, int size, int complete)
+{
+    (void)complete;
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    TRACE("LlPrintDbGetCurrentTable -> %s", j->printing && j->depth ? j->stack[j->depth - 1].node->table : "");
+    int r = wput(buf, size, j->printing && j->depth ? j->stack[j->depth - 1].node->table : "");
+    return r < 0 ? r : LL_OK;
+}
+API int LlPrintDbGetCurrentTableRelationW(int h, wc *buf, int size)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    int r = wput(buf, size, j->printing && j->depth ? j->stack[j->depth - 1].node->relation : "");
+    return r < 0 ? r : LL_OK;
+}
+API int LlPrintDbGetCurrentTableSortOrderW(int h, wc *buf, int size)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    int r = wput(buf, size, j->printing && j->depth ? j->stack[j->depth - 1].node->sortorder : "");
+    return r < 0 ? r : LL_OK;
+}
+API int LlPrintDbGetRootTableCount(int h)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    TRACE("LlPrintDbGetRootTableCount -> %d", j->printing ? j->nroots : 0);
+    return j->printing ? j->nroots : 0;
+}
+
+/* ---------------------------------------------------------------- values handed over as NativeVariant */
+
+typedef struct { uint16_t type; uint16_t r1, r2, r3; union { int64_t i; double d; float f; void *p; } v; uint64_t pad; } variant;
+enum { VT_EMPTY = 0, VT_NULL = 1, VT_I4 = 3, VT_R8 = 5, VT_DATE = 7, VT_STRING = 8, VT_BOOL = 11, VT_I8 = 20, VT_ARRAY = 0x200C };
+
+static void var_string(variant *v, const char *s) { memset(v, 0, sizeof *v); v->type = VT_STRING; v->v.p = w16(s); }
+static void var_int(variant *v, int i) { memset(v, 0, sizeof *v); v->type = VT_I4; v->v.i = i; }
+static void var_empty_array(variant *v) { memset(v, 0, sizeof *v); v->type = VT_ARRAY; v->v.p = NULL; }
+static char *var_text(const variant *v)
+{
+    char *r = NULL;
+    switch (v->type) {
+    case VT_STRING: return v->v.p ? u8(v->v.p) : sdup("");
+    case VT_I4: case VT_I8: case 2: if (asprintf(&r, "%lld", (long long)v->v.i) < 0) r = NULL; break;
+    case VT_R8: case VT_DATE: if (asprintf(&r, "%.15g", v->v.d) < 0) r = NULL; break;
+    case 4: if (asprintf(&r, "%.7g", v->v.f) < 0) r = NULL; break;
+    case VT_BOOL: return sdup((int16_t)v->v.i ? "True" : "False");
+    default: break;
+    }
+    return r ? r : sdup("");
+}
+
+/* ---------------------------------------------------------------- expressions */
+
+/* What the stand-in evaluates: numbers, "text" or 'text', True/False, variable and field
+   names, unary -, * /, + - (+ joins text), comparisons = <> < > <= >=, parentheses. */
+typedef struct { int type; double d; char *s; } val;     /* type: 1 number, 2 date, 3 text, 4 bool */
+typedef struct { const char *p; job *j; int fields; int dry; char err[256]; } parser;
+typedef struct { uint32_t magic; char *text; int fields; } expr;
+#define EXPR_MAGIC 0x45585052u
+
+static void v_free(val *v) { free(v->s); v->s = NULL; }
+static char *v_text(val *v)
+{
+    char *r;
+    if (v->type == 3) return sdup(v->s);
+    if (v->type == 4) return sdup(v->d != 0 ? "True" : "False");
+    if (asprintf(&r, "%.15g", v->d) < 0) return sdup("");
+    return r;
+}
+static void skip(parser *ps) { while (isspace((unsigned char)*ps->p)) ps->p++; }
+static int expr_or(parser *ps, val *out);
+
+static int ident_value(parser *ps, const char *name, val *out)
+{
+    job *j = ps->j;
+    int nocase = !casesens(j);
+    item *it = l_find(&j->variables, name, nocase);
+    if (!it && ps->fields) it = l_find(&j->fields, name, nocase);
+    if (!it) it = l_find(&j->sumVariables, name, nocase);
+    if (!it) { snprintf(ps->err, sizeof ps->err, "Unknown identifier '%s'", name); return -1; }
+    if (IS_NUMERIC(it->type) || IS_DATE(it->type)) {
+        out->type = IS_DATE(it->type) ? 2 : 1;
+        out->d = strtod(it->value, NULL);
+    } else if (IS_BOOL(it->type)) {
+        out->type = 4;
+        out->d = !strcasecmp(it->value, "true") || !strcasecmp(it->value, "t") || atof(it->value) != 0;
+    } else { out->type = 3; out->s = sdup(it->value); }
+    return 0;
+}
+static int primary(parser *ps, val *out)
+{
+    memset(out, 0, sizeof *out);
+    skip(ps);
+    const char *p = ps->p;
+    if (*p == '(') {
+        ps->p++;
+        if (expr_or(ps, out)) return -1;
+        skip(ps);
+        if (*ps->p != ')') { v_free(out); snprintf(ps->err, sizeof ps->err, "')' expected"); return -1; }
+        ps->p++;
+        return 0;
+    }
+    if (*p == '"' || *p == '\'') {
+        char q = *p++;
+        const char *e = strchr(p, q);
+        if (!e) { snprintf(ps->err, sizeof ps->err, "Unterminated string"); return -1; }
+        out->type = 3; out->s = strndup(p, e - p);
+        ps->p = e + 1;
+        return 0;
+    }
+    if (isdigit((unsigned char)*p) || (*p == '.' && isdigit((unsigned char)p[1]))) {
+        char *e;
+        out->type = 1; out->d = strtod(p, &e);
+        ps->p = e;
+        return 0;
+    }
+    if (isalpha((unsigned char)*p) || *p == '_' || (unsigned char)*p >= 0x80 || *p == '@') {
+        const char *s = p;
+        while (isalnum((unsigned char)*p) || *p == '_' || *p == '.' || *p == '@' || (unsigned char)*p >= 0x80) p++;
+        char *name = strndup(s, p - s);
+        ps->p = p;
+        int r = 0;
+        if (!strcasecmp(name, "True") || !strcasecmp(name, "False")) { out->type = 4; out->d = !strcasecmp(name, "True"); }
+        else r = ident_value(ps, name, out);
+        free(name);
+        return r;
+    }
+    snprintf(ps->err, sizeof ps->err, *p ? "Unexpected '%c'" : "Unexpected end of expression", *p);
+    return -1;
+}
+static int unary(parser *ps, val *out)
+{
+    skip(ps);
+    if (*ps->p == '-') {
+        ps->p++;
+        if (unary(ps, out)) return -1;
+        if (out->type != 1) { v_free(out); snprintf(ps->err, sizeof ps->err, "Number expected after '-'"); return -1; }
+        out->d = -out->d;
+        return 0;
+    }
+    return primary(ps, out);
+}
+static int mul(parser *ps, val *out)
+{
+    if (unary(ps, out)) return -1;
+    for (;;) {
+        skip(ps);
+        char op = *ps->p;
+        if (op != '*' && op != '/') return 0;
+        ps->p++;
+        val r;
+        if (unary(ps, &r)) { v_free(out); return -1; }
+        if (out->type != 1 || r.type != 1) { v_free(out); v_free(&r); snprintf(ps->err, sizeof ps->err, "Numbers expected for '%c'", op); return -1; }
+        out->d = op == '*' ? out->d * r.d : (r.d != 0 ? out->d / r.d : 0);
+    }
+}
+static int add(parser *ps, val *out)
+{
+    if (mul(ps, out)) return -1;
+    for (;;) {
+        skip(ps);
+        char op = *ps->p;
+        if (op != '+' && op != '-') return 0;
+        ps->p++;
+        val r;
+        if (mul(ps, &r)) { v_free(out); return -1; }
+        if (op == '+' && (out->type == 3 || r.type == 3)) {
+            char *a = v_text(out), *b = v_text(&r), *c;
+            if (asprintf(&c, "%s%s", a, b) < 0) c = sdup("");
+            free(a); free(b); v_free(out); v_free(&r);
+            out->type = 3; out->s = c;
+        } else if (out->type != 3 && r.type != 3 && out->type != 4 && r.type != 4) {
+            out->d = op == '+' ? out->d + r.d : out->d - r.d;
+            if (out->type == 2 && r.type == 2 && op == '-') out->type = 1;
+        } else { v_free(out); v_free(&r); snprintf(ps->err, sizeof ps->err, "Types do not match for '%c'", op); return -1; }
+    }
+}
+static int cmp(parser *ps, val *out)
+{
+    if (add(ps, out)) return -1;
+    skip(ps);
+    const char *p = ps->p;
+    int op = 0;
+    if (p[0] == '<' && p[1] == '>') op = 1, ps->p += 2;
+    else if (p[0] == '<' && p[1] == '=') op = 2, ps->p += 2;
+    else if (p[0] == '>' && p[1] == '=') op = 3, ps->p += 2;
+    else if (p[0] == '=' && p[1] == '=') op = 4, ps->p += 2;
+    else if (p[0] == '=') op = 4, ps->p += 1;
+    else if (p[0] == '<') op = 5, ps->p += 1;
+    else if (p[0] == '>') op = 6, ps->p += 1;
+    if (!op) return 0;
+    val r;
+    if (add(ps, &r)) { v_free(out); return -1; }
+    int c;
+    if (out->type == 3 || r.type == 3) { char *a = v_text(out), *b = v_text(&r); c = strcmp(a, b); free(a); free(b); }
+    else c = out->d < r.d ? -1 : out->d > r.d;
+    v_free(out); v_free(&r);
+    out->type = 4;
+    out->d = op == 1 ? c != 0 : op == 2 ? c <= 0 : op == 3 ? c >= 0 : op == 4 ? c == 0 : op == 5 ? c < 0 : c > 0;
+    return 0;
+}
+static int expr_or(parser *ps, val *out) { return cmp(ps, out); }
+
+static int evaluate(job *j, expr *e, val *out, char *err, size_t errsize)
+{
+    parser ps = { .p = e->text, .j = j, .fields = e->fields };
+    if (expr_or(&ps, out)) { snprintf(err, errsize, "%s", ps.err); return -1; }
+    skip(&ps);
+    if (*ps.p) { v_free(out); snprintf(err, errsize, "Unexpected '%s'", ps.p); return -1; }
+    return 0;
+}
+static expr *E(void *p) { expr *e = p; return e && e->magic == EXPR_MAGIC ? e : NULL; }
+
+API void *LlExprParseW(int h, const wc *text, int includeFields)
+{
+    job *j = J(h);
+    if (!j) return NULL;
+    expr *e = calloc(1, sizeof(expr));
+    e->magic = EXPR_MAGIC; e->text = u8(text); e->fields = includeFields;
+    val v; char err[256];
+    free(j->exprError); j->exprError = NULL;
+    if (evaluate(j, e, &v, err, sizeof err)) {
+        j->exprError = sdup(err);
+        free(e->text); free(e);
+        return NULL;
+    }
+    v_free(&v);
+    return e;
+}
+API int LlExprType(int h, void *p)
+{
+    job *j = J(h); expr *e = E(p);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (!e) return LL_ERR_PARAMETER;
+    val v; char err[256];
+    if (evaluate(j, e, &v, err, sizeof err)) return LL_ERR_EXPRESSION;
+    v_free(&v);
+    return v.type;
+}
+API void LlExprErrorW(int h, wc *buf, int size)
+{
+    job *j = J(h);
+    wput(buf, size, j && j->exprError ? j->exprError : "");
+}
+API void LlExprFree(int h, void *p) { (void)h; expr *e = E(p); if (e) { e->magic = 0; free(e->text); free(e); } }
+API int LlExprEvaluateW(int h, void *p, wc *buf, int size)
+{
+    job *j = J(h); expr *e = E(p);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (!e) return LL_ERR_PARAMETER;
+    val v; char err[256];
+    if (evaluate(j, e, &v, err, sizeof err)) { free(j->exprError); j->exprError = sdup(err); return LL_ERR_EXPRESSION; }
+    char *t = v_text(&v);
+    int r = wput(buf, size, t);
+    free(t); v_free(&v);
+    return r < 0 ? r : LL_OK;
+}
+API int LlExprEvaluateVar(int h, void *p, variant *out, void *reserved)
+{
+    (void)reserved;
+    job *j = J(h); expr *e = E(p);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (!e || !out) return LL_ERR_PARAMETER;
+    val v; char err[256];
+    if (evaluate(j, e, &v, err, sizeof err)) { free(j->exprError); j->exprError = sdup(err); return LL_ERR_EXPRESSION; }
+    memset(out, 0, sizeof *out);
+    if (v.type == 3) var_string(out, v.s);
+    else if (v.type == 4) { out->type = VT_BOOL; out->v.i = v.d != 0 ? -1 : 0; }
+    else { out->type = v.type == 2 ? VT_DATE : VT_R8; out->v.d = v.d; }
+    v_free(&v);
+    return LL_OK;
+}
+/* the identifiers an expression names, ";"-separated */
+static void expr_idents(const char *s, sbuf *b)
+{
+    while (*s) {
+        if (*s == '"' || *s == '\'') { const char *e = strchr(s + 1, *s); s = e ? e + 1 : s + strlen(s); continue; }
+        if (isalpha((unsigned char)*s) || *s == '_' || *s == '@') {
+            const char *st = s;
+            while (isalnum((unsigned char)*s) || *s == '_' || *s == '.' || *s == '@') s++;
+            char *n = strndup(st, s - st);
+            if (strcasecmp(n, "True") && strcasecmp(n, "False")) { if (b->n) sb_add(b, ";"); sb_add(b, n); }
+            free(n);
+            continue;
+        }
+        if (isdigit((unsigned char)*s)) { while (isalnum((unsigned char)*s) || *s == '.') s++; continue; }
+        s++;
+    }
+}
+API int LlExprGetUsedVarsExW(int h, void *p, wc *buf, int size, int orgName)
+{
+    (void)orgName;
+    expr *e = E(p);
+    if (!J(h)) return LL_ERR_BAD_JOBHANDLE;
+    if (!e) return LL_ERR_PARAMETER;
+    sbuf b = { 0 };
+    sb_add(&b, "");
+    expr_idents(e->text, &b);
+    int r = wput(buf, size, b.p);
+    free(b.p);
+    return r < 0 ? r : LL_OK;
+}
+API int LlExprIsConstant(int h, void *p)
+{
+    expr *e = E(p);
+    if (!J(h)) return LL_ERR_BAD_JOBHANDLE;
+    if (!e) return LL_ERR_PARAMETER;
+    sbuf b = { 0 };
+    sb_add(&b, "");
+    expr_idents(e->text, &b);
+    int r = b.n == 0;
+    free(b.p);
+    return r;
+}
+/* the stand-in translates nothing: the flags stay as handed in (not translated) */
+API int LlExprTranslateToHostExpressionW(int h, void *p, variant *filter, variant *params, const wc *table, int *flags)
+{
+    (void)p; (void)filter; (void)params; (void)table; (void)flags;
+    return J(h) ? LL_OK : LL_ERR_BAD_JOBHANDLE;
+}
+API int LlExprConvertGlobalToLocal(int h, variant *v) { (void)v; return J(h) ? LL_OK : LL_ERR_BAD_JOBHANDLE; }
+API int LlExprConvertLocalToGlobal(int h, variant *v) { (void)v; return J(h) ? LL_OK : LL_ERR_BAD_JOBHANDLE; }
+API int LlUtilsIDFromOrgID(int h, variant *v) { (void)v; return J(h) ? LL_OK : LL_ERR_BAD_JOBHANDLE; }
+
+/* 0 the active table, < 0 a table above it, > 0 one below it; other tables get no value */
+API int LlGetTableRelationToActiveTableW(int h, const wc *table, int orgName, variant *result)
+{
+    (void)orgName;
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (!j->printing || !j->depth) return LL_OK;
+    char *t = u8(table);
+    for (int i = j->depth - 1; i >= 0; i--)
+        if (!strcmp(j->stack[i].node->table, t)) { var_int(result, i - (j->depth - 1)); free(t); return LL_OK; }
+    tnode *cur = j->stack[j->depth - 1].node;
+    for (int i = 0; i < cur->nkids; i++)
+        if (!strcmp(cur->kids[i]->table, t)) { var_int(result, 1); break; }
+    free(t);
+    return LL_OK;
+}
+API int LlPrintDbGetCurrentTableFilter(int h, variant *filter, variant *values)
+{
+    (void)filter; (void)values;
+    return J(h) ? LL_OK : LL_ERR_BAD_JOBHANDLE;
+}
+
+/* ---------------------------------------------------------------- DOM calls */
+
+/* DOM handles are the node pointers; handles of closed projects must not be used again */
+static dom *D(void *p) { return (dom *)p; }
+
+API int LlDomGetProject(int h, void **out)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (!j->project) return LL_ERR_NO_PROJECT;
+    *out = j->project;
+    return LL_OK;
+}
+API int LlDomGetCurrentObject(int h, int level, void **out)
+{
+    (void)level;
+    if (!J(h)) return LL_ERR_BAD_JOBHANDLE;
+    *out = NULL;
+    return -29; /* LL_ERR_NO_OBJECT: no designer, no current object */
+}
+API int LlDomGetPropertyW(void *obj, const wc *name, wc *buf, int size)
+{
+    dom *d = D(obj);
+    if (!d) return LL_ERR_PARAMETER;
+    char *n = u8(name);
+    const char *v = l_get(&d->props, n, 1);
+    if (!v && !strcasecmp(n, "ObjectType")) v = d->type;   /* the type the object was created with */
+    free(n);
+    if (!v) return LL_ERR_UNKNOWNPROPERTY;
+    int r = wput(buf, size, v);
+    return r;
+}
+API int LlDomSetPropertyW(void *obj, const wc *name, const wc *value)
+{
+    dom *d = D(obj);
+    if (!d) return LL_ERR_PARAMETER;
+    l_setw(&d->props, name, value, 0, 1);
+    return LL_OK;
+}
+API int LlDomGetObjectW(void *obj, const wc *name, void **sub)
+{
+    dom *d = D(obj);
+    if (!d) return LL_ERR_PARAMETER;
+    char *n = u8(name);
+    *sub = *n ? dom_obj(d, n, 1) : NULL;
+    free(n);
+    return *sub ? LL_OK : LL_ERR_PARAMETER;
+}
+API int LlDomGetSubobjectCount(void *obj, int *count)
+{
+    dom *d = D(obj);
+    if (!d) return LL_ERR_PARAMETER;
+    *count = d->nsub;
+    return LL_OK;
+}
+API int LlDomGetSubobject(void *obj, int pos, void **sub)
+{
+    dom *d = D(obj);
+    if (!d || pos < 0 || pos >= d->nsub) return LL_ERR_PARAMETER;
+    *sub = d->subs[pos];
+    return LL_OK;
+}
+API int LlDomCreateSubobjectW(void *obj, int pos, const wc *type, void **sub)
+{
+    dom *d = D(obj);
+    if (!d) return LL_ERR_PARAMETER;
+    char *t = u8(type);
+    *sub = dom_insert(d, pos, t);
+    free(t);
+    return LL_OK;
+}
+API int LlDomDeleteSubobject(void *obj, int pos)
+{
+    dom *d = D(obj);
+    if (!d || pos < 0 || pos >= d->nsub) return LL_ERR_PARAMETER;
+    dom_free(d->subs[pos]);
+    memmove(d->subs + pos, d->subs + pos + 1, (d->nsub - pos - 1) * sizeof(dom *));
+    d->nsub--;
+    return LL_OK;
+}
+API int LlDomMoveSubobject(void *obj, int pos, int delta)
+{
+    dom *d = D(obj);
+    if (!d || pos < 0 || pos >= d->nsub || pos + delta < 0 || pos + delta >= d->nsub) return LL_ERR_PARAMETER;
+    dom *m = d->subs[pos];
+    int to = pos + delta;
+    if (to > pos) memmove(d->subs + pos, d->subs + pos + 1, (to - pos) * sizeof(dom *));
+    else memmove(d->subs + to + 1, d->subs + to, (pos - to) * sizeof(dom *));
+    d->subs[to] = m;
+    return LL_OK;
+}
+/* no drawing: nothing is rendered */
+API int LlDomRenderObjectW(void *obj, const wc *file) { (void)file; return D(obj) ? LL_OK : LL_ERR_PARAMETER; }
+API int LlDomRenderObjectEx2W(void *obj, const wc *file, const wc *target, int *rect)
+{
+    (void)file; (void)target;
+    if (rect) memset(rect, 0, 4 * sizeof(int));
+    return D(obj) ? LL_OK : LL_ERR_PARAMETER;
+}
+
+/* ---------------------------------------------------------------- projects */
+
+#define PRJ_CREATE 0x10000000
+#define PRJ_CREATENEW 0x20000000
+#define PRJ_MODEMASK 0x30000000
+
+API int LlProjectOpenW(int h, int objType, const wc *name, int flags)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    char *file = path8(name);
+    int mode = flags & PRJ_MODEMASK, type = objType & 0x0F, err = LL_OK;
+    dom *d = NULL;
+    if (mode == PRJ_CREATENEW && file_exists(file)) { free(file); return LL_ERR_FILEEXISTS; }
+    if (mode == 0 || (mode == PRJ_MODEMASK && file_exists(file))) {
+        int ftype = 0;
+        d = dom_load(file, &ftype, &err);
+        if (!d) { free(file); return err; }
+        if (type != ftype && ftype) { dom_free(d); free(file); return -3; /* LL_ERR_BAD_PROJECTTYPE */ }
+    } else d = dom_new("Project", NULL);
+    project_close(j);
+    j->project = d;
+    j->projectFile = file;
+    j->projectType = type;
+    return LL_OK;
+}
+API int LlProjectSaveW(int h, const wc *name)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (!j->project) return LL_ERR_NO_PROJECT;
+    if (wlen(name)) { free(j->projectFile); j->projectFile = path8(name); }
+    if (!j->projectFile || !*j->projectFile) return LL_ERR_PARAMETER;
+    return dom_save(j->project, j->projectFile, j->projectType);
+}
+API int LlProjectSaveCopyAsW(int h, const wc *name)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (!j->project) return LL_ERR_NO_PROJECT;
+    char *file = path8(name);
+    int r = *file ? dom_save(j->project, file, j->projectType) : LL_ERR_PARAMETER;
+    free(file);
+    return r;
+}
+API int LlProjectClose(int h)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    project_close(j);
+    return LL_OK;
+}
+/* 3: a property value is the text, 2: it holds the text, 0: not found; a replacement changes the
+   first match */
+static int find_replace(dom *d, const char *find, const char *repl)
+{
+    for (int i = 0; i < d->props.n; i++) {
+        char *v = d->props.v[i].value, *hit = strstr(v, find);
+        if (!hit) continue;
+        int whole = !strcmp(v, find);
+        if (repl) {
+            char *n = malloc(strlen(v) - strlen(find) + strlen(repl) + 1);
+            sprintf(n, "%.*s%s%s", (int)(hit - v), v, repl, hit + strlen(find));
+            free(d->props.v[i].value);
+            d->props.v[i].value = n;
+        }
+        return whole ? 3 : 2;
+    }
+    for (int i = 0; i < d->nobj; i++) { int r = find_replace(d->objs[i], find, repl); if (r) return r; }
+    for (int i = 0; i < d->nsub; i++) { int r = find_replace(d->subs[i], find, repl); if (r) return r; }
+    return 0;
+}
+API int LlProjectFindAndReplaceW(int h, const wc *find, const wc *repl, int flags)
+{
+    (void)flags;
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (!j->project) return LL_ERR_NO_PROJECT;
+    char *f = u8(find), *r = repl ? u8(repl) : NULL;
+    int res = *f ? find_replace(j->project, f, r) : 0;
+    free(f); free(r);
+    return res;
+}
+API int LlUtilsGetProjectTypeW(int h, const wc *name)
+{
+    if (!J(h)) return LL_ERR_BAD_JOBHANDLE;
+    char *file = path8(name);
+    int type = 0, err = LL_OK;
+    dom *d = dom_load(file, &type, &err);
+    free(file);
+    if (!d) return err;
+    dom_free(d);
+    return type;
+}
+
+/* The identifiers a project uses: variables and fields (1, 2, 4) are the dotted names in its
+   property texts (outside quotes); tables (8) and relations (0x10) are the TableID and RelationID
+   values of its table objects. */
+static void add_unique(sbuf *b, const char *name)
+{
+    char *probe, *have;
+    if (asprintf(&probe, ";%s;", name) < 0) return;
+    if (asprintf(&have, ";%s", b->p) < 0) { free(probe); return; }
+    if (!strstr(have, probe)) { sb_add(b, name); sb_add(b, ";"); }
+    free(probe); free(have);
+}
+static void used_idents(dom *d, int types, sbuf *b)
+{
+    for (int i = 0; i < d->props.n; i++) {
+        const char *name = d->props.v[i].name, *value = d->props.v[i].value;
+        if (!strcasecmp(name, "TableID") || !strcasecmp(name, "RelationID")) {
+            if (*value && (types & (!strcasecmp(name, "TableID") ? 8 : 0x10))) add_unique(b, value);
+            continue;
+        }
+        if (!(types & 7)) continue;
+        sbuf t = { 0 };
+        sb_add(&t, "");
+        expr_idents(value, &t);
+        char *save = NULL;
+        for (char *tok = strtok_r(t.p, ";", &save); tok; tok = strtok_r(NULL, ";", &save))
+            if (strchr(tok, '.')) add_unique(b, tok);
+        free(t.p);
+    }
+    for (int i = 0; i < d->nobj; i++) used_idents(d->objs[i], types, b);
+    for (int i = 0; i < d->nsub; i++) used_idents(d->subs[i], types, b);
+}
+API int LlGetUsedIdentifiersExW(int h, const wc *name, int types, wc *buf, int size)
+{
+    if (!J(h)) return LL_ERR_BAD_JOBHANDLE;
+    char *file = path8(name);
+    int type = 0, err = LL_OK;
+    dom *d = dom_load(file, &type, &err);
+    free(file);
+    if (!d) return err;
+    sbuf b = { 0 };
+    sb_add(&b, "");
+    used_idents(d, types, &b);
+    dom_free(d);
+    int r = wput(buf, size, b.p);
+    free(b.p);
+    if (!buf || size <= 0) return r;     /* the size needed */
+    return r < 0 ? r : LL_OK;
+}
+API int LlGetProjectParameterW(int h, const wc *project, const wc *name, wc *buf, int size)
+{
+    (void)project;
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    char *n = u8(name);
+    const char *v = l_get(&j->defaultProjectParams, n, 1);
+    free(n);
+    int r = wput(buf, size, v);
+    return r < 0 ? r : LL_OK;
+}
+API int LlSetDefaultProjectParameterW(int h, const wc *name, const wc *value, int flags)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    l_setw(&j->defaultProjectParams, name, value, flags, 1);
+    return LL_OK;
+}
+API int LlGetDefaultProjectParameterW(int h, const wc *name, wc *buf, int size, int *flags)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    char *n = u8(name);
+    item *it = l_find(&j->defaultProjectParams, n, 1);
+    free(n);
+    if (flags) *flags = it ? it->type : 0;
+    int r = wput(buf, size, it ? it->value : "");
+    return r < 0 ? r : LL_OK;
+}
+API int LlPrintSetProjectParameterW(int h, const wc *name, const wc *value, int flags)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    l_setw(&j->projectParams, name, value, flags, 1);
+    return LL_OK;
+}
+API int LlPrintGetProjectParameterW(int h, const wc *name, int evaluated, wc *buf, int size, int *flags)
+{
+    (void)evaluated;
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    char *n = u8(name);
+    item *it = l_find(&j->projectParams, n, 1);
+    if (!it) it = l_find(&j->defaultProjectParams, n, 1);
+    free(n);
+    if (flags) *flags = it ? it->type : 0;
+    int r = wput(buf, size, it ? it->value : "");
+    return r < 0 ? r : LL_OK;
+}
+
+/* ---------------------------------------------------------------- no window: design, dialogs, preview */
+
+#define OKJ(h) (J(h) ? LL_OK : LL_ERR_BAD_JOBHANDLE)
+/* the designer: no window opens, the project stays as it is */
+/* The designer shows no window. Handed a data provider in the DelayLoad mode, it reads the rows of
+   the project's tables through it as its preview would (to the trace only), then returns. */
+API int LlDefineLayoutW(int h, void *wnd, const wc *title, int objType, const wc *name)
+{
+    (void)wnd; (void)title;
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    void *provider = (void *)i_get(&j->options, OPT_DATAPROVIDER, 0);
+    if (provider && i_get(&j->options, OPT_DELAYLOAD, 0) && !j->printing && print_start(h, objType, name, 0) == LL_OK) {
+        TRACE("design reads the data");
+        pull_data(j, provider);
+        print_reset(j);
+    }
+    return LL_OK;
+}
+API int LlDlgEditLineExW(int h, void *wnd, wc *buf, int size, int types, const wc *title, int table, void *r) { (void)wnd; (void)buf; (void)size; (void)types; (void)title; (void)table; (void)r; return OKJ(h); }
+API int LlPreviewSetTempPathW(int h, const wc *path)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    free(j->tempPath);
+    j->tempPath = path8(path);
+    return LL_OK;
+}
+/* deletes the preview file the print wrote */
+API int LlPreviewDeleteFilesW(int h, const wc *obj, const wc *path)
+{
+    if (!J(h)) return LL_ERR_BAD_JOBHANDLE;
+    char *o = path8(obj), *p = path8(path), *f = *p ? join_path(p, base_name(o)) : sdup(o);
+    if (file_exists(f)) unlink(f);
+    free(o); free(p); free(f);
+    return LL_OK;
+}
+API int LlPreviewDisplayW(int h, const wc *obj, const wc *path, void *wnd) { (void)obj; (void)path; (void)wnd; return OKJ(h); }
+API int LlPreviewDisplayExW(int h, const wc *obj, const wc *path, void *wnd, int n, int p) { (void)obj; (void)path; (void)wnd; (void)n; (void)p; return OKJ(h); }
+API int LlPrintGetPrinterInfoW(int h, wc *prn, int nprn, wc *port, int nport)
+{
+    if (!J(h)) return LL_ERR_BAD_JOBHANDLE;
+    wput(prn, nprn, "");
+    wput(port, nport, "");
+    return LL_OK;
+}
+API int LlPrintOptionsDialogW(int h, void *wnd, const wc *text) { (void)wnd; (void)text; return OKJ(h); }
+API int LlPrintOptionsDialogTitleW(int h, void *wnd, const wc *title, const wc *text) { (void)wnd; (void)title; (void)text; return OKJ(h); }
+API int LlPrintSelectOffsetEx(int h, void *wnd) { (void)wnd; return OKJ(h); }
+API int LlPrintSetBoxTextW(int h, const wc *text, int pct) { (void)text; (void)pct; return OKJ(h); }
+API int LlPrintUpdateBox(int h) { return OKJ(h); }
+API int LlPrinterSetupW(int h, void *wnd, int t, const wc *n) { (void)wnd; (void)t; (void)n; return OKJ(h); }
+API int LlSelectFileDlgTitleExW(int h, void *wnd, const wc *title, int t, wc *name, int size, void *r) { (void)wnd; (void)title; (void)t; (void)name; (void)size; (void)r; return OKJ(h); }
+API void LlSetDlgboxMode(int mode) { dlgboxMode = mode; }
+API int LlGetDlgboxMode(void) { return dlgboxMode; }
+API int LlDesignerProhibitAction(int h, int id) { (void)id; return OKJ(h); }
+API int LlDesignerProhibitFunctionW(int h, const wc *f) { (void)f; return OKJ(h); }
+API int LlDesignerProhibitEditingObjectW(int h, const wc *o) { (void)o; return OKJ(h); }
+API int LlDesignerInvokeAction(int h, int id) { (void)id; return OKJ(h); }
+API int LlDesignerRefreshWorkspace(int h) { return OKJ(h); }
+API int LlDesignerFileOpenW(int h, const wc *f, int fl) { (void)f; (void)fl; return OKJ(h); }
+API int LlDesignerFileSaveW(int h, int fl) { (void)fl; return OKJ(h); }
+API int LlDesignerAddActionW(int h, int id, int fl, const wc *t, const wc *hi, const wc *tt, int icon, void *r) { (void)id; (void)fl; (void)t; (void)hi; (void)tt; (void)icon; (void)r; return OKJ(h); }
+API int LlDesignerTriggerJobInUIThread(int h, int data) { (void)data; return OKJ(h); }
+API int LlDesignerShowMessageW(int h, const wc *t, const wc *m, unsigned fl) { (void)t; (void)m; (void)fl; return OKJ(h); }
+API int LlInplaceDesignerInteraction(int h, int a, void *w, void *l) { (void)a; (void)w; (void)l; return OKJ(h); }
+API int LlViewerProhibitAction(int h, int id) { (void)id; return OKJ(h); }
+API int LlAssociatePreviewControl(int h, void *wnd, int fl) { (void)wnd; (void)fl; return OKJ(h); }
+API int LlAddCtlSupportW(void *wnd, int fl, const wc *ini) { (void)wnd; (void)fl; (void)ini; return LL_OK; }
+API int LlRepositoryEditorDialogW(int h, void *wnd, const wc *t, int fl) { (void)wnd; (void)t; (void)fl; return OKJ(h); }
+
+/* ---------------------------------------------------------------- print-time questions */
+
+/* the stand-in shows whatever it is handed: every name counts as used */
+API int LlPrintIsVariableUsedW(int h, const wc *n) { (void)n; return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
+API int LlPrintIsFieldUsedW(int h, const wc *n) { (void)n; return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
+API int LlPrintIsChartFieldUsedW(int h, const wc *n) { (void)n; return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
+API int LlPrintIsVariableOrFieldUsedW(int h, const wc *n) { (void)n; return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
+API int LlPrintWillMatchFilter(int h) { return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
+API int LlPrintDidMatchFilter(int h) { return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
+API int LlPrintGetFilterExpressionW(int h, wc *buf, int size) { if (!J(h)) return LL_ERR_BAD_JOBHANDLE; int r = wput(buf, size, ""); return r < 0 ? r : LL_OK; }
+API int LlPrintEnableObjectW(int h, const wc *o, int en) { (void)o; (void)en; return OKJ(h); }
+API int LlPrintGetColumnInfoW(int h, const wc *o, int col, void *pc) { (void)o; (void)col; (void)pc; return OKJ(h); }
+API int LlPrintDeclareChartRow(int h, int fl) { (void)fl; return OKJ(h); }
+API int LlPrintGetChartObjectCount(int h, int t) { (void)t; return J(h) ? 0 : LL_ERR_BAD_JOBHANDLE; }
+API int LlPrintResetObjectStates(int h) { return OKJ(h); }
+API int LlPrintCopyPrinterConfigurationW(int h, const wc *f, int fn) { (void)f; (void)fn; return OKJ(h); }
+API int LlSetPrinterDefaultsDirW(int h, const wc *d) { (void)d; return OKJ(h); }
+API int LlSetPrinterToDefaultW(int h, int t, const wc *n) { (void)t; (void)n; return OKJ(h); }
+API int LlSetPrinterInPrinterFile(int h, int t, const wc *n, int p, const wc *prn, int dm) { (void)t; (void)n; (void)p; (void)prn; (void)dm; return OKJ(h); }
+API int LlGetPrinterFromPrinterFile(int h, int t, const wc *n, int p, wc *prn, int *prnSize, void *dm, int *dmSize)
+{
+    (void)t; (void)n; (void)p; (void)dm;
+    if (!J(h)) return LL_ERR_BAD_JOBHANDLE;
+    if (prn && prnSize && *prnSize > 0) prn[0] = 0;
+    if (dmSize) *dmSize = 0;
+    return LL_OK;
+}
+API int LlCreateSketchW(int h, int t, const wc *n) { (void)t; (void)n; return OKJ(h); }
+API int LlSetFileExtensionsW(int h, int t, const wc *a, const wc *b, const wc *c) { (void)t; (void)a; (void)b; (void)c; return OKJ(h); }
+API int LlSRTriggerExportW(int h, int s, const wc *id, const wc *fmt, unsigned fl) { (void)s; (void)id; (void)fmt; (void)fl; return OKJ(h); }
+API int LlLocAddDesignLCID(int h, int lcid) { (void)lcid; return OKJ(h); }
+API int LlLocAddDictionaryEntryW(int h, int lcid, const wc *key, const wc *value, int type)
+{
+    (void)lcid;
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    l_setw(&j->dictionary, key, value, type, 0);
+    return LL_OK;
+}
+API int LlGetIdentifierHelpTextW(int h, const wc *id, wc *buf, int size) { (void)id; if (!J(h)) return LL_ERR_BAD_JOBHANDLE; int r = wput(buf, size, ""); return r < 0 ? r : LL_OK; }
+API int LlUtilsGetResourceStringW(int h, int id, wc *buf, int size) { (void)h; (void)id; int r = wput(buf, size, ""); return r < 0 ? r : LL_OK; }
+/* the job state goes to a COM stream the stand-in does not write */
+API int LlJobStateSave(int h, void *stream, unsigned fl, int packed) { (void)stream; (void)fl; (void)packed; return OKJ(h); }
+API int LlJobStateRestore(int h, void *stream, unsigned fl) { (void)stream; (void)fl; return OKJ(h); }
+API int LlGetAvailableInternalFunctions(int h, variant *v) { if (!J(h)) return LL_ERR_BAD_JOBHANDLE; var_empty_array(v); return LL_OK; }
+API int LlGetAvailableFonts(int h, variant *v) { if (!J(h)) return LL_ERR_BAD_JOBHANDLE; var_empty_array(v); return LL_OK; }
+API int LlGetInternalFunctionInfoW(int h, const wc *n, void **info) { (void)n; if (info) *info = NULL; return J(h) ? LL_ERR_PARAMETER : LL_ERR_BAD_JOBHANDLE; }
+API void *LlAddDebugSinkForThread(void *sink) { (void)sink; return NULL; }
+API int LlRemoveDebugSinkFromThread(void *sink) { (void)sink; return LL_OK; }
+API int LlGetDebugSinkProxyCategory(int cat, void *r, variant *out) { (void)cat; (void)r; memset(out, 0, sizeof *out); return LL_OK; }
+API int LlSetFileRepository(int h, void *repo) { (void)repo; return OKJ(h); }
+/* global options holding COM objects: nothing to keep */
+API int UtilGlobalOptionSetCOMObjectW(const wc *key, void *unk, int fl) { (void)key; (void)unk; (void)fl; return LL_OK; }
+API int UtilGlobalOptionRemoveW(const wc *key) { (void)key; return LL_OK; }
+API int LlUtilsAddResourcefilesStreamW(const wc *n, void *s, int packed) { (void)n; (void)s; (void)packed; return LL_OK; }
+
+static const struct { int code; const char *text; } errtexts[] = {
+    { -1, "bad job handle" }, { -3, "bad project type" }, { -6, "already printing" }, { -7, "not yet printing" },
+    { -10, "no project" }, { -18, "bad parameter" }, { -19, "bad expression" }, { -22, "project file not found" },
+    { -23, "expression error" }, { -24, "bad project file" }, { -29, "no object" }, { -35, "unknown variable" },
+    { -36, "unknown field" }, { -44, "buffer too small" }, { -46, "cannot create file" }, { -56, "unknown property" },
+    { -59, "file exists" }, { -99, "user aborted" }, { -996, "table change" }, { -998, "repeat data" },
+    { -1000, "no storage" }, { -1005, "bad storage handle" },
+};
+API int LlGetErrortextW(int code, wc *buf, int size)
+{
+    char t[128];
+    snprintf(t, sizeof t, "error %d (report engine stand-in)", code);
+    for (size_t i = 0; i < sizeof errtexts / sizeof *errtexts; i++)
+        if (errtexts[i].code == code) snprintf(t, sizeof t, "%s (error %d, report engine stand-in)", errtexts[i].text, code);
+    int r = wput(buf, size, t);
+    return r < 0 ? r : LL_OK;
+}
+API int LlGetTempFileNameW(const wc *prefix, const wc *ext, wc *buf, int size, int opts)
+{
+    (void)opts;
+    char *p = u8(prefix), *e = u8(ext), *t;
+    const char *dir = getenv("TMPDIR");
+    if (asprintf(&t, "%s/%sXXXXXX%s%s", dir && *dir ? dir : "/tmp", p, *e && *e != '.' ? "." : "", e) < 0) { free(p); free(e); return LL_ERR_CANNOTCREATETEMPFILE; }
+    int fd = mkstemps(t, (int)(strlen(e) + (*e && *e != '.' ? 1 : 0)));
+    int r;
+    if (fd < 0) r = LL_ERR_CANNOTCREATETEMPFILE;
+    else { close(fd); r = wput(buf, size, t); if (r > 0) r = LL_OK; }
+    free(p); free(e); free(t);
+    return r;
+}
+
+/* ---------------------------------------------------------------- memory blocks and BLOBs */
+
+typedef struct { uint32_t magic; uint32_t locks; size_t size; unsigned char data[]; } hglobal;
+#define HG_MAGIC 0x48474C42u
+static hglobal *hg_new(size_t n) { hglobal *g = calloc(1, sizeof(hglobal) + n + 2); g->magic = HG_MAGIC; g->size = n; return g; }
+static hglobal *HG(void *p) { hglobal *g = p; return g && g->magic == HG_MAGIC ? g : NULL; }
+
+static const char b64[] = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789+/";
+static int b64val(int c) { const char *p = c ? strchr(b64, c) : NULL; return p ? (int)(p - b64) : -1; }
+static size_t b64decode(const char *s, unsigned char *out)
+{
+    size_t o = 0; int acc = 0, bits = 0;
+    for (; *s; s++) {
+        int v = b64val(*s);
+        if (v < 0) continue;
+        acc = (acc << 6) | v; bits += 6;
+        if (bits >= 8) { bits -= 8; if (out) out[o] = (unsigned char)(acc >> bits); o++; }
+    }
+    return o;
+}
+API int LlConvertBLOBToStringW(const unsigned char *bytes, int n, wc *buf, int size, int compress)
+{
+    (void)compress;
+    char *t = malloc(((size_t)n + 2) / 3 * 4 + 1), *o = t;
+    for (int i = 0; i < n; i += 3) {
+        int v = bytes[i] << 16 | (i + 1 < n ? bytes[i + 1] << 8 : 0) | (i + 2 < n ? bytes[i + 2] : 0);
+        *o++ = b64[(v >> 18) & 63]; *o++ = b64[(v >> 12) & 63];
+        *o++ = i + 1 < n ? b64[(v >> 6) & 63] : '='; *o++ = i + 2 < n ? b64[v & 63] : '=';
+    }
+    *o = 0;
+    int r = wput(buf, size, t);
+    free(t);
+    return r;
+}
+API int LlConvertStringToBLOBW(const wc *text, unsigned char *bytes, int n)
+{
+    char *s = u8(text);
+    size_t need = b64decode(s, NULL);
+    if (!bytes || n <= 0) { free(s); return (int)need; }
+    if ((size_t)n < need) { free(s); return LL_ERR_BUFFERTOOSMALL; }
+    b64decode(s, bytes);
+    free(s);
+    return (int)need;
+}
+API int LlConvertStringToHGLOBALW(const wc *text, void **handle)
+{
+    char *s = u8(text);
+    hglobal *g = hg_new(b64decode(s, NULL));
+    b64decode(s, g->data);
+    free(s);
+    *handle = g;
+    return LL_OK;
+}
+
+/* ---------------------------------------------------------------- repository and utilities */
+
+API int LlRepositoryGetNewId(variant *out)
+{
+    static unsigned counter;
+    char id[64];
+    struct timespec ts;
+    clock_gettime(CLOCK_REALTIME, &ts);
+    snprintf(id, sizeof id, "{%08lx-%04x-%04x-%04x-%012llx}", (unsigned long)ts.tv_sec, (unsigned)(ts.tv_nsec >> 16) & 0xFFFF,
+             (unsigned)getpid() & 0xFFFF, ++counter & 0xFFFF, (unsigned long long)ts.tv_nsec);
+    var_string(out, id);
+    return LL_OK;
+}
+API int LlRepositoryCreateItemFromBLOBW(const wc *descriptor, variant *out) { (void)descriptor; memset(out, 0, sizeof *out); return LL_OK; }
+API int LlRepositoryCreateItemFromFileW(int h, void *repo, const wc *id, const wc *parent, const wc *type, const wc *path, const wc *data)
+{ (void)repo; (void)id; (void)parent; (void)type; (void)path; (void)data; return OKJ(h); }
+API int LlRepositoryCreateItemFromFileWithHierarchyW(int h, void *repo, const wc *folder, const wc *id, const wc *parent, const wc *type, const wc *path, const wc *data)
+{ (void)repo; (void)folder; (void)id; (void)parent; (void)type; (void)path; (void)data; return OKJ(h); }
+API int LlRepositoryGetDrilldownItemListW(int h, const wc *root, const wc *type, int dd, variant *out)
+{ (void)root; (void)type; (void)dd; if (!J(h)) return LL_ERR_BAD_JOBHANDLE; var_empty_array(out); return LL_OK; }
+API int LlUtilsGetReportParameterNamesW(int h, const wc *file, variant *out) { (void)file; if (!J(h)) return LL_ERR_BAD_JOBHANDLE; var_empty_array(out); return LL_OK; }
+API int LlUtilsGetVariantFromProfContentsInternalW(const wc *text, variant *out) { char *s = u8(text); var_string(out, s); free(s); return LL_OK; }
+API int LlUtilsGetProfContentsFromVariantInternal(variant *in, variant *out) { char *s = var_text(in); var_string(out, s); free(s); return LL_OK; }
+
+/* ---------------------------------------------------------------- RTF objects: they keep their text */
+
+typedef struct { uint32_t magic; char *text; } rtf;
+#define RTF_MAGIC 0x52544630u
+static rtf *R(void *p) { rtf *r = p; return r && r->magic == RTF_MAGIC ? r : NULL; }
+API void *LlRTFCreateObject(int h) { if (!J(h)) return NULL; rtf *r = calloc(1, sizeof(rtf)); r->magic = RTF_MAGIC; r->text = sdup(""); return r; }
+API int LlRTFDeleteObject(int h, void *p) { (void)h; rtf *r = R(p); if (!r) return LL_ERR_PARAMETER; r->magic = 0; free(r->text); free(r); return LL_OK; }
+API int LlRTFSetTextW(int h, void *p, const wc *t) { (void)h; rtf *r = R(p); if (!r) return LL_ERR_PARAMETER; free(r->text); r->text = u8(t); return LL_OK; }
+API int LlRTFSetTextExW(int h, void *p, int fl, const wc *t) { (void)fl; return LlRTFSetTextW(h, p, t); }
+API int LlRTFGetTextLength(int h, void *p, int fl) { (void)h; (void)fl; rtf *r = R(p); return r ? (int)to16(r->text, NULL) : LL_ERR_PARAMETER; }
+API int LlRTFGetTextW(int h, void *p, int fl, wc *buf, int size) { (void)h; (void)fl; rtf *r = R(p); if (!r) return LL_ERR_PARAMETER; int n = wput(buf, size, r->text); return n < 0 ? n : LL_OK; }
+API int LlRTFEditObject(int h, void *p, void *wnd, void *dc, int t, int modal) { (void)h; (void)wnd; (void)dc; (void)t; (void)modal; return R(p) ? LL_OK : LL_ERR_PARAMETER; }
+API int LlRTFCopyToClipboard(int h, void *p) { (void)h; return R(p) ? LL_OK : LL_ERR_PARAMETER; }
+API int LlRTFDisplay(int h, void *p, void *dc, int rc, int restart, int *state) { (void)h; (void)dc; (void)rc; (void)restart; if (state) *state = 0; return R(p) ? LL_OK : LL_ERR_PARAMETER; }
+API int LlRTFEditorProhibitAction(int h, void *p, int id) { (void)h; (void)id; return R(p) ? LL_OK : LL_ERR_PARAMETER; }
+API void *LlRTFEditorGetRTFControlHandle(int h, void *p) { (void)h; (void)p; return NULL; }
+API int LlRTFEditorInvokeAction(int h, void *p, int id) { (void)h; (void)id; return R(p) ? LL_OK : LL_ERR_PARAMETER; }
+API int LlRTFEditorSetEventSink(int h, void *p, void *sink) { (void)h; (void)sink; return R(p) ? LL_OK : LL_ERR_PARAMETER; }
+
+/* ---------------------------------------------------------------- storage: the text files the print wrote */
+
+typedef struct { uint32_t magic; char *file; } stg;
+#define STG_MAGIC 0x53544730u
+static stg *S(void *p) { stg *s = p; return s && s->magic == STG_MAGIC ? s : NULL; }
+static int S_pages(stg *s) { struct stat st; return stat(s->file, &st) == 0 && st.st_size > 0 ? 1 : 0; }
+
+API void *LlStgsysStorageOpenW(const wc *file, const wc *temp, int readOnly, int oneJob)
+{
+    (void)temp; (void)readOnly; (void)oneJob;
+    char *f = path8(file);
+    if (!file_exists(f)) { free(f); return NULL; }
+    stg *s = calloc(1, sizeof(stg));
+    s->magic = STG_MAGIC; s->file = f;
+    return s;
+}
+API void LlStgsysStorageClose(void *p) { stg *s = S(p); if (s) { s->magic = 0; free(s->file); free(s); } }
+API int LlStgsysStorageCreateW(const wc *file, const wc *temp, void *dc, int rc, int phys)
+{
+    (void)temp; (void)dc; (void)rc; (void)phys;
+    char *f = path8(file);
+    FILE *fp = fopen(f, "w");
+    free(f);
+    if (!fp) return LL_ERR_CANNOTCREATETEMPFILE;
+    fclose(fp);
+    return LL_OK;
+}
+#define SOK(p) (S(p) ? LL_OK : LL_ERR_STG_BADHANDLE)
+API int LlStgsysGetAPIVersion(void *p) { return S(p) ? 1 : LL_ERR_STG_BADHANDLE; }
+API int LlStgsysGetFileVersion(void *p) { return S(p) ? 1 : LL_ERR_STG_BADHANDLE; }
+API int LlStgsysGetFilenameW(void *p, int job, int file, wc *buf, int size)
+{
+    (void)job; (void)file;
+    stg *s = S(p);
+    if (!s) return LL_ERR_STG_BADHANDLE;
+    int r = wput(buf, size, s->file);
+    return r < 0 ? r : LL_OK;
+}
+API int LlStgsysGetJobCount(void *p) { return S(p) ? 1 : LL_ERR_STG_BADHANDLE; }
+API int LlStgsysSetJob(void *p, int job) { (void)job; return SOK(p); }
+API int LlStgsysGetPageCount(void *p) { stg *s = S(p); return s ? S_pages(s) : LL_ERR_STG_BADHANDLE; }
+API int LlStgsysGetJobOptionValue(void *p, int opt) { (void)opt; return S(p) ? 0 : LL_ERR_STG_BADHANDLE; }
+API int LlStgsysGetPageOptionValue(void *p, int page, int opt) { (void)page; (void)opt; return S(p) ? 0 : LL_ERR_STG_BADHANDLE; }
+API int LlStgsysGetPageOptionStringW(void *p, int page, int opt, wc *buf, int size) { (void)page; (void)opt; if (!S(p)) return LL_ERR_STG_BADHANDLE; int r = wput(buf, size, ""); return r < 0 ? r : LL_OK; }
+API int LlStgsysSetPageOptionStringW(void *p, int page, int opt, const wc *v) { (void)page; (void)opt; (void)v; return SOK(p); }
+API int LlStgsysGetJobOptionStringExW(void *p, const wc *key, wc *buf, int size) { (void)key; if (!S(p)) return LL_ERR_STG_BADHANDLE; int r = wput(buf, size, ""); return r < 0 ? r : LL_OK; }
+static int copy_file(const char *from, const char *to, const char *mode)
+{
+    FILE *in = fopen(from, "r"), *out = in ? fopen(to, mode) : NULL;
+    if (!in || !out) { if (in) fclose(in); return LL_ERR_CANNOTCREATETEMPFILE; }
+    char b[8192]; size_t n;
+    while ((n = fread(b, 1, sizeof b, in)) > 0) fwrite(b, 1, n, out);
+    fclose(in);
+    return fclose(out) ? LL_ERR_CANNOTCREATETEMPFILE : LL_OK;
+}
+API int LlStgsysAppend(void *p, void *q)
+{
+    stg *s = S(p), *t = S(q);
+    if (!s || !t) return LL_ERR_STG_BADHANDLE;
+    return copy_file(t->file, s->file, "a");
+}
+API int LlStgsysDeleteJob(void *p, int job) { (void)job; return SOK(p); }
+API int LlStgsysDeletePage(void *p, int page) { (void)page; return SOK(p); }
+API int LlStgsysGetPageMetafile(void *p, int page) { (void)page; return S(p) ? 0 : LL_ERR_STG_BADHANDLE; }
+API int LlStgsysDestroyMetafile(int mf) { (void)mf; return LL_OK; }
+API int LlStgsysDrawPage(void *p, void *dc, void *prn, int ask, void *rc, int page, int fit, void *r) { (void)dc; (void)prn; (void)ask; (void)rc; (void)page; (void)fit; (void)r; return SOK(p); }
+API int LlStgsysGetLastError(void *p) { (void)p; return LL_OK; }
+API int LlStgsysDeleteFiles(void *p) { stg *s = S(p); if (!s) return LL_ERR_STG_BADHANDLE; unlink(s->file); return LL_OK; }
+API int LlStgsysPrintW(void *p, const wc *p1, const wc *p2, int from, int to, int copies, int fl, const wc *msg, void *wnd)
+{ (void)p1; (void)p2; (void)from; (void)to; (void)copies; (void)fl; (void)msg; (void)wnd; return SOK(p); }
+API int LlStgsysStoragePrintW(const wc *file, const wc *temp, const wc *p1, const wc *p2, int from, int to, int copies, int fl, const wc *msg, void *wnd)
+{
+    (void)temp; (void)p1; (void)p2; (void)from; (void)to; (void)copies; (void)fl; (void)msg; (void)wnd;
+    char *f = path8(file);
+    int r = file_exists(f) ? LL_OK : LL_ERR_STG_NOSTORAGE;
+    free(f);
+    return r;
+}
+/* a conversion copies the text to the target file */
+API int LlStgsysConvertW(void *p, const wc *dest, const wc *format)
+{
+    (void)format;
+    stg *s = S(p);
+    if (!s) return LL_ERR_STG_BADHANDLE;
+    char *d = path8(dest);
+    int r = copy_file(s->file, d, "w");
+    free(d);
+    return r;
+}
+API int LlStgsysSetUILanguage(void *p, int lang) { (void)lang; return SOK(p); }
+static const wc viewerClass[] = { 'L', 'l', 'S', 't', 'a', 'n', 'd', 'I', 'n', 'V', 'i', 'e', 'w', 'e', 'r', 0 };
+API const wc *LsGetViewerControlClassNameEx(void) { return viewerClass; }
+API int LsSetDebug(int n) { (void)n; return LL_OK; }
+/* mail: nothing is sent */
+API int LsMailConfigurationDialogW(void *wnd, const wc *key, int fl, int lang) { (void)wnd; (void)key; (void)fl; (void)lang; return LL_OK; }
+API int LsMailJobOpen(int lang) { (void)lang; return 1; }
+API int LsMailJobClose(int h) { (void)h; return LL_OK; }
+API int LsMailSetOptionStringW(int h, const wc *o, const wc *v) { (void)h; (void)o; (void)v; return LL_OK; }
+API int LsMailSendFile(int h, void *wnd) { (void)h; (void)wnd; return LL_OK; }
+
+/* ---------------------------------------------------------------- the Windows calls of the controls
+   (kernel32, user32, msvcrt), answered for the engine's own memory blocks */
+
+static unsigned errorMode, fpuControl = 0x9001F;
+API void *LoadLibraryW(const wc *name) { (void)name; return NULL; }
+API void *GlobalLock(void *h) { hglobal *g = HG(h); if (!g) return h; g->locks++; return g->data; }
+API int GlobalUnlock(void *h) { hglobal *g = HG(h); if (g && g->locks) g->locks--; return g && g->locks; }
+API void *GlobalFree(void *h) { hglobal *g = HG(h); if (g) { g->magic = 0; free(g); } return NULL; }
+API size_t GlobalSize(void *h) { hglobal *g = HG(h); return g ? g->size : 0; }
+API unsigned SetErrorMode(unsigned mode) { unsigned old = errorMode; errorMode = mode; return old; }
+API nint SendMessageW(void *wnd, unsigned msg, nint w, nint l) { (void)wnd; (void)msg; (void)w; (void)l; return 0; }
+API void *GetActiveWindow(void) { return NULL; }
+API int PostMessageW(void *wnd, unsigned msg, nint w, nint l) { (void)wnd; (void)msg; (void)w; (void)l; return 0; /* no window to post to */ }
+API int SetEvent(void *ev) { (void)ev; return 0; /* no such event */ }
+
+/* cmct/cxct: the control helpers; a message box writes its text to stderr and is "OK"ed */
+API void CtlJobOpen(void) { }
+API void CtlJobClose(void) { }
+API unsigned CtlGetInternalBitmapCount(void) { return 0; }
+API void CtlPaintPushButtonBMP(void *dc, int bmp, int state, void *rc, int center) { (void)dc; (void)bmp; (void)state; (void)rc; (void)center; }
+API int CtlMessageBoxExW(void *wnd, const wc *text, const wc *title, int mode, int help)
+{
+    (void)wnd; (void)mode; (void)help;
+    char *t = u8(title), *m = u8(text);
+    fprintf(stderr, "%s%s%s\n", t, *t ? ": " : "", m);
+    free(t); free(m);
+    return 1; /* IDOK */
+}
+API int _controlfp(int value, int mask)
+{
+    fpuControl = (fpuControl & ~(unsigned)mask) | ((unsigned)value & (unsigned)mask);
+    return (int)fpuControl;
+}
