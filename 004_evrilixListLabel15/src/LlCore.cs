@@ -1059,7 +1059,7 @@ namespace evrilix.Reporting
             FixedPrinterName = String.Empty;
 
             if (m_Parent != null)
-                m_Parent.RemoveLLXBase(false);
+                m_Parent.RemoveLLXBase(true);
 
             switch (CurrentProcessType)
             {

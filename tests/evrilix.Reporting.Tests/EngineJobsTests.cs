@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using evrilix.Reporting.DataProviders;
 using evrilix.Reporting.Dom;
 using Xunit;
@@ -53,13 +54,12 @@ namespace evrilix.Reporting.Tests
         }
 
         /// <summary>
-        /// A ListLabel that hands the data over row by row while it prints (DataBindingMode.On): the
-        /// default DelayLoad mode lets the engine pull the rows through the data provider interface
-        /// (option 253), which the managed side does not hand over yet.
+        /// A ListLabel in the default binding mode (DelayLoad): the engine reads the rows itself through
+        /// the data provider the component hands it when the print starts.
         /// </summary>
         private static ListLabel NewListLabel(object dataSource)
         {
-            return new ListLabel { DataBindingMode = DataBindingMode.On, DataSource = dataSource };
+            return new ListLabel { DataSource = dataSource };
         }
 
         /// <summary>A list project made through the Dom; the tables it names are those the print walks.</summary>
@@ -76,29 +76,58 @@ namespace evrilix.Reporting.Tests
             return file;
         }
 
+        /// <summary>A list of the customers with a sub-table of their orders.</summary>
+        private string OrdersProject(ListLabel ll)
+        {
+            return ListProject(ll, "orders.lst", project =>
+            {
+                var container = new ObjectReportContainer(project.Objects);
+                var customers = new SubItemTable(container.SubItems) { TableId = "Customers" };
+                new SubItemTable(customers.SubItems) { TableId = "Orders", RelationId = "CustomersOrders" };
+            });
+        }
+
+        /// <summary>Every row once, each customer followed by its own orders.</summary>
+        private static void AssertCustomersWithTheirOrders(string text)
+        {
+            Assert.Equal(5, text.Split('\n').Count(line => line.StartsWith("Row ")));
+            int ada = text.IndexOf("Customers.Name = Ada"), grace = text.IndexOf("Customers.Name = Grace");
+            Assert.True(ada >= 0 && grace > ada, text);
+            Assert.InRange(text.IndexOf("Orders.Item = Lamp"), ada, grace);
+            Assert.InRange(text.IndexOf("Orders.Item = Desk"), ada, grace);
+            Assert.True(text.IndexOf("Orders.Item = Chair") > grace, text);
+        }
+
         [Fact]
         public void ExportWritesTheRecordsOfTwoRelatedTablesToTheTargetFile()
         {
             using (var ll = NewListLabel(CustomersWithOrders()))
             {
-                string projectFile = ListProject(ll, "orders.lst", project =>
-                {
-                    var container = new ObjectReportContainer(project.Objects);
-                    var customers = new SubItemTable(container.SubItems) { TableId = "Customers" };
-                    new SubItemTable(customers.SubItems) { TableId = "Orders", RelationId = "CustomersOrders" };
-                });
                 string target = Path.Combine(_folder, "orders.pdf");
 
-                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, projectFile));
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, OrdersProject(ll)));
 
                 string text = File.ReadAllText(target);
                 Assert.Contains("Format: PDF", text);
-                // Each customer is followed by its own orders.
-                int ada = text.IndexOf("Customers.Name = Ada"), grace = text.IndexOf("Customers.Name = Grace");
-                Assert.True(ada >= 0 && grace > ada, text);
-                Assert.InRange(text.IndexOf("Orders.Item = Lamp"), ada, grace);
-                Assert.InRange(text.IndexOf("Orders.Item = Desk"), ada, grace);
-                Assert.True(text.IndexOf("Orders.Item = Chair") > grace, text);
+                AssertCustomersWithTheirOrders(text);
+            }
+        }
+
+        /// <summary>
+        /// DataBindingMode.On takes the other print loop: the component hands each row over itself
+        /// (LlPrintFields, table changes for the sub-tables) and gives the engine no data provider.
+        /// </summary>
+        [Fact]
+        public void ExportWithRowsHandedOverByTheComponentWritesEachRecordOnce()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                ll.DataBindingMode = DataBindingMode.On;
+                string target = Path.Combine(_folder, "orders.pdf");
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, OrdersProject(ll)));
+
+                AssertCustomersWithTheirOrders(File.ReadAllText(target));
             }
         }
 
@@ -120,6 +149,7 @@ namespace evrilix.Reporting.Tests
                 ll.Print(LlProject.List, projectFile, false, LlPrintMode.File, LlBoxType.None, string.Empty, false, _folder);
 
                 string text = File.ReadAllText(Path.Combine(_folder, "products.ll"));
+                Assert.Equal(3, text.Split('\n').Count(line => line.StartsWith("Row ")));
                 foreach (var name in new[] { "Lamp", "Desk", "Chair" })
                 {
                     Assert.Contains("Name = " + name, text);
@@ -128,15 +158,18 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
-        public void DesignOfAJsonSourceReturns()
+        public void DesignOfAJsonSourceHandsEveryRecordToTheDesigner()
         {
-            using (var ll = NewListLabel(null))
+            using (var ll = NewListLabel(new JsonDataProvider("{ \"Customers\": [ { \"Name\": \"Ada\" }, { \"Name\": \"Grace\" } ] }")))
             {
-                ll.DataSource = new JsonDataProvider("{ \"Customers\": [ { \"Name\": \"Ada\" }, { \"Name\": \"Grace\" } ] }");
                 string projectFile = ListProject(ll, "design.lst", null);
+                var names = new List<object>();
+                ll.AutoDefineField += (sender, e) => { if (e.Name == "Customers.Name") names.Add(e.Value); };
 
                 ll.Design(LlProject.List, projectFile);
 
+                // The designer reads the rows through the data provider the component hands it.
+                Assert.Equal(new object[] { "Ada", "Grace" }, names);
                 Assert.True(File.Exists(projectFile));
             }
         }

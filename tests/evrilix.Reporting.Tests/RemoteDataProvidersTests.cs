@@ -1,0 +1,178 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using DataServicesStandIn;
+using evrilix.Reporting.DataProviders;
+using Xunit;
+
+namespace evrilix.Reporting.Tests
+{
+    /// <summary>
+    /// The providers of remote data services as an application hands them to ListLabel.DataSource, pointed through
+    /// their own URL settings at local stand-ins of the services (stubs/DataServices) that hold the data the test
+    /// gives them and answer the requests the providers make. The engine's part is done as it does it: it tells the
+    /// provider the identifiers the report uses, then walks tables, rows and child tables.
+    /// </summary>
+    public class RemoteDataProvidersTests
+    {
+        private static object Value(ITableRow row, string column)
+        {
+            return row.Columns.First(c => c.ColumnName == column).Content;
+        }
+
+        private static ODataService Shop()
+        {
+            var service = new ODataService();
+            service.AddEntitySet("Customers", "Customer", "Id", new object[]
+            {
+                new { Id = 1, Name = "Ann", City = "Oslo" },
+                new { Id = 2, Name = "Bob", City = "Rome" },
+            });
+            service.AddEntitySet("Orders", "Order", "OrderId", new object[]
+            {
+                new { OrderId = 10, CustomerId = 1, Item = "Lamp", Price = 12.5 },
+                new { OrderId = 11, CustomerId = 1, Item = "Desk", Price = 80.0 },
+                new { OrderId = 12, CustomerId = 2, Item = "Chair", Price = 40.0 },
+            });
+            service.AddNavigation("Customers", "Orders", "Orders", "Id", "CustomerId", true);
+            service.AddNavigation("Orders", "Customer", "Customers", "CustomerId", "Id", false);
+            return service;
+        }
+
+        [Fact]
+        public void ODataDataProvider_ReadsEntitySetsRowsAndTheRelationOfTheService()
+        {
+            using (ODataService service = Shop())
+            using (var provider = new ODataDataProvider(service.ServiceUrl, false))
+            {
+                // The service answers one entity per page: the provider follows the next links.
+                service.PageSize = 1;
+                IDataProvider data = provider;
+                Assert.Equal(new[] { "Customers", "Orders" }, data.Tables.Select(t => t.TableName));
+                ITableRelation relation = data.Relations.Single();
+                Assert.Equal("Customers", relation.ParentTableName);
+                Assert.Equal("Orders", relation.ChildTableName);
+
+                ((ICanHandleUsedIdentifiers)provider).SetUsedIdentifiers(new ReadOnlyCollection<string>(new[]
+                {
+                    "Customers.Id", "Customers.Name", "Orders.OrderId", "Orders.Item", "Orders.Customer.City",
+                }));
+                List<ITableRow> customers = data.GetTable("Customers").Rows.ToList();
+                Assert.Equal(new object[] { "Ann", "Bob" }, customers.Select(r => Value(r, "Name")));
+
+                List<ITableRow> annsOrders = customers[0].GetChildTable(relation).Rows.ToList();
+                Assert.Equal(new object[] { 10, 11 }, annsOrders.Select(r => Value(r, "OrderId")));
+                // Orders.Customer is a to-one navigation: its columns come in through $expand.
+                Assert.Equal(new object[] { "Oslo", "Oslo" }, annsOrders.Select(r => Value(r, "Customer.City")));
+                Assert.Equal(new object[] { "Chair" }, customers[1].GetChildTable(relation).Rows.Select(r => Value(r, "Item")));
+                Assert.Contains(service.Requests, r => r.Contains("$expand=Orders("));
+                Assert.Contains(service.Requests, r => r.Contains("$skiptoken="));
+            }
+        }
+
+        [Fact]
+        public void ODataTable_TranslatesAReportFilterIntoTheQuery()
+        {
+            using (ODataService service = Shop())
+            using (var provider = new ODataDataProvider(service.ServiceUrl, false))
+            {
+                ITable orders = ((IDataProvider)provider).GetTable("Orders");
+                ((ICanHandleUsedIdentifiers)provider).SetUsedIdentifiers(new ReadOnlyCollection<string>(new[] { "Orders.Item", "Orders.Price" }));
+                var filtering = (IAdvancedFiltering)orders;
+
+                // Price > 20 And StartsWith(Item, "D"), as the engine hands the parts over.
+                object name = null;
+                object field = filtering.TranslateFilterSyntax(LlExpressionPart.Field, ref name, 1, new object[] { "Orders.Price" });
+                object number = filtering.TranslateFilterSyntax(LlExpressionPart.Number, ref name, 1, new object[] { 20 });
+                object greater = filtering.TranslateFilterSyntax(LlExpressionPart.RelationGreaterThan, ref name, 2, new[] { field, number });
+                object item = filtering.TranslateFilterSyntax(LlExpressionPart.Field, ref name, 1, new object[] { "Orders.Item" });
+                object text = filtering.TranslateFilterSyntax(LlExpressionPart.Text, ref name, 1, new object[] { "D" });
+                object function = "StartsWith";
+                object startsWith = filtering.TranslateFilterSyntax(LlExpressionPart.Function, ref function, 2, new[] { item, text });
+                string filter = (string)filtering.TranslateFilterSyntax(LlExpressionPart.RelationAnd, ref name, 2, new[] { greater, startsWith });
+                Assert.Equal("((Price gt 20) and startswith(Item, 'D'))", filter);
+
+                filtering.ApplyAdvancedFilter(filter, null);
+                Assert.Equal(new object[] { "Desk" }, orders.Rows.Select(r => Value(r, "Item")));
+            }
+        }
+
+        [Fact]
+        public void ODataDataProvider_AServiceThatAnswersWithAnErrorStatusFailsTheMetadataLoad()
+        {
+            using (ODataService service = Shop())
+            {
+                IDataProvider provider = new ODataDataProvider(service.Prefix + "nothing/", false);
+                Assert.Throws<System.Net.Http.HttpRequestException>(() => provider.Tables);
+            }
+        }
+
+        [Fact]
+        public void CouchDbDataProvider_ReadsTheRowsOfAViewAndTheirNestedTable()
+        {
+            using (var couch = new CouchDbService())
+            {
+                couch.RequireUser("reporter", "secret");
+                couch.AddDocuments("shop", new object[]
+                {
+                    new { _id = "c1", type = "customer", name = "Bob", orders = new[] { new { item = "Chair", price = 40.0 } } },
+                    new { _id = "c2", type = "customer", name = "Ann", orders = new[] { new { item = "Lamp", price = 12.5 }, new { item = "Desk", price = 80.0 } } },
+                    new { _id = "n1", type = "note", name = "Cyd", orders = new object[0] },
+                });
+                couch.AddView("shop", "customers", "by_name", "if (doc.type == 'customer') emit(doc.name, doc)",
+                    doc => (string)doc["type"] == "customer"
+                        ? new[] { new KeyValuePair<object, object>((string)doc["name"], doc) }
+                        : new KeyValuePair<object, object>[0]);
+
+                IDataProvider provider = new CouchDbDataProvider(couch.ServerUrl, "shop", "by_name", couch.Port.ToString(), "reporter", "secret", string.Empty);
+                Assert.Equal(new[] { "by_name", "rows", "value", "orders" }, provider.Tables.Select(t => t.TableName));
+                ITableRelation rowValue = provider.Relations.Single(r => r.ParentTableName == "rows" && r.ChildTableName == "value");
+                ITableRelation valueOrders = provider.Relations.Single(r => r.ParentTableName == "value" && r.ChildTableName == "orders");
+
+                // The view's rows come ordered by their key, the note is not emitted.
+                List<ITableRow> rows = provider.GetTable("rows").Rows.ToList();
+                Assert.Equal(new[] { "Ann", "Bob" }, rows.Select(r => Value(r, "key").ToString()));
+                ITableRow ann = rows[0].GetChildTable(rowValue).Rows.Single();
+                Assert.Equal("c2", Value(ann, "_id").ToString());
+                Assert.Equal(new[] { "Lamp", "Desk" }, ann.GetChildTable(valueOrders).Rows.Select(r => Value(r, "item").ToString()));
+            }
+        }
+
+        [Fact]
+        public void SharePointDataProvider_ReadsListsItemsLookupsAndTheRelationOfALookupField()
+        {
+            using (var sharePoint = new SharePointService())
+            {
+                sharePoint.AddList("Customers", false, new[] { SharePointService.Field.Text("Title"), SharePointService.Field.Text("City") }, new object[]
+                {
+                    new { Title = "Ann", City = "Oslo" },
+                    new { Title = "Bob", City = "Rome" },
+                });
+                sharePoint.AddList("Orders", false, new[]
+                {
+                    SharePointService.Field.Text("Title"), SharePointService.Field.Number("Amount"),
+                    SharePointService.Field.Lookup("Customer", "Customers", "Title", false, true),
+                    SharePointService.Field.Lookup("SharedWith", "Customers", "Title", true, false),
+                }, new object[]
+                {
+                    new { Title = "Lamp", Amount = 12.5, Customer = 1, SharedWith = new[] { 1, 2 } },
+                    new { Title = "Chair", Amount = 40, Customer = 2, SharedWith = new[] { 2 } },
+                });
+                sharePoint.AddList("Workflow Tasks", true, new[] { SharePointService.Field.Text("Title") }, new object[0]);
+
+                IDataProvider provider = new SharePointDataProvider(sharePoint.SiteUrl);
+                Assert.Equal(new[] { "Customers", "Orders" }, provider.Tables.Select(t => t.TableName));
+                ITableRelation relation = provider.Relations.Single();
+                Assert.Equal(new[] { "CustomerRelation", "Orders", "Customers" }, new[] { relation.RelationName, relation.ParentTableName, relation.ChildTableName });
+
+                List<ITableRow> orders = provider.GetTable("Orders").Rows.ToList();
+                // The relation's lookup field is no column; ID and Modified are read-only built-in fields, ID stays.
+                Assert.Equal(new[] { "ID", "Title", "Amount", "SharedWith" }, orders[0].Columns.Select(c => c.ColumnName));
+                Assert.Equal(new object[] { "Lamp", "Chair" }, orders.Select(r => Value(r, "Title")));
+                Assert.Equal("12.5", Value(orders[0], "Amount"));
+                // A multi-value lookup shows the looked-up field of the items it names.
+                Assert.Equal(new object[] { "Ann, Bob", "Bob" }, orders.Select(r => Value(r, "SharedWith")));
+            }
+        }
+    }
+}
