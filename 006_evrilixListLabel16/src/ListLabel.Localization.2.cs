@@ -15,6 +15,7 @@ namespace evrilix.Reporting
     {
         void Add(string itemName, string itemDisplayName);
         void Add(string itemName, string itemDisplayName, int LCID);
+        void Clear();
     }
 
     /// <summary>A translation list that can also be read.</summary>

@@ -256,6 +256,11 @@ namespace evrilix.Reporting
         /// <summary>The current component disposes the arguments after the handler ran; they hold nothing to release.</summary>
         public void Dispose()
         {
+            this.Dispose(true);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
         }
     }
 

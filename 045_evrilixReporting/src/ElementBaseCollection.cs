@@ -367,14 +367,14 @@ namespace evrilix.Reporting
         /// Declares a user object: a drawing the host paints itself (and, with a dialog, lets the
         /// user edit in the designer).
         /// </summary>
-        public void AddUserObject(string name, string parameters, bool withDialog)
+        public virtual void AddUserObject(string name, string parameters, bool withDialog)
         {
             m_Values[name] = parameters;
             m_LL.Core.LlDefineVariableExt(name, parameters ?? string.Empty, withDialog ? LlFieldType.Drawing_UserObject_Dialog : LlFieldType.Drawing_UserObject);
         }
 
         /// <summary>Declares a user object with the handlers that draw and edit it.</summary>
-        public void AddUserObject(string name, string parameters, DrawUserObjectHandler drawHandler, EditUserObjectHandler editHandler)
+        public virtual void AddUserObject(string name, string parameters, DrawUserObjectHandler drawHandler, EditUserObjectHandler editHandler)
         {
             // The callback handler looks the handlers up by the lower-case name.
             if (drawHandler != null)

@@ -42,10 +42,20 @@ namespace evrilix.Reporting
     public interface IInternalFunctionInfo
     {
         [PreserveSig]
-        int GetName([MarshalAs(UnmanagedType.BStr)] out string name);
+        int GetName(out object value);
         [PreserveSig]
-        int GetDescription([MarshalAs(UnmanagedType.BStr)] out string description);
+        int GetDescription(out object description, out object sample);
         [PreserveSig]
-        int GetParameterCount(out int minimum, out int maximum);
+        int GetSyntax(out object syntax, out object returnValueTypeKey);
+        [PreserveSig]
+        int GetReturnType(out int value);
+        [PreserveSig]
+        int GetParameterRestrictions(out int minimum, out int maximum);
+        [PreserveSig]
+        int GetParameterDescription(int parameter, out int parameterType, out object description, out object values);
+        [PreserveSig]
+        int GetGroups(out object value);
+        [PreserveSig]
+        int GetGroupDescription(string groupKey, out object value);
     }
 }

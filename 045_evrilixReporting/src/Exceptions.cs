@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 
 namespace evrilix.Reporting
 {
@@ -165,6 +166,11 @@ namespace evrilix.Reporting
 
       public ListLabelInvalidRelationException(string message, Exception innerException)
           : base(message, innerException)
+      {
+      }
+
+      protected ListLabelInvalidRelationException(SerializationInfo info, StreamingContext context)
+          : base(info, context)
       {
       }
    }

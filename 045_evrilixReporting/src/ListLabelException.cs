@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 namespace evrilix.Reporting
 {
     using System.ComponentModel;
@@ -233,6 +234,10 @@ namespace evrilix.Reporting
         public ListLabelException(string message, Exception innerException)
         : base(message, innerException)
         { }
+
+        protected ListLabelException(SerializationInfo info, StreamingContext context)
+        : base(info, context)
+        { }
     } // class
 
     [Serializable]
@@ -242,6 +247,8 @@ namespace evrilix.Reporting
         public NoParentComponentException(string message) : base(message) { }
         public NoParentComponentException(string message, Exception innerException)
           : base(message, innerException) { }
+        protected NoParentComponentException(SerializationInfo info, StreamingContext context)
+          : base(info, context) { }
     } // class NoParentComponent
 
     /// <summary>

@@ -759,17 +759,6 @@ namespace evrilix.Reporting
         ResetAfterProject = 1,
     }
 
-    /// <summary>What a data provider's data is passed as.</summary>
-    [Flags]
-    public enum DataDefinitionModes
-    {
-        None = 0,
-        BaseIdentifiers = 1,
-        ParentIdentifiers = 2,
-        ParentChildRelations = 4,
-        RowModeField = 8,
-    }
-
     /// <summary>How the component binds its data source.</summary>
     public enum DataBindingMode
     {

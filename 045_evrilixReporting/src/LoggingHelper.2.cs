@@ -12,10 +12,20 @@ namespace evrilix.Reporting
     public interface ILlLogger
     {
         void Debug(LogCategory category, string message, params object[] args);
+        void Debug(int indentationDelta, LogCategory category, string message, params object[] args);
         void Info(LogCategory category, string message, params object[] args);
+        void Info(int indentationDelta, LogCategory category, string message, params object[] args);
         void Warn(LogCategory category, string message, params object[] args);
         void Error(LogCategory category, string message, params object[] args);
         bool WantOutput(LogLevels level, LogCategory category);
+    }
+
+    /// <summary>
+    /// A provider, table or repository that writes to the logger of the ListLabel instance it serves.
+    /// </summary>
+    public interface ISupportsLogger
+    {
+        void SetLogger(ILlLogger logger, bool overrideExisting);
     }
 
     /// <summary>The engine's debug sink: the engine writes its debug output to it.</summary>
@@ -25,10 +35,10 @@ namespace evrilix.Reporting
     public interface ILlDebugSink
     {
         [MethodImpl(MethodImplOptions.PreserveSig)]
-        int WantOutput(int level, int category);
+        int WantOutput(LogLevels level, LogCategory category);
 
         [MethodImpl(MethodImplOptions.PreserveSig)]
-        int Output(int level, int category, [MarshalAs(UnmanagedType.LPWStr)] string text);
+        int Output(LogLevels level, LogCategory category, int indentDelta, [MarshalAs(UnmanagedType.LPWStr)] string message);
     }
 
     internal static class LoggingHelper
@@ -62,7 +72,9 @@ namespace evrilix.Reporting
         private sealed class NullLogger : ILlLogger
         {
             public void Debug(LogCategory category, string message, params object[] args) { }
+            public void Debug(int indentationDelta, LogCategory category, string message, params object[] args) { }
             public void Info(LogCategory category, string message, params object[] args) { }
+            public void Info(int indentationDelta, LogCategory category, string message, params object[] args) { }
             public void Warn(LogCategory category, string message, params object[] args) { }
             public void Error(LogCategory category, string message, params object[] args) { }
             public bool WantOutput(LogLevels level, LogCategory category) => false;
@@ -70,16 +82,18 @@ namespace evrilix.Reporting
 
         private sealed class LlCoreDebugOutputLoggerImpl : ILlLogger
         {
-            public void Debug(LogCategory category, string message, params object[] args) => Write(LogLevels.Debug, category, message, args);
-            public void Info(LogCategory category, string message, params object[] args) => Write(LogLevels.Info, category, message, args);
-            public void Warn(LogCategory category, string message, params object[] args) => Write(LogLevels.Warn, category, message, args);
-            public void Error(LogCategory category, string message, params object[] args) => Write(LogLevels.Error, category, message, args);
+            public void Debug(LogCategory category, string message, params object[] args) => Write(LogLevels.Debug, 0, category, message, args);
+            public void Debug(int indentationDelta, LogCategory category, string message, params object[] args) => Write(LogLevels.Debug, indentationDelta, category, message, args);
+            public void Info(LogCategory category, string message, params object[] args) => Write(LogLevels.Info, 0, category, message, args);
+            public void Info(int indentationDelta, LogCategory category, string message, params object[] args) => Write(LogLevels.Info, indentationDelta, category, message, args);
+            public void Warn(LogCategory category, string message, params object[] args) => Write(LogLevels.Warn, 0, category, message, args);
+            public void Error(LogCategory category, string message, params object[] args) => Write(LogLevels.Error, 0, category, message, args);
             public bool WantOutput(LogLevels level, LogCategory category) => LlCore.LoggingActive;
 
-            private void Write(LogLevels level, LogCategory category, string message, object[] args)
+            private void Write(LogLevels level, int indentationDelta, LogCategory category, string message, object[] args)
             {
                 if (WantOutput(level, category))
-                    LlCore.LlDebugOutput(string.Format("{0} [{1}] {2}", level, category, Format(message, args)));
+                    LlCore.LlDebugOutput(indentationDelta, string.Format("{0} [{1}] {2}", level, category, Format(message, args)));
             }
         }
 
@@ -93,28 +107,30 @@ namespace evrilix.Reporting
                 _parent = parent;
             }
 
-            public void Debug(LogCategory category, string message, params object[] args) => Write(LogLevels.Debug, category, message, args);
-            public void Info(LogCategory category, string message, params object[] args) => Write(LogLevels.Info, category, message, args);
-            public void Warn(LogCategory category, string message, params object[] args) => Write(LogLevels.Warn, category, message, args);
-            public void Error(LogCategory category, string message, params object[] args) => Write(LogLevels.Error, category, message, args);
+            public void Debug(LogCategory category, string message, params object[] args) => Write(LogLevels.Debug, 0, category, message, args);
+            public void Debug(int indentationDelta, LogCategory category, string message, params object[] args) => Write(LogLevels.Debug, indentationDelta, category, message, args);
+            public void Info(LogCategory category, string message, params object[] args) => Write(LogLevels.Info, 0, category, message, args);
+            public void Info(int indentationDelta, LogCategory category, string message, params object[] args) => Write(LogLevels.Info, indentationDelta, category, message, args);
+            public void Warn(LogCategory category, string message, params object[] args) => Write(LogLevels.Warn, 0, category, message, args);
+            public void Error(LogCategory category, string message, params object[] args) => Write(LogLevels.Error, 0, category, message, args);
 
             public bool WantOutput(LogLevels level, LogCategory category)
             {
                 var sink = LlCore.LlGetDebugSinkProxy(category);
-                return sink != null ? sink.WantOutput((int)level, (int)category) != 0 : LlCore.LoggingActive;
+                return sink != null ? sink.WantOutput(level, category) != 0 : LlCore.LoggingActive;
             }
 
-            private void Write(LogLevels level, LogCategory category, string message, object[] args)
+            private void Write(LogLevels level, int indentationDelta, LogCategory category, string message, object[] args)
             {
                 var sink = LlCore.LlGetDebugSinkProxy(category);
                 if (sink != null)
                 {
-                    if (sink.WantOutput((int)level, (int)category) != 0)
-                        sink.Output((int)level, (int)category, Format(message, args));
+                    if (sink.WantOutput(level, category) != 0)
+                        sink.Output(level, category, indentationDelta, Format(message, args));
                 }
                 else if (LlCore.LoggingActive)
                 {
-                    LlCore.LlDebugOutput(string.Format("{0} [{1}] {2}", level, category, Format(message, args)));
+                    LlCore.LlDebugOutput(indentationDelta, string.Format("{0} [{1}] {2}", level, category, Format(message, args)));
                 }
             }
         }
@@ -129,18 +145,20 @@ namespace evrilix.Reporting
                 _sink = sink;
             }
 
-            public void Debug(LogCategory category, string message, params object[] args) => Write(LogLevels.Debug, category, message, args);
-            public void Info(LogCategory category, string message, params object[] args) => Write(LogLevels.Info, category, message, args);
-            public void Warn(LogCategory category, string message, params object[] args) => Write(LogLevels.Warn, category, message, args);
-            public void Error(LogCategory category, string message, params object[] args) => Write(LogLevels.Error, category, message, args);
+            public void Debug(LogCategory category, string message, params object[] args) => Write(LogLevels.Debug, 0, category, message, args);
+            public void Debug(int indentationDelta, LogCategory category, string message, params object[] args) => Write(LogLevels.Debug, indentationDelta, category, message, args);
+            public void Info(LogCategory category, string message, params object[] args) => Write(LogLevels.Info, 0, category, message, args);
+            public void Info(int indentationDelta, LogCategory category, string message, params object[] args) => Write(LogLevels.Info, indentationDelta, category, message, args);
+            public void Warn(LogCategory category, string message, params object[] args) => Write(LogLevels.Warn, 0, category, message, args);
+            public void Error(LogCategory category, string message, params object[] args) => Write(LogLevels.Error, 0, category, message, args);
 
             public bool WantOutput(LogLevels level, LogCategory category)
-                => _sink != null && _sink.WantOutput((int)level, (int)category) != 0;
+                => _sink != null && _sink.WantOutput(level, category) != 0;
 
-            private void Write(LogLevels level, LogCategory category, string message, object[] args)
+            private void Write(LogLevels level, int indentationDelta, LogCategory category, string message, object[] args)
             {
                 if (WantOutput(level, category))
-                    _sink.Output((int)level, (int)category, Format(message, args));
+                    _sink.Output(level, category, indentationDelta, Format(message, args));
             }
         }
 
@@ -156,16 +174,16 @@ namespace evrilix.Reporting
                 _logger = logger;
             }
 
-            public int WantOutput(int level, int category) => _logger.WantOutput((LogLevels)level, (LogCategory)category) ? 1 : 0;
+            public int WantOutput(LogLevels level, LogCategory category) => _logger.WantOutput(level, category) ? 1 : 0;
 
-            public int Output(int level, int category, string text)
+            public int Output(LogLevels level, LogCategory category, int indentDelta, string message)
             {
-                switch ((LogLevels)level)
+                switch (level)
                 {
-                    case LogLevels.Error: _logger.Error((LogCategory)category, "{0}", text); break;
-                    case LogLevels.Warn: _logger.Warn((LogCategory)category, "{0}", text); break;
-                    case LogLevels.Info: _logger.Info((LogCategory)category, "{0}", text); break;
-                    default: _logger.Debug((LogCategory)category, "{0}", text); break;
+                    case LogLevels.Error: _logger.Error(category, "{0}", message); break;
+                    case LogLevels.Warn: _logger.Warn(category, "{0}", message); break;
+                    case LogLevels.Info: _logger.Info(indentDelta, category, "{0}", message); break;
+                    default: _logger.Debug(indentDelta, category, "{0}", message); break;
                 }
                 return 0;
             }

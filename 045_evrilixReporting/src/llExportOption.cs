@@ -1,7 +1,7 @@
 namespace evrilix.Reporting;
 
 /// <summary>
-/// Numbered 0 to 181 without gaps; values are passed as indices, so new options go at the end only.
+/// Numbered 0 to 182 without gaps; values are passed as indices, so new options go at the end only.
 /// </summary>
 public enum LlExportOption
 {
@@ -215,8 +215,9 @@ public enum LlExportOption
     ExportMailGraphUserObjectId = 178,
     ExportMailGraphUserPassword = 179,
     ExportMailGraphBearerToken = 180,
+    ExportMailSmtpOAuth2BearerToken = 181,
     /// <summary>
-    /// The newest option; a new value must take 182.
+    /// The newest option; a new value must take 183.
     /// </summary>
-    ExportMailSmtpOAuth2BearerToken = 181
+    PrvOutputFile = 182
 }

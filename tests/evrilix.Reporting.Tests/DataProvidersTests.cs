@@ -179,6 +179,27 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void CsvDataProvider_ReadsAFramedValueOverLineBreaksAndCountsTheRows()
+        {
+            string path = System.IO.Path.GetTempFileName();
+            try
+            {
+                System.IO.File.WriteAllText(path, "Name,Note\n'Ann','Oslo,\n\nNorway'\n'Bob','it''s'\n", System.Text.Encoding.UTF8);
+                using (var provider = new CsvDataProvider(path) { TableName = "Notes", Separator = ',', FramingCharacter = '\'',
+                    IsNewLineAllowedInQuotedField = true, SupportsCount = true, ContentEncoding = System.Text.Encoding.UTF8 })
+                {
+                    ITable notes = ((IDataProvider)provider).GetTable("Notes");
+                    Assert.Equal(new[] { "Oslo," + System.Environment.NewLine + System.Environment.NewLine + "Norway", "it's" }, Values(notes, "Note"));
+                    Assert.Equal(2, notes.Count);
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void OpenXmlXlsDataProvider_ReadsTheRowsOfAWorksheet()
         {
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".xlsx");

@@ -37,6 +37,22 @@ namespace evrilix.Reporting.DesignerExtensions {
 		[MethodImpl(MethodImplOptions.PreserveSig)]
 		[return: MarshalAs(UnmanagedType.Error)]
 		int NotifyParsingError(string bsExpr, string bsErrortext);
+
+		[MethodImpl(MethodImplOptions.PreserveSig)]
+		[return: MarshalAs(UnmanagedType.Error)]
+		int NotifyObjectGone();
+
+		[MethodImpl(MethodImplOptions.PreserveSig)]
+		[return: MarshalAs(UnmanagedType.Error)]
+		int NotifyOutdatedProperty(string propertyName, string value);
+
+		[MethodImpl(MethodImplOptions.PreserveSig)]
+		[return: MarshalAs(UnmanagedType.Error)]
+		int GetObjectRect(ref RECT prcObject);
+
+		[MethodImpl(MethodImplOptions.PreserveSig)]
+		[return: MarshalAs(UnmanagedType.Error)]
+		int GetContentsRect(ref RECT prcContent);
 	}
 
 }

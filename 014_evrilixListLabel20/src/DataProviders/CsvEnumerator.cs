@@ -9,8 +9,8 @@ using System.Text;
 namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
-    /// Forward-only reader over a delimited text file. Each MoveNext reads one line and splits it
-    /// into the current row's fields.
+    /// Forward-only reader over a delimited text file. Each MoveNext reads one line (more where a
+    /// framed value spans lines) and splits it into the current row's fields.
     /// </summary>
     class CsvEnumerator : IEnumerator<ITableRow>
     {
@@ -23,15 +23,16 @@ namespace evrilix.Reporting.DataProviders
         {
             _provider = provider;
             _separator = provider.Separator;
-            // The file stays open from construction until Dispose. Encoding.Default is the system
-            // ANSI code page.
-            _sr = new StreamReader(provider.FileName, Encoding.Default);
+            // The file stays open from construction until Dispose (of this or of the provider). It is
+            // read with the provider's ContentEncoding.
+            _sr = new StreamReader(provider.FileName, provider.ContentEncoding);
+            _provider.ReaderOpened(this);
 
             for (int i = _provider.LinesToSkip; i > 0; --i)
                 _sr.ReadLine();
 
             if (_provider.FirstLineIsHeader)
-                _sr.ReadLine();
+                _provider.ReadRecord(_sr);
         }
 
         #region IEnumerator<ITableRow> Members
@@ -71,6 +72,7 @@ namespace evrilix.Reporting.DataProviders
                 {
                     _sr.Close();
                     _sr.Dispose();
+                    _provider.ReaderClosed(this);
                 }
                 disposed = true;
             }
@@ -97,12 +99,9 @@ namespace evrilix.Reporting.DataProviders
                     if (string.IsNullOrEmpty(strLine))
                         return MoveNext();
 
-                    // A zero character means no framing. Only the first and last characters of the
-                    // whole line are cut off, so a 10-character line keeps characters 1 to 8.
-                    if (_provider.FramingCharacter != Convert.ToChar(0))
-                        strLine = strLine.Substring(1, strLine.Length - 2); // remove leading and trailing framing characters
-
-                    _curLineSplit = strLine.Split(new string[] { _provider.SeparatorString }, StringSplitOptions.None);
+                    // The provider takes the framing character off each framed value and reads on
+                    // where a framed value spans lines.
+                    _curLineSplit = _provider.SplitLine(strLine, _sr);
                     return true;
                 }
                 return false;

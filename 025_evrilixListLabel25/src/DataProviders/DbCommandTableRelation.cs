@@ -5,7 +5,7 @@ namespace evrilix.Reporting.DataProviders
     /// debugger without expanding it; physical names and schemas are not shown.
     /// </summary>
     [System.Diagnostics.DebuggerDisplay("ParentColumn: {ParentColumnName}; ChildColumn: {ChildColumnName}; ParentTable: {ParentTableName}; ChildTable: {ChildTableName}")]
-    internal class DbCommandTableRelation : ITableRelation, ISchemaProvider
+    public class DbCommandTableRelation : ITableRelation, ISchemaProvider
     {
         /// <summary>
         /// Name of the column in the parent table this relation refers to

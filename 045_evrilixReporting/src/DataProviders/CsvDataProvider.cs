@@ -11,12 +11,23 @@ namespace evrilix.Reporting.DataProviders
     /// Reads a delimited text file (CSV) as one table. The rows are read by CsvEnumerator (014 CsvEnumerator.cs),
     /// which this provider gives the file and the format: separator, optional framing character around each value,
     /// lines to skip and whether the first line holds the column names (otherwise the columns are Column1, Column2, ...).
-    /// All values are text.
+    /// All values are text. The file is read with <see cref="ContentEncoding"/>.
     /// </summary>
-    public sealed class CsvDataProvider : IDataProvider
+    public sealed class CsvDataProvider : IDataProvider, IDisposable
     {
         private readonly List<ITable> _tables = new List<ITable>();
         private List<string> _columnNames;
+        // The enumerators whose files are open; Dispose closes them.
+        private readonly List<IDisposable> _openReaders = new List<IDisposable>();
+
+        /// <summary>
+        /// A provider for the file with the default format: a header line, ';' between values, no framing
+        /// character, no lines to skip, the table named after the file. The properties change the format.
+        /// </summary>
+        public CsvDataProvider(string fileName)
+            : this(fileName, true, null, ';')
+        {
+        }
 
         public CsvDataProvider(string fileName, bool firstLineIsHeader, string tableName, char separator)
             : this(fileName, firstLineIsHeader, tableName, separator, Convert.ToChar(0), 0)
@@ -36,32 +47,37 @@ namespace evrilix.Reporting.DataProviders
 
         public string FileName { get; private set; }
 
-        public bool FirstLineIsHeader { get; private set; }
+        public bool FirstLineIsHeader { get; set; }
 
-        public string TableName { get; private set; }
+        public string TableName { get; set; }
 
-        public char Separator { get; private set; }
-
-        /// <summary>
-        /// The character around each value (e.g. '"'); (char)0 for none.
-        /// </summary>
-        public char FramingCharacter { get; private set; }
-
-        public int LinesToSkip { get; private set; }
+        public char Separator { get; set; }
 
         /// <summary>
-        /// What stands between two values of a line once the framing characters at its ends are cut off:
-        /// e.g. <c>";"</c> for the line <c>"a";"b"</c>.
+        /// The character around each value (e.g. '"'); (char)0 for none. A framed value may hold the separator,
+        /// and two framing characters in it stand for one.
         /// </summary>
-        public string SeparatorString
-        {
-            get
-            {
-                return FramingCharacter == Convert.ToChar(0)
-                    ? Separator.ToString()
-                    : new string(new[] { FramingCharacter, Separator, FramingCharacter });
-            }
-        }
+        public char FramingCharacter { get; set; }
+
+        public int LinesToSkip { get; set; }
+
+        /// <summary>
+        /// The encoding the file is read with (a byte order mark in the file wins); unless set,
+        /// <see cref="Encoding.Default"/> (the ANSI code page on .NET Framework, UTF-8 on .NET).
+        /// </summary>
+        public Encoding ContentEncoding { get; set; } = Encoding.Default;
+
+        /// <summary>
+        /// Whether a framed value may go on over line breaks: then a line that ends inside a framed value is
+        /// joined with the next one. Otherwise the value ends with its line.
+        /// </summary>
+        public bool IsNewLineAllowedInQuotedField { get; set; }
+
+        /// <summary>
+        /// Whether the table tells its number of rows (counted by reading the file once more), e.g. for the
+        /// progress of a print.
+        /// </summary>
+        public bool SupportsCount { get; set; }
 
         /// <summary>
         /// The column names: from the first line, or Column1 ... ColumnN after the first data line.
@@ -79,23 +95,115 @@ namespace evrilix.Reporting.DataProviders
         private List<string> ReadColumnNames()
         {
             var names = new List<string>();
-            using (var reader = new StreamReader(FileName, Encoding.Default))
+            using (StreamReader reader = OpenReader())
             {
-                for (int i = LinesToSkip; i > 0; --i)
-                    reader.ReadLine();
-                string line = reader.ReadLine();
-                while (line != null && line.Length == 0)
-                    line = reader.ReadLine();
-                if (line == null)
+                string[] parts = ReadRecord(reader);
+                if (parts == null)
                     return names;
-
-                if (FramingCharacter != Convert.ToChar(0) && line.Length >= 2)
-                    line = line.Substring(1, line.Length - 2);
-                string[] parts = line.Split(new[] { SeparatorString }, StringSplitOptions.None);
                 for (int i = 0; i < parts.Length; i++)
                     names.Add(FirstLineIsHeader ? parts[i] : "Column" + (i + 1));
             }
             return names;
+        }
+
+        /// <summary>
+        /// Opens the file with <see cref="ContentEncoding"/> and reads past the <see cref="LinesToSkip"/> lines.
+        /// </summary>
+        internal StreamReader OpenReader()
+        {
+            var reader = new StreamReader(FileName, ContentEncoding);
+            for (int i = LinesToSkip; i > 0; --i)
+                reader.ReadLine();
+            return reader;
+        }
+
+        /// <summary>
+        /// Reads the next record's values, passing over empty lines; null at the end of the file.
+        /// </summary>
+        internal string[] ReadRecord(TextReader reader)
+        {
+            string line = reader.ReadLine();
+            while (line != null && line.Length == 0)
+                line = reader.ReadLine();
+            if (line == null)
+                return null;
+            return SplitLine(line, reader);
+        }
+
+        /// <summary>
+        /// Splits a line into its values; where a framed value goes on over the line end (and that is allowed)
+        /// the next lines are read from the reader.
+        /// </summary>
+        internal string[] SplitLine(string line, TextReader reader)
+        {
+            char none = Convert.ToChar(0);
+            var values = new List<string>();
+            var value = new StringBuilder();
+            int pos = 0;
+            while (true)
+            {
+                value.Length = 0;
+                if (FramingCharacter != none && pos < line.Length && line[pos] == FramingCharacter)
+                {
+                    // A framed value: up to the next single framing character, over line ends where allowed.
+                    pos++;
+                    while (true)
+                    {
+                        if (pos >= line.Length)
+                        {
+                            string next = IsNewLineAllowedInQuotedField ? reader.ReadLine() : null;
+                            if (next == null)
+                                break;
+                            value.Append(Environment.NewLine);
+                            line = next;
+                            pos = 0;
+                            continue;
+                        }
+                        if (line[pos] == FramingCharacter)
+                        {
+                            if (pos + 1 < line.Length && line[pos + 1] == FramingCharacter)
+                            {
+                                value.Append(FramingCharacter);
+                                pos += 2;
+                                continue;
+                            }
+                            pos++;
+                            break;
+                        }
+                        value.Append(line[pos++]);
+                    }
+                }
+                int end = line.IndexOf(Separator, Math.Min(pos, line.Length));
+                value.Append(line, pos, (end < 0 ? line.Length : end) - pos);
+                values.Add(value.ToString());
+                if (end < 0)
+                    return values.ToArray();
+                pos = end + 1;
+            }
+        }
+
+        internal void ReaderOpened(IDisposable enumerator)
+        {
+            lock (_openReaders)
+                _openReaders.Add(enumerator);
+        }
+
+        internal void ReaderClosed(IDisposable enumerator)
+        {
+            lock (_openReaders)
+                _openReaders.Remove(enumerator);
+        }
+
+        /// <summary>
+        /// Closes the files that enumerations of the table still hold open.
+        /// </summary>
+        public void Dispose()
+        {
+            IDisposable[] open;
+            lock (_openReaders)
+                open = _openReaders.ToArray();
+            foreach (IDisposable enumerator in open)
+                enumerator.Dispose();
         }
 
         bool IDataProvider.SupportsAnyBaseTable => false;
@@ -161,9 +269,21 @@ namespace evrilix.Reporting.DataProviders
             _provider = provider;
         }
 
-        public override bool SupportsCount => false;
+        public override bool SupportsCount => _provider.SupportsCount;
 
-        public override int Count => throw new NotSupportedException();
+        public override int Count
+        {
+            get
+            {
+                if (!_provider.SupportsCount)
+                    throw new NotSupportedException();
+                int count = 0;
+                using (IEnumerator<ITableRow> rows = GetEnumerator())
+                    while (rows.MoveNext())
+                        count++;
+                return count;
+            }
+        }
 
         public override string TableName => _provider.TableName;
 

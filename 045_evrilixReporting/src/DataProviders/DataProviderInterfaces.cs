@@ -5,12 +5,15 @@ using System.Runtime.InteropServices;
 
 namespace evrilix.Reporting.DataProviders
 {
-    /// <summary>
-    /// A provider or table that writes to the logger of the ListLabel instance it serves.
-    /// </summary>
-    public interface ISupportsLogger
+    /// <summary>What a data provider's data is passed as.</summary>
+    [Flags]
+    public enum DataDefinitionModes
     {
-        void SetLogger(ILlLogger logger, bool overrideExisting);
+        None = 0,
+        BaseIdentifiers = 1,
+        ParentIdentifiers = 2,
+        ParentChildRelations = 4,
+        RowModeField = 8,
     }
 
     /// <summary>
@@ -88,7 +91,7 @@ namespace evrilix.Reporting.DataProviders
     /// <summary>
     /// A column that knows the data type name the database gave it.
     /// </summary>
-    public interface ISqlTableColumn
+    public interface ISqlTableColumn : ITableColumn
     {
         string OriginalDataType { get; }
     }

@@ -221,10 +221,44 @@ namespace evrilix.Reporting.DesignerExtensions
     /// <summary>The second notification interface the designer hands a designer object.</summary>
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("3cbae4f6-8880-11d2-96a3-0060086fefd1")]
-    public interface IDesignerObjectNotifySink2
+    public interface IDesignerObjectNotifySink2 : IDesignerObjectNotifySink
     {
+        // The members of IDesignerObjectNotifySink come again first: a COM interface lists its base's slots itself.
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Error)]
+        new int UpdateView(int nFlags, [MarshalAs(UnmanagedType.Bool)] bool bImmediate);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Error)]
+        new int SetActive([MarshalAs(UnmanagedType.Bool)] bool bActive);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Error)]
+        new int NotifyParsingError(string bsExpr, string bsErrortext);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Error)]
+        new int NotifyObjectGone();
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Error)]
+        new int NotifyOutdatedProperty(string propertyName, string value);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Error)]
+        int GetObjectRect(IntPtr pRect);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Error)]
+        int GetContentsRect(IntPtr pRect);
         [MethodImpl(MethodImplOptions.PreserveSig)]
         [return: MarshalAs(UnmanagedType.Error)]
         int ResetIdleIterationCounter();
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Error)]
+        int GetObjectID(IntPtr pObjectID);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Error)]
+        int GetObjectRect(ref RECT prcObject, IntPtr pObjectID);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Error)]
+        int AddVariableToSourceTablePath(IntPtr pVar);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Error)]
+        int GetAllowedTablesManager([MarshalAs(UnmanagedType.Bool)] bool addChildTablesOfLowestPath);
     }
 }

@@ -8,7 +8,7 @@ using System.IO;
 
 namespace evrilix.Reporting.Repository
 {
-    internal sealed class AutoRepositoryImportHandler : IDisposable
+    public sealed class AutoRepositoryImportHandler : IDisposable
     {
         private readonly RepositoryImportUtil _importUtil;
         private readonly string _tempPath;
@@ -16,7 +16,7 @@ namespace evrilix.Reporting.Repository
         private ListLabel _ll;
         private string _currentParentId = string.Empty;
 
-        public AutoRepositoryImportHandler(ListLabel ll, RepositoryImportUtil importUtil, string tempPath)
+        internal AutoRepositoryImportHandler(ListLabel ll, RepositoryImportUtil importUtil, string tempPath)
         {
             _importUtil = importUtil;
             _tempPath = tempPath;

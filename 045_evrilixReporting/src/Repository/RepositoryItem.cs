@@ -186,6 +186,8 @@ namespace evrilix.Reporting.Repository
         [PreserveSig]
         int Delete(ILlDebugSink debugSink, [MarshalAs(UnmanagedType.LPWStr)] string id);
         [PreserveSig]
+        int GetInfo(ILlDebugSink debugSink, [MarshalAs(UnmanagedType.LPWStr)] string id, [MarshalAs(UnmanagedType.U4)] RepositoryItemInfo infoType, ref object info);
+        [PreserveSig]
         int Load(ILlDebugSink debugSink, [MarshalAs(UnmanagedType.LPWStr)] string id, IntPtr nativeStreamPtr);
         [PreserveSig]
         int Save(ILlDebugSink debugSink, [MarshalAs(UnmanagedType.LPWStr)] string id, [MarshalAs(UnmanagedType.LPWStr)] string type,
@@ -202,7 +204,7 @@ namespace evrilix.Reporting.Repository
 namespace evrilix.Reporting
 {
     /// <summary>A stream over a native IStream pointer the engine hands over.</summary>
-    internal sealed class ComStreamWrapper : Stream
+    public class ComStreamWrapper : Stream
     {
         private IStream _stream;
 
