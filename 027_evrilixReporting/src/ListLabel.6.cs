@@ -532,7 +532,7 @@ namespace evrilix.Reporting {
 		/// <param name="projectFile">The project file to open for editing.</param>
 		/// <param name="showFileSelect">Show project file selection dialog prior to layout editing? (Default: true)</param>
 		/// <exception cref="LL_NoWebDesigner_Exception">Designer not available in web application context</exception>
-		protected virtual void SimpleDesign(object userData, nint windowHandle, string designerTitle, LlProject projectType, string projectFile, bool showFileSelect) {
+		protected virtual void SimpleDesign(object userData, IntPtr windowHandle, string designerTitle, LlProject projectType, string projectFile, bool showFileSelect) {
 			if (IsRunningInWebApp()) {
 				throw new LL_NoWebDesigner_Exception("The Designer is not available in web applications. Make sure to deploy predefined projects or a Winforms application for design. In a console application <UseWindowsForms>true</UseWindowsForms> in the project file is sufficient.");
 			}

@@ -7,7 +7,7 @@ namespace evrilix.Reporting
     /// Thin wrapper over the designer calls of the parent's core, which is read fresh on every
     /// call.
     /// </summary>
-    public class ListLabelDesignerWorkspace
+    public partial class ListLabelDesignerWorkspace
     {
         private ListLabel _parentComponent;
         private DesignerLanguages _designerLanguages;

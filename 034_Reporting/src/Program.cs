@@ -13,9 +13,9 @@ namespace Reporting
         [STAThread]
         static void Main(string[] args)
         {
-            // An exception from an event handler (e.g. the data load in Form1_Load) is written out and
-            // the window stays open, as with the .NET Framework's default handling; Mono's default
-            // would end the message loop.
+            // An exception from an event handler (e.g. the data load in Form1_Load) is written to the
+            // console and the window stays open, as it does on the .NET Framework (which shows the error
+            // in a dialog); Mono's default handling would end the message loop.
             Application.ThreadException += (sender, e) => Console.Error.WriteLine(e.Exception);
             Form1 form = new Form1();
             if (args.Length > 0)

@@ -513,6 +513,8 @@ namespace evrilix.Reporting
         public LlNtfyReportStateItem CallbackData => _callbackData;
         public string Key => _callbackData.Key;
         public IntPtr Value => _callbackData.Value;
+        /// <summary>The id the state is kept under (the key of the item).</summary>
+        public string StateId => Key;
 
         /// <summary>The state the host saves for the key (a NativeVariantWrapper over the engine's value).</summary>
         public object StateObject { get; set; }

@@ -55,6 +55,8 @@ namespace evrilix.Reporting
     {
         Major = 1,
         Minor = 2,
+        // Name the web part (052) uses
+        MainVersionNumber = Major,
     }
 
     /// <summary>What LlPrintCopyPrinterConfiguration does.</summary>
@@ -347,6 +349,12 @@ namespace evrilix.Reporting
         public string NullKey { get; set; }
         public string NullUiValue { get; set; }
         public Dictionary<string, string> Choices { get; } = new Dictionary<string, string>();
-        public List<string> Selection { get; } = new List<string>();
+        public List<string> Selection { get; set; } = new List<string>();
+        /// <summary>The pattern an entered value must match (empty: any).</summary>
+        public string MatchPattern { get; set; }
+        /// <summary>The hint shown when an entered value does not match <see cref="MatchPattern"/>.</summary>
+        public string ValidationFailedHint { get; set; }
+        /// <summary>Whether the report is rendered again as soon as the value changes.</summary>
+        public bool ImmediateRendering { get; set; }
     }
 }

@@ -3,3 +3,5 @@
 using System.Runtime.CompilerServices;
 
 [assembly: InternalsVisibleTo("evrilix.Reporting.Fakes")]
+// The web part (052, project evrilix.Reporting.Web) calls internal core API (LlCore members, helpers).
+[assembly: InternalsVisibleTo("evrilix.Reporting.Web")]

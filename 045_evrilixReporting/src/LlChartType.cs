@@ -138,5 +138,14 @@ namespace evrilix.Reporting
         /// Undefined chart type.
         /// </summary>
         Unknown = 32,
+        // Names the web part (052) uses
+        Areas = 33,
+        Bar3DSumOver = 34,
+        Circle = 35,
+        CirclePie = 36,
+        HorizontalRibbonBar = 37,
+        LineSymbol = 38,
+        ScatterAreas = 39,
+        UserDefined = 40,
     }
 }

@@ -32,7 +32,14 @@ namespace evrilix.Reporting
             /// <summary>
             /// DLL is preloaded as 64 bit version.
             /// </summary>
-            pt64Bit
+            pt64Bit,
+            // Names the web part (052) uses.
+            Win32 = pt32Bit,
+            Win64 = pt64Bit,
+            /// <summary>
+            /// The engine runs as WebAssembly (no process of this kind here).
+            /// </summary>
+            WebAssembly = 3
         }
 
         /// <summary>
@@ -54,7 +61,7 @@ namespace evrilix.Reporting
         private static int _bufferSize = 16 * 1024; // 16k buffer for string buffers
 
         // preloading
-        private static ProcessType currentProcessType = ProcessType.unknown;
+        private static ProcessType currentProcessType = IntPtr.Size == 8 ? ProcessType.pt64Bit : IntPtr.Size == 4 ? ProcessType.pt32Bit : ProcessType.unknown;
         /// <summary>
         /// Guards changes to currentProcessType, which is static and decides for all instances
         /// which native entry points are called.

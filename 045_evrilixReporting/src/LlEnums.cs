@@ -293,6 +293,13 @@ namespace evrilix.Reporting
 		RibbonDefaultEnabledState = 506,
 		Language = 507,
 		GetCurrentProjectType = 508,
+		// Names the web part (052) uses
+		LlOptionLanguage = Language,
+		RetRepresentationCode = ReturnRepresentationCode,
+		ERR_SHOWALWAYS = 509,
+		EnableHelpButton = 510,
+		IterationBreakCount = 511,
+		OPTION_FORCE_ENABLED_UI_NOTIFICATION = 512,
 	}
 	public enum LlOptionString
 	{
@@ -360,6 +367,11 @@ namespace evrilix.Reporting
 		ReverseSide_ProjectFileExtension = 215,
 		ReverseSide_PrinterSettingsFileExtension = 216,
 		ReverseSide_SketchFileExtension = 217,
+		// Names the web part (052) uses
+		ExportsAllowed = Exports_Allowed,
+		ExportFormats = Exports_Available,
+		ExportValidOutputTargets = 218,
+		PARAMETER_IMAGE_FILTER = 219,
 	}
 	public enum LlOrientation
 	{
@@ -434,6 +446,18 @@ namespace evrilix.Reporting
         FileAlsoNew = 0x8000,
         NoProject = 0x10000,
         DefaultMask = 0x7FFF0000,
+        // Names the web part (052) uses
+        LL_PROJECT_UNKNOWN = Unknown,
+        LL_PROJECT_LABEL = Label,
+        LL_PROJECT_LIST = List,
+        LL_PROJECT_CARD = Card,
+        LL_PROJECT_INDEX = Index,
+        LL_PROJECT_TOC = TableOfContents,
+        Chart = 7,
+        LL_PROJECT_GRAPH = Chart,
+        Crosstab = 8,
+        DynamicDocument = 9,
+        CardList = 10,
     }
 
     /// <summary>Kind of progress box shown while printing.</summary>
@@ -456,6 +480,9 @@ namespace evrilix.Reporting
         Code11, MSI, MSI_10_10, MSI_10_CD, MSI_10_Plain, MSI_11_10, Postnet, FIM, DP_Identcode, DP_Leitcode,
         German_Parcel, Japanese_Postal, IntelligentMail, Rm4SCC, Rm4SCC_CRC, PremiumAddress, PZN, PZN8,
         Pharmacode, ISBN, EPC, Aztec, CodablockF, Datamatrix, Maxicode, Maxicode_UPS, MicroPDF417, PDF417, QRCode,
+        // Names the web part (052) uses
+        LlBarcodeTypePremiumAdress = PremiumAddress,
+        Default = EAN13,
     }
 
     /// <summary>How the text of a barcode is shown.</summary>
@@ -542,6 +569,15 @@ namespace evrilix.Reporting
         Millimeter_1_1000 = 3,
         Inch_1_100 = 4,
         Inch_1_1000 = 5,
+        // Names the web part (052) uses (C = 1/10 mm or 1/100 inch, M = 1/100 mm, H = 1/1000; HinS and Mimperial only in migrated projects)
+        Cmetric = Millimeter_1_10,
+        Mmetric = Millimeter_1_100,
+        HinMmetric = Millimeter_1_1000,
+        Cinch = Inch_1_100,
+        Hinch = Inch_1_1000,
+        HinSmetric = 6,
+        HinSimperial = 7,
+        Mimperial = 8,
     }
 
     /// <summary>Zoom mode of the preview control.</summary>
@@ -655,6 +691,8 @@ namespace evrilix.Reporting
         Dialog_OnlyPrinterCopies = 5,
         LastPage = 6,
         IsPreprocessing = 7,
+        // Names the web part (052) uses
+        Offset = 8,
     }
 
     /// <summary>Kinds of table lines.</summary>
@@ -735,12 +773,20 @@ namespace evrilix.Reporting
     public enum LicenseType
     {
         Unknown = 0,
+        UNKNOWN = Unknown,
         Standard = 1,
         Professional = 2,
         Enterprise = 3,
         Trial = 4,
         VersionMask = 0x0F,
+        Mask = VersionMask,
         NoCheck = 0x1000,
+        /// <summary>Flag bit: a viewer-only licence.</summary>
+        DocumentViewer = 0x2000,
+        /// <summary>What the web report designer asks for; the flag bit lies outside Mask, so any known licence kind passes.</summary>
+        Designer = 0x4000,
+        /// <summary>What the web report viewer asks for; the flag bit lies outside Mask, so any known licence kind passes.</summary>
+        WebReportViewer = 0x8000,
     }
 
     /// <summary>Position of a table relative to the active table.</summary>
@@ -776,6 +822,11 @@ namespace evrilix.Reporting
     {
         Continue = 0,
         Abort = 1,
+        // Names the web part (052) uses
+        AbortJob = Abort,
+        Reload = 2,
+        Message = 3,
+        ReportParameterAPI = 4,
     }
 
     public enum LsMailConfigurationFlags
@@ -912,5 +963,8 @@ namespace evrilix.Reporting
         Numeric = 1,
         Date = 2,
         Boolean = 3,
+        // Names the web part (052) uses
+        SingleString = Text,
+        SourceType_DateTime = 4,
     }
 }

@@ -18,5 +18,7 @@ public enum LlDebug
     ObjectStates = 0x400,
     NoPrivacyData = 0x800,
     ForceSysinfo = 0x1000,
-    TranslateFilterSyntax = 0x2000
+    TranslateFilterSyntax = 0x2000,
+    // Names the web part (052) uses
+    None = Disabled,
 }

@@ -219,5 +219,37 @@ public enum LlExportOption
     /// <summary>
     /// The newest option; a new value must take 183.
     /// </summary>
-    PrvOutputFile = 182
+    PrvOutputFile = 182,
+    // Options the web part (052) names, appended after the newest option
+    EmbedResources = 183,
+    Filename = 184,
+    MultipleFiles = 185,
+    MultipleFilesZipFile = 186,
+    MultipleFilesZipPath = 187,
+    RenderResolution = 188,
+    TXT_ADJUSTPAGEHEIGHT = 189,
+    TXT_ADJUSTPAGEWIDTH = 190,
+    TXT_FILLGAPS = 191,
+    TXT_FLATTABLES = 192,
+    TXT_LINEWIDTH = 193,
+    TXT_NONASCIICHARS = 194,
+    TXT_PAGEBREAK = 195,
+    TXT_PRINTPAGESEPARATOR = 196,
+    UseXLSX = 197,
+    WordCompatible = 198,
+    WorkDpi = 199,
+    WriteNativeData = 200,
+    XHTML_ADDTEXTLAYER = 201,
+    XHTML_BASEURI = 202,
+    XHTML_CSSFILE = 203,
+    XHTML_FRAGMENT = 204,
+    XHTML_PAGENUMBERMODE = 205,
+    XHTML_PATHDURATION = 206,
+    XHTML_PATHORIENTATION = 207,
+    XHTML_PATWITHCHAPTERS = 208,
+    XHTML_TABLELAYOUT = 209,
+    XHTML_USEAUTODIRECTCLICK = 210,
+    XHTML_USEBOOKMARKS = 211,
+    XHTML_USELINKS = 212,
+    XML_COMPATIBILITYMODE = 213,
 }

@@ -10,5 +10,13 @@ public enum LlExprType
     String,
     Bool,
     Drawing,
-    Barcode
+    Barcode,
+    // Names the web part (052) uses
+    Undefined = 0,
+    None = Undefined,
+    Error = -1,
+    Num = Double,
+    Number = Double,
+    Numeric = Double,
+    Boolean = Bool,
 }

@@ -8,5 +8,8 @@ public enum LlExtensionType
     Export = 1,
     Barcode,
     Object,
-    Wizard
+    Wizard,
+    // Names the web part (052) uses
+    ExportFilter = Export,
+    ExportTarget = 5,
 }

@@ -131,5 +131,8 @@ public enum LlFieldType
     /// Any type of value: the OR of the type groups Text, Numeric, Date, Boolean, Drawing, RTF,
     /// HTML, PDF and Barcode.
     /// </summary>
-    Any = Text | Numeric | Date | Boolean | Drawing | RTF | HTML | PDF | Barcode
+    Any = Text | Numeric | Date | Boolean | Drawing | RTF | HTML | PDF | Barcode,
+    // Names the web part (052) uses
+    LlFieldVarTypeUnknown = 0,
+    LlFieldVarAny = 0x7FFFFFFF,
 }

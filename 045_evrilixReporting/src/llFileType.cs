@@ -7,5 +7,7 @@ public enum LlFileType
 {
     Sketch,
     Project,
-    PrinterSettings
+    PrinterSettings,
+    // Names the web part (052) uses
+    LL_FILE_PROJECT = Project,
 }

@@ -307,7 +307,7 @@ namespace evrilix.Reporting.Web
                 // A drilldown instance gets its own folder, so clearing it leaves the parent's
                 // output alone.
                 ExportPath = System.IO.Path.Combine(requestArgs.ExportPath, (InstanceIdDrillDown != null) ? InstanceIdDrillDown : InstanceId);
-                var languageIdFromRdlt = (LlLanguage)requestArgs.NewInstance.Core.LlGetOption(52).ToInt32();
+                var languageIdFromRdlt = (LlLanguage)requestArgs.NewInstance.Core.LlGetOption(52);
                 LlLanguagei18n = ReportParametersHelper.GetLanguagei18n(languageIdFromRdlt, ViewerOptions.ReportParameterDateFormatCulture);
                 // This must run before the renderer is built, since GetTranslatedString reads
                 // these strings and otherwise yields placeholders.

@@ -33,9 +33,9 @@ namespace evrilix.Reporting.DataProviders
     /// </summary>
     public interface IParameterBinder
     {
-        event EventHandler<UpdateDatasourceParametersEvent> BeforeUpdateParameterValues;
+        event EventHandler<UpdateDatasourceParametersEventArgs> BeforeUpdateParameterValues;
 
-        event EventHandler<UpdateDatasourceParametersEvent> AfterUpdateParameterValues;
+        event EventHandler<UpdateDatasourceParametersEventArgs> AfterUpdateParameterValues;
 
         event EventHandler<UpdateDatasourceParameterEventArgs> BeforeUpdateDatasourceParameter;
 

@@ -40,9 +40,9 @@ namespace evrilix.Reporting.DataProviders
             _owner = owner;
         }
 
-        public event EventHandler<UpdateDatasourceParametersEvent> BeforeUpdateParameterValues;
+        public event EventHandler<UpdateDatasourceParametersEventArgs> BeforeUpdateParameterValues;
 
-        public event EventHandler<UpdateDatasourceParametersEvent> AfterUpdateParameterValues;
+        public event EventHandler<UpdateDatasourceParametersEventArgs> AfterUpdateParameterValues;
 
         public event EventHandler<UpdateDatasourceParameterEventArgs> BeforeUpdateDatasourceParameter;
 
@@ -120,7 +120,7 @@ namespace evrilix.Reporting.DataProviders
 
         public void UpdateParameterValues(Dictionary<string, object> paramValues)
         {
-            BeforeUpdateParameterValues?.Invoke(_owner, new UpdateDatasourceParametersEvent(paramValues));
+            BeforeUpdateParameterValues?.Invoke(_owner, new UpdateDatasourceParametersEventArgs(paramValues));
 
             foreach (Binding binding in _bindings)
             {
@@ -136,7 +136,7 @@ namespace evrilix.Reporting.DataProviders
                 binding.Property.SetValue(binding.Target, value, null);
             }
 
-            AfterUpdateParameterValues?.Invoke(_owner, new UpdateDatasourceParametersEvent(paramValues));
+            AfterUpdateParameterValues?.Invoke(_owner, new UpdateDatasourceParametersEventArgs(paramValues));
         }
     }
 }

@@ -179,6 +179,9 @@ namespace evrilix.Reporting.Dom
         Round,
         LinearVertical,
         LinearHorizontal,
+        // Names the web part (052) uses
+        Linear = LinearHorizontal,
+        Progress = 3,
     }
 
     /// <summary>
@@ -246,6 +249,8 @@ namespace evrilix.Reporting.Dom
         Bool = 8,
         Drawing = 10,
         Barcode = 20,
+        // Names the web part (052) uses
+        Numeric = Double,
     }
 
     public enum ProjectFormat

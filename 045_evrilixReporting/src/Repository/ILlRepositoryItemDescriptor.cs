@@ -6,6 +6,7 @@ namespace evrilix.Reporting.Repository
     /// <summary>
     /// COM vtable interface; keep member order for the native side.
     /// </summary>
+    [ComImport]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComVisible(true)]
     [Guid("7BA7D759-863F-4EB8-9CDC-93C7A1E137CC")]

@@ -43,6 +43,15 @@ namespace evrilix.Reporting.Repository
         /// <summary>The id of the folder the item is in.</summary>
         public string FolderId { get; set; }
 
+        /// <summary>The path of the item's folder (root/folder1/folder2), where a caller has set it.</summary>
+        public string FolderPath { get; set; }
+
+        /// <summary>The name shown for the item in the current UI language, from its descriptor.</summary>
+        public string ExtractDisplayName()
+        {
+            return ExtractDisplayName(System.Globalization.CultureInfo.CurrentUICulture.LCID);
+        }
+
         /// <summary>The name shown for the item in a language, from its descriptor.</summary>
         public string ExtractDisplayName(int lcid)
         {
@@ -100,6 +109,9 @@ namespace evrilix.Reporting.Repository
         public string Value { get; set; }
 
         public override string ToString() => Value;
+
+        /// <summary>Whether an item type name is the folder type.</summary>
+        public static bool IsFolder(string type) => type == Folder.Value;
 
         /// <summary>The item type of a project type.</summary>
         public static RepositoryItemType FromLlProject(LlProject projectType)

@@ -262,7 +262,7 @@ public static class DataRetrievalHelper
         relatedProjectParameters.Folders.Add(relatedFaxParameters);
 
         var currentProjectParameters = clientInstance.CurrentProject.ProjectParameters;
-        foreach (ProjectParameter projectParameter in currentProjectParameters)
+        foreach (Dom.ProjectParameter projectParameter in currentProjectParameters)
         {
             // Only parameters whose name contains "FAX", matched case-sensitively, are listed; all
             // others are skipped.

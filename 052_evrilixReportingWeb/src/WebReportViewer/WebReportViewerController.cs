@@ -1645,7 +1645,7 @@ namespace evrilix.Reporting.Web.WebReportViewer
                 // Drilldown states use their own suffixed id, so each drilldown level gets its own
                 // folder and does not overwrite the pages of the level below.
                 state.ExportPath = Path.Combine(args.ExportPath, (state.InstanceIdDrillDown ?? state.InstanceId));
-                LlLanguage language = (LlLanguage)args.NewInstance.Core.LlGetOption(52).ToInt32();
+                LlLanguage language = (LlLanguage)args.NewInstance.Core.LlGetOption(52);
                 state.LlLanguagei18n = ReportParametersHelper.GetLanguagei18n(language, state.ViewerOptions.ReportParameterDateFormatCulture);
                 state.LoadStringResources(args.NewInstance);
                 state.ReportParameterRenderer = new DefaultReportParameterRenderer(

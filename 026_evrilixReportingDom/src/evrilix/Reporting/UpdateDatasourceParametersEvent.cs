@@ -5,7 +5,7 @@ namespace evrilix.Reporting
     /// <summary>
     /// Provides data for the <see cref="ListLabel.UpdateDatasourceParameters"/> and <see cref="ListDesign.UpdateDatasourceParameters"/> events. 
     /// </summary>
-    public class UpdateDatasourceParametersEvent : EventArgs
+    public class UpdateDatasourceParametersEventArgs : EventArgs
     {
         /// <summary>
         /// Gets the current parameters setting.
@@ -15,7 +15,7 @@ namespace evrilix.Reporting
         /// Internal so only the reporting library raises this event; handlers receive it but cannot
         /// construct one.
         /// </summary>
-        internal UpdateDatasourceParametersEvent(IDictionary<string, object> paramValues)
+        internal UpdateDatasourceParametersEventArgs(IDictionary<string, object> paramValues)
         {
             // Stores the caller's dictionary itself, so handler edits reach the data source.
             ParameterValues = paramValues;

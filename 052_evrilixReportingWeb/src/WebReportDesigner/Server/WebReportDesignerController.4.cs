@@ -631,7 +631,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 		[Browsable(false)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[HttpPost, ActionName("UpdateProjectParameter")]
-		public bool UpdateProjectParameter(ProjectParameter updatedParameter)
+		public bool UpdateProjectParameter(Dom.ProjectParameter updatedParameter)
 		{
 			return _projectParametersService.UpdateProjectParameter(_currentInstance, updatedParameter);
 		}

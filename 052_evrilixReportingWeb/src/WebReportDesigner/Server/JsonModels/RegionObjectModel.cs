@@ -7,8 +7,8 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels;
 /// </summary>
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 [System.ComponentModel.Browsable(false)]
-public class RegionObjectModel(CollectionRegions regionsList, ProjectParameter activeRegionProjectParameter)
+public class RegionObjectModel(CollectionRegions regionsList, Dom.ProjectParameter activeRegionProjectParameter)
 {
     public CollectionRegions RegionsList { get; } = regionsList;
-    public ProjectParameter ActiveRegionProjectParameter { get; set; } = activeRegionProjectParameter;
+    public Dom.ProjectParameter ActiveRegionProjectParameter { get; set; } = activeRegionProjectParameter;
 }

@@ -12,7 +12,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
 		{
 			if (instance == null) return null;
 			// The help button counts as enabled only when the option reads exactly 1.
-			var enableOnlineHelp = instance.Ll.Core.LlGetOption(LlOption.EnableHelpButton).ToInt32() == 1;
+			var enableOnlineHelp = instance.Ll.Core.LlGetOption(LlOption.EnableHelpButton) == 1;
 			string helpUrl = "https://help.example/webreportdesigner/en/";
 			// German is the only language with its own help path; every other language uses the
 			// English one.
@@ -81,7 +81,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
 		{
 			// -1 means no instance.
 			if (instance == null) return -1;
-			return instance.Ll.Core.LlGetOption(LlOption.LlOptionLanguage).ToInt32();
+			return instance.Ll.Core.LlGetOption(LlOption.LlOptionLanguage);
 		}
 
 		public DataMemberConfig GetDataMemberConfig(IWebReportDesignerInstance instance)

@@ -52,7 +52,7 @@ internal class DesignSchemeService : IDesignSchemeService
     /// <param name="propDesignScheme">Project Parameter</param>
     /// <param name="propValue">KVP Design Scheme</param>
     /// <returns>The PropertyGridItemDropdownValue to a given design scheme.</returns>
-    private static PropertyGridItemDropdownValue GenerateDesignSchemeItem(ProjectParameter propDesignScheme, KeyValuePair<string, string> propValue)
+    private static PropertyGridItemDropdownValue GenerateDesignSchemeItem(Dom.ProjectParameter propDesignScheme, KeyValuePair<string, string> propValue)
     {
         // repair keys (remove ")
         var key = propValue.Key

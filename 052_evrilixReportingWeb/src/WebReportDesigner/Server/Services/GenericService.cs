@@ -251,9 +251,9 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
 					tempPath = Path.Combine(tempDir, $"{Guid.NewGuid().GetShortGuid()}.tmp");
 
 					// activate copyActualMemoryTablesToLayout
-					webReportDesignerInstance.Ll.Core.LlSetOption(376, webReportDesignerInstance.Ll.Core.LlGetOption(376).ToInt32() | 4);
+					webReportDesignerInstance.Ll.Core.LlSetOption(376, webReportDesignerInstance.Ll.Core.LlGetOption(376) | 4);
 					webReportDesignerInstance.CurrentProject.SaveCopyAs(tempPath);
-					webReportDesignerInstance.Ll.Core.LlSetOption(376, webReportDesignerInstance.Ll.Core.LlGetOption(376).ToInt32() & ~4);
+					webReportDesignerInstance.Ll.Core.LlSetOption(376, webReportDesignerInstance.Ll.Core.LlGetOption(376) & ~4);
 
 					projectBase.Open(tempPath, LlDomFileMode.Open, LlDomAccessMode.ReadOnly);
 				}

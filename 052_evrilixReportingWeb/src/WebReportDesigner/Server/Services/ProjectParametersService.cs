@@ -44,7 +44,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
         }
 
         /// <inheritdoc />
-        public bool UpdateProjectParameter(IWebReportDesignerInstance instance, ProjectParameter updatedParameter)
+        public bool UpdateProjectParameter(IWebReportDesignerInstance instance, Dom.ProjectParameter updatedParameter)
         {
             // Returns false for a null instance or an unknown id; only the first parameter with a
             // matching id is updated.

@@ -19,13 +19,13 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
             // Bit 4 of option 376 is set only for the duration of the save and then cleared again,
             // leaving the option's other bits unchanged.
             if (instance.Ll.Core.IsWebReportDesignerHost)
-                instance.Ll.Core.LlSetOption(376, instance.Ll.Core.LlGetOption(376).ToInt32() | 4);
+                instance.Ll.Core.LlSetOption(376, instance.Ll.Core.LlGetOption(376) | 4);
 
             // #2264: simple project save without prompting fo filename browser
             instance.CurrentProject.Save(instance.CurrentRepositoryItemID, WebReportDesignerConfig.IgnorePrinterConfiguration);
 
             if (instance.Ll.Core.IsWebReportDesignerHost)
-                instance.Ll.Core.LlSetOption(376, instance.Ll.Core.LlGetOption(376).ToInt32() & ~4);
+                instance.Ll.Core.LlSetOption(376, instance.Ll.Core.LlGetOption(376) & ~4);
             return true;
         }
 

@@ -244,7 +244,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
             {
                 ProjectBase project = instance.CurrentProject;
                 PropertyGridDefinitionGenerator projectPropertyGridDefinitionGenerator = new(project.InternalObjectType, objectType);
-                foreach (ProjectParameter projectParameter in project.ProjectParameters)
+                foreach (Dom.ProjectParameter projectParameter in project.ProjectParameters)
                 {
                     // Hidden project parameters never appear in the project sheet.
                     if (!projectParameter.IsVisible)
@@ -536,7 +536,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
             }
             else if (objectType == EnumPropertyGridObjectType.Project)
             {
-                foreach (ProjectParameter projectParameter in instance.CurrentProject.ProjectParameters)
+                foreach (Dom.ProjectParameter projectParameter in instance.CurrentProject.ProjectParameters)
                 {
                     // Project parameters are matched by Name, not by InternalId, so propertyName
                     // must carry the parameter's exact name here.

@@ -83,8 +83,8 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
             }
 
             // Copy the parameters values of the active region
-            ProjectParameter projectParameterInProject = null;
-            foreach (ProjectParameter projectParameter in instance.CurrentProject.ProjectParameters)
+            Dom.ProjectParameter projectParameterInProject = null;
+            foreach (Dom.ProjectParameter projectParameter in instance.CurrentProject.ProjectParameters)
             {
                 // ActiveRegionProjectParameter must not be null, or this throws after the region
                 // list has already been rewritten. Only the first parameter with a matching id

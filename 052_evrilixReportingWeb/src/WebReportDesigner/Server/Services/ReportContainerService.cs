@@ -50,13 +50,13 @@ internal class ReportContainerService : IReportContainerService
         // Find the right table object
         DomItem? destinationTable = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                destinationTable = ObjectListIterator.FindDomItemInObject(item, destinationTableID, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationTable = ObjectListIterator.FindDomItemInObject(item, destinationTableID, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (destinationTable != null)
                 {
@@ -137,12 +137,12 @@ internal class ReportContainerService : IReportContainerService
         // Find the right table object
         DomItem? destinationTable = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
-                destinationTable = ObjectListIterator.FindDomItemInObject(item, destinationTableID, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationTable = ObjectListIterator.FindDomItemInObject(item, destinationTableID, typeof(EnumPropertiesToIterateForSubItem));
 
             if (destinationTable != null)
             {
@@ -153,7 +153,7 @@ internal class ReportContainerService : IReportContainerService
         if (destinationTable == null)
             return null;
 
-        bool isTableDestinationLineInReportContainer = ObjectListIterator.FindDomItemInObject(destinationTable, copyFromLine.InternalId, EnumPropertiesToIterateForSubItem.SubItems) != null;
+        bool isTableDestinationLineInReportContainer = ObjectListIterator.FindDomItemInObject(destinationTable, copyFromLine.InternalId, typeof(EnumPropertiesToIterateForSubItem)) != null;
 
         if (destinationTable is SubItemTable table)
         {
@@ -212,13 +212,13 @@ internal class ReportContainerService : IReportContainerService
         // Find the right table object
         DomItem? destinationTable = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                destinationTable = ObjectListIterator.FindDomItemInObject(item, destinationTableID, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationTable = ObjectListIterator.FindDomItemInObject(item, destinationTableID, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (destinationTable != null)
                 {
@@ -279,17 +279,17 @@ internal class ReportContainerService : IReportContainerService
         DomItem? destinationTableLine = null;
         DomItem? destinationTable = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                destinationTable = ObjectListIterator.FindDomItemInObject(item, destinationTableID, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationTable = ObjectListIterator.FindDomItemInObject(item, destinationTableID, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (destinationTable != null)
                 {
-                    destinationTableLine = ObjectListIterator.FindDomItemInObject(destinationTable, objectID, EnumPropertiesToIterateForSubItem.SubItems);
+                    destinationTableLine = ObjectListIterator.FindDomItemInObject(destinationTable, objectID, typeof(EnumPropertiesToIterateForSubItem));
 
                     break;
                 }
@@ -486,13 +486,13 @@ internal class ReportContainerService : IReportContainerService
         DomItem? destinationLine = null;
         int indexInCollection = fieldIndex;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                destinationLine = ObjectListIterator.FindDomItemInObject(item, destinationLineID, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationLine = ObjectListIterator.FindDomItemInObject(item, destinationLineID, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (destinationLine != null)
                 {
@@ -610,13 +610,13 @@ internal class ReportContainerService : IReportContainerService
         // Find the right line object
         DomItem? destinationLine = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                destinationLine = ObjectListIterator.FindDomItemInObject(item, destinationLineID, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationLine = ObjectListIterator.FindDomItemInObject(item, destinationLineID, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (destinationLine != null)
                 {
@@ -664,13 +664,13 @@ internal class ReportContainerService : IReportContainerService
         // Find the right line object
         DomItem? destinationLine = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                destinationLine = ObjectListIterator.FindDomItemInObject(item, destinationLineID, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationLine = ObjectListIterator.FindDomItemInObject(item, destinationLineID, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (destinationLine != null)
                 {
@@ -701,18 +701,18 @@ internal class ReportContainerService : IReportContainerService
 
         DomItem? destinationArea = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                destinationArea = ObjectListIterator.FindDomItemInObject(item, tableId, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationArea = ObjectListIterator.FindDomItemInObject(item, tableId, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (destinationArea is SubItemTableBase destinationTable)
                 {
                     foreach (string lineId in lineIds)
                     {
-                        DomItem? destinationItem = ObjectListIterator.FindDomItemInObject(destinationTable, lineId, EnumPropertiesToIterateForSubItem.SubItems);
+                        DomItem? destinationItem = ObjectListIterator.FindDomItemInObject(destinationTable, lineId, typeof(EnumPropertiesToIterateForSubItem));
 
                         if (destinationItem is TableLineBase destinationLine)
                         {
@@ -743,13 +743,13 @@ internal class ReportContainerService : IReportContainerService
         DomItem? destinationLine = null;
         List<DomItem> destinationTableFields = [];
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                destinationLine = ObjectListIterator.FindDomItemInObject(item, destinationLineID, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationLine = ObjectListIterator.FindDomItemInObject(item, destinationLineID, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (destinationLine != null)
                 {
@@ -757,7 +757,7 @@ internal class ReportContainerService : IReportContainerService
                     {
                         // An ID that does not match is added as null and passed on to
                         // RemoveDomItem.
-                        destinationTableFields.Add(ObjectListIterator.FindDomItemInObject(destinationLine, objectID, EnumPropertiesToIterateForSubItem.SubItems)!);
+                        destinationTableFields.Add(ObjectListIterator.FindDomItemInObject(destinationLine, objectID, typeof(EnumPropertiesToIterateForSubItem))!);
                     }
 
                     break;
@@ -793,7 +793,7 @@ internal class ReportContainerService : IReportContainerService
         DomItem? destinationArea = null;
         DomItem? destinationCollection = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
@@ -810,7 +810,7 @@ internal class ReportContainerService : IReportContainerService
             }
             else
             {
-                destinationArea = ObjectListIterator.FindDomItemInObject(item, parentID, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationArea = ObjectListIterator.FindDomItemInObject(item, parentID, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (destinationArea != null)
                 {
@@ -956,13 +956,13 @@ internal class ReportContainerService : IReportContainerService
         // Find the right table object and line object
         DomItem? destinationSubItem = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                destinationSubItem = ObjectListIterator.FindDomItemInObject(item, subItemInternalId, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationSubItem = ObjectListIterator.FindDomItemInObject(item, subItemInternalId, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (destinationSubItem != null)
                 {
@@ -1000,7 +1000,7 @@ internal class ReportContainerService : IReportContainerService
 
         DomItem? oldSubItem = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         LlExprType oldFormulaExpressionType = LlExprType.String;
         LlExprType newFormulaExpressionType = LlExprType.String;
@@ -1009,7 +1009,7 @@ internal class ReportContainerService : IReportContainerService
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                oldSubItem = ObjectListIterator.FindDomItemInObject(item, subItem.InternalId, EnumPropertiesToIterateForSubItem.SubItems);
+                oldSubItem = ObjectListIterator.FindDomItemInObject(item, subItem.InternalId, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (oldSubItem != null)
                 {
@@ -1264,7 +1264,7 @@ internal class ReportContainerService : IReportContainerService
 
         DomItem? oldSubItem = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         ObjectReportContainer? destinationRepCon = null;
 
@@ -1280,7 +1280,7 @@ internal class ReportContainerService : IReportContainerService
             // checked as well.
             destinationRepCon = item as ObjectReportContainer;
 
-            oldSubItem = ObjectListIterator.FindDomItemInObject(destinationRepCon!, subItem.InternalId, EnumPropertiesToIterateForSubItem.SubItems);
+            oldSubItem = ObjectListIterator.FindDomItemInObject(destinationRepCon!, subItem.InternalId, typeof(EnumPropertiesToIterateForSubItem));
 
             if (oldSubItem != null)
             {
@@ -1293,7 +1293,7 @@ internal class ReportContainerService : IReportContainerService
             return null;
         }
 
-        DomItem? parentItem = ObjectListIterator.FindDomItemInObject(destinationRepCon, parentId, EnumPropertiesToIterateForSubItem.SubItems);
+        DomItem? parentItem = ObjectListIterator.FindDomItemInObject(destinationRepCon, parentId, typeof(EnumPropertiesToIterateForSubItem));
 
         // The parent can be the report container itself, which the sub-item search does not
         // return.
@@ -1378,7 +1378,7 @@ internal class ReportContainerService : IReportContainerService
         DomItem? possibleParent = null;
         DomItem? subitemToDelete = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
@@ -1387,7 +1387,7 @@ internal class ReportContainerService : IReportContainerService
                 possibleParent = ObjectListIterator.FindSubItemParentByInternalID(item, objectID);
                 if (possibleParent != null)
                 {
-                    subitemToDelete = ObjectListIterator.FindDomItemInObject(possibleParent, objectID, EnumPropertiesToIterateForSubItem.SubItems);
+                    subitemToDelete = ObjectListIterator.FindDomItemInObject(possibleParent, objectID, typeof(EnumPropertiesToIterateForSubItem));
                     break;
                 }
             }
@@ -1425,13 +1425,13 @@ internal class ReportContainerService : IReportContainerService
         // Find the right parent object
         DomItem? parent = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                parent = ObjectListIterator.FindDomItemInObject(item, destinationID, EnumPropertiesToIterateForSubItem.SubItems);
+                parent = ObjectListIterator.FindDomItemInObject(item, destinationID, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (parent != null)
                 {
@@ -1513,7 +1513,7 @@ internal class ReportContainerService : IReportContainerService
         // Find the right parent and move the associated subitem
         DomItem? parent = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
@@ -1531,7 +1531,7 @@ internal class ReportContainerService : IReportContainerService
             }
             else
             {
-                parent = ObjectListIterator.FindDomItemInObject(item, parentID, EnumPropertiesToIterateForSubItem.SubItems);
+                parent = ObjectListIterator.FindDomItemInObject(item, parentID, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (parent != null)
                 {
@@ -1575,7 +1575,7 @@ internal class ReportContainerService : IReportContainerService
         // Find the right parent and add the new subitem
         DomItem? parent = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
@@ -1588,7 +1588,7 @@ internal class ReportContainerService : IReportContainerService
                 }
                 else
                 {
-                    parent = ObjectListIterator.FindDomItemInObject(item, parentID, EnumPropertiesToIterateForSubItem.SubItems);
+                    parent = ObjectListIterator.FindDomItemInObject(item, parentID, typeof(EnumPropertiesToIterateForSubItem));
                     if (parent != null)
                     {
                         break;
@@ -1714,7 +1714,7 @@ internal class ReportContainerService : IReportContainerService
             if (obj is ObjectReportContainer repCon)
             {
                 // The desired destination is maybe a subtable or a Static Table with subitems
-                destination = ObjectListIterator.FindDomItemInObject(obj, tablesModel.ParentId, EnumPropertiesToIterateForSubItem.SubItems);
+                destination = ObjectListIterator.FindDomItemInObject(obj, tablesModel.ParentId, typeof(EnumPropertiesToIterateForSubItem));
 
                 // Fallback if no destination is found
                 target = repCon;
@@ -1787,13 +1787,13 @@ internal class ReportContainerService : IReportContainerService
         DomItem? destinationDataGraphic = null;
         TableFieldDataGraphic? actualDataGraphic;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                destinationDataGraphic = ObjectListIterator.FindDomItemInObject(item, dataGraphicId, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationDataGraphic = ObjectListIterator.FindDomItemInObject(item, dataGraphicId, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (destinationDataGraphic != null)
                 {
@@ -1828,12 +1828,12 @@ internal class ReportContainerService : IReportContainerService
         DomItem? destinationDataGraphic = null;
         TableFieldDataGraphic? actualDataGraphic;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                destinationDataGraphic = ObjectListIterator.FindDomItemInObject(item, dataGraphicId, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationDataGraphic = ObjectListIterator.FindDomItemInObject(item, dataGraphicId, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (destinationDataGraphic != null)
                 {
@@ -1882,14 +1882,14 @@ internal class ReportContainerService : IReportContainerService
         }
 
         // Find the right Data Graphic object which does belong to the report collection
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
         TableFieldDataGraphic? destinationDataGraphic = null;
 
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                destinationDataGraphic = ObjectListIterator.FindDomItemInObject(item, dataGraphicId, EnumPropertiesToIterateForSubItem.SubItems) as TableFieldDataGraphic;
+                destinationDataGraphic = ObjectListIterator.FindDomItemInObject(item, dataGraphicId, typeof(EnumPropertiesToIterateForSubItem)) as TableFieldDataGraphic;
 
                 if (destinationDataGraphic != null)
                 {
@@ -2292,13 +2292,13 @@ internal class ReportContainerService : IReportContainerService
         // Find the right line object
         DomItem? destinationLine = null;
 
-        CollectionObjectBases<ObjectBase> objects = instance.CurrentProject.Objects;
+        CollectionObjectBases objects = instance.CurrentProject.Objects;
 
         foreach (var item in objects)
         {
             if (item.GetType() == typeof(ObjectReportContainer))
             {
-                destinationLine = ObjectListIterator.FindDomItemInObject(item, destinationLineID, EnumPropertiesToIterateForSubItem.SubItems);
+                destinationLine = ObjectListIterator.FindDomItemInObject(item, destinationLineID, typeof(EnumPropertiesToIterateForSubItem));
 
                 if (destinationLine != null)
                 {

@@ -22,6 +22,6 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services.Interfaces
 		/// <summary>
 		/// Returns true if the project parameter has been successfully updated, otherwise false.
 		/// </summary>
-		public bool UpdateProjectParameter(IWebReportDesignerInstance instance, ProjectParameter updatedParameter);
+		public bool UpdateProjectParameter(IWebReportDesignerInstance instance, Dom.ProjectParameter updatedParameter);
 	}
 }
