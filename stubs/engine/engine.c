@@ -25,14 +25,25 @@
  *   preview file. A printer job writes nothing;
  * - LlExprParse/LlExprEvaluate: literals (numbers, "strings", True/False), variable and field
  *   values, + - * / and comparisons, parentheses. Nothing more of the formula language;
- * - storage (LlStgsys...) reads the text files written above; RTF objects keep their text;
+ * - storage (LlStgsys...) reads the text files written above;
+ * - RTF objects keep their text per object; asked for plain text (flag 1) they give an RTF text
+ *   without its control words and tables; an event sink set on one hears OnContentsChanged when
+ *   its text is set (see rtf_plain);
+ * - a repository (ILlRepository, a COM object of the managed side): LlRepositoryCreateItemFromFile
+ *   (WithHierarchy) saves the file as an item through it (an IStream of the file's bytes and a
+ *   plain descriptor "@2@Type=...", see there); a job given a repository (LlSetFileRepository)
+ *   loads a project named by a "repository://" id through it when it prints, designs or is
+ *   asked for the project's type;
+ *   LlRepositoryGetNewId gives "repository://{...}" ids; LlRepositoryCreateItemFromBLOB gives
+ *   the item descriptor object over such a descriptor (type, folder, parent, UI names);
  * - the Windows and C runtime calls NativeMethods also declares (kernel32, user32, msvcrt) and
  *   the control helpers (cmct/cxct): GlobalLock & co. for the memory blocks the engine hands
  *   out, no windows, no libraries to load, a message box goes to stderr.
  * One library serves every name (engine.targets puts it beside evrilix.Reporting.dll as
  * lib<name>.dll.so). LL_STANDIN_TRACE=1 in the environment writes the print calls to stderr.
  * It opens no window: design, dialogs and preview display return at once with "ok" (design first
- *   reads the rows of a data provider it is handed, as above, to the trace only).
+ *   reads the rows of a data provider it is handed, as above, to the trace only); the inplace
+ *   designer holds no edits, so asked whether it can close it agrees.
  * It accepts no licensing string as valid: LicensingInfo is kept like any option string and
  * nothing depends on it; the licence type the engine reports (option 184) is always 0 (none) and
  * cannot be set; it makes no key. Functions with nothing to keep (UI, fonts, printers,
@@ -427,6 +438,7 @@ typedef struct {
     char *tempPath;
     char *exprError;
     void *callback;
+    void *repository;             /* ILlRepository of LlSetFileRepository, held */
     /* project (DOM) */
     dom *project;
     char *projectFile;
@@ -476,9 +488,11 @@ static void project_close(job *j)
     j->projectFile = NULL;
 }
 static void provider_hold(job *j, nint value);
+static void repository_hold(job *j, void *unk);
 static void job_free(job *j)
 {
     provider_hold(j, 0);
+    repository_hold(j, NULL);
     print_reset(j);
     project_close(j);
     free(j->options.v); free(j->printOptions.v);
@@ -930,6 +944,7 @@ static void write_list(sbuf *b, list *l, const char *table)
             sb_fmt(b, "  %s = %s\n", l->v[i].name, l->v[i].value);
 }
 
+static dom *project_load(job *j, const char *name, int *type, int *err);
 static int print_start(int h, int objType, const wc *objName, int options)
 {
     job *j = J(h);
@@ -937,7 +952,7 @@ static int print_start(int h, int objType, const wc *objName, int options)
     if (j->printing) return LL_ERR_ALREADY_PRINTING;
     char *file = path8(objName);
     int type = 0, err = LL_OK;
-    dom *d = dom_load(file, &type, &err);
+    dom *d = project_load(j, file, &type, &err);
     if (!d) { free(file); return err; }
     print_reset(j);
     if ((objType & 0x0F) == 2 /* list */) {
@@ -1747,10 +1762,11 @@ API int LlProjectFindAndReplaceW(int h, const wc *find, const wc *repl, int flag
 }
 API int LlUtilsGetProjectTypeW(int h, const wc *name)
 {
-    if (!J(h)) return LL_ERR_BAD_JOBHANDLE;
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
     char *file = path8(name);
     int type = 0, err = LL_OK;
-    dom *d = dom_load(file, &type, &err);
+    dom *d = project_load(j, file, &type, &err);
     free(file);
     if (!d) return err;
     dom_free(d);
@@ -1920,7 +1936,8 @@ API int LlDesignerFileSaveW(int h, int fl) { (void)fl; return OKJ(h); }
 API int LlDesignerAddActionW(int h, int id, int fl, const wc *t, const wc *hi, const wc *tt, int icon, void *r) { (void)id; (void)fl; (void)t; (void)hi; (void)tt; (void)icon; (void)r; return OKJ(h); }
 API int LlDesignerTriggerJobInUIThread(int h, int data) { (void)data; return OKJ(h); }
 API int LlDesignerShowMessageW(int h, const wc *t, const wc *m, unsigned fl) { (void)t; (void)m; (void)fl; return OKJ(h); }
-API int LlInplaceDesignerInteraction(int h, int a, void *w, void *l) { (void)a; (void)w; (void)l; return OKJ(h); }
+/* the inplace designer holds no unsaved edits: asked whether it can close (action 1), it agrees */
+API int LlInplaceDesignerInteraction(int h, int a, void *w, void *l) { (void)w; (void)l; if (!J(h)) return LL_ERR_BAD_JOBHANDLE; return a == 1 ? 1 : LL_OK; }
 API int LlViewerProhibitAction(int h, int id) { (void)id; return OKJ(h); }
 API int LlAssociatePreviewControl(int h, void *wnd, int fl) { (void)wnd; (void)fl; return OKJ(h); }
 API int LlAddCtlSupportW(void *wnd, int fl, const wc *ini) { (void)wnd; (void)fl; (void)ini; return LL_OK; }
@@ -1976,7 +1993,6 @@ API int LlGetInternalFunctionInfoW(int h, const wc *n, void **info) { (void)n; i
 API void *LlAddDebugSinkForThread(void *sink) { (void)sink; return NULL; }
 API int LlRemoveDebugSinkFromThread(void *sink) { (void)sink; return LL_OK; }
 API int LlGetDebugSinkProxyCategory(int cat, void *r, variant *out) { (void)cat; (void)r; memset(out, 0, sizeof *out); return LL_OK; }
-API int LlSetFileRepository(int h, void *repo) { (void)repo; return OKJ(h); }
 /* global options holding COM objects: nothing to keep */
 API int UtilGlobalOptionSetCOMObjectW(const wc *key, void *unk, int fl) { (void)key; (void)unk; (void)fl; return LL_OK; }
 API int UtilGlobalOptionRemoveW(const wc *key) { (void)key; return LL_OK; }
@@ -2069,22 +2085,325 @@ API int LlConvertStringToHGLOBALW(const wc *text, void **handle)
 
 /* ---------------------------------------------------------------- repository and utilities */
 
+/* A repository is a COM object of the managed side (ILlRepository, LlCoreRepository): an import
+   saves the file through it as an item (Save with an IStream of the file's bytes and a descriptor of
+   the stand-in's own, see desc below); a job given a repository
+   (LlSetFileRepository) loads a project named by a "repository://" id through it (Load into an
+   IStream, written to a temporary file) when it prints or designs. */
+typedef struct repovt repovt;
+typedef struct { repovt *v; } repo;
+struct repovt {
+    int (*QueryInterface)(repo *, const guid *, void **);
+    unsigned (*AddRef)(repo *);
+    unsigned (*Release)(repo *);
+    int (*DefineItems)(repo *, void *sink, void *items);
+    int (*Delete)(repo *, void *sink, const wc *id);
+    int (*GetInfo)(repo *, void *sink, const wc *id, uint32_t info, void *value);
+    int (*Load)(repo *, void *sink, const wc *id, void *stream);
+    int (*Save)(repo *, void *sink, const wc *id, const wc *type, const wc *importData, void *stream, const wc *descriptor);
+};
+static const guid IID_ILlRepository = { 0x3cbae502, 0x8880, 0x11d2, { 0x96, 0xa3, 0x00, 0x60, 0x08, 0x6f, 0xef, 0xd1 } };
+static const guid IID_IUnknown = { 0x00000000, 0x0000, 0x0000, { 0xC0, 0, 0, 0, 0, 0, 0, 0x46 } };
+static const guid IID_IStream = { 0x0000000c, 0x0000, 0x0000, { 0xC0, 0, 0, 0, 0, 0, 0, 0x46 } };
+static const guid IID_ISequentialStream = { 0x0c733a30, 0x2a1c, 0x11ce, { 0xad, 0xe5, 0x00, 0xaa, 0x00, 0x44, 0x77, 0x3d } };
+#define E_NOTIMPL ((int)0x80004001)
+#define E_NOINTERFACE ((int)0x80004002)
+#define STG_E_INVALIDFUNCTION ((int)0x80030001)
+
+static repo *repo_query(void *unk)
+{
+    repo *u = unk, *r = NULL;
+    if (!u || u->v->QueryInterface(u, &IID_ILlRepository, (void **)&r) != 0) return NULL;
+    return r;
+}
+static void repository_hold(job *j, void *unk)
+{
+    repo *now = unk ? repo_query(unk) : NULL, *old = j->repository;
+    j->repository = now;
+    if (old) old->v->Release(old);
+}
+API int LlSetFileRepository(int h, void *unk)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    repository_hold(j, unk);
+    return unk && !j->repository ? LL_ERR_PARAMETER : LL_OK;
+}
+
+/* an IStream over a block of memory, as the repository reads and writes items */
+typedef struct { wc *name; uint32_t type; uint64_t size, mtime, ctime, atime; uint32_t mode, locks; guid clsid; uint32_t state, reserved; } statstg;
+typedef struct mstream { const struct msvt *v; unsigned refs; unsigned char *data; size_t size, cap, pos; } mstream;
+struct msvt {
+    int (*QueryInterface)(mstream *, const guid *, void **);
+    unsigned (*AddRef)(mstream *);
+    unsigned (*Release)(mstream *);
+    int (*Read)(mstream *, void *, uint32_t, uint32_t *);
+    int (*Write)(mstream *, const void *, uint32_t, uint32_t *);
+    int (*Seek)(mstream *, int64_t, uint32_t, uint64_t *);
+    int (*SetSize)(mstream *, uint64_t);
+    int (*CopyTo)(mstream *, void *, uint64_t, uint64_t *, uint64_t *);
+    int (*Commit)(mstream *, uint32_t);
+    int (*Revert)(mstream *);
+    int (*LockRegion)(mstream *, uint64_t, uint64_t, uint32_t);
+    int (*UnlockRegion)(mstream *, uint64_t, uint64_t, uint32_t);
+    int (*Stat)(mstream *, statstg *, uint32_t);
+    int (*Clone)(mstream *, void **);
+};
+static unsigned ms_addref(mstream *m) { return __atomic_add_fetch(&m->refs, 1, __ATOMIC_SEQ_CST); }
+static unsigned ms_release(mstream *m)
+{
+    unsigned r = __atomic_sub_fetch(&m->refs, 1, __ATOMIC_SEQ_CST);
+    if (!r) { free(m->data); free(m); }
+    return r;
+}
+static int ms_qi(mstream *m, const guid *iid, void **out)
+{
+    if (!memcmp(iid, &IID_IUnknown, sizeof *iid) || !memcmp(iid, &IID_IStream, sizeof *iid) || !memcmp(iid, &IID_ISequentialStream, sizeof *iid)) {
+        ms_addref(m); *out = m; return 0;
+    }
+    *out = NULL;
+    return E_NOINTERFACE;
+}
+static int ms_setsize(mstream *m, uint64_t n)
+{
+    if (n > m->cap) { size_t c = m->cap ? m->cap : 4096; while (c < n) c *= 2; m->data = realloc(m->data, c); m->cap = c; }
+    if (n > m->size) memset(m->data + m->size, 0, n - m->size);
+    m->size = n;
+    return 0;
+}
+static int ms_read(mstream *m, void *pv, uint32_t cb, uint32_t *done)
+{
+    size_t n = m->pos < m->size ? m->size - m->pos : 0;
+    if (n > cb) n = cb;
+    if (n) memcpy(pv, m->data + m->pos, n);
+    m->pos += n;
+    if (done) *done = (uint32_t)n;
+    return n < cb ? 1 /* S_FALSE */ : 0;
+}
+static int ms_write(mstream *m, const void *pv, uint32_t cb, uint32_t *done)
+{
+    if (m->pos + cb > m->size) ms_setsize(m, m->pos + cb);
+    if (cb) memcpy(m->data + m->pos, pv, cb);
+    m->pos += cb;
+    if (done) *done = cb;
+    return 0;
+}
+static int ms_seek(mstream *m, int64_t move, uint32_t origin, uint64_t *now)
+{
+    int64_t base = origin == 0 ? 0 : origin == 1 ? (int64_t)m->pos : origin == 2 ? (int64_t)m->size : -1;
+    if (base < 0 || base + move < 0) return STG_E_INVALIDFUNCTION;
+    m->pos = (size_t)(base + move);
+    if (now) *now = m->pos;
+    return 0;
+}
+static int ms_copyto(mstream *m, void *to, uint64_t n, uint64_t *r, uint64_t *w) { (void)m; (void)to; (void)n; (void)r; (void)w; return E_NOTIMPL; }
+static int ms_commit(mstream *m, uint32_t fl) { (void)m; (void)fl; return 0; }
+static int ms_revert(mstream *m) { (void)m; return 0; }
+static int ms_lock(mstream *m, uint64_t o, uint64_t n, uint32_t t) { (void)m; (void)o; (void)n; (void)t; return STG_E_INVALIDFUNCTION; }
+static int ms_stat(mstream *m, statstg *st, uint32_t fl) { (void)fl; memset(st, 0, sizeof *st); st->type = 2 /* STGTY_STREAM */; st->size = m->size; return 0; }
+static int ms_clone(mstream *m, void **out) { (void)m; *out = NULL; return E_NOTIMPL; }
+static const struct msvt msvt = { ms_qi, ms_addref, ms_release, ms_read, ms_write, ms_seek, ms_setsize, ms_copyto, ms_commit, ms_revert, ms_lock, ms_lock, ms_stat, ms_clone };
+static mstream *ms_new(void) { mstream *m = calloc(1, sizeof *m); m->v = &msvt; m->refs = 1; return m; }
+
+static int is_repository_id(const char *name) { return !strncasecmp(name, "repository://", 13); }
+
+/* a project file, or the item of the job's repository a "repository://" id names */
+static dom *project_load(job *j, const char *name, int *type, int *err)
+{
+    if (!is_repository_id(name) || !j->repository) return dom_load(name, type, err);
+    repo *r = j->repository;
+    mstream *m = ms_new();
+    wc *id = w16(name);
+    int hr = r->v->Load(r, NULL, id, m);
+    free(id);
+    dom *d = NULL;
+    *err = LL_ERR_CFGNOTFOUND;
+    char tmp[] = "/tmp/llrepoXXXXXX";
+    int fd = hr == 0 && m->size ? mkstemp(tmp) : -1;
+    if (fd >= 0) {
+        int ok = write(fd, m->data, m->size) == (ssize_t)m->size;
+        close(fd);
+        if (ok) d = dom_load(tmp, type, err);
+        unlink(tmp);
+    }
+    TRACE("repository load %s -> 0x%x, %zu bytes", name, (unsigned)hr, m->size);
+    ms_release(m);
+    return d;
+}
+
 API int LlRepositoryGetNewId(variant *out)
 {
     static unsigned counter;
-    char id[64];
+    char id[80];
     struct timespec ts;
     clock_gettime(CLOCK_REALTIME, &ts);
-    snprintf(id, sizeof id, "{%08lx-%04x-%04x-%04x-%012llx}", (unsigned long)ts.tv_sec, (unsigned)(ts.tv_nsec >> 16) & 0xFFFF,
-             (unsigned)getpid() & 0xFFFF, ++counter & 0xFFFF, (unsigned long long)ts.tv_nsec);
+    snprintf(id, sizeof id, "repository://{%08lX-%04X-%04X-%04X-%012llX}", (unsigned long)ts.tv_sec, (unsigned)(ts.tv_nsec >> 16) & 0xFFFF,
+             (unsigned)getpid() & 0xFFFF, __atomic_add_fetch(&counter, 1, __ATOMIC_SEQ_CST) & 0xFFFF, (unsigned long long)ts.tv_nsec);
     var_string(out, id);
     return LL_OK;
 }
-API int LlRepositoryCreateItemFromBLOBW(const wc *descriptor, variant *out) { (void)descriptor; memset(out, 0, sizeof *out); return LL_OK; }
+
+/* The item descriptor object (ILlRepositoryItemDescriptor) over a descriptor string: "@2@" then
+   one "key=value" line each for Type, FolderId, ParentId and the UI names ("UIName.<lcid>"). Its
+   values go out as COM VARIANTs, texts as BSTRs (a 4-byte length before the characters, as the
+   runtime frees them). */
+typedef struct desc { const struct descvt *v; unsigned refs; list keys; } desc;
+struct descvt {
+    int (*QueryInterface)(desc *, const guid *, void **);
+    unsigned (*AddRef)(desc *);
+    unsigned (*Release)(desc *);
+    int (*GetItemType)(desc *, variant *);
+    int (*GetUIDescription)(desc *, int, variant *);
+    int (*SetUIDescription)(desc *, int, variant);
+    int (*GetBLOB)(desc *, variant *);
+    int (*GetParentId)(desc *, variant *);
+    int (*GetFolderId)(desc *, variant *);
+    int (*SetFolderId)(desc *, variant);
+};
+static const guid IID_ILlRepositoryItemDescriptor = { 0x7BA7D759, 0x863F, 0x4EB8, { 0x9C, 0xDC, 0x93, 0xC7, 0xA1, 0xE1, 0x37, 0xCC } };
+static void var_bstr(variant *v, const char *s)
+{
+    memset(v, 0, sizeof *v);
+    if (!s) return;                               /* VT_EMPTY: no value */
+    size_t n = to16(s, NULL);
+    uint32_t *b = malloc(4 + (n + 1) * sizeof(wc));
+    b[0] = (uint32_t)(n * sizeof(wc));
+    to16(s, (wc *)(b + 1));
+    ((wc *)(b + 1))[n] = 0;
+    v->type = VT_STRING;
+    v->v.p = b + 1;
+}
+static char *var_text_or_null(const variant *v) { return v->type == VT_EMPTY || v->type == VT_NULL ? NULL : var_text(v); }
+static void desc_set(desc *d, const char *key, const char *value)
+{
+    item *it = l_find(&d->keys, key, 0);
+    if (value) { l_set(&d->keys, key, value, 0, 0); return; }
+    if (!it) return;
+    free(it->name); free(it->value);
+    memmove(it, it + 1, (size_t)(d->keys.v + d->keys.n - (it + 1)) * sizeof(item));
+    d->keys.n--;
+}
+static unsigned desc_addref(desc *d) { return __atomic_add_fetch(&d->refs, 1, __ATOMIC_SEQ_CST); }
+static unsigned desc_release(desc *d)
+{
+    unsigned r = __atomic_sub_fetch(&d->refs, 1, __ATOMIC_SEQ_CST);
+    if (!r) { l_clear(&d->keys); free(d); }
+    return r;
+}
+static int desc_qi(desc *d, const guid *iid, void **out)
+{
+    if (!memcmp(iid, &IID_IUnknown, sizeof *iid) || !memcmp(iid, &IID_ILlRepositoryItemDescriptor, sizeof *iid)) { desc_addref(d); *out = d; return 0; }
+    *out = NULL;
+    return E_NOINTERFACE;
+}
+static int desc_type(desc *d, variant *out) { var_bstr(out, l_get(&d->keys, "Type", 0)); return 0; }
+/* the UI name of a language; for LCID 0 (neutral) without one of its own, the first UI name */
+static int desc_getname(desc *d, int lcid, variant *out)
+{
+    char k[32];
+    snprintf(k, sizeof k, "UIName.%d", lcid);
+    const char *name = l_get(&d->keys, k, 0);
+    for (int i = 0; !name && !lcid && i < d->keys.n; i++) if (!strncmp(d->keys.v[i].name, "UIName.", 7)) name = d->keys.v[i].value;
+    var_bstr(out, name);
+    return 0;
+}
+/* a null name for LCID 0 clears every UI name */
+static int desc_setname(desc *d, int lcid, variant value)
+{
+    char k[32], *t = var_text_or_null(&value);
+    snprintf(k, sizeof k, "UIName.%d", lcid);
+    if (!t && !lcid) { for (int i = d->keys.n - 1; i >= 0; i--) if (!strncmp(d->keys.v[i].name, "UIName.", 7)) desc_set(d, d->keys.v[i].name, NULL); }
+    else desc_set(d, k, t);
+    free(t);
+    return 0;
+}
+static int desc_blob(desc *d, variant *out)
+{
+    sbuf b = { 0 };
+    sb_add(&b, "@2@");
+    for (int i = 0; i < d->keys.n; i++) {
+        char *v = sdup(d->keys.v[i].value);
+        for (char *c = v; *c; c++) if (*c == '\n' || *c == '\r') *c = ' ';
+        sb_fmt(&b, "%s%s=%s", i ? "\n" : "", d->keys.v[i].name, v);
+        free(v);
+    }
+    var_bstr(out, b.p);
+    free(b.p);
+    return 0;
+}
+static int desc_parent(desc *d, variant *out) { var_bstr(out, l_get(&d->keys, "ParentId", 0)); return 0; }
+static int desc_folder(desc *d, variant *out) { var_bstr(out, l_get(&d->keys, "FolderId", 0)); return 0; }
+static int desc_setfolder(desc *d, variant value) { char *t = var_text_or_null(&value); desc_set(d, "FolderId", t ? t : ""); free(t); return 0; }
+static const struct descvt descvt = { desc_qi, desc_addref, desc_release, desc_type, desc_getname, desc_setname, desc_blob, desc_parent, desc_folder, desc_setfolder };
+static desc *desc_parse(const char *text)
+{
+    desc *d = calloc(1, sizeof *d);
+    d->v = &descvt;
+    d->refs = 1;
+    if (text && !strncmp(text, "@2@", 3)) {
+        char *copy = sdup(text + 3), *save = NULL;
+        for (char *line = strtok_r(copy, "\n", &save); line; line = strtok_r(NULL, "\n", &save)) {
+            char *eq = strchr(line, '=');
+            if (eq) { *eq = 0; l_set(&d->keys, line, eq + 1, 0, 0); }
+        }
+        free(copy);
+    }
+    return d;
+}
+API int LlRepositoryCreateItemFromBLOBW(const wc *descriptor, variant *out)
+{
+    char *t = descriptor ? u8(descriptor) : NULL;
+    if (!t || strncmp(t, "@2@", 3)) { free(t); memset(out, 0, sizeof *out); return LL_ERR_PARAMETER; }
+    memset(out, 0, sizeof *out);
+    out->type = 13; /* VT_UNKNOWN */
+    out->v.p = desc_parse(t);
+    free(t);
+    return LL_OK;
+}
+/* saves the file (a folder: no file, its name in the path slot) as an item of the repository */
+API int LlRepositoryCreateItemFromFileWithHierarchyW(int h, void *unk, const wc *folder, const wc *id, const wc *parent, const wc *type, const wc *path, const wc *data)
+{
+    if (h && !J(h)) return LL_ERR_BAD_JOBHANDLE;
+    repo *r = repo_query(unk);
+    if (!r || !id || !type) { if (r) r->v->Release(r); return LL_ERR_PARAMETER; }
+    char *t = u8(type), *p = path ? path8(path) : sdup(""), *f = folder ? u8(folder) : sdup(""), *pa = parent ? u8(parent) : sdup("");
+    int isFolder = !strcmp(t, "{Folder}"), rc = LL_OK;
+    mstream *m = NULL;
+    if (*p && !isFolder) {
+        FILE *in = fopen(p, "rb");
+        if (!in) rc = LL_ERR_CFGNOTFOUND;
+        else {
+            unsigned char buf[8192]; size_t n;
+            m = ms_new();
+            while ((n = fread(buf, 1, sizeof buf, in)) > 0) ms_write(m, buf, (uint32_t)n, NULL);
+            fclose(in);
+            m->pos = 0;
+        }
+    }
+    if (rc == LL_OK) {
+        desc *de = desc_parse(NULL);
+        variant blob;
+        l_set(&de->keys, "Type", t, 0, 0);
+        l_set(&de->keys, "FolderId", f, 0, 0);
+        l_set(&de->keys, "ParentId", pa, 0, 0);
+        if (isFolder) l_set(&de->keys, "UIName.0", p, 0, 0);
+        desc_blob(de, &blob);
+        int hr = r->v->Save(r, NULL, id, type, data, m, blob.v.p);
+        TRACE("repository save %s -> 0x%x", t, (unsigned)hr);
+        if (hr != 0) rc = LL_ERR_PARAMETER;
+        free((uint32_t *)blob.v.p - 1);
+        desc_release(de);
+    }
+    if (m) ms_release(m);
+    r->v->Release(r);
+    free(t); free(p); free(f); free(pa);
+    return rc;
+}
 API int LlRepositoryCreateItemFromFileW(int h, void *repo, const wc *id, const wc *parent, const wc *type, const wc *path, const wc *data)
-{ (void)repo; (void)id; (void)parent; (void)type; (void)path; (void)data; return OKJ(h); }
-API int LlRepositoryCreateItemFromFileWithHierarchyW(int h, void *repo, const wc *folder, const wc *id, const wc *parent, const wc *type, const wc *path, const wc *data)
-{ (void)repo; (void)folder; (void)id; (void)parent; (void)type; (void)path; (void)data; return OKJ(h); }
+{
+    static const wc none[] = { 0 };
+    return LlRepositoryCreateItemFromFileWithHierarchyW(h, repo, none, id, parent, type, path, data);
+}
 API int LlRepositoryGetDrilldownItemListW(int h, const wc *root, const wc *type, int dd, variant *out)
 { (void)root; (void)type; (void)dd; if (!J(h)) return LL_ERR_BAD_JOBHANDLE; var_empty_array(out); return LL_OK; }
 API int LlUtilsGetReportParameterNamesW(int h, const wc *file, variant *out) { (void)file; if (!J(h)) return LL_ERR_BAD_JOBHANDLE; var_empty_array(out); return LL_OK; }
@@ -2093,22 +2412,97 @@ API int LlUtilsGetProfContentsFromVariantInternal(variant *in, variant *out) { c
 
 /* ---------------------------------------------------------------- RTF objects: they keep their text */
 
-typedef struct { uint32_t magic; char *text; } rtf;
+/* Each object keeps the text it was given. Read with flag 1 (plain text) an RTF text gives its
+   characters without the control words and groups (\par, \line -> line break, \tab -> tab,
+   \'hh -> that Latin-1 character, \uN -> that character; font, colour, style and info tables
+   and {\* ...} groups skipped). An event sink (ILlRtfEventSink) set on the object hears
+   OnContentsChanged when the text is set. */
+typedef struct rtfsinkvt rtfsinkvt;
+typedef struct { rtfsinkvt *v; } rtfsink;
+struct rtfsinkvt {
+    int (*QueryInterface)(rtfsink *, const guid *, void **);
+    unsigned (*AddRef)(rtfsink *);
+    unsigned (*Release)(rtfsink *);
+    int (*OnContentsChanged)(rtfsink *);
+};
+static const guid IID_ILlRtfEventSink = { 0x3cbae4f9, 0x8880, 0x11d2, { 0x96, 0xa3, 0x00, 0x60, 0x08, 0x6f, 0xef, 0xd1 } };
+typedef struct { uint32_t magic; char *text; rtfsink *sink; } rtf;
 #define RTF_MAGIC 0x52544630u
 static rtf *R(void *p) { rtf *r = p; return r && r->magic == RTF_MAGIC ? r : NULL; }
+static void utf8_put(sbuf *b, unsigned c)
+{
+    char t[5] = { 0 };
+    if (c < 0x80) t[0] = (char)c;
+    else if (c < 0x800) { t[0] = (char)(0xC0 | c >> 6); t[1] = (char)(0x80 | (c & 0x3F)); }
+    else { t[0] = (char)(0xE0 | c >> 12); t[1] = (char)(0x80 | ((c >> 6) & 0x3F)); t[2] = (char)(0x80 | (c & 0x3F)); }
+    sb_add(b, t);
+}
+static char *rtf_plain(const char *s)
+{
+    if (strncmp(s, "{\\rtf", 5)) return sdup(s);
+    sbuf b = { 0 };
+    sb_add(&b, "");
+    int depth = 0, skipDepth = 0;   /* skipDepth: the depth of a group being skipped, 0 = none */
+    while (*s) {
+        char c = *s++;
+        if (c == '{') { depth++; if (!skipDepth && s[0] == '\\' && s[1] == '*') skipDepth = depth; continue; }
+        if (c == '}') { if (skipDepth == depth) skipDepth = 0; depth--; continue; }
+        if (c == '\r' || c == '\n') continue;
+        if (c != '\\') { if (!skipDepth) { char t[2] = { c, 0 }; sb_add(&b, t); } continue; }
+        if (*s == '\\' || *s == '{' || *s == '}') { if (!skipDepth) { char t[2] = { *s, 0 }; sb_add(&b, t); } s++; continue; }
+        if (*s == '\'') {
+            unsigned v = 0;
+            if (isxdigit((unsigned char)s[1]) && isxdigit((unsigned char)s[2])) { sscanf(s + 1, "%2x", &v); s += 3; } else s++;
+            if (!skipDepth && v) utf8_put(&b, v);
+            continue;
+        }
+        if (!isalpha((unsigned char)*s)) { if (*s) s++; continue; }
+        char word[32]; int n = 0;
+        while (isalpha((unsigned char)*s)) { if (n < 31) word[n++] = *s; s++; }
+        word[n] = 0;
+        long param = 0; int hasParam = 0;
+        if (*s == '-' || isdigit((unsigned char)*s)) { param = strtol(s, (char **)&s, 10); hasParam = 1; }
+        if (*s == ' ') s++;
+        if (skipDepth) continue;
+        if (!strcmp(word, "fonttbl") || !strcmp(word, "colortbl") || !strcmp(word, "stylesheet") || !strcmp(word, "info")) skipDepth = depth;
+        else if (!strcmp(word, "par") || !strcmp(word, "line")) sb_add(&b, "\n");
+        else if (!strcmp(word, "tab")) sb_add(&b, "\t");
+        else if (!strcmp(word, "u") && hasParam) { utf8_put(&b, (unsigned)(param < 0 ? param + 65536 : param)); if (*s == '?') s++; }
+    }
+    while (b.n && (b.p[b.n - 1] == '\n')) b.p[--b.n] = 0;
+    return b.p;
+}
+/* the text as flag 1 (plain) asks for it */
+static char *rtf_text(rtf *r, int fl) { return fl & 1 ? rtf_plain(r->text) : sdup(r->text); }
+static void rtf_sink(rtf *r, void *unk)
+{
+    rtfsink *u = unk, *now = NULL, *old = r->sink;
+    if (u && u->v->QueryInterface(u, &IID_ILlRtfEventSink, (void **)&now) != 0) now = NULL;
+    r->sink = now;
+    if (old) old->v->Release(old);
+}
 API void *LlRTFCreateObject(int h) { if (!J(h)) return NULL; rtf *r = calloc(1, sizeof(rtf)); r->magic = RTF_MAGIC; r->text = sdup(""); return r; }
-API int LlRTFDeleteObject(int h, void *p) { (void)h; rtf *r = R(p); if (!r) return LL_ERR_PARAMETER; r->magic = 0; free(r->text); free(r); return LL_OK; }
-API int LlRTFSetTextW(int h, void *p, const wc *t) { (void)h; rtf *r = R(p); if (!r) return LL_ERR_PARAMETER; free(r->text); r->text = u8(t); return LL_OK; }
+API int LlRTFDeleteObject(int h, void *p) { (void)h; rtf *r = R(p); if (!r) return LL_ERR_PARAMETER; rtf_sink(r, NULL); r->magic = 0; free(r->text); free(r); return LL_OK; }
+API int LlRTFSetTextW(int h, void *p, const wc *t)
+{
+    (void)h;
+    rtf *r = R(p);
+    if (!r) return LL_ERR_PARAMETER;
+    free(r->text);
+    r->text = t ? u8(t) : sdup("");
+    if (r->sink) r->sink->v->OnContentsChanged(r->sink);
+    return LL_OK;
+}
 API int LlRTFSetTextExW(int h, void *p, int fl, const wc *t) { (void)fl; return LlRTFSetTextW(h, p, t); }
-API int LlRTFGetTextLength(int h, void *p, int fl) { (void)h; (void)fl; rtf *r = R(p); return r ? (int)to16(r->text, NULL) : LL_ERR_PARAMETER; }
-API int LlRTFGetTextW(int h, void *p, int fl, wc *buf, int size) { (void)h; (void)fl; rtf *r = R(p); if (!r) return LL_ERR_PARAMETER; int n = wput(buf, size, r->text); return n < 0 ? n : LL_OK; }
+API int LlRTFGetTextLength(int h, void *p, int fl) { (void)h; rtf *r = R(p); if (!r) return LL_ERR_PARAMETER; char *t = rtf_text(r, fl); int n = (int)to16(t, NULL); free(t); return n; }
+API int LlRTFGetTextW(int h, void *p, int fl, wc *buf, int size) { (void)h; rtf *r = R(p); if (!r) return LL_ERR_PARAMETER; char *t = rtf_text(r, fl); int n = wput(buf, size, t); free(t); return n < 0 ? n : LL_OK; }
 API int LlRTFEditObject(int h, void *p, void *wnd, void *dc, int t, int modal) { (void)h; (void)wnd; (void)dc; (void)t; (void)modal; return R(p) ? LL_OK : LL_ERR_PARAMETER; }
 API int LlRTFCopyToClipboard(int h, void *p) { (void)h; return R(p) ? LL_OK : LL_ERR_PARAMETER; }
 API int LlRTFDisplay(int h, void *p, void *dc, int rc, int restart, int *state) { (void)h; (void)dc; (void)rc; (void)restart; if (state) *state = 0; return R(p) ? LL_OK : LL_ERR_PARAMETER; }
 API int LlRTFEditorProhibitAction(int h, void *p, int id) { (void)h; (void)id; return R(p) ? LL_OK : LL_ERR_PARAMETER; }
 API void *LlRTFEditorGetRTFControlHandle(int h, void *p) { (void)h; (void)p; return NULL; }
 API int LlRTFEditorInvokeAction(int h, void *p, int id) { (void)h; (void)id; return R(p) ? LL_OK : LL_ERR_PARAMETER; }
-API int LlRTFEditorSetEventSink(int h, void *p, void *sink) { (void)h; (void)sink; return R(p) ? LL_OK : LL_ERR_PARAMETER; }
+API int LlRTFEditorSetEventSink(int h, void *p, void *sink) { (void)h; rtf *r = R(p); if (!r) return LL_ERR_PARAMETER; rtf_sink(r, sink); return LL_OK; }
 
 /* ---------------------------------------------------------------- storage: the text files the print wrote */
 

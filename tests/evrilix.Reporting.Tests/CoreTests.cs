@@ -55,6 +55,7 @@ namespace evrilix.Reporting.Tests
         }
     }
 
+    [Collection("Forms")]
     public class CoreTests
     {
         private const string ProjectId = "repository://{6B1C0F4E-2D1A-4C55-9D0B-1E2F3A4B5C6D}";

@@ -1,0 +1,205 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using evrilix.Reporting.Dom;
+using evrilix.Reporting.Repository;
+using Xunit;
+
+namespace evrilix.Reporting.Tests
+{
+    /// <summary>
+    /// The repository import and the Windows Forms RTF and designer controls, as an application uses
+    /// them, against the report engine stand-in (stubs/engine). The controls are shown in a form
+    /// (run under xvfb-run). Mono's Windows Forms takes no windows from two threads at once, so these
+    /// run in the "Forms" collection with CoreTests (which shows the preview control), one after the other.
+    /// </summary>
+    [Collection("Forms")]
+    public class ControlsAndRepositoryTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "controls-" + Guid.NewGuid().ToString("N"));
+
+        public ControlsAndRepositoryTests()
+        {
+            Directory.CreateDirectory(_folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_folder, true);
+        }
+
+        public class Product
+        {
+            public string Name { get; set; }
+            public double Price { get; set; }
+        }
+
+        private static List<Product> Products() => new List<Product>
+        {
+            new Product { Name = "Lamp", Price = 19.5 },
+            new Product { Name = "Desk", Price = 120 },
+        };
+
+        /// <summary>A list project over the products, made through the Dom.</summary>
+        private string ProductsProject(ListLabel ll)
+        {
+            string file = Path.Combine(_folder, "products.lst");
+            using (var project = new ProjectList(ll))
+            {
+                project.Open(file, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
+                new SubItemTable(new ObjectReportContainer(project.Objects).SubItems) { TableId = "Product" };
+                project.Save();
+                project.Close();
+            }
+            return file;
+        }
+
+        [Fact]
+        public void ImportedProjectIsExportedFromTheRepository()
+        {
+            var repository = new MemoryRepository();
+            using (var ll = new ListLabel { DataSource = Products() })
+            using (var import = new RepositoryImportUtil(repository))
+            {
+                string projectFile = ProductsProject(ll);
+
+                string id = import.ImportProjectFile(ll, projectFile);
+
+                var item = repository.GetItem(id);
+                Assert.Equal(RepositoryItemType.ProjectList.Value, item.Type);
+                Assert.True(import.TryGetPreviouslyImportedItem(projectFile, out string again) && again == id);
+                new RepositoryValidator(repository) { ItemToOpenInDesigner = id }.ValidateRepository();
+
+                // The project is opened from the repository only: the file is gone.
+                File.Delete(projectFile);
+                ll.FileRepository = repository;
+                string target = Path.Combine(_folder, "products.pdf");
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, id));
+
+                string text = File.ReadAllText(target);
+                Assert.Equal(2, text.Split('\n').Count(line => line.StartsWith("Row ")));
+                Assert.Contains("Name = Desk", text);
+            }
+        }
+
+        [Fact]
+        public void NewProjectIsCreatedInTheRepositoryUnderItsName()
+        {
+            var repository = new MemoryRepository();
+            using (var import = new RepositoryImportUtil(repository))
+            {
+                string id = import.CreateNewProject(LlProject.List, "Products");
+
+                var item = repository.GetItem(id);
+                Assert.True(RepositoryItem.IsValidItemId(id));
+                Assert.Equal(RepositoryItemType.ProjectList.Value, item.Type);
+                Assert.True(item.IsEmpty);
+                // The name is kept for the invariant language and found from any other.
+                Assert.Equal("Products", item.ExtractDisplayName(1031));
+            }
+        }
+
+        [Fact]
+        public void ImportOfAMissingFileFails()
+        {
+            var repository = new MemoryRepository();
+            using (var ll = new ListLabel())
+            using (var import = new RepositoryImportUtil(repository))
+            {
+                // The item type is read from the file before anything is written to the repository.
+                Assert.Throws<LL_CfgNotFound_Exception>(() => import.ImportProjectFile(ll, Path.Combine(_folder, "missing.lst")));
+                Assert.Empty(repository.GetAllItems());
+            }
+        }
+
+        [Fact]
+        public void RtfControlKeepsItsTextAndGivesItBackAsPlainText()
+        {
+            const string rtf = @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\f0 Hello \b world\b0\par second line}";
+            using (var ll = new ListLabel())
+            using (var form = new Form { Width = 400, Height = 300 })
+            using (var editor = new ListLabelRTFControl { ParentComponent = ll, Dock = DockStyle.Fill, Content = rtf })
+            {
+                form.Controls.Add(editor);
+                form.Show();
+                Application.DoEvents();
+                int changes = 0;
+                editor.TextChanged += (sender, e) => changes++;
+
+                // The text given before the window existed reached the engine's RTF object.
+                Assert.Equal(rtf, editor.Content);
+                editor.TextMode = LlRTFTextMode.Plain;
+                Assert.Equal("Hello world\nsecond line", editor.Content);
+
+                editor.Content = @"{\rtf1 Caf\'e9}";
+                Assert.Equal("Café", editor.Content);
+                Assert.Equal(1, changes);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void DesignerControlOpensTheDesignerOnTheProjectInPlace()
+        {
+            using (var ll = new ListLabel { DataSource = Products() })
+            using (var form = new Form { Width = 600, Height = 400 })
+            {
+                ll.AutoProjectFile = ProductsProject(ll);
+                var names = new List<object>();
+                ll.AutoDefineField += (sender, e) => { if (e.Name == "Product.Name") names.Add(e.Value); };
+                var designer = new DesignerControl { ParentComponent = ll, Dock = DockStyle.Fill };
+                bool opening = false, closing = false;
+                designer.DesignerOpening += (sender, e) => opening = true;
+                designer.DesignerClosing += (sender, e) => closing = true;
+
+                form.Controls.Add(designer);
+                form.Show();
+                Application.DoEvents();
+
+                // The designer ran inside the control's window and read the rows of the data source.
+                Assert.True(opening);
+                Assert.Equal(designer.Handle, ll.InplaceDesignerHandle);
+                Assert.Equal(new object[] { "Lamp", "Desk" }, names);
+                Assert.True(designer.CanClose());
+
+                designer.Dispose();
+                Assert.True(closing);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void DesignerControlRefusesAListLabelWithoutDataSource()
+        {
+            using (var ll = new ListLabel())
+            using (var form = new Form())
+            using (var designer = new DesignerControl { ParentComponent = ll })
+            {
+                form.Controls.Add(designer);
+                // .NET throws from Show; Mono hands an exception raised while a window is created to
+                // Application.ThreadException.
+                Exception refused = null;
+                ThreadExceptionEventHandler onThreadException = (sender, e) => refused = e.Exception;
+                Application.ThreadException += onThreadException;
+                try
+                {
+                    form.Show();
+                    Application.DoEvents();
+                }
+                catch (ListLabelException e)
+                {
+                    refused = e;
+                }
+                finally
+                {
+                    Application.ThreadException -= onThreadException;
+                }
+
+                Assert.Contains("DataSource is not assigned", Assert.IsType<ListLabelException>(refused).Message);
+            }
+        }
+    }
+}
