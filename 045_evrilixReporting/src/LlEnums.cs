@@ -404,7 +404,9 @@ namespace evrilix.Reporting
 		/// Zero selects DeleteFile, so a default-initialised value deletes the file.
 		/// </summary>
 		DeleteFile = 0,
-		KeepFile = 1
+		KeepFile = 1,
+		Button = 2,
+		LifeControl = 3
 	}
 	public enum LlPrintMode
 	{
@@ -422,7 +424,8 @@ namespace evrilix.Reporting
 		/// output modes. For example Export | KeepJob = 0x2800.
 		/// </summary>
 		MultipleJobs	= 0x1000, // Only the same datasource is used as for the other, already defined job(s).
-		KeepJob			= 0x2000  // The job is not freed after calling LlPrint().
+		KeepJob			= 0x2000,  // The job is not freed after calling LlPrint().
+		NoAnimation = 0x4000
 	}
 }
 
