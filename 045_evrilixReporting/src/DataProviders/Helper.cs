@@ -40,6 +40,9 @@ public static class DataProviderHelper
             if (Regex.IsMatch(module.ModuleName, listLabelFileFilter, RegexOptions.IgnoreCase))
             {
                 string dir = Path.GetDirectoryName(module.FileName);
+                // Mono names its own executable as every module's file; the engine then lies beside this assembly.
+                if (!string.Equals(Path.GetFileName(module.FileName), module.ModuleName, StringComparison.OrdinalIgnoreCase))
+                    dir = Path.GetDirectoryName(typeof(DataProviderHelper).Assembly.Location);
                 if (IsUnc(dir))
                 {
                     // If executed from network, copy System.Data.SQLite.dll from l31 to temp directory
