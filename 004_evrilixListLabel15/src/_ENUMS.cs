@@ -7,8 +7,9 @@ using System.Diagnostics;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 
-namespace evrilix.ListLabel15
+namespace evrilix.Reporting
 {
+#if ENUMS15_REPEATS // these enumerations and structs repeat the built 045 enum/struct files; the eight enumerations from LlObjectType on are built
 	/* Control-related options */
 	public enum LlCtlOption
 	{
@@ -1048,6 +1049,7 @@ namespace evrilix.ListLabel15
 		Formula			= 1,
 		Enhanced		= 2
 	}
+#endif
 
 	/// <summary>
 	/// The values are not contiguous: 9 has no member and Marker is 0. Validate casts with
@@ -1331,7 +1333,23 @@ namespace evrilix.ListLabel15
 		/// <summary>
 		/// 0= half up (default), 1= only half even to round towards zero, 2= half down
 		/// </summary>
-		RoundingStrategy
+		RoundingStrategy,
+		DataproviderThreadedness = 500,
+		ExpandableRegionsJobParameter = 501,
+		InteractiveSortingJobParameter = 502,
+		Printerless = 503,
+		RenderFromStorageIfAvailable = 504,
+		ReportParameterJobParameter = 505,
+		RibbonDefaultEnabledState = 506,
+		Language = 507,
+		GetCurrentProjectType = 508,
+		// Names the web part (052) uses
+		LlOptionLanguage = Language,
+		RetRepresentationCode = ReturnRepresentationCode,
+		ERR_SHOWALWAYS = 509,
+		EnableHelpButton = 510,
+		IterationBreakCount = 511,
+		OPTION_FORCE_ENABLED_UI_NOTIFICATION = 512,
 
 	}
 
@@ -1383,7 +1401,30 @@ namespace evrilix.ListLabel15
 		Fax_SenderName = 37,
 		Fax_SenderCompany = 38,
 		Fax_SenderDept = 39,
-		OriginalProjectFileName = 51
+		OriginalProjectFileName = 51,
+		List_ProjectFileExtension = 200,
+		List_PrinterSettingsFileExtension = 201,
+		List_SketchFileExtension = 202,
+		Label_ProjectFileExtension = 203,
+		Label_PrinterSettingsFileExtension = 204,
+		Label_SketchFileExtension = 205,
+		Card_ProjectFileExtension = 206,
+		Card_PrinterSettingsFileExtension = 207,
+		Card_SketchFileExtension = 208,
+		Index_ProjectFileExtension = 209,
+		Index_PrinterSettingsFileExtension = 210,
+		Index_SketchFileExtension = 211,
+		TableOfContents_ProjectFileExtension = 212,
+		TableOfContents_PrinterSettingsFileExtension = 213,
+		TableOfContents_SketchFileExtension = 214,
+		ReverseSide_ProjectFileExtension = 215,
+		ReverseSide_PrinterSettingsFileExtension = 216,
+		ReverseSide_SketchFileExtension = 217,
+		// Names the web part (052) uses
+		ExportsAllowed = Exports_Allowed,
+		ExportFormats = Exports_Available,
+		ExportValidOutputTargets = 218,
+		PARAMETER_IMAGE_FILTER = 219,
 	}
 
 	/* Orientations */
@@ -1397,6 +1438,7 @@ namespace evrilix.ListLabel15
 		Landscape = 2
 	}
 
+#if ENUMS15_REPEATS // LlPage repeats the built 045 struct
 	/* Page informations */
 	[StructLayout( LayoutKind.Sequential )]
 	public struct LlPage
@@ -1411,6 +1453,7 @@ namespace evrilix.ListLabel15
 		public IntPtr hRefDC;
 		public IntPtr hPaintDC;
 	}
+#endif
 
 	public enum LlParamType
 	{
@@ -1424,7 +1467,9 @@ namespace evrilix.ListLabel15
 		String	=  4, // CString
 		Bool	=  8, // BOOL C++, VT_BOOL .NET
 		Drawing	=  16, // setting in ll always only to draw field
-		Barcode	=  32	// only for LlDefineVariableExt
+		Barcode	=  32,	// only for LlDefineVariableExt
+		Any	=  All,
+		Optional	=  0x4000
 	}
 
 	public enum LlPreviewControlCloseMode
@@ -1433,7 +1478,9 @@ namespace evrilix.ListLabel15
 		/// Zero selects DeleteFile, so a default-initialised value deletes the file.
 		/// </summary>
 		DeleteFile = 0,
-		KeepFile = 1
+		KeepFile = 1,
+		Button = 2,
+		LifeControl = 3
 	}
 
 	public enum LlPrintMode
@@ -1452,7 +1499,8 @@ namespace evrilix.ListLabel15
 		/// output modes. For example Export | KeepJob = 0x2800.
 		/// </summary>
 		MultipleJobs	= 0x1000, // Only the same datasource is used as for the other, already defined job(s).
-		KeepJob			= 0x2000  // The job is not freed after calling LlPrint().
+		KeepJob			= 0x2000,  // The job is not freed after calling LlPrint().
+		NoAnimation = 0x4000
 	}
 
 }

@@ -7,9 +7,11 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Runtime.CompilerServices;
+using evrilix.Reporting.DesignerExtensions;
 
-namespace evrilix.ListLabel16
+namespace evrilix.Reporting
 {
+#if DESIGNER_OBJECT_ARGS16_REPEATS // these event args and DesignerObjectCollection repeat the built 025 DesignerObject.cs and 021 DesignerObjectCollection.cs; LlMemoryStream below is built
 	/// <summary>
     /// Provides data for the GetFieldHeightInformation event
 	/// </summary>
@@ -387,6 +389,7 @@ namespace evrilix.ListLabel16
         #endregion
     }
 
+#endif
     /// <summary>
     /// Stellt einen Stream dar der zur List & Label kommunikation dient.
     /// </summary>

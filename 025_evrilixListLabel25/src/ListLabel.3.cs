@@ -453,9 +453,15 @@ namespace evrilix.Reporting
             
             // This is the catch-all for object collections. It must stay after the more specific
             // checks, because DataSet, DataView and others also match IEnumerable or IListSource.
+            // A BindingSource is an IList, so the IEnumerable check already takes it; on .NET its type
+            // check is left out, since naming the type loads System.Windows.Forms, which a web host
+            // (Microsoft.AspNetCore.App only) doesn't have.
             if (DataSource is System.Collections.IEnumerable ||
-                DataSource is System.ComponentModel.IListSource ||
-                DataSource is System.Windows.Forms.BindingSource)
+                DataSource is System.ComponentModel.IListSource
+#if NETFRAMEWORK
+                || DataSource is System.Windows.Forms.BindingSource
+#endif
+                )
             {
                 return new ObjectDataProvider(DataSource is System.ComponentModel.IListSource listSource ? listSource.GetList() : (System.Collections.IEnumerable)DataSource);
             }

@@ -179,69 +179,16 @@ public partial class ListLabel : Component, DesignerExtensions.IDesignerFunction
                 }
                 return 0;
 
+            // The designer and viewer window messages hand an IWin32Window (System.Windows.Forms) to their
+            // handlers; they are answered in a method of their own, so that this one compiles where the
+            // Windows Forms assembly isn't there (a web host on .NET has Microsoft.AspNetCore.App only).
             case (int)LlEventMessage.Help:
-                if (ShowHelp != null)
-                {
-                    using var designer = new DesignerWindow();
-                    // lParam packs the help type in the high word and the help id in the low word.
-                    var e = new ShowHelpEventArgs((LlHelpType)GetHIWORD((int)lParam), GetLOWORD((int)lParam), designer);
-                    OnShowHelp(e);
-                    return e.IsProcessed ? 1 : 0;
-                }
-                return 0;
-
             case (int)LlEventMessage.EnableMenu:
-                if (EnableMenu != null)
-                {
-                    using var designer = new DesignerWindow();
-                    OnEnableMenu(new EnableMenuEventArgs(lParam, designer));
-                }
-                return 0;
-
             case (int)LlEventMessage.ModifyMenu:
-                if (ModifyMenu != null)
-                {
-                    using var designer = new DesignerWindow();
-                    OnModifyMenu(new ModifyMenuEventArgs(lParam, designer));
-                }
-                return 0;
-
             case (int)LlEventMessage.SelectMenu:
-                // Registered designer actions take precedence over the SelectMenu event, and are
-                // skipped entirely in a web app.
-                if (!IsRunningInWebApp())
-                    if (CheckAndExecuteDesignerActions((int)lParam))
-                        return 1;
-                if (SelectMenu != null)
-                {
-                    using var designer = new DesignerWindow();
-                    var e = new SelectMenuEventArgs((int)lParam, designer);
-                    OnSelectMenu(e);
-                    return e.IsProcessed ? 1 : 0;
-                }
-                return 0;
-
             case (int)LlEventMessage.ViewerButtonState:
-                if (ViewerButtonState != null)
-                {
-                    using var viewerWindow = new ViewerWindow();
-                    // The high word holds the button id and the low word holds the engine's
-                    // proposed state; the state left in the event args is returned.
-                    var e = new ViewerButtonStateEventArgs(GetHIWORD((int)lParam), (LlViewerButtonState)GetLOWORD((int)lParam), viewerWindow);
-                    OnViewerButtonState(e);
-                    return (int)e.State;
-                }
-                return 0;
-
             case (int)LlEventMessage.ViewerButtonClick:
-                if (ViewerButtonClicked != null)
-                {
-                    using var viewerWindow = new ViewerWindow();
-                    var e = new ViewerButtonClickedEventArgs((int)lParam, viewerWindow);
-                    OnViewerButtonClicked(e);
-                    return e.IsProcessed ? 1 : 0;
-                }
-                return 0;
+                return WindowLlCallback(nMsg, lParam);
 
             case (short)LlEventMessage.ExpressionError:
                 if (ExpressionError != null)
@@ -677,6 +624,78 @@ public partial class ListLabel : Component, DesignerExtensions.IDesignerFunction
         }
 
         // Messages not handled above return 0 to the engine.
+        return 0;
+    }
+
+    /// <summary>The messages of GeneralLlCallback whose handlers get the designer or viewer window.</summary>
+    private nint WindowLlCallback(short nMsg, nint lParam)
+    {
+        switch (nMsg)
+        {
+            case (int)LlEventMessage.Help:
+                if (ShowHelp != null)
+                {
+                    using var designer = new DesignerWindow();
+                    // lParam packs the help type in the high word and the help id in the low word.
+                    var e = new ShowHelpEventArgs((LlHelpType)GetHIWORD((int)lParam), GetLOWORD((int)lParam), designer);
+                    OnShowHelp(e);
+                    return e.IsProcessed ? 1 : 0;
+                }
+                return 0;
+
+            case (int)LlEventMessage.EnableMenu:
+                if (EnableMenu != null)
+                {
+                    using var designer = new DesignerWindow();
+                    OnEnableMenu(new EnableMenuEventArgs(lParam, designer));
+                }
+                return 0;
+
+            case (int)LlEventMessage.ModifyMenu:
+                if (ModifyMenu != null)
+                {
+                    using var designer = new DesignerWindow();
+                    OnModifyMenu(new ModifyMenuEventArgs(lParam, designer));
+                }
+                return 0;
+
+            case (int)LlEventMessage.SelectMenu:
+                // Registered designer actions take precedence over the SelectMenu event, and are
+                // skipped entirely in a web app.
+                if (!IsRunningInWebApp())
+                    if (CheckAndExecuteDesignerActions((int)lParam))
+                        return 1;
+                if (SelectMenu != null)
+                {
+                    using var designer = new DesignerWindow();
+                    var e = new SelectMenuEventArgs((int)lParam, designer);
+                    OnSelectMenu(e);
+                    return e.IsProcessed ? 1 : 0;
+                }
+                return 0;
+
+            case (int)LlEventMessage.ViewerButtonState:
+                if (ViewerButtonState != null)
+                {
+                    using var viewerWindow = new ViewerWindow();
+                    // The high word holds the button id and the low word holds the engine's
+                    // proposed state; the state left in the event args is returned.
+                    var e = new ViewerButtonStateEventArgs(GetHIWORD((int)lParam), (LlViewerButtonState)GetLOWORD((int)lParam), viewerWindow);
+                    OnViewerButtonState(e);
+                    return (int)e.State;
+                }
+                return 0;
+
+            case (int)LlEventMessage.ViewerButtonClick:
+                if (ViewerButtonClicked != null)
+                {
+                    using var viewerWindow = new ViewerWindow();
+                    var e = new ViewerButtonClickedEventArgs((int)lParam, viewerWindow);
+                    OnViewerButtonClicked(e);
+                    return e.IsProcessed ? 1 : 0;
+                }
+                return 0;
+        }
         return 0;
     }
 

@@ -1,8 +1,8 @@
-// The rest of ListLabel that the current partial files use and do not hold: the category
-// attribute of its properties, the drill-down worker's callback type and the field behind
-// NullTableRowCache.
-// Taken from 021_evrilixListLabel22/src/ListLabel.8.cs and the other older ListLabel partial files
-// named in the regions below (whose other members repeat the current partial files).
+// The rest of ListLabel that the current partial files use and do not hold: the field behind
+// NullTableRowCache and the members below, taken from the older ListLabel partial files named
+// in the region (their other members repeat the current partial files). The category attribute,
+// the drill-down worker's callback type and the print job options are built from the joined
+// 030_evrilixListLabel21/src/ListLabel.9.cs.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -20,51 +20,8 @@ namespace evrilix.Reporting
 	{
 		#region Internals
 
-		/// <summary>Called by a drill-down worker when its job has finished.</summary>
-		internal delegate void DrillDownJobFinishedDelegate( int jobId );
-
 		/// <summary>Rows of the null rows handed out for parent tables without a row (see NullTableRowCache).</summary>
 		private LRUCache<string, ITableRow> _nullTableRowCache = new LRUCache<string, ITableRow>(100);
-
-		[ComVisible( false )]
-		protected sealed class LlCategoryAttribute : CategoryAttribute
-		{
-
-			public LlCategoryAttribute( string category )
-				: base( category )
-			{
-			}
-
-			protected override string GetLocalizedString( string value )
-			{
-				#region Code: Hard-Coded De
-				// Only German UI cultures get translated category names. Every other culture or
-				// category yields null.
-				if ( System.Threading.Thread.CurrentThread.CurrentUICulture.ThreeLetterWindowsLanguageName == "DEU" )
-				{
-					switch ( value )
-					{
-						case CategoryPrintDesign:
-							return "Print & Design Methoden";
-						case CategoryDesigner:
-							return CategoryDesigner;
-						case CategoryPreview:
-							return "Vorschau";
-						case CategoryPrint:
-							return "Druck";
-						case CategoryRepres:
-							return "Ersetzungscodes";
-						case CategoryConfigurations:
-							return "Konfigurationen";
-						case CategoryData:
-							return "Daten";
-					}
-				}
-				#endregion
-
-				return null;
-			}
-		}
 		#endregion
 
 
@@ -336,10 +293,6 @@ namespace evrilix.Reporting
         this._advancedDataBinding = value;
       }
     }
-
-		private static readonly object _lockForNativeFunctionAggregateCache = new object();
-
-		private static Dictionary<int, ListLabelDrilldownWorker> drillDownWorker = new Dictionary<int, ListLabelDrilldownWorker>();
 
 		private ExecuteNativeAggregateFunctionArguments CreateNativeAggregateFunctionArguments(EvaluateFunctionEventArgs args)
 		{

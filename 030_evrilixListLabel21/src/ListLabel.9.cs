@@ -1,7 +1,6 @@
-using evrilix.ListLabel21;
-using evrilix.ListLabel21.Controls;
-using evrilix.ListLabel21.DataProviders;
-using evrilix.ListLabel21.DesignerExtensions;
+using evrilix.Reporting;
+using evrilix.Reporting.DataProviders;
+using evrilix.Reporting.DesignerExtensions;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,7 +15,7 @@ using System.Collections;
 
 #pragma warning disable 0618, 0612
 
-namespace evrilix.ListLabel21
+namespace evrilix.Reporting
 {
     /// <summary>
     /// The main component of the Implementation API, which provides the main design, print and preview functions 
@@ -30,6 +29,7 @@ namespace evrilix.ListLabel21
 
         #endregion
 
+#if LISTLABEL_21_REPEATS // AutoPrint, DefineSchemaElement and the designer enumerations repeat 025 ListLabel.3.cs; the automatic-mode helpers (old data binding) have no built caller
         #region Overridable events
 
         /// <summary>
@@ -619,12 +619,14 @@ namespace evrilix.ListLabel21
         }
 
         #endregion
+#endif
 
         /// <summary>
         /// Shared across all instances, keyed by job id.
         /// </summary>
         private static Dictionary<int, ListLabelDrilldownWorker> drillDownWorker = new Dictionary<int, ListLabelDrilldownWorker>();
         internal delegate void DrillDownJobFinishedDelegate(int jobId);
+#if LISTLABEL_21_REPEATS // repeat of 025 ListLabel.3.cs (GetCoreFromThreadId/SetCoreForThreadId/DisposeCoreFromThreadId)
         /// <summary>
         /// Falls back to the instance's default core when this thread has none registered. The
         /// lookup runs under the core list lock.
@@ -666,6 +668,7 @@ namespace evrilix.ListLabel21
                 core.Dispose();
             }
         }
+#endif
 
 
         [ComVisible(false)]
@@ -748,6 +751,7 @@ namespace evrilix.ListLabel21
         public string ExportFormat { get; set; }
         public string ExportFile { get; set; }
         public string ExportPath { get; set; }
+        public string ShowResult { get; set; }
     }
 
     class TriggeredPrintJobInfo

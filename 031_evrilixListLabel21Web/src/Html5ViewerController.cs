@@ -13,7 +13,7 @@ using System.Web;
 using System.Web.Http;
 using System.Web.Http.Controllers;
 
-namespace evrilix.ListLabel21.Web
+namespace evrilix.Reporting.Web
 {
     public class Html5ViewerController : ApiController
     {
@@ -38,7 +38,7 @@ namespace evrilix.ListLabel21.Web
                 RemovedCallback = OnViewerPrintStateRemoved,
                 Priority = CacheItemPriority.NotRemovable
             };
-            cache.Add(id, new ViewerPrintState(reportName, id, viewerOptions), policy);
+            cache.Add(id, new ViewerPrintState(reportName, id, null, viewerOptions), policy);
             return id;
         }
 
@@ -48,7 +48,7 @@ namespace evrilix.ListLabel21.Web
             viewerPrintState.Dispose();
         }
 
-        internal static void GetNewListLabel(ListLabelRequestEventArgs args, EventHandler<ListLabelRequestEventArgs> onListLabelRequestHandler)
+        internal static void GetNewListLabel(ListLabelRequestEventArgs args, EventHandler<ListLabelRequestEventArgs> onListLabelRequestHandler, string instanceId)
         {
             if (onListLabelRequestHandler != null)
             {
@@ -81,7 +81,9 @@ namespace evrilix.ListLabel21.Web
             args.NewInstance.AutoBoxType = LlBoxType.None;
             args.NewInstance.AutoShowPrintOptions = false;
             args.NewInstance.AutoShowSelectFile = false;
-            args.NewInstance.Core.LlSetOption(LlOption.HttpLinks, 1);
+            args.NewInstance.Core.LlSetOption(LlOption.ERR_SHOWALWAYS, 1);
+            args.NewInstance.Core.LlSetOption(304, 1);
+            args.NewInstance.Core.LlSetOption(321, 1);
         }
 
         internal static ViewerPrintState GetViewerPrintState(string instanceId)
@@ -191,7 +193,7 @@ namespace evrilix.ListLabel21.Web
 
                 resp.Headers.Add("EnableBackButton", (!viewerPrintState.IsHistoryEmpty).ToString());
 
-                if (!viewerPrintState.Export(pageNum))
+                if (!viewerPrintState.StartExportAndWaitForPage(pageNum))
                 {
                     resp.Headers.Add("Aborted", "True");
                     return resp;
@@ -356,7 +358,7 @@ namespace evrilix.ListLabel21.Web
                         return null;
                     }
                     // set report parameters
-                    List<ReportParametersHelper.ReportParameterError> rpInputErrorMsgs = viewerPrintState.SetReportParameters(reportParams);
+                    List<ReportParameterError> rpInputErrorMsgs = viewerPrintState.SetReportParameters(reportParams);
                     if (rpInputErrorMsgs.Count > 0)
                     {
                         string[] rpInputErrorMsgTexts = rpInputErrorMsgs.Select(x => x.FullErrorText).ToArray();
@@ -369,7 +371,7 @@ namespace evrilix.ListLabel21.Web
                     HttpResponseMessage resp = new HttpResponseMessage(HttpStatusCode.OK);
 
                     // synchronous print happens here
-                    if (!viewerPrintState.TriggerPrint(data, isDrillDown, pageNum))
+                    if (!viewerPrintState.TriggerPrint(data, isDrillDown, pageNum, 0))
                     {
                         resp.Headers.Add("Aborted", "True");
                         return resp;

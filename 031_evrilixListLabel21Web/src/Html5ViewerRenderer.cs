@@ -7,7 +7,7 @@ using System.Web.Mvc;
 using System.Reflection;
 using System.IO;
 
-namespace evrilix.ListLabel21.Web
+namespace evrilix.Reporting.Web
 {
 	/// <summary>
 	/// Class to render the viewer 
@@ -139,17 +139,17 @@ namespace evrilix.ListLabel21.Web
 			// the only view that renders the parameter panel.
 			if (!isFullView)
 			{
-				htmlBuilder.AppendFormat("<script type='text/javascript'>{0}</script>", EmbeddedResourceAsString("evrilix.ListLabel21.Web.Minified.momentmin.js"));
+				htmlBuilder.AppendFormat("<script type='text/javascript'>{0}</script>", EmbeddedResourceAsString("evrilix.Reporting.Web.Minified.momentmin.js"));
 			}
 
 			if (!isFullView)
 			{
-				htmlBuilder.AppendFormat("<script type='text/javascript'>{0}</script>", EmbeddedResourceAsString("evrilix.ListLabel21.Web.Minified.datepickermin.js"));
-				htmlBuilder.AppendFormat("<style type='text/css'>{0}</style>", EmbeddedResourceAsString("evrilix.ListLabel21.Web.Minified.datepickermin.css"));
+				htmlBuilder.AppendFormat("<script type='text/javascript'>{0}</script>", EmbeddedResourceAsString("evrilix.Reporting.Web.Minified.datepickermin.js"));
+				htmlBuilder.AppendFormat("<style type='text/css'>{0}</style>", EmbeddedResourceAsString("evrilix.Reporting.Web.Minified.datepickermin.css"));
 			}
 
 			// The viewer stylesheet is always embedded inline, whatever the view.
-			htmlBuilder.AppendFormat("<style type='text/css'>{0}</style>", EmbeddedResourceAsString("evrilix.ListLabel21.Web.Minified.Html5ViewerMin.css"));
+			htmlBuilder.AppendFormat("<style type='text/css'>{0}</style>", EmbeddedResourceAsString("evrilix.Reporting.Web.Minified.Html5ViewerMin.css"));
 			htmlBuilder.Append("<script type='text/javascript'>");
 
 			KeyValuePair<string, string> llLanguage = Html5ViewerController.GetLanguage(reportInstance);
@@ -293,8 +293,8 @@ namespace evrilix.ListLabel21.Web
 			htmlBuilder.Append("</div><iframe id='downloadFrame' style='display:none'></iframe>");
 			// The viewer script comes last so the variables and markup above already exist when it
 			// runs.
-			htmlBuilder.AppendFormat("<script type='text/javascript'>{0}</script>", EmbeddedResourceAsString("evrilix.ListLabel21.Web.Minified.Html5ViewerMin.js"));
-			htmlBuilder.AppendFormat("<script type='text/javascript'>{0}</script>", EmbeddedResourceAsString("evrilix.ListLabel21.Web.Minified.ReportParamsSharedMin.js"));
+			htmlBuilder.AppendFormat("<script type='text/javascript'>{0}</script>", EmbeddedResourceAsString("evrilix.Reporting.Web.Minified.Html5ViewerMin.js"));
+			htmlBuilder.AppendFormat("<script type='text/javascript'>{0}</script>", EmbeddedResourceAsString("evrilix.Reporting.Web.Minified.ReportParamsSharedMin.js"));
 			return htmlBuilder.ToString();
 		}
 
@@ -334,47 +334,20 @@ namespace evrilix.ListLabel21.Web
 					return Html5ViewerController.GetTranslatedString(instanceId, 2002);
 				case LlExportTarget.Rtf:
 					return Html5ViewerController.GetTranslatedString(instanceId, 2802);
-				case LlExportTarget.Bmp:
-					return Html5ViewerController.GetTranslatedString(instanceId, 2402);
-				case LlExportTarget.Gif:
-					return Html5ViewerController.GetTranslatedString(instanceId, 2404);
 				case LlExportTarget.Jpeg:
 					return Html5ViewerController.GetTranslatedString(instanceId, 2405);
 				case LlExportTarget.Png:					   
 					return Html5ViewerController.GetTranslatedString(instanceId, 2406);
 				case LlExportTarget.Tiff:
 					return Html5ViewerController.GetTranslatedString(instanceId, 2403);
-				case LlExportTarget.Wmf:
-					return Html5ViewerController.GetTranslatedString(instanceId, 2407);
-				case LlExportTarget.Emf:
-					return Html5ViewerController.GetTranslatedString(instanceId, 2702);
-				// EMF and EMF+ share a single display name.
-				case LlExportTarget.EmfPlus:
-					return Html5ViewerController.GetTranslatedString(instanceId, 2702);
-				case LlExportTarget.Pcx:
-					return Html5ViewerController.GetTranslatedString(instanceId, 2892);
 				case LlExportTarget.Html:
 					return Html5ViewerController.GetTranslatedString(instanceId, 2102);
-				case LlExportTarget.Htm:
-					return Html5ViewerController.GetTranslatedString(instanceId, 2010);
-				case LlExportTarget.Linedump:
-					return Html5ViewerController.GetTranslatedString(instanceId, 2668);
 				case LlExportTarget.Text:
 					return Html5ViewerController.GetTranslatedString(instanceId, 2680);
 				case LlExportTarget.Txt:
 					return Html5ViewerController.GetTranslatedString(instanceId, 5);
-				case LlExportTarget.Tab:
-					return Html5ViewerController.GetTranslatedString(instanceId, 2684);
 				case LlExportTarget.Xls:
 					return Html5ViewerController.GetTranslatedString(instanceId, 2302);
-				case LlExportTarget.Bib:
-					return Html5ViewerController.GetTranslatedString(instanceId, 2902);
-				case LlExportTarget.Eps:
-					return Html5ViewerController.GetTranslatedString(instanceId, 2908);
-				case LlExportTarget.Dcx:
-					return Html5ViewerController.GetTranslatedString(instanceId, 2872);
-				case LlExportTarget.Ps:
-					return Html5ViewerController.GetTranslatedString(instanceId, 2691);
 				default:
 					return extension;
 			}

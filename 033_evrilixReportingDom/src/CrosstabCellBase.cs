@@ -183,6 +183,15 @@ namespace evrilix.Reporting.Dom
             internal set { this.ReplaceCollection("ConditionalFormatter", value); }
         }
 
+        /// <summary>
+        /// Writes the cell as SVG to fileName and returns its rectangle; with renderSubCellLabel the
+        /// "label" target is drawn instead of the whole cell.
+        /// </summary>
+        public void RenderAsSvg(string fileName, out RECT cellRect, bool renderSubCellLabel = false)
+        {
+            string target = renderSubCellLabel ? "label" : "";
+            LlCore.LlDomRenderObjectEx2(this.Handle, fileName, target, out cellRect);
+        }
     }
 
     /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Web.Http;
 using System.Web.Routing;
 
-namespace evrilix.ListLabel24.Web
+namespace evrilix.Reporting.Web
 {
     public static class Html5ViewerConfig
     {
@@ -25,7 +25,7 @@ namespace evrilix.ListLabel24.Web
         /// </summary>
         static Html5ViewerConfig()
         {
-            evrilix.ListLabel24.Web.Html5ViewerController.OnListLabelRequest += ReportViewController_OnListLabelRequest;
+            evrilix.Reporting.Web.Html5ViewerController.OnListLabelRequest += ReportViewController_OnListLabelRequest;
         }
 
         internal static void ReportViewController_OnListLabelRequest(object sender, ListLabelRequestEventArgs e)

@@ -6,7 +6,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.Mvc;
 
-namespace evrilix.ListLabel24.Web
+namespace evrilix.Reporting.Web
 {
   internal static class WebHelper
   {

@@ -52,6 +52,12 @@ namespace evrilix.Reporting
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
+        /// <summary>Removes the element of the given name from the collection (the engine keeps what it was handed).</summary>
+        public void Remove(string name)
+        {
+            m_Values.Remove(name);
+        }
+
         /// <summary>Removes all elements.</summary>
         public virtual void Clear()
         {

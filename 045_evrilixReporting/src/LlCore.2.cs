@@ -129,7 +129,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlSetOption64(_hJob, option, value));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 
@@ -145,7 +145,7 @@ namespace evrilix.Reporting
                 case ProcessType.pt64Bit:
                     return NativeMethods.LlGetOption64(hJob, option);
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 
@@ -164,7 +164,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlDbAddTableEx64(_hJob, tableName, tableDisplayName, (int)options));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 
@@ -185,7 +185,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlRTFSetTextEx64(_hJob, rtfHandle, flags, text));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 
@@ -241,7 +241,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlUtilsGetResourceString64(hJob, resourceId, result, result.Capacity));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
             return result.ToString();
         }
@@ -265,7 +265,7 @@ namespace evrilix.Reporting
                         LLException.CheckReturn(NativeMethods.LlSetFileRepository64(_hJob, pRepository));
                         break;
                     default:
-                        throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                        throw new PlatformNotSupportedException("Platform not supported by the report engine");
                 }
             }
             finally
@@ -321,7 +321,7 @@ namespace evrilix.Reporting
                     result = NativeMethods.LlPrintIsVariableOrFieldUsed64(_hJob, name);
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
             return LLException.CheckReturn(result) == 1;
         }
@@ -338,7 +338,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlPrintDbGetCurrentTableFilter64(_hJob, ref filter, ref filterValues));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 
@@ -355,7 +355,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlExprGetUsedVarsEx64(_hJob, expression, result, result.Capacity, orgName));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
             // The engine lists the names separated by tabs.
             return result.ToString().Split(new[] { '\t' }, StringSplitOptions.RemoveEmptyEntries).ToList();
@@ -374,7 +374,7 @@ namespace evrilix.Reporting
                     result = NativeMethods.LlExprIsConstant64(_hJob, expression);
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
             return LLException.CheckReturn(result) == 1;
         }
@@ -392,7 +392,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlGetIdentifierHelpText64(_hJob, identifier, result, result.Capacity));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
             return result.ToString();
         }
@@ -410,7 +410,7 @@ namespace evrilix.Reporting
                     result = NativeMethods.LlInplaceDesignerInteraction64(_hJob, (int)action, IntPtr.Zero, IntPtr.Zero);
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
             return LLException.CheckReturn(result) != 0;
         }
@@ -428,7 +428,7 @@ namespace evrilix.Reporting
                     case ProcessType.pt64Bit:
                         return LLException.CheckReturn(NativeMethods.LlProjectFindAndReplace64(_hJob, find, replace, (int)options));
                     default:
-                        throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                        throw new PlatformNotSupportedException("Platform not supported by the report engine");
                 }
             }
             finally
@@ -449,7 +449,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlProjectSaveCopyAs64(_hJob, projectFile));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 
@@ -463,7 +463,7 @@ namespace evrilix.Reporting
                 case ProcessType.pt64Bit:
                     return NativeMethods.LlRTFEditorGetRTFControlHandle64(_hJob, rtfHandle);
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 
@@ -479,7 +479,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlRTFEditorInvokeAction64(_hJob, rtfHandle, controlId));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 
@@ -495,7 +495,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlRTFEditorSetEventSink64(_hJob, rtfHandle, eventSink));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 
@@ -512,7 +512,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlStgsysGetJobOptionStringEx64(hStg, key, result, result.Capacity));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
             return result.ToString();
         }
@@ -529,7 +529,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlStgsysSetUILanguage64(hStg, language));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 
@@ -545,7 +545,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlConvertStringToBLOB64(text, buffer, size));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 
@@ -562,7 +562,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlDomGetCurrentObject64(_hJob, (int)level, ref domObject));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
             return domObject;
         }
@@ -580,7 +580,7 @@ namespace evrilix.Reporting
                     length = NativeMethods.LlDomGetProperty64(domObject, propertyName, null, 0);
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
             if (length < 0)
             {
@@ -669,7 +669,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlDomMoveSubObject64(domObject, index, delta));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 
@@ -685,7 +685,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlDomRenderObject64(domObject, fileName));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 
@@ -701,7 +701,7 @@ namespace evrilix.Reporting
                     LLException.CheckReturn(NativeMethods.LlDomRenderObjectEx264(domObject, fileName, target, out rect));
                     break;
                 default:
-                    throw new PlatformNotSupportedException("Platform not supported by List & Label");
+                    throw new PlatformNotSupportedException("Platform not supported by the report engine");
             }
         }
 

@@ -23,7 +23,7 @@ using System.Text;
 
 namespace evrilix.Reporting
 {
-    internal static class NativeMethods
+    internal static partial class NativeMethods
     {
         private const string Cmll = "cmll29.dll";
         private const string Cxll = "cxll29.dll";

@@ -163,8 +163,8 @@ public class DesignerControl : WebControl
     /// <summary>
     /// Language for the designer control
     /// </summary>
-    [Browsable(true), DefaultValue(LlLanguage.Undefined)]
-    public LlLanguage Language { get; set; } = LlLanguage.Undefined;
+    [Browsable(true), DefaultValue(LlLanguage.Default)]
+    public LlLanguage Language { get; set; } = LlLanguage.Default;
 #endregion
 #region "Methods"
 

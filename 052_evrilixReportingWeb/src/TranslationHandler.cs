@@ -17,7 +17,7 @@ namespace evrilix.Reporting.Web
         {
             _localizedStrings = new Dictionary<LlWebResources, string>();
             // This is the module handle LoadString reads the string table from.
-            IntPtr resourceModule = ll.Core.LlGetOption(129);
+            IntPtr resourceModule = (IntPtr)ll.Core.LlGetOption(129);
             StringBuilder sb = new StringBuilder(1024);
 
             // Enum.GetValues also returns aliased members, so two names sharing a value would make

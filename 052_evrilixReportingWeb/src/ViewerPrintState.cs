@@ -1,4 +1,3 @@
-using Microsoft.AspNetCore.Html;
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -842,7 +841,7 @@ namespace evrilix.Reporting.Web
             _localizedStrings = new Dictionary<uint, string>(_resourceStringIDs.Length);
 
             // This value is passed as the module handle to LoadString.
-            IntPtr lib = ll.Core.LlGetOption(129);
+            IntPtr lib = (IntPtr)ll.Core.LlGetOption(129);
 
             var sb = new StringBuilder(1024);
             foreach (uint stringId in _resourceStringIDs)

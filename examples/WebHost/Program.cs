@@ -1,49 +1,39 @@
-// The host's part for evrilix.Reporting.Web: the HTML5 viewer with one report and one data source,
-// on 127.0.0.1 (URL from --urls, default http://127.0.0.1:5080).
-using System.Data;
+// The host's part for evrilix.Reporting.Web: the HTML5 viewer, the web report viewer and the web report
+// designer server with one report and one data source, on 127.0.0.1 (--urls, default http://127.0.0.1:5080).
+using System.Collections.Generic;
 using System.IO;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Configuration;
 using Microsoft.AspNetCore.Mvc.Rendering;
 using Microsoft.AspNetCore.Mvc.ViewFeatures;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
 using evrilix.Reporting;
 using evrilix.Reporting.Dom;
 using evrilix.Reporting.Web;
+using evrilix.Reporting.Web.WebReportViewer;
+using Designer = evrilix.Reporting.Web.WebReportDesigner.Server;
 
 var builder = WebApplication.CreateBuilder(args);
 builder.WebHost.UseUrls(builder.Configuration["urls"] ?? "http://127.0.0.1:5080");
+builder.Services.AddWebReportDesigner();
 builder.Services.AddControllersWithViews().AddApplicationPart(typeof(Html5ViewerConfig).Assembly);
 var app = builder.Build();
+app.UseRouting();
+app.UseAuthorization();
+app.UseWebReportViewer();
+app.UseWebReportDesigner();
 
-string folder = Path.Combine(Path.GetTempPath(), "webhost-reports");
-Directory.CreateDirectory(folder);
-
-// The one data source: a table of customers.
-DataTable customers = new DataTable("Customers");
-customers.Columns.Add("Name", typeof(string));
-customers.Columns.Add("City", typeof(string));
-customers.Rows.Add("Alpha", "Berlin");
-customers.Rows.Add("Beta", "Hamburg");
-customers.Rows.Add("Gamma", "Munich");
-
-// The one report: a list project file in the folder. It is not made here: on .NET 10 under Linux the
-// Dom (ProjectList.Open) and ListLabel.DataSource name System.Windows.Forms types, which only the
-// WindowsDesktop framework holds; the viewer reports the engine's error for a missing project.
-string report = Path.Combine(folder, "customers.lst");
-
+Reports.Create();
 Html5ViewerConfig.OnListLabelRequest += (sender, e) =>
 {
-    // The data source (customers) is not handed over here: on .NET 10 under Linux ListLabel.DataSource
-    // fails, since ListLabel.GetDataProvider names System.Windows.Forms types (no WindowsDesktop framework).
-    e.NewInstance = new ListLabel { AutoProjectFile = report, DataBindingMode = DataBindingMode.On };
-    e.ExportPath = folder;
+    e.NewInstance = Reports.NewListLabel();
+    e.ExportPath = Reports.Folder;
 };
 Html5ViewerConfig.RegisterRoutes(app);
 
-// The page with the viewer; its scripts call the controller under /cmbtapi/Html5Viewer/...
+// The page with the HTML5 viewer; its scripts call the controller under /cmbtapi/Html5Viewer/...
 app.MapGet("/", (HttpContext context) =>
 {
     var html = context.RequestServices.GetRequiredService<IHtmlHelper>();
@@ -55,3 +45,67 @@ app.MapGet("/", (HttpContext context) =>
 });
 
 app.Run();
+
+/// <summary>The one data source (customers, an object list) and the one report (a list project made through the Dom).</summary>
+public static class Reports
+{
+    public static readonly string Folder = Path.Combine(Path.GetTempPath(), "webhost-reports");
+    public static readonly string Report = Path.Combine(Folder, "customers.lst");
+
+    public class Customer
+    {
+        public string Name { get; set; }
+        public string City { get; set; }
+    }
+
+    // An object list: on .NET under Linux there is no COM, so ADO sources (whose native aggregate
+    // functions the engine would call back through COM) can't be bound here.
+    public static readonly List<Customer> Customers = new List<Customer>
+    {
+        new Customer { Name = "Alpha", City = "Berlin" },
+        new Customer { Name = "Beta", City = "Hamburg" },
+        new Customer { Name = "Gamma", City = "Munich" },
+    };
+
+    public static ListLabel NewListLabel() =>
+        new ListLabel { DataSource = Customers, DataBindingMode = DataBindingMode.On, AutoProjectFile = Report };
+
+    public static void Create()
+    {
+        Directory.CreateDirectory(Folder);
+        using (ListLabel ll = NewListLabel())
+        using (var project = new ProjectList(ll))
+        {
+            project.Open(Report, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
+            project.Save();
+        }
+    }
+}
+
+/// <summary>The web report viewer's controller: every session shows the one report.</summary>
+public class ReportViewerController : WebReportViewerController
+{
+    public override void OnProvideListLabel(ProvideListLabelContext context)
+    {
+        context.NewInstance = Reports.NewListLabel();
+        context.ExportPath = Path.Combine(Reports.Folder, "WRV_" + context.InstanceId);
+    }
+
+    public override void OnProvideRepository(ProvideRepositoryContext context)
+    {
+        // No repository: the report is the instance's AutoProjectFile.
+    }
+}
+
+/// <summary>The web report designer's controller: projects are files in the report folder.</summary>
+public class ReportDesignerController : Designer.WebReportDesignerController
+{
+    public override void OnProvideListLabel(Designer.ProvideListLabelContext context)
+    {
+        context.NewInstance = Reports.NewListLabel();
+    }
+
+    public override void OnProvideRepository(Designer.ProvideRepositoryContext context)
+    {
+    }
+}

@@ -22,9 +22,15 @@
  *   layout's tables through it; in the other modes the managed loop hands the rows over itself;
  * - output: an export writes a plain text file of those records to Export.Path/Export.File of
  *   the export format (LlXSetParameter); preview and file printing write the same text to the
- *   preview file. A printer job writes nothing;
+ *   preview file. A printer job writes nothing; an export to a custom target (the HTML5 viewer's)
+ *   also writes its one page as HTML and notifies ExportHtmlPageFinished (see html5_pages);
  * - LlExprParse/LlExprEvaluate: literals (numbers, "strings", True/False), variable and field
  *   values, + - * / and comparisons, parentheses. Nothing more of the formula language;
+ * - print-time questions: LlPrintIs{Variable,Field,ChartField}Used answer from the identifiers
+ *   the project being printed (else the open one) uses, as LlGetUsedIdentifiersEx finds them;
+ *   LlGetUserVariableContents evaluates the Contents of that project's user variable (UserVars);
+ * - the designer's prohibited actions, functions and objects are kept per job; LlDesignerFileSave
+ *   saves the job's project as LlProjectSave does;
  * - storage (LlStgsys...) reads the text files written above;
  * - RTF objects keep their text per object; asked for plain text (flag 1) they give an RTF text
  *   without its control words and tables; an event sink set on one hears OnContentsChanged when
@@ -434,6 +440,8 @@ typedef struct {
     list tableSortOrders;         /* "table\tsortorder" -> display name */
     list sortOrders;              /* LlDefineSortOrder */
     list dictionary;              /* LlLocAddDictionaryEntry */
+    ilist prohibitedActions;      /* LlDesignerProhibitAction */
+    list prohibited;              /* "function\t<name>" / "object\t<name>" of LlDesignerProhibit... */
     char *masterTable;
     char *tempPath;
     char *exprError;
@@ -446,6 +454,7 @@ typedef struct {
     /* print state */
     int printing, printMode, page, records, rows, pulled;
     char *printFile;
+    dom *printProject;            /* the project being printed */
     tnode **roots;
     int nroots, rootIndex;
     frame stack[64];
@@ -478,6 +487,7 @@ static void print_reset(job *j)
     j->roots = NULL; j->nroots = 0; j->rootIndex = 0; j->depth = 0;
     j->printing = 0; j->page = 0; j->records = 0; j->rows = 0; j->pulled = 0;
     free(j->printFile); j->printFile = NULL;
+    dom_free(j->printProject); j->printProject = NULL;
     free(j->out.p); memset(&j->out, 0, sizeof j->out);
 }
 static void project_close(job *j)
@@ -495,8 +505,8 @@ static void job_free(job *j)
     repository_hold(j, NULL);
     print_reset(j);
     project_close(j);
-    free(j->options.v); free(j->printOptions.v);
-    list *ls[] = { &j->ostr, &j->printOstr, &j->llx, &j->projectParams, &j->defaultProjectParams, &j->variables,
+    free(j->options.v); free(j->printOptions.v); free(j->prohibitedActions.v);
+    list *ls[] = { &j->prohibited, &j->ostr, &j->printOstr, &j->llx, &j->projectParams, &j->defaultProjectParams, &j->variables,
                    &j->fields, &j->chartFields, &j->sumVariables, &j->tables, &j->relations, &j->tableSortOrders,
                    &j->sortOrders, &j->dictionary };
     for (size_t i = 0; i < sizeof ls / sizeof *ls; i++) l_clear(ls[i]);
@@ -727,8 +737,6 @@ API int LlGetFieldContentsW(int h, const wc *n, wc *b, int s) { return contents(
 API int LlGetVariableContentsW(int h, const wc *n, wc *b, int s) { return contents(h, 1, n, b, s); }
 API int LlGetChartFieldContentsW(int h, const wc *n, wc *b, int s) { return contents(h, 2, n, b, s); }
 API int LlGetSumVariableContentsW(int h, const wc *n, wc *b, int s) { return contents(h, 3, n, b, s); }
-/* user variables live in the project; the stand-in has none */
-API int LlGetUserVariableContentsW(int h, const wc *n, wc *b, int s) { (void)n; (void)b; (void)s; return J(h) ? -35 : LL_ERR_BAD_JOBHANDLE; }
 
 static int typeof_(int h, int which, const wc *name)
 {
@@ -759,6 +767,8 @@ static void *enum_first(int h, int kind)
 API void *LlEnumGetFirstVar(int h, int f) { (void)f; return enum_first(h, 1); }
 API void *LlEnumGetFirstField(int h, int f) { (void)f; return enum_first(h, 2); }
 API void *LlEnumGetFirstChartField(int h, int f) { (void)f; return enum_first(h, 3); }
+/* constants: the stand-in keeps none apart from the variables, so there is no first one */
+API void *LlEnumGetFirstConstant(int h, int f) { (void)h; (void)f; return NULL; }
 API void *LlEnumGetNextEntry(int h, void *p, int f)
 {
     (void)f;
@@ -959,7 +969,7 @@ static int print_start(int h, int objType, const wc *objName, int options)
         collect(d, NULL, j);
         if (!j->nroots) default_layout(j);
     }
-    dom_free(d);
+    j->printProject = d;
     j->printing = 1;
     if (!j->project) j->projectType = objType & 0x0F;
     j->printMode = options;
@@ -1194,6 +1204,37 @@ static char *output_path(job *j, char *format, size_t fsize)
     }
     return NULL;
 }
+/* an export to the HTML5 viewer's target ("HTML5", or a format given an "Export.CustomTarget")
+   also writes its page as an
+   HTML file beside the output (<output>.page1.html: the records, HTML-escaped, in a <pre>) and tells
+   the job's notification callback that the page is finished (ExportHtmlPageFinished, 22), with
+   {size, file name, page} as the managed side reads it; the stand-in lays out one page */
+typedef nint (*ntfy_cb)(short msg, nint lparam, int user);
+static void html5_pages(job *j, const char *format, const char *path)
+{
+    const char *target = llx_get(j, 1, format, "Export.CustomTarget");
+    if (!(j->printMode & PM_EXPORT) || (strcasecmp(format, "HTML5") && (!target || !*target))) return;
+    char *page;
+    if (asprintf(&page, "%s.page1.html", path) < 0) return;
+    FILE *f = fopen(page, "w");
+    if (f) {
+        fputs("<div class='evrilix-standin-page'><pre>", f);
+        for (const char *c = j->out.p ? j->out.p : ""; *c; c++)
+            switch (*c) { case '<': fputs("&lt;", f); break; case '>': fputs("&gt;", f); break; case '&': fputs("&amp;", f); break; default: fputc(*c, f); }
+        fputs("</pre></div>\n", f);
+        fclose(f);
+        if (j->callback) {
+            struct { int size; wc *file; int page; } n;
+            size_t len = strlen(page);
+            n.file = calloc(len + 1, sizeof(wc));
+            for (size_t i = 0; i < len; i++) n.file[i] = (unsigned char)page[i];
+            n.size = (int)sizeof n; n.page = 1;
+            ((ntfy_cb)j->callback)(22, (nint)&n, 0);
+            free(n.file);
+        }
+    }
+    free(page);
+}
 API int LlPrintEnd(int h, int pages)
 {
     (void)pages;
@@ -1214,6 +1255,7 @@ API int LlPrintEnd(int h, int pages)
                 fputs(j->out.p, f);
                 if (fclose(f)) r = LL_ERR_CANNOTCREATETEMPFILE;
             }
+            if (r == LL_OK) html5_pages(j, format, path);
             free(path);
         }
     }
@@ -1483,6 +1525,29 @@ API int LlExprEvaluateW(int h, void *p, wc *buf, int size)
     if (!e) return LL_ERR_PARAMETER;
     val v; char err[256];
     if (evaluate(j, e, &v, err, sizeof err)) { free(j->exprError); j->exprError = sdup(err); return LL_ERR_EXPRESSION; }
+    char *t = v_text(&v);
+    int r = wput(buf, size, t);
+    free(t); v_free(&v);
+    return r < 0 ? r : LL_OK;
+}
+/* user variables live in the project (being printed, else open): the "UserVars" object's list,
+   each with Name and Contents; the value is its Contents evaluated with the job's variables */
+API int LlGetUserVariableContentsW(int h, const wc *name, wc *buf, int size)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    dom *d = j->printing ? j->printProject : j->project, *vars = d ? dom_obj(d, "UserVars", 0) : NULL;
+    char *n = u8(name);
+    const char *contents = NULL;
+    for (int i = 0; vars && i < vars->nsub && !contents; i++) {
+        const char *vn = l_get(&vars->subs[i]->props, "Name", 1);
+        if (vn && !strcmp(vn, n)) contents = l_get(&vars->subs[i]->props, "Contents", 1);
+    }
+    free(n);
+    if (!contents) return -35; /* LL_ERR_UNKNOWNVARIABLE */
+    expr e = { EXPR_MAGIC, (char *)contents, 0 };
+    val v; char err[256];
+    if (evaluate(j, &e, &v, err, sizeof err)) return LL_ERR_EXPRESSION;
     char *t = v_text(&v);
     int r = wput(buf, size, t);
     free(t); v_free(&v);
@@ -1926,13 +1991,32 @@ API int LlPrinterSetupW(int h, void *wnd, int t, const wc *n) { (void)wnd; (void
 API int LlSelectFileDlgTitleExW(int h, void *wnd, const wc *title, int t, wc *name, int size, void *r) { (void)wnd; (void)title; (void)t; (void)name; (void)size; (void)r; return OKJ(h); }
 API void LlSetDlgboxMode(int mode) { dlgboxMode = mode; }
 API int LlGetDlgboxMode(void) { return dlgboxMode; }
-API int LlDesignerProhibitAction(int h, int id) { (void)id; return OKJ(h); }
-API int LlDesignerProhibitFunctionW(int h, const wc *f) { (void)f; return OKJ(h); }
-API int LlDesignerProhibitEditingObjectW(int h, const wc *o) { (void)o; return OKJ(h); }
+/* designer prohibitions are kept per job (no designer window reads them); an empty function name
+   clears the prohibited functions */
+static int prohibit(int h, const char *kind, const wc *name)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    char *n = u8(name), *key;
+    if (!*n && !strcmp(kind, "function")) {
+        for (int i = j->prohibited.n - 1; i >= 0; i--)
+            if (!strncmp(j->prohibited.v[i].name, "function\t", 9)) {
+                free(j->prohibited.v[i].name); free(j->prohibited.v[i].value);
+                memmove(j->prohibited.v + i, j->prohibited.v + i + 1, (j->prohibited.n - i - 1) * sizeof(item));
+                j->prohibited.n--;
+            }
+    } else if (asprintf(&key, "%s\t%s", kind, n) >= 0) { l_set(&j->prohibited, key, "", 0, 1); free(key); }
+    free(n);
+    return LL_OK;
+}
+API int LlDesignerProhibitAction(int h, int id) { job *j = J(h); if (!j) return LL_ERR_BAD_JOBHANDLE; i_set(&j->prohibitedActions, id, 1); return LL_OK; }
+API int LlDesignerProhibitFunctionW(int h, const wc *f) { return prohibit(h, "function", f); }
+API int LlDesignerProhibitEditingObjectW(int h, const wc *o) { return prohibit(h, "object", o); }
 API int LlDesignerInvokeAction(int h, int id) { (void)id; return OKJ(h); }
 API int LlDesignerRefreshWorkspace(int h) { return OKJ(h); }
 API int LlDesignerFileOpenW(int h, const wc *f, int fl) { (void)f; (void)fl; return OKJ(h); }
-API int LlDesignerFileSaveW(int h, int fl) { (void)fl; return OKJ(h); }
+/* saves the job's project to its file, as LlProjectSaveW without a name */
+API int LlDesignerFileSaveW(int h, int fl) { (void)fl; return LlProjectSaveW(h, NULL); }
 API int LlDesignerAddActionW(int h, int id, int fl, const wc *t, const wc *hi, const wc *tt, int icon, void *r) { (void)id; (void)fl; (void)t; (void)hi; (void)tt; (void)icon; (void)r; return OKJ(h); }
 API int LlDesignerTriggerJobInUIThread(int h, int data) { (void)data; return OKJ(h); }
 API int LlDesignerShowMessageW(int h, const wc *t, const wc *m, unsigned fl) { (void)t; (void)m; (void)fl; return OKJ(h); }
@@ -1945,10 +2029,29 @@ API int LlRepositoryEditorDialogW(int h, void *wnd, const wc *t, int fl) { (void
 
 /* ---------------------------------------------------------------- print-time questions */
 
-/* the stand-in shows whatever it is handed: every name counts as used */
-API int LlPrintIsVariableUsedW(int h, const wc *n) { (void)n; return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
-API int LlPrintIsFieldUsedW(int h, const wc *n) { (void)n; return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
-API int LlPrintIsChartFieldUsedW(int h, const wc *n) { (void)n; return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
+/* whether the project being printed (else the one the job has open) uses the name, among the
+   identifiers LlGetUsedIdentifiersExW finds; a trailing '*' asks for any name with that start */
+static int is_used(int h, const wc *name)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    dom *d = j->printing ? j->printProject : j->project;
+    if (!d) return 0;
+    sbuf b = { 0 };
+    sb_add(&b, "");
+    used_idents(d, 7, &b);
+    char *n = u8(name), *save = NULL;
+    size_t k = strlen(n);
+    int wild = k && n[k - 1] == '*', nocase = !casesens(j), r = 0;
+    if (wild) k--;
+    for (char *tok = strtok_r(b.p, ";", &save); tok && !r; tok = strtok_r(NULL, ";", &save))
+        r = wild ? !(nocase ? strncasecmp(tok, n, k) : strncmp(tok, n, k)) : !(nocase ? strcasecmp(tok, n) : strcmp(tok, n));
+    free(n); free(b.p);
+    return r;
+}
+API int LlPrintIsVariableUsedW(int h, const wc *n) { return is_used(h, n); }
+API int LlPrintIsFieldUsedW(int h, const wc *n) { return is_used(h, n); }
+API int LlPrintIsChartFieldUsedW(int h, const wc *n) { return is_used(h, n); }
 API int LlPrintIsVariableOrFieldUsedW(int h, const wc *n) { (void)n; return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
 API int LlPrintWillMatchFilter(int h) { return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
 API int LlPrintDidMatchFilter(int h) { return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
@@ -2618,6 +2721,11 @@ API nint SendMessageW(void *wnd, unsigned msg, nint w, nint l) { (void)wnd; (voi
 API void *GetActiveWindow(void) { return NULL; }
 API int PostMessageW(void *wnd, unsigned msg, nint w, nint l) { (void)wnd; (void)msg; (void)w; (void)l; return 0; /* no window to post to */ }
 API int SetEvent(void *ev) { (void)ev; return 0; /* no such event */ }
+/* user32 LoadString: the stand-in has no string tables (no libraries are loaded), so no string
+   resource exists; the buffer gets an empty string and 0 is returned, as for a missing id */
+API int LoadStringW(void *inst, unsigned id, wc *buf, int max) { (void)inst; (void)id; if (buf && max > 0) buf[0] = 0; return 0; }
+/* the name .NET looks up on Linux for a CharSet.Unicode import without ExactSpelling (no W probing there) */
+API int LoadString(void *inst, unsigned id, wc *buf, int max) { return LoadStringW(inst, id, buf, max); }
 
 /* cmct/cxct: the control helpers; a message box writes its text to stderr and is "OK"ed */
 API void CtlJobOpen(void) { }

@@ -98,7 +98,7 @@ namespace evrilix.Reporting.Tests
             // A last modification date that was never set.
             yield return new object[] { Item(ProjectId, RepositoryItemType.ProjectList, modified: default(DateTime)), null, "last modification date" };
             // The item to open is an attachment, no project.
-            yield return new object[] { Item(ImageId, RepositoryItemType.Image), ImageId, "regular List & Label project" };
+            yield return new object[] { Item(ImageId, RepositoryItemType.Image), ImageId, "does not have the type of a regular" };
             // The item to open is not in the repository.
             yield return new object[] { Item(ImageId, RepositoryItemType.Image), ProjectId, "does not exist" };
         }

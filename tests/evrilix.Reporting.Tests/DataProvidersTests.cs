@@ -251,47 +251,20 @@ namespace evrilix.Reporting.Tests
         }
 
         /// <summary>
-        /// Serves the answers the test makes on 127.0.0.1 (for the REST and GraphQL providers) until disposed.
+        /// The stand-in server of stubs/DataServices on 127.0.0.1, answering with the JSON the test makes
+        /// (for the REST and GraphQL providers) until disposed.
         /// </summary>
-        private sealed class LocalHttpServer : System.IDisposable
+        private sealed class LocalHttpServer : DataServicesStandIn.LocalHttpServer
         {
-            private readonly System.Net.HttpListener _listener = new System.Net.HttpListener();
-            private readonly System.Threading.Thread _thread;
+            private readonly System.Func<System.Net.HttpListenerRequest, string, string> _answer;
 
             public LocalHttpServer(System.Func<System.Net.HttpListenerRequest, string, string> answer)
             {
-                var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-                probe.Start();
-                int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
-                Prefix = "http://127.0.0.1:" + port + "/";
-                _listener.Prefixes.Add(Prefix);
-                _listener.Start();
-                _thread = new System.Threading.Thread(() =>
-                {
-                    while (_listener.IsListening)
-                    {
-                        System.Net.HttpListenerContext context;
-                        try { context = _listener.GetContext(); }
-                        catch (System.Exception) { return; }
-                        string body;
-                        using (var reader = new System.IO.StreamReader(context.Request.InputStream))
-                            body = reader.ReadToEnd();
-                        byte[] bytes = System.Text.Encoding.UTF8.GetBytes(answer(context.Request, body));
-                        context.Response.ContentType = "application/json";
-                        context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                        context.Response.Close();
-                    }
-                }) { IsBackground = true };
-                _thread.Start();
+                _answer = answer;
             }
 
-            public string Prefix { get; }
-
-            public void Dispose()
-            {
-                _listener.Close();
-            }
+            protected override DataServicesStandIn.Reply Answer(System.Net.HttpListenerRequest request, string path, string query, string body)
+                => DataServicesStandIn.Reply.Json(_answer(request, body));
         }
 
         private static readonly string[][] Customers = { new[] { "Ann", "Oslo" }, new[] { "Bob", "Rome" }, new[] { "Cid", "Oslo" } };

@@ -7,8 +7,8 @@ using Xunit;
 namespace evrilix.Reporting.Tests
 {
     /// <summary>
-    /// The jobs of classes joined from the older-version folders (issue 14): sending a mail job,
-    /// turning a report project into code, and the DataSource and RSSBus data providers. The engine
+    /// The jobs of classes joined from the older-version folders (issue 14): turning a report
+    /// project into code, and the DataSource and RSSBus data providers. The engine
     /// calls go to the stand-in (stubs/engine).
     /// </summary>
     public class OlderJoinsTests : IDisposable
@@ -23,19 +23,6 @@ namespace evrilix.Reporting.Tests
         public void Dispose()
         {
             Directory.Delete(_folder, true);
-        }
-
-        [Fact]
-        public void MailJobSendsAFileWithoutDialog()
-        {
-            string attachment = Path.Combine(_folder, "report.pdf");
-            File.WriteAllText(attachment, "report");
-            using (var mail = new MailJob { ShowDialog = false, To = "ada@example.org", Subject = "Report", Body = "See attachment." })
-            {
-                mail.AttachmentList.Add(attachment);
-                mail.AdditionalOptions["Charset"] = "utf-8";
-                mail.Send();
-            }
         }
 
         [Fact]

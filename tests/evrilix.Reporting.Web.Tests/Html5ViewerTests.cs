@@ -1,27 +1,50 @@
 using System.Net;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using evrilix.Reporting.Web;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc.Rendering;
+using Microsoft.AspNetCore.Mvc.ViewFeatures;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace evrilix.Reporting.Web.Tests
 {
-    /// <summary>The HTML5 viewer's endpoints over HTTP on 127.0.0.1, through the real controller and route registration.</summary>
+    /// <summary>The HTML5 viewer's page and endpoints over HTTP on 127.0.0.1, through the real controller and route registration.</summary>
     public class Html5ViewerTests : IAsyncLifetime
     {
         private WebApplication _app;
         private HttpClient _client;
+        private string _folder, _report;
+
+        private void OnListLabelRequest(object sender, ListLabelRequestEventArgs e)
+        {
+            e.NewInstance = TestReport.NewListLabel(_report);
+            e.ExportPath = _folder;
+        }
 
         public async Task InitializeAsync()
         {
+            _folder = TestReport.NewFolder();
+            _report = TestReport.Create(_folder);
             var builder = WebApplication.CreateBuilder();
             builder.WebHost.UseUrls("http://127.0.0.1:0");
-            builder.Services.AddControllers().AddApplicationPart(typeof(Html5ViewerConfig).Assembly);
+            builder.Services.AddControllersWithViews().AddApplicationPart(typeof(Html5ViewerConfig).Assembly);
             _app = builder.Build();
+            Html5ViewerConfig.OnListLabelRequest += OnListLabelRequest;
             Html5ViewerConfig.RegisterRoutes(_app);
+            // The page as a host renders it (examples/WebHost).
+            _app.MapGet("/", (HttpContext context) =>
+            {
+                var html = context.RequestServices.GetRequiredService<IHtmlHelper>();
+                ((IViewContextAware)html).Contextualize(new ViewContext { HttpContext = context });
+#pragma warning disable CS0618
+                return Results.Content(html.Html5Viewer("customers", new Html5ViewerOptions()).Value, "text/html");
+#pragma warning restore CS0618
+            });
             await _app.StartAsync();
             _client = new HttpClient { BaseAddress = new System.Uri(FirstUrl()) };
         }
@@ -35,8 +58,23 @@ namespace evrilix.Reporting.Web.Tests
 
         public async Task DisposeAsync()
         {
+            Html5ViewerConfig.OnListLabelRequest -= OnListLabelRequest;
             _client.Dispose();
             await _app.StopAsync();
+        }
+
+        [Fact]
+        public async Task Page_ShowsThePageTheEnginePrinted()
+        {
+            string page = await _client.GetStringAsync("/");
+            string instanceId = Regex.Match(page, "instanceId='([^']+)'").Groups[1].Value;
+            Assert.NotEqual("", instanceId);
+
+            var first = await _client.GetAsync("/cmbtapi/Html5Viewer/Page?instanceId=" + instanceId + "&pageNum=1&isBack=false");
+            Assert.Equal(HttpStatusCode.OK, first.StatusCode);
+            Assert.False(first.Headers.Contains("error-message"));
+            Assert.Contains("Record 1", await first.Content.ReadAsStringAsync());
+            Assert.Equal("1", await _client.GetStringAsync("/cmbtapi/Html5Viewer/PageCount?instanceId=" + instanceId));
         }
 
         [Fact]

@@ -21,7 +21,7 @@ namespace evrilix.Reporting.DataProviders {
 		object Content { get; }
 
 		/// <summary>
-		/// Returns the List &amp; Label field type of the column (<see cref="LlFieldType.Unknown"/>: derived from <see cref="DataType"/>)
+		/// Returns the report engine field type of the column (<see cref="LlFieldType.Unknown"/>: derived from <see cref="DataType"/>)
 		/// </summary>
 		LlFieldType FieldType { get; }
 	}

@@ -1,13 +1,13 @@
-namespace evrilix.ListLabel21.Web.WebDesigner
+namespace evrilix.Reporting.Web.WindowsClientWebDesigner
 {
     using System;
     using System.ComponentModel;
     using System.IO;
     using System.Web;
     using Newtonsoft.Json;
-    using evrilix.ListLabel21.Web.WebDesigner.Server;
+    using evrilix.Reporting.Web.WindowsClientWebDesigner.Server;
 
-    public class WebDesignerLaunchInfo
+    public class WindowsClientWebDesignerLaunchInfo
     {
         public const string VERSION_PREFIX = "v2__";
 
@@ -27,7 +27,25 @@ namespace evrilix.ListLabel21.Web.WebDesigner
         /// Gets or sets the authentication method which should be used with this request
         /// </summary>
         [JsonProperty("a")]
-        public WebDesignerAuthenticationModes AuthMode { get; set; }
+        public WindowsClientWebDesignerAuthenticationModes AuthMode { get; set; }
+
+        /// <summary>
+        /// Gets or sets the language (LlLanguage) the Web Designer starts in
+        /// </summary>
+        [JsonProperty("l")]
+        public int Language { get; set; }
+
+        /// <summary>
+        /// Gets or sets the URL format ({0}: the file) under which the Web Designer loads further files
+        /// </summary>
+        [JsonProperty("f")]
+        public string GetFileUrl { get; set; }
+
+        /// <summary>
+        /// Gets or sets headers which the Web Designer sends with every request
+        /// </summary>
+        [JsonProperty("h")]
+        public WebDesignerLaunchHeader[] DefaultHeaders { get; set; } = new WebDesignerLaunchHeader[0];
 
         /// <summary>
         /// Creates a string from this object which has a value which can be used in the a URI component. (a query string key or value part of a URI path). 
@@ -48,10 +66,10 @@ namespace evrilix.ListLabel21.Web.WebDesigner
             return HttpUtility.UrlEncode(VERSION_PREFIX + jsonData);
         }
 
-        public static WebDesignerLaunchInfo Parse(string serializedData)
+        public static WindowsClientWebDesignerLaunchInfo Parse(string serializedData)
         {
             serializedData = HttpUtility.UrlDecode(serializedData);
-            return JsonConvert.DeserializeObject<WebDesignerLaunchInfo>(serializedData.Substring(VERSION_PREFIX.Length));
+            return JsonConvert.DeserializeObject<WindowsClientWebDesignerLaunchInfo>(serializedData.Substring(VERSION_PREFIX.Length));
         }
     }
 

@@ -24,7 +24,7 @@ namespace evrilix.Reporting.AdhocDesign.Converter
     }
 
     /// <summary>
-    /// Writes an ad-hoc project as a List &amp; Label project through the DOM: opens a new list
+    /// Writes an ad-hoc project as a report engine project through the DOM: opens a new list
     /// project on the given ListLabel, lets the derived converter fill it and saves it.
     /// </summary>
     internal abstract class ProjectConverterBase : IAdhocProjectConverter

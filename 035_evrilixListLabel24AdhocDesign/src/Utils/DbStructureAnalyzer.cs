@@ -162,7 +162,7 @@ namespace evrilix.Reporting.AdhocDesign.Utils
     }
 
     /// <summary>
-    /// Puts the ad-hoc project into the text of the List &amp; Label project converted from it,
+    /// Puts the ad-hoc project into the text of the report engine project converted from it,
     /// so a saved project carries both.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]

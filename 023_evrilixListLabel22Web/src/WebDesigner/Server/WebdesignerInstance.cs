@@ -8,8 +8,13 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 	/// <summary>
 	/// Represents an instance of the ListLabel Web WebDesigner.
 	/// </summary>
-	internal class WebdesignerInstance : IDisposable
+	internal class WebdesignerInstance : IDisposable, IWebDesignerInstance
 	{
+		/// <summary>
+		/// Further files of the instance by name (none are set by the designer control).
+		/// </summary>
+		public System.Collections.Generic.Dictionary<string, string> FilePath { get; } = new System.Collections.Generic.Dictionary<string, string>();
+
 		private readonly string _instanceID;
 		private bool disposedValue;
 

@@ -3,13 +3,13 @@ using System.Web;
 using System.Web.Http;
 using Newtonsoft.Json;
 
-namespace evrilix.ListLabel21.Web.WebDesigner.Server
+namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 {
     internal sealed class AuthorizeIfRequiredAttribute : AuthorizeAttribute
     {
         public override void OnAuthorization(System.Web.Http.Controllers.HttpActionContext actionContext)
         {
-            if (WebDesignerConfig.AuthenticationMode == WebDesignerAuthenticationModes.None) return;
+            if (WindowsClientWebDesignerConfig.AuthenticationMode == WindowsClientWebDesignerAuthenticationModes.None) return;
             base.OnAuthorization(actionContext);
         }
 

@@ -1,16 +1,16 @@
-namespace evrilix.ListLabel21.Web.WebDesigner.Server {
+namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server {
     using System;
     using System.ComponentModel;
     using System.IO;
     using System.Web.Http;
     using System.Web.Mvc;
     using System.Web.Routing;
-    using evrilix.ListLabel21.DataProviders;
+    using evrilix.Reporting.DataProviders;
 
     /// <summary>
     /// Provides static methods and properties to configure and access the built-in ListLabel WebDesigner.
     /// </summary>        
-    public static class WebDesignerConfig
+    public static partial class WindowsClientWebDesignerConfig
     {
         /// <summary> 
         /// Event that needs to be implemented in user code for WebDesigner that are NOT handled through the DataExchangeApi.
@@ -96,7 +96,7 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server {
         /// If NTLM is used, the WebDesigner must only be used in an Intranet scenario where authentication is allowed to the user credentials.
         /// </summary>
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
-        public static WebDesignerAuthenticationModes AuthenticationMode { get; set; }
+        public static WindowsClientWebDesignerAuthenticationModes AuthenticationMode { get; set; }
 
         #endregion 
      
@@ -105,15 +105,13 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server {
         /// <summary>
         /// Internal constructor to set some events.
         /// </summary>
-        static WebDesignerConfig()
+        static WindowsClientWebDesignerConfig()
         {
             // api events
-            WebDesignerController.OnRequestDataProvider += WebDesignerController_RequestDataProvider;
             WebDesignerHandlerController.OnUploadComplete += WebDesignerHandler_OnUploadComplete;
-            WebDesignerController.OnCloseClientSession += WebDesignerController_OnCloseClientSession;
 
             ProtocolName = WEBDESIGNER_CUSTOM_PROTOCOL;
-            AuthenticationMode = WebDesignerAuthenticationModes.None;
+            AuthenticationMode = WindowsClientWebDesignerAuthenticationModes.None;
 
         }
 
@@ -123,8 +121,8 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server {
         /// <param name="sender">Sender object.</param>
         /// <param name="e">A CloseClientSessionEventArgs.</param>
         static void WebDesignerController_OnCloseClientSession(object sender, CloseClientSessionEventArgs e) {
-            if (WebDesignerConfig.OnCloseDesignerSession != null) {
-                WebDesignerConfig.OnCloseDesignerSession(sender, e);
+            if (WindowsClientWebDesignerConfig.OnCloseDesignerSession != null) {
+                WindowsClientWebDesignerConfig.OnCloseDesignerSession(sender, e);
             }
         }
 
@@ -135,12 +133,12 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server {
         /// <param name="e">A RequestDataProviderEventArgs.</param>
         static void WebDesignerController_RequestDataProvider(object sender, RequestDataProviderEventArgs e)
         {
-            WebDesignerConfig.OnRequestDataProvider(sender, e);
+            WindowsClientWebDesignerConfig.OnRequestDataProvider(sender, e);
         }
 
         static void WebDesignerHandler_OnUploadComplete(Object sender, UploadCompleteEventArgs e) {
-            if (WebDesignerConfig.OnUploadComplete != null) {
-                WebDesignerConfig.OnUploadComplete(sender, e);
+            if (WindowsClientWebDesignerConfig.OnUploadComplete != null) {
+                WindowsClientWebDesignerConfig.OnUploadComplete(sender, e);
             }
         }
         #endregion
@@ -168,21 +166,21 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server {
                                           string WebDesignerHandlerRoutePrefix = "WebDesignerHandler",
                                           string WebDesignerHandlerRouteName = "WebDesignerHandler")
         {
-            WebDesignerConfig.RealDataPreviewRoutePrefix = realDataPreviewRoutePrefix;
-            WebDesignerConfig.RealDataPreviewRouteName = realDataPreviewRouteName;
-            WebDesignerConfig.WebDesignerHandlerRoutePrefix = WebDesignerHandlerRoutePrefix;
-            WebDesignerConfig.WebDesignerHandlerRouteName = WebDesignerHandlerRouteName;
+            WindowsClientWebDesignerConfig.RealDataPreviewRoutePrefix = realDataPreviewRoutePrefix;
+            WindowsClientWebDesignerConfig.RealDataPreviewRouteName = realDataPreviewRouteName;
+            WindowsClientWebDesignerConfig.WebDesignerHandlerRoutePrefix = WebDesignerHandlerRoutePrefix;
+            WindowsClientWebDesignerConfig.WebDesignerHandlerRouteName = WebDesignerHandlerRouteName;
 
-            WebDesignerConfig.RealDataPreviewControllerName = realDataPreviewControllerName;
+            WindowsClientWebDesignerConfig.RealDataPreviewControllerName = realDataPreviewControllerName;
 
             routes.IgnoreRoute("{*LL}", new { LL = ".*\\.ll.*" }); // Hide *.ll files ...
-            routes.MapHttpRoute(realDataPreviewRouteName, WebDesignerConfig.RealDataPreviewRoutePrefix + "/{controller}/{action}/{requestId}/{id}/{secondIdentifier}/{thirdIdentifier}",
+            routes.MapHttpRoute(realDataPreviewRouteName, WindowsClientWebDesignerConfig.RealDataPreviewRoutePrefix + "/{controller}/{action}/{requestId}/{id}/{secondIdentifier}/{thirdIdentifier}",
                         new { action = "Index", id = UrlParameter.Optional, secondIdentifier = UrlParameter.Optional, thirdIdentifier = UrlParameter.Optional });
 
-            routes.MapHttpRoute(WebDesignerConfig.WebDesignerHandlerRouteName, WebDesignerConfig.WebDesignerHandlerRoutePrefix + "/{controller}/{action}/{id}",
+            routes.MapHttpRoute(WindowsClientWebDesignerConfig.WebDesignerHandlerRouteName, WindowsClientWebDesignerConfig.WebDesignerHandlerRoutePrefix + "/{controller}/{action}/{id}",
                         new { action = "Index", id = RouteParameter.Optional }, null); 
 
-            WebDesignerConfig.RouteRegistered = true; // well, register ...
+            WindowsClientWebDesignerConfig.RouteRegistered = true; // well, register ...
         }
 
         internal static void CheckForValidConfig() {

@@ -11,51 +11,52 @@ using System.Web;
 using System.Web.Http;
 using System.Web.UI;
 using System.Xml.XPath;
-using evrilix.ListLabel21.DataProviders;
+using evrilix.Reporting.DataProviders;
 
-namespace evrilix.ListLabel21.Web.WebDesigner.Server
+namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 {
     [AuthorizeIfRequired]
     public class WebDesignerHandlerController : ApiController
     {
         internal static event EventHandler<UploadCompleteEventArgs> OnUploadComplete;
         private object _locker = new object();
-        internal static string BuildLaunchDesignerUrl(HttpContextBase httpContext, string legacyConfigFileUrl)
+        internal static string BuildLaunchDesignerUrl(HttpContextBase httpContext, string designerInstanceID, LlLanguage language)
         {
-            if (WebDesignerConfig.AuthenticationMode == WebDesignerAuthenticationModes.None)
-                return WebDesignerConfig.ProtocolName + legacyConfigFileUrl;
+            // The designer loads its configuration from GetConfigFile of this controller.
+            string legacyConfigFileUrl = WebHelper.GetServerAdress(httpContext, true) + WindowsClientWebDesignerConfig.WebDesignerHandlerRoutePrefix + "/WebDesignerHandler/GetConfigFile/" + designerInstanceID;
 
-            var launchInfo = new WebDesignerLaunchInfo()
+            var launchInfo = new WindowsClientWebDesignerLaunchInfo()
             {
-                GetConfigFileUrl = legacyConfigFileUrl
+                GetConfigFileUrl = legacyConfigFileUrl,
+                Language = (int)language
             };
 
             IncludeAuthenticationDataInLauncherInfo(launchInfo, httpContext);
 
-            string fullUrl = WebDesignerConfig.ProtocolName + launchInfo.SerializeAsUriComponent();
+            string fullUrl = WindowsClientWebDesignerConfig.ProtocolName + launchInfo.SerializeAsUriComponent();
             if (fullUrl.Length > 2047) throw new InvalidOperationException("Cannot create the Web Designer launch URL, because the length of the launcher data exceeds 2047 chars (maximum length for command line arguments)");
             return fullUrl;
 
         }
 
-        private static void IncludeAuthenticationDataInLauncherInfo(WebDesignerLaunchInfo launchInfo, HttpContextBase httpContext)
+        private static void IncludeAuthenticationDataInLauncherInfo(WindowsClientWebDesignerLaunchInfo launchInfo, HttpContextBase httpContext)
         {
-            launchInfo.AuthMode = WebDesignerConfig.AuthenticationMode;
+            launchInfo.AuthMode = WindowsClientWebDesignerConfig.AuthenticationMode;
 
-            if (launchInfo.AuthMode != WebDesignerAuthenticationModes.None && !httpContext.User.Identity.IsAuthenticated)
-                throw new InvalidOperationException("Cannot start the Web Designer from this request: The request is not authenticated, but WebDesignerConfig.AuthenticationMode is not 'None'");
+            if (launchInfo.AuthMode != WindowsClientWebDesignerAuthenticationModes.None && !httpContext.User.Identity.IsAuthenticated)
+                throw new InvalidOperationException("Cannot start the Web Designer from this request: The request is not authenticated, but WindowsClientWebDesignerConfig.AuthenticationMode is not 'None'");
 
-            if (WebDesignerConfig.AuthenticationMode == WebDesignerAuthenticationModes.Automatic)
+            if (WindowsClientWebDesignerConfig.AuthenticationMode == WindowsClientWebDesignerAuthenticationModes.Automatic)
             {
                 if (httpContext.User.Identity is System.Web.Security.FormsIdentity)
-                    launchInfo.AuthMode = WebDesignerAuthenticationModes.Forms;
+                    launchInfo.AuthMode = WindowsClientWebDesignerAuthenticationModes.Forms;
                 else if (httpContext.User.Identity is WindowsIdentity)
-                    launchInfo.AuthMode = WebDesignerAuthenticationModes.Windows;
+                    launchInfo.AuthMode = WindowsClientWebDesignerAuthenticationModes.Windows;
                 else
-                    throw new InvalidOperationException("Cannot start the Web Designer from this request: The current user uses a authentication mechanism which is not supported with WebDesignerAuthenticationModes.Automatic");
+                    throw new InvalidOperationException("Cannot start the Web Designer from this request: The current user uses a authentication mechanism which is not supported with WindowsClientWebDesignerAuthenticationModes.Automatic");
             }
 
-            if (launchInfo.AuthMode == WebDesignerAuthenticationModes.Forms)
+            if (launchInfo.AuthMode == WindowsClientWebDesignerAuthenticationModes.Forms)
             {
                 var formsCookie = httpContext.Request.Cookies[System.Web.Security.FormsAuthentication.FormsCookieName];
                 launchInfo.CookiesToSet = new[] {
@@ -79,17 +80,55 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server
             get { return MemoryCache.Default; }
         }
 
-        [HttpGet]
-        public HttpResponseMessage GetPopupHtml(string webDesignerUrl, int cdnType, string instanceID)
+        /// <summary>
+        /// The designer instance a request names; null when the ID is no live instance.
+        /// </summary>
+        private IWebDesignerInstance GetDesignerInstance(string id)
         {
-            var renderer = new WebDesignerRenderer();
-            var pageHtml = renderer.RenderIFrameContent(webDesignerUrl, (CDNType) cdnType, GetHttpContext(null).Request.Browser.IsMobileDevice,instanceID);
-            var response = new HttpResponseMessage(HttpStatusCode.OK)
-            {
-                Content = new StringContent(pageHtml, Encoding.UTF8, "text/html")
-            };
+            return WindowsClientWebDesignerConfig.ClientManager.GetClientInstance(id, User);
+        }
 
-            return response;
+        [HttpGet]
+        public HttpResponseMessage GetConfigFile(string id)
+        {
+            var instance = GetDesignerInstance(id);
+            if (instance == null)
+                return new HttpResponseMessage(HttpStatusCode.NotFound);
+            return new HttpResponseMessage(HttpStatusCode.OK)
+            {
+                Content = new StringContent(instance.ClientConfigData, Encoding.UTF8, "text/xml")
+            };
+        }
+
+        [HttpGet]
+        public HttpResponseMessage GetJobState(string id)
+        {
+            var instance = GetDesignerInstance(id);
+            if (instance == null)
+                return new HttpResponseMessage(HttpStatusCode.NotFound);
+            return FileResponse(File.ReadAllBytes(instance.SavedJobStateFile));
+        }
+
+        [HttpGet]
+        public HttpResponseMessage GetProject(string id)
+        {
+            var instance = GetDesignerInstance(id);
+            if (instance == null)
+                return new HttpResponseMessage(HttpStatusCode.NotFound);
+            return FileResponse(File.ReadAllBytes(instance.ProjectFile));
+        }
+
+        [HttpGet]
+        public HttpResponseMessage RenewInstanceLifetime(string id)
+        {
+            return new HttpResponseMessage(WindowsClientWebDesignerConfig.ClientManager.RenewClientInstanceLifetime(id) ? HttpStatusCode.OK : HttpStatusCode.NotFound);
+        }
+
+        private static HttpResponseMessage FileResponse(byte[] data)
+        {
+            var content = new ByteArrayContent(data);
+            content.Headers.ContentType = new MediaTypeHeaderValue("application/octet-stream");
+            return new HttpResponseMessage(HttpStatusCode.OK) { Content = content };
         }
 
 
@@ -100,25 +139,27 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server
         }
 
         [HttpPost]
-        public HttpResponseMessage Upload(ReportObject fileData)
+        public HttpResponseMessage Upload(string id, [FromBody] string reportData)
         {
-            var reportData = Convert.FromBase64String(fileData.reportData);
-            if (reportData.Length == 0)
+            // The designer posts the project as Base64 in a form body with an empty field name.
+            var projectData = Convert.FromBase64String(reportData ?? string.Empty);
+            if (projectData.Length == 0)
             {
                 return new HttpResponseMessage(HttpStatusCode.BadRequest);
             }
 
             {
-                var httpContext = GetHttpContext();
-                var tailoredDesignerControl = (DesignerControl)httpContext.Application["DesignerControl_" + Path.GetFileNameWithoutExtension(fileData.reportId)];
-                string projPath = (string)httpContext.Application["ProjectPath_" + Path.GetFileNameWithoutExtension(fileData.reportId)];
+                var instance = GetDesignerInstance(id);
+                if (instance == null)
+                    return new HttpResponseMessage(HttpStatusCode.NotFound);
 
-                System.IO.File.WriteAllBytes(projPath, reportData);
-                if (tailoredDesignerControl != null)
-                    tailoredDesignerControl.OnUploadComplete(new UploadCompleteEventArgs(projPath));
-                if (OnUploadComplete != null)
+                // The control's upload action writes the project file and raises its and the
+                // config's UploadComplete; with a repository the designer saves there instead.
+                if (instance.UploadCompleteAction != null)
+                    instance.UploadCompleteAction(projectData);
+                else if (OnUploadComplete != null)
                 {
-                    OnUploadComplete(this,new UploadCompleteEventArgs(projPath));
+                    OnUploadComplete(this,new UploadCompleteEventArgs(instance.ProjectFile));
                 }
             }
 
@@ -169,11 +210,11 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server
         [HttpGet]
         public HttpResponseMessage DownloadDesigner(string installedVersion = "none")
         {
-            var result = new StreamContent(new FileStream(WebDesignerConfig.WebDesignerSetupFile, FileMode.Open, FileAccess.Read, FileShare.Read));
+            var result = new StreamContent(new FileStream(WindowsClientWebDesignerConfig.WebDesignerSetupFile, FileMode.Open, FileAccess.Read, FileShare.Read));
             result.Headers.ContentType = new MediaTypeHeaderValue("application/octet-stream");
             result.Headers.ContentDisposition = new ContentDispositionHeaderValue("attachment")
             {
-                FileName = Path.GetFileName(WebDesignerConfig.WebDesignerSetupFile)
+                FileName = Path.GetFileName(WindowsClientWebDesignerConfig.WebDesignerSetupFile)
             };
             return new HttpResponseMessage()
             {

@@ -33,6 +33,11 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
             _propertyGridDefinition = new PropertyGridDefinition(domObject.InternalObjectType, propertyGridGroup, objectType);
         }
 
+        /// <summary>For a sub-item of an object (chart row, link, section, template): an object's grid.</summary>
+        public PropertyGridDefinitionGenerator(DomItem domObject) : this(domObject, EnumPropertyGridObjectType.Object)
+        {
+        }
+
         public PropertyGridDefinitionGenerator(string internalObjectType, EnumPropertyGridObjectType objectType)
         {
             List<PropertyGridGroup> propertyGridGroup = new List<PropertyGridGroup>();
@@ -145,8 +150,8 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
             bool num = typeof(DomItem).IsAssignableFrom(propertyType);
             string propertyCustomCommand = item.GetPropertyCustomCommand(text, "EnableOrDisableSubProps");
             List<PropertyGridItemDropdownValue> list = new List<PropertyGridItemDropdownValue>();
-            int editor;
-            LlDomPropertyType propertyType2 = item.GetPropertyType(text, out editor);
+            int editor = 0;
+            LlDomPropertyType propertyType2 = item.GetPropertyType(text, ref editor);
             string id = Guid.NewGuid().ToString();
             string propertyPath = item.GetPropertyPath(text);
             // The contents alias is looked up only for properties whose type derives from DomItem;

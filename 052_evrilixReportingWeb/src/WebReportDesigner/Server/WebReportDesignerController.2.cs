@@ -399,7 +399,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 			using (ListLabel ll = provideListLabelContext.NewInstance)
 			{
 				RepositoryItem repositoryItem = ll.FileRepository.GetItem(_currentInstance.CurrentRepositoryItemID);
-				RepositoryItemDescriptor.SyncItemFromRepository(repositoryItem, uiNameOnly: false);
+				RepositoryItemDescriptor.SyncItemFromRepository(repositoryItem);
 
 				string outputFolder = Path.Combine(WebReportDesignerConfig.ResolvedTempDirectory, "Export", ExtensionMethods.GetShortGuid(Guid.NewGuid()));
 				// Characters that are not allowed in file names are replaced with "_". For

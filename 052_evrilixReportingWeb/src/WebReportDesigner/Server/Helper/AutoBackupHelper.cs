@@ -60,7 +60,7 @@ public static class AutoBackupHelper
                 try
                 {
                     var repositoryItem = newlyCreatedInstance.FileRepository.GetItem(repositoryPath);
-                    RepositoryItemDescriptor.SyncItemFromRepository(repositoryItem, showErrorMessages: false);
+                    RepositoryItemDescriptor.SyncItemFromRepository(repositoryItem);
                     projectName = repositoryItem.UIName;
                 }
                 catch

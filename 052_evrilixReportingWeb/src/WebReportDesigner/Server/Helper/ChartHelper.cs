@@ -12,7 +12,7 @@ static class ChartHelper
     /// <summary>
     /// Null when the object is not one of the three chart types or has no definition.
     /// </summary>
-    internal static PropertyChartEngineBase? GetChartEngineBaseFromDomItemChart(DomItem currentObject)
+    internal static PropertyChartEngineBase? GetChartEngineBaseFromDomItemChart(this DomItem currentObject)
     {
         PropertyChartDefinition? chartDefinition = ChartHelper.GetChartDefinitionFromDomItemChart(currentObject);
 
@@ -36,7 +36,7 @@ static class ChartHelper
     /// Finds the axis object for the given axis type by scanning the engine's properties through
     /// reflection.
     /// </summary>
-    internal static DomItem? GetChartAxisByAxisType(PropertyChartEngineBase chartEngine, EnumChartAxisType axisType)
+    internal static DomItem? GetChartAxisByAxisType(this PropertyChartEngineBase chartEngine, EnumChartAxisType axisType)
     {
         if (axisType == EnumChartAxisType.None)
             return null;
@@ -104,7 +104,7 @@ static class ChartHelper
     /// Chart and sub item chart variants map to the same axis; every other sub object type gives
     /// None.
     /// </summary>
-    internal static EnumChartAxisType GetChartAxisTypeByPropertyGridSubObjectType(EnumPropertyGridSubObjectType subObjectType)
+    internal static EnumChartAxisType GetChartAxisTypeByPropertyGridSubObjectType(this EnumPropertyGridSubObjectType subObjectType)
     {
         switch (subObjectType)
         {
@@ -138,7 +138,7 @@ static class ChartHelper
     /// <summary>
     /// Compares against the names of the three chart enum members.
     /// </summary>
-    internal static bool IsChartType(string objectType)
+    internal static bool IsChartType(this string objectType)
     {
         if (objectType == EnumObjectType.ObjectChart.ToString() || objectType == EnumSubItemType.SubItemChart.ToString() || objectType == EnumTableFieldType.TableFieldChart.ToString())
             return true;

@@ -835,7 +835,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Helper
 			string fileName = GenerateSvgFileName(tempDirectory);
 			var size = new RECT();
 
-			cell.RenderAsSvg(fileName, ref size, renderSubCellLabel);
+			cell.RenderAsSvg(fileName, out size, renderSubCellLabel);
 
 			// Rendering may produce no file. In that case the cell is skipped and nothing is added
 			// to svgList.

@@ -48,7 +48,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                     var newRp = instance.CurrentProject.ReportParameters.AddNew();
                     // Ids are copied so the client can keep matching parameters by them; the pid
                     // is left as set by AddNew for this project.
-                    newRp.CopyFrom(rp, false, copyId: true, copyPid: false);
+                    newRp.CopyFrom(rp, false, overwriteInternalId: false);
                 }
 
                 return instance.CurrentProject.ReportParameters;

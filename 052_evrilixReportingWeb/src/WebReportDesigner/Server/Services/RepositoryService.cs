@@ -84,7 +84,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                     using (MemoryStream ms = new MemoryStream(10240))
                     {
                         repository.LoadItem(repoItem.InternalID, ms, CancellationToken.None);
-                        extension = ms.GetFileExtensionOfNonLLProject();
+                        extension = FileExtensions.GetFileExtensionOfNonLLProject(ms);
                     }
                 }
 

@@ -278,7 +278,7 @@ namespace evrilix.Reporting.AdhocDesign.Web.Controllers
                 else
                 {
                     LicenseType licenseType = GetLicenseType(session.Options.LicensingInfo);
-                    response.ShowLicenseWarning = licenseType != LicenseType.Trial && licenseType != LicenseType.Standard;
+                    response.ShowLicenseWarning = licenseType != LicenseType.Demo && licenseType != LicenseType.Standard;
                 }
 
                 response.DefaultCurrencySymbol = CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;

@@ -1,0 +1,72 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using evrilix.Reporting.AdhocDesign.ObjectModel;
+using evrilix.Reporting.AdhocDesign.SessionHandling;
+using evrilix.Reporting.AdhocDesign.Utils;
+using evrilix.Reporting.AdhocDesign.Web;
+using evrilix.Reporting.DataProviders;
+using Microsoft.AspNetCore.Mvc;
+
+namespace AdhocHost
+{
+    /// <summary>
+    /// Starts a designer session over the shop database and sends the browser to the designer.
+    /// </summary>
+    public class HomeController : Controller
+    {
+        private readonly HostData _data;
+
+        public HomeController(HostData data)
+        {
+            _data = data;
+        }
+
+        /// <summary>
+        /// type: SimpleTable or SimpleChart.
+        /// </summary>
+        public IActionResult Start(string type = AdhocProject.PROJECTTYPE_SIMPLETABLE)
+        {
+            var options = new AdhocWebDesignerSessionOptions
+            {
+                DataSource = new SQLiteConnectionDataProvider(new SQLiteConnection("Data Source=" + _data.DatabasePath)),
+                DesignerTitle = "Shop reports",
+                DefaultProjectTitle = "Shop",
+            };
+
+            var session = new FileDesignerSession(type, _data, options);
+            return this.RedirectToAdhocDesigner(session);
+        }
+    }
+
+    /// <summary>
+    /// A designer session that keeps its saved project in a file of the host's data folder: the
+    /// report engine project text with the ad-hoc project in it, and the ad-hoc project alone.
+    /// </summary>
+    public class FileDesignerSession : AdhocDesignerSessionBase
+    {
+        private readonly string _projectType;
+        private readonly HostData _data;
+
+        public FileDesignerSession(string projectType, HostData data, AdhocDesignerSessionOptionsBase options)
+            : base(options)
+        {
+            _projectType = projectType;
+            _data = data;
+        }
+
+        protected override string GetProjectType() => _projectType;
+
+        protected override string LoadProject()
+        {
+            var path = Path.ChangeExtension(_data.GetProjectPath(this.SessionId), ".json");
+            return File.Exists(path) ? File.ReadAllText(path) : null;
+        }
+
+        public override void SaveProject(string serializedProject, SaveProjectContext context)
+        {
+            File.WriteAllText(_data.GetProjectPath(this.SessionId), serializedProject);
+            File.WriteAllText(Path.ChangeExtension(_data.GetProjectPath(this.SessionId), ".json"), AdhocObjectJsonSerializer.Instance.EncodeJson(context.Project));
+        }
+    }
+}

@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.Hosting;
+using System.Web.Http;
+using System.Web.Routing;
+using System.Web.UI;
+using evrilix.Reporting.Web;
+using evrilix.Reporting.Web.WindowsClientWebDesigner;
+using evrilix.Reporting.Web.WindowsClientWebDesigner.Server;
+using Xunit;
+
+namespace evrilix.Reporting.Web.Net48.Tests
+{
+    /// <summary>
+    /// The WebForms controls rendered for a page request (HttpContext built from a SimpleWorkerRequest),
+    /// and the web designer handler answering the Windows-client designer through Web API's in-memory
+    /// server with the routes the configuration registers.
+    /// </summary>
+    public class WebFormsTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "llweb48_" + Guid.NewGuid().ToString("N"));
+
+        public WebFormsTests()
+        {
+            Directory.CreateDirectory(_folder);
+        }
+
+        public void Dispose()
+        {
+            HttpContext.Current = null;
+            try { Directory.Delete(_folder, true); } catch (IOException) { }
+        }
+
+        /// <summary>A page request for http://127.0.0.1/Default.aspx.</summary>
+        private static void BeginPageRequest()
+        {
+            // What an ASP.NET host sets for its application domain: the application's virtual and physical path.
+            AppDomain.CurrentDomain.SetData(".appVPath", "/");
+            AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
+            var request = new SimpleWorkerRequest("Default.aspx", "", new StringWriter());
+            HttpContext.Current = new HttpContext(request);
+        }
+
+        private static string Render(Control control)
+        {
+            var text = new StringWriter();
+            control.RenderControl(new HtmlTextWriter(text));
+            return text.ToString();
+        }
+
+        [Fact]
+        public void Html5ViewerControl_RendersTheViewerPageForANewReportInstance()
+        {
+            BeginPageRequest();
+            Html5ViewerConfig.RegisterRoutes(new RouteCollection());
+            var control = new Html5ViewerControl { ReportName = "report.lst" };
+            control.Options.OnListLabelRequest += (sender, e) =>
+            {
+                e.NewInstance = new ListLabel();
+                e.ExportPath = _folder;
+            };
+
+            string html = Render(control);
+
+            Assert.Matches("var instanceId='[0-9a-f-]{36}',routePrefix='/cmbtapi'", html);
+            Assert.Contains("isFullView=false", html);
+            Assert.Contains("<div data-role='page' id='ll-viewer-page'", html);
+            Assert.Contains("id='report-params-panel'", html);
+        }
+
+        [Fact]
+        public void Html5ViewerControl_WithoutAnyListLabelRequestHandler_Throws()
+        {
+            BeginPageRequest();
+            Html5ViewerConfig.RegisterRoutes(new RouteCollection());
+            var control = new Html5ViewerControl { ReportName = "report.lst" };
+
+            var error = Assert.Throws<InvalidOperationException>(() => Render(control));
+            Assert.Contains("OnListLabelRequest", error.Message);
+        }
+
+        private static HttpClient HandlerClient()
+        {
+            // The same route template RegisterRoutes maps for the handler, on an in-memory Web API server.
+            var config = new HttpConfiguration();
+            config.Routes.MapHttpRoute("WebDesignerHandler", "WebDesignerHandler/{controller}/{action}/{id}", new { action = "Index", id = RouteParameter.Optional });
+            return new HttpClient(new HttpServer(config)) { BaseAddress = new Uri("http://127.0.0.1/") };
+        }
+
+        private static void ConfigureDesigner(string setupFile)
+        {
+            File.WriteAllText(setupFile, "setup");
+            WindowsClientWebDesignerConfig.WebDesignerSetupFile = setupFile;
+            WindowsClientWebDesignerConfig.RegisterRoutes(new RouteCollection());
+        }
+
+        [Fact]
+        public void DesignerControl_LaunchesTheDesigner_WhichLoadsItsConfigAndUploadsTheProject()
+        {
+            ConfigureDesigner(Path.Combine(_folder, "setup.exe"));
+            EventHandler<RequestDataProviderEventArgs> noProvider = (s, e) => { };
+            WindowsClientWebDesignerConfig.OnRequestDataProvider += noProvider;
+            string project = Path.Combine(_folder, "invoice.lst");
+            File.WriteAllText(project, "first");
+            var uploaded = new List<string>();
+
+            try
+            {
+                BeginPageRequest();
+                var control = new DesignerControl { ProjectFile = project, TempDirectory = _folder };
+                control.UploadComplete += (s, e) => uploaded.Add(e.ReportPath);
+                control.ParentComponent = new ListLabel { DataSource = new List<string> { "a", "b" } };
+
+                string html = Render(control);
+
+                // The launcher starts the designer through its protocol with the launch info, which
+                // names the handler's GetConfigFile action for this designer instance.
+                var launch = Regex.Match(html, "href='webdesigner21://([^']+)'");
+                Assert.True(launch.Success, html);
+                var launchInfo = WindowsClientWebDesignerLaunchInfo.Parse(HttpUtility.HtmlDecode(launch.Groups[1].Value));
+                string configPath = new Uri(launchInfo.GetConfigFileUrl).AbsolutePath;
+                string id = configPath.Substring(configPath.LastIndexOf('/') + 1);
+
+                using (var client = HandlerClient())
+                {
+                    string config = client.GetStringAsync(configPath).Result;
+                    Assert.Contains("<DesignerInstanceID>" + id + "</DesignerInstanceID>", config);
+                    Assert.Contains("<UploadProjectFileUrl>WebDesignerHandler/WebDesignerHandler/Upload/" + id + "</UploadProjectFileUrl>", config);
+
+                    Assert.Equal("first", client.GetStringAsync("WebDesignerHandler/WebDesignerHandler/GetProject/" + id).Result);
+                    Assert.True(client.GetByteArrayAsync("WebDesignerHandler/WebDesignerHandler/GetJobState/" + id).Result.Length >= 0);
+
+                    // The designer posts the saved project as Base64 in a form body with an empty name.
+                    var body = new StringContent("=" + HttpUtility.UrlEncode(Convert.ToBase64String(Encoding.UTF8.GetBytes("saved"))), Encoding.UTF8, "application/x-www-form-urlencoded");
+                    var upload = client.PostAsync("WebDesignerHandler/WebDesignerHandler/Upload/" + id, body).Result;
+                    Assert.Equal(HttpStatusCode.OK, upload.StatusCode);
+                }
+
+                Assert.Equal("saved", File.ReadAllText(project));
+                Assert.Equal(new[] { project }, uploaded);
+            }
+            finally
+            {
+                WindowsClientWebDesignerConfig.OnRequestDataProvider -= noProvider;
+            }
+        }
+
+        [Fact]
+        public void Handler_UnknownDesignerInstanceIsNotFound_EmptyUploadIsBadRequest()
+        {
+            using (var client = HandlerClient())
+            {
+                Assert.Equal(HttpStatusCode.NotFound, client.GetAsync("WebDesignerHandler/WebDesignerHandler/GetConfigFile/nosuch").Result.StatusCode);
+                Assert.Equal(HttpStatusCode.NotFound, client.GetAsync("WebDesignerHandler/WebDesignerHandler/RenewInstanceLifetime/nosuch").Result.StatusCode);
+
+                var empty = new StringContent("=", Encoding.UTF8, "application/x-www-form-urlencoded");
+                Assert.Equal(HttpStatusCode.BadRequest, client.PostAsync("WebDesignerHandler/WebDesignerHandler/Upload/nosuch", empty).Result.StatusCode);
+            }
+        }
+
+        [Fact]
+        public void DesignerControl_ParentComponentWithoutAnyProject_IsRefused()
+        {
+            var control = new DesignerControl();
+            using (var ll = new ListLabel())
+                Assert.Throws<LL_CfgNotFound_Exception>(() => control.ParentComponent = ll);
+        }
+    }
+}

@@ -1,0 +1,97 @@
+using System.Net;
+using System.Net.Http;
+using System.Text.Json;
+using System.Threading.Tasks;
+using evrilix.Reporting.Web.WebReportDesigner;
+using evrilix.Reporting.Web.WebReportViewer;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+using Designer = evrilix.Reporting.Web.WebReportDesigner.Server;
+
+namespace evrilix.Reporting.Web.Tests
+{
+    /// <summary>The application's web report viewer controller, as a host writes it: every session shows the test report.</summary>
+    public class TestViewerController : WebReportViewerController
+    {
+        internal static string Report;
+
+        public override void OnProvideListLabel(ProvideListLabelContext context)
+        {
+            context.NewInstance = TestReport.NewListLabel(Report);
+            context.ExportPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Report) ?? "", "WRV_" + context.InstanceId);
+        }
+
+        public override void OnProvideRepository(ProvideRepositoryContext context)
+        {
+        }
+    }
+
+    /// <summary>The application's web report designer controller.</summary>
+    public class TestDesignerController : Designer.WebReportDesignerController
+    {
+        public override void OnProvideListLabel(Designer.ProvideListLabelContext context)
+        {
+            context.NewInstance = TestReport.NewListLabel(TestViewerController.Report);
+        }
+
+        public override void OnProvideRepository(Designer.ProvideRepositoryContext context)
+        {
+        }
+    }
+
+    /// <summary>The web report viewer and designer endpoints are licence-guarded: over HTTP they refuse while the engine reports no licence.</summary>
+    public class LicenceCheckTests
+    {
+        [Fact]
+        public async Task GuardedEndpoints_RefuseWithStartupLicenceViolation()
+        {
+            TestViewerController.Report = TestReport.Create(TestReport.NewFolder());
+            var builder = WebApplication.CreateBuilder();
+            builder.WebHost.UseUrls("http://127.0.0.1:0");
+            builder.Services.AddWebReportDesigner();
+            builder.Services.AddControllers().AddApplicationPart(typeof(WebReportViewerController).Assembly).AddApplicationPart(typeof(TestViewerController).Assembly);
+            await using var app = builder.Build();
+            app.UseRouting();
+            app.UseAuthorization();
+            app.UseWebReportViewer();
+            app.UseWebReportDesigner();
+            await app.StartAsync();
+            using var client = new HttpClient { BaseAddress = new System.Uri(System.Linq.Enumerable.First(app.Urls)) };
+
+            foreach (string url in new[] { "/WebReportViewer/InitWRV?projectName=customers", "/WebReportDesigner/InitWRD" })
+            {
+                var response = await client.GetAsync(url);
+                Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+                using var body = JsonDocument.Parse(await response.Content.ReadAsStringAsync());
+                Assert.Equal((int)WebReportDesignerHelper.EnumWebReportErrorType.STARTUP_LICENSE_VIOLATION, body.RootElement.GetProperty("type").GetInt32());
+            }
+            await app.StopAsync();
+        }
+    }
+
+    /// <summary>The web report viewer's job behind the licence check: its action methods called in-process, as the endpoint calls them once the attribute lets the request through.</summary>
+    public class WebReportViewerTests
+    {
+        [Fact]
+        public void InitAndGetPage_ShowTheReportPrintedByTheEngine()
+        {
+            TestViewerController.Report = TestReport.Create(TestReport.NewFolder());
+            var http = new DefaultHttpContext();
+            http.Request.Scheme = "http";
+            http.Request.Host = new HostString("127.0.0.1");
+            var controller = new TestViewerController { ControllerContext = new ControllerContext { HttpContext = http } };
+
+            var instance = controller.InitWRV("customers", null, null);
+            var page = controller.GetPage(instance.InstanceID, 1, false);
+
+            Assert.False(page.Page.Aborted);
+            Assert.Contains("Record 1", page.Page.PageHtml);
+            Assert.Equal(1, page.CurrentPrintState.PageCount);
+            controller.RemoveInstance(instance.InstanceID);
+        }
+    }
+}
