@@ -319,7 +319,6 @@ namespace evrilix.Reporting
 						table = GetDataProvider().GetTable(baseTableName);
 						_tableCacheForTranslateFilterSyntax.Add(baseTableName, table);
 					}
-					// The filter translation below may not clear the table's filter cache; the
 					if (table is IAdvancedFiltering)
 					{
 						translatedFilter = parsedExpression1.GetTranslatedFilter(out translatedFilterValues, baseTableName);

@@ -1704,6 +1704,21 @@ API int LlDomGetSubobject(void *obj, int pos, void **sub)
     *sub = d->subs[pos];
     return LL_OK;
 }
+/* an object inserted into the project's object list gets its universal unique identifier ("UUID")
+   and is linked to no other object (LinkUUID empty, LinkMode 0); its Name is empty until set */
+static void dom_set_uuid(dom *o)
+{
+    static unsigned counter;
+    char id[64];
+    struct timespec ts;
+    clock_gettime(CLOCK_REALTIME, &ts);
+    snprintf(id, sizeof id, "{%08lX-%04X-%04X-%04X-%012llX}", (unsigned long)ts.tv_sec, (unsigned)(ts.tv_nsec >> 16) & 0xFFFF,
+             (unsigned)getpid() & 0xFFFF, __atomic_add_fetch(&counter, 1, __ATOMIC_SEQ_CST) & 0xFFFF, (unsigned long long)ts.tv_nsec);
+    l_set(&o->props, "UUID", id, 0, 1);
+    l_set(&o->props, "LinkUUID", "", 0, 1);
+    l_set(&o->props, "LinkMode", "0", 0, 1);
+    l_set(&o->props, "Name", "", 0, 1);
+}
 API int LlDomCreateSubobjectW(void *obj, int pos, const wc *type, void **sub)
 {
     dom *d = D(obj);
@@ -1711,6 +1726,7 @@ API int LlDomCreateSubobjectW(void *obj, int pos, const wc *type, void **sub)
     char *t = u8(type);
     *sub = dom_insert(d, pos, t);
     free(t);
+    if (!strcmp(d->type, "Objects") && d->parent && !d->parent->parent) dom_set_uuid(*sub);
     return LL_OK;
 }
 API int LlDomDeleteSubobject(void *obj, int pos)

@@ -22,7 +22,7 @@ namespace evrilix.Reporting.Web.Tests
 
             Assert.Equal(ProjectLoadedResult.ProjectLoaded, new GenericService().LoadListLabelRepositoryProject(instance, report, TestReport.NewListLabel(report), false));
 
-            var objects = new ObjectListService();
+            var objects = new ObjectListService(new EvaluationManagerService(), new FormulaEditorService(), new InputFieldService());
             var title = Assert.Single(objects.GetObjectList(instance));
             var original = (ObjectBase)objects.GetObject(instance, title.InternalId);
             ObjectBase created = objects.CreateNewObject(instance, EnumObjectType.ObjectRectangle, original.Position);
