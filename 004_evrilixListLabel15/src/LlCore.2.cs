@@ -13,8 +13,11 @@ namespace evrilix.Reporting
         {
             // Pending window messages are pumped before each progress update so the form stays
             // responsive during long prints. This can re-enter user code that runs from those
-            // messages.
+            // messages. Windows Forms hosts are .NET Framework ones; the .NET build serves hosts
+            // without Windows Forms (ASP.NET Core), which have no messages to pump.
+#if NETFRAMEWORK
             System.Windows.Forms.Application.DoEvents();
+#endif
             int num;
             // Each call picks the 32-bit or 64-bit entry point for the running process; any other
             // process type throws before the engine is reached.

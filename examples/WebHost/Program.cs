@@ -46,7 +46,7 @@ app.MapGet("/", (HttpContext context) =>
 
 app.Run();
 
-/// <summary>The one data source (customers, an object list) and the one report (a list project made through the Dom).</summary>
+/// <summary>The one data source (customers, an object list) and the one report (a list project made through the Dom, a table of the customers).</summary>
 public static class Reports
 {
     public static readonly string Folder = Path.Combine(Path.GetTempPath(), "webhost-reports");
@@ -77,6 +77,12 @@ public static class Reports
         using (var project = new ProjectList(ll))
         {
             project.Open(Report, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
+            // A table of the customers: the tables a report prints are the ones its objects name.
+            var container = new ObjectReportContainer(project.Objects) { Name = "Customers" };
+            var table = new SubItemTable(container.SubItems) { TableId = "Customer" };
+            var line = new TableLineData(table.Lines.Data);
+            new TableFieldText(line.Fields) { Contents = "Customer.Name" };
+            new TableFieldText(line.Fields) { Contents = "Customer.City" };
             project.Save();
         }
     }

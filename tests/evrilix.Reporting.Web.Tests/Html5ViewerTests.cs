@@ -2,6 +2,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using evrilix.Reporting.Dom;
 using evrilix.Reporting.Web;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -30,6 +31,16 @@ namespace evrilix.Reporting.Web.Tests
         {
             _folder = TestReport.NewFolder();
             _report = TestReport.Create(_folder);
+            // The report lists the data source: a table of its Customer rows.
+            using (ListLabel ll = TestReport.NewListLabel(_report))
+            using (var project = new ProjectList(ll))
+            {
+                project.Open(_report, LlDomFileMode.Open, LlDomAccessMode.ReadWrite);
+                var container = new ObjectReportContainer(project.Objects) { Name = "Customers" };
+                var table = new SubItemTable(container.SubItems) { TableId = "Customer" };
+                new TableFieldText(new TableLineData(table.Lines.Data).Fields) { Contents = "Customer.Name" };
+                project.Save();
+            }
             var builder = WebApplication.CreateBuilder();
             builder.WebHost.UseUrls("http://127.0.0.1:0");
             builder.Services.AddControllersWithViews().AddApplicationPart(typeof(Html5ViewerConfig).Assembly);
@@ -73,7 +84,9 @@ namespace evrilix.Reporting.Web.Tests
             var first = await _client.GetAsync("/cmbtapi/Html5Viewer/Page?instanceId=" + instanceId + "&pageNum=1&isBack=false");
             Assert.Equal(HttpStatusCode.OK, first.StatusCode);
             Assert.False(first.Headers.Contains("error-message"));
-            Assert.Contains("Record 1", await first.Content.ReadAsStringAsync());
+            string content = await first.Content.ReadAsStringAsync();
+            Assert.Contains("Customer.Name = Alpha", content);
+            Assert.Contains("Customer.Name = Beta", content);
             Assert.Equal("1", await _client.GetStringAsync("/cmbtapi/Html5Viewer/PageCount?instanceId=" + instanceId));
         }
 
