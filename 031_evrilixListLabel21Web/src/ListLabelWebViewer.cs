@@ -5,7 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Text.RegularExpressions;
 
-namespace evrilix.ListLabel21.Web
+namespace evrilix.Reporting.Web
 {
     /// <summary>
     /// Outdated! Do not use anymore!

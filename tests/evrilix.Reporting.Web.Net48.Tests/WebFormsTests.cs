@@ -101,7 +101,7 @@ namespace evrilix.Reporting.Web.Net48.Tests
         }
 
         [Fact]
-        public void DesignerControl_LaunchesTheDesigner_WhichLoadsItsConfigAndUploadsTheProject()
+        public async System.Threading.Tasks.Task DesignerControl_LaunchesTheDesigner_WhichLoadsItsConfigAndUploadsTheProject()
         {
             ConfigureDesigner(Path.Combine(_folder, "setup.exe"));
             EventHandler<RequestDataProviderEventArgs> noProvider = (s, e) => { };
@@ -129,16 +129,16 @@ namespace evrilix.Reporting.Web.Net48.Tests
 
                 using (var client = HandlerClient())
                 {
-                    string config = client.GetStringAsync(configPath).Result;
+                    string config = (await client.GetStringAsync(configPath));
                     Assert.Contains("<DesignerInstanceID>" + id + "</DesignerInstanceID>", config);
                     Assert.Contains("<UploadProjectFileUrl>WebDesignerHandler/WebDesignerHandler/Upload/" + id + "</UploadProjectFileUrl>", config);
 
-                    Assert.Equal("first", client.GetStringAsync("WebDesignerHandler/WebDesignerHandler/GetProject/" + id).Result);
-                    Assert.True(client.GetByteArrayAsync("WebDesignerHandler/WebDesignerHandler/GetJobState/" + id).Result.Length >= 0);
+                    Assert.Equal("first", (await client.GetStringAsync("WebDesignerHandler/WebDesignerHandler/GetProject/" + id)));
+                    Assert.Equal(HttpStatusCode.OK, (await client.GetAsync("WebDesignerHandler/WebDesignerHandler/GetJobState/" + id)).StatusCode);
 
                     // The designer posts the saved project as Base64 in a form body with an empty name.
                     var body = new StringContent("=" + HttpUtility.UrlEncode(Convert.ToBase64String(Encoding.UTF8.GetBytes("saved"))), Encoding.UTF8, "application/x-www-form-urlencoded");
-                    var upload = client.PostAsync("WebDesignerHandler/WebDesignerHandler/Upload/" + id, body).Result;
+                    var upload = (await client.PostAsync("WebDesignerHandler/WebDesignerHandler/Upload/" + id, body));
                     Assert.Equal(HttpStatusCode.OK, upload.StatusCode);
                 }
 
@@ -152,15 +152,15 @@ namespace evrilix.Reporting.Web.Net48.Tests
         }
 
         [Fact]
-        public void Handler_UnknownDesignerInstanceIsNotFound_EmptyUploadIsBadRequest()
+        public async System.Threading.Tasks.Task Handler_UnknownDesignerInstanceIsNotFound_EmptyUploadIsBadRequest()
         {
             using (var client = HandlerClient())
             {
-                Assert.Equal(HttpStatusCode.NotFound, client.GetAsync("WebDesignerHandler/WebDesignerHandler/GetConfigFile/nosuch").Result.StatusCode);
-                Assert.Equal(HttpStatusCode.NotFound, client.GetAsync("WebDesignerHandler/WebDesignerHandler/RenewInstanceLifetime/nosuch").Result.StatusCode);
+                Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync("WebDesignerHandler/WebDesignerHandler/GetConfigFile/nosuch")).StatusCode);
+                Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync("WebDesignerHandler/WebDesignerHandler/RenewInstanceLifetime/nosuch")).StatusCode);
 
                 var empty = new StringContent("=", Encoding.UTF8, "application/x-www-form-urlencoded");
-                Assert.Equal(HttpStatusCode.BadRequest, client.PostAsync("WebDesignerHandler/WebDesignerHandler/Upload/nosuch", empty).Result.StatusCode);
+                Assert.Equal(HttpStatusCode.BadRequest, (await client.PostAsync("WebDesignerHandler/WebDesignerHandler/Upload/nosuch", empty)).StatusCode);
             }
         }
 

@@ -2,9 +2,11 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server {
     using System;
     using System.ComponentModel;
     using System.IO;
+#if NETFRAMEWORK
     using System.Web.Http;
     using System.Web.Mvc;
     using System.Web.Routing;
+#endif
     using evrilix.Reporting.DataProviders;
 
     /// <summary>
@@ -108,7 +110,9 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server {
         static WindowsClientWebDesignerConfig()
         {
             // api events
+#if NETFRAMEWORK
             WebDesignerHandlerController.OnUploadComplete += WebDesignerHandler_OnUploadComplete;
+#endif
 
             ProtocolName = WEBDESIGNER_CUSTOM_PROTOCOL;
             AuthenticationMode = WindowsClientWebDesignerAuthenticationModes.None;
@@ -143,6 +147,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server {
         }
         #endregion
 
+#if NETFRAMEWORK
         /// <summary>
         /// Registers the routes required for the mapping between WebDesigner's AJAX/JSON requests and actions in the ASP.NET 2 MVC API.
         /// Must be called after any ListLabel DataProviders have been set up, because the API must have a DataProvider assigned to function.
@@ -182,6 +187,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server {
 
             WindowsClientWebDesignerConfig.RouteRegistered = true; // well, register ...
         }
+#endif
 
         internal static void CheckForValidConfig() {
             if (!RouteRegistered) {

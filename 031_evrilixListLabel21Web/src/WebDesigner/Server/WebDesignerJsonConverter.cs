@@ -2,13 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
+#if NETFRAMEWORK
 using System.Web;
+#endif
 using System.Net;
 using System.Reflection;
 
-namespace evrilix.ListLabel21.Web.WebDesigner.Server
+namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 {
-	public class WebDesignerJsonConverter : JsonConverter
+	public class WebDesignerTypeNameJsonConverter : JsonConverter
 	{
 		private static Dictionary<string, Type> typeCache = new Dictionary<string, Type>();
 
@@ -79,6 +81,7 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server
 					type = Type.GetType("System.Net.IPAddress");
 					break;
 				case SupportedType.Unknown:
+#if NETFRAMEWORK
 					try
 					{
 						type = System.Web.Compilation.BuildManager.GetType(o.ToString(), false);
@@ -87,6 +90,12 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server
 					{
 						type = Type.GetType("System.String");
 					}
+#else
+					// No BuildManager outside System.Web: the loaded assemblies are searched; an unknown type is a string.
+					type = Type.GetType(o.ToString(), false);
+					if (type == null && !TryFindType(o.ToString(), out type))
+						type = Type.GetType("System.String");
+#endif
 					break;
 				default: //return a string
 					type = Type.GetType("System.String");
@@ -174,7 +183,7 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server
 	/// <summary>
 	/// Converter for IP Addresses from and to the Json Web Designer format
 	/// </summary>
-	public class WebDesignerIPAddressConverter : JsonConverter
+	public class WebDesignerSpecialValueJsonConverter : JsonConverter
 	{
 		/// <summary>
 		/// Can the current Target Type be converted?
