@@ -9,7 +9,7 @@ using System.Drawing.Imaging;
 using System.Web.UI.WebControls;
 using Image = System.Drawing.Image;
 
-namespace evrilix.ListLabel21.Web
+namespace evrilix.Reporting.Web
 {
     /// <summary>
     /// Defines the HttpHandler that renders preview pages as images

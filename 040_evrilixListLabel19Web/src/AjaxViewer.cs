@@ -12,7 +12,7 @@ using System.Web.UI.WebControls;
 using System.Reflection;
 using System.CodeDom.Compiler;
 
-namespace evrilix.ListLabel19.Web
+namespace evrilix.Reporting.Web
 {
     /// <summary>
     /// List &amp; Label Web Viewer AJAX control based on jQuery CloudCarousel.

@@ -26,6 +26,8 @@ namespace evrilix.Reporting
         AsFields = 1,
         AsVariables = 2,
         AsSubReport = 3,
+        /// <summary>The mode is left to the component (the Windows-client web designer's default until its configuration names one).</summary>
+        Auto = 4,
     }
 
     /// <summary>How preview files are stored.</summary>

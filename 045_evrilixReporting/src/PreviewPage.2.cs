@@ -96,6 +96,32 @@ namespace evrilix.Reporting
             }
         }
 
+        /// <summary>
+        /// The page as a bitmap at the given resolution (dots per inch): a white bitmap of the page size
+        /// that the engine draws the page onto (<see cref="Draw(Graphics)"/>).
+        /// </summary>
+        public Bitmap GetBitmap(int resolution)
+        {
+            var size = Size;
+            // Units of the file per inch; the default units are taken as 1/100 inch, as in PageSettings.
+            double unitsPerInch = _file.Units switch
+            {
+                LlUnits.Millimeter_1_10 => 254,
+                LlUnits.Millimeter_1_100 => 2540,
+                LlUnits.Millimeter_1_1000 => 25400,
+                LlUnits.Inch_1_1000 => 1000,
+                _ => 100,
+            };
+            var bitmap = new Bitmap((int)Math.Round(size.Width * resolution / unitsPerInch), (int)Math.Round(size.Height * resolution / unitsPerInch));
+            bitmap.SetResolution(resolution, resolution);
+            using (var graphics = Graphics.FromImage(bitmap))
+            {
+                graphics.Clear(Color.White);
+                Draw(graphics);
+            }
+            return bitmap;
+        }
+
         /// <summary>The page as an enhanced metafile handle; release it with <see cref="ReleaseMetafile"/>.</summary>
         public int GetMetafileHandle() => LlCore.LlStgsysGetPageMetafile(_file.Handle, _pageIndex);
 

@@ -112,7 +112,7 @@ namespace evrilix.Reporting.Web
         /// <summary>
         /// Null or empty input returns false without running the regex.
         /// </summary>
-        public static bool IsValidGuid(string guid)
+        public static bool IsValidGuid(this string guid)
         {
 
             if (string.IsNullOrEmpty(guid))

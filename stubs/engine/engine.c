@@ -31,7 +31,10 @@
  *   LlGetUserVariableContents evaluates the Contents of that project's user variable (UserVars);
  * - the designer's prohibited actions, functions and objects are kept per job; LlDesignerFileSave
  *   saves the job's project as LlProjectSave does;
- * - storage (LlStgsys...) reads the text files written above;
+ * - storage (LlStgsys...) reads the text files written above; every page is a plain A4 portrait
+ *   page (210 x 297 mm, in 1/1000 mm) and LlStgsysDrawPage draws nothing into the device context,
+ *   so a page drawn into a bitmap (PreviewPage.GetBitmap, System.Drawing on Mono's libgdiplus)
+ *   stays a plain blank page of the page size;
  * - RTF objects keep their text per object; asked for plain text (flag 1) they give an RTF text
  *   without its control words and tables; an event sink set on one hears OnContentsChanged when
  *   its text is set (see rtf_plain);
@@ -2634,6 +2637,8 @@ API void *LlStgsysStorageOpenW(const wc *file, const wc *temp, int readOnly, int
 {
     (void)temp; (void)readOnly; (void)oneJob;
     char *f = path8(file);
+    /* a Unix path with a Windows separator in it is taken as MONO_IOMAP takes it for the managed side */
+    if (!file_exists(f)) for (char *c = f; *c; c++) if (*c == '\\') *c = '/';
     if (!file_exists(f)) { free(f); return NULL; }
     stg *s = calloc(1, sizeof(stg));
     s->magic = STG_MAGIC; s->file = f;
@@ -2664,8 +2669,14 @@ API int LlStgsysGetFilenameW(void *p, int job, int file, wc *buf, int size)
 API int LlStgsysGetJobCount(void *p) { return S(p) ? 1 : LL_ERR_STG_BADHANDLE; }
 API int LlStgsysSetJob(void *p, int job) { (void)job; return SOK(p); }
 API int LlStgsysGetPageCount(void *p) { stg *s = S(p); return s ? S_pages(s) : LL_ERR_STG_BADHANDLE; }
-API int LlStgsysGetJobOptionValue(void *p, int opt) { (void)opt; return S(p) ? 0 : LL_ERR_STG_BADHANDLE; }
-API int LlStgsysGetPageOptionValue(void *p, int page, int opt) { (void)page; (void)opt; return S(p) ? 0 : LL_ERR_STG_BADHANDLE; }
+/* job option 0 (units): 3, 1/1000 mm; page options 10/11 (size), 12 (orientation): A4 portrait */
+API int LlStgsysGetJobOptionValue(void *p, int opt) { return !S(p) ? LL_ERR_STG_BADHANDLE : opt == 0 ? 3 : 0; }
+API int LlStgsysGetPageOptionValue(void *p, int page, int opt)
+{
+    (void)page;
+    if (!S(p)) return LL_ERR_STG_BADHANDLE;
+    return opt == 10 ? 210000 : opt == 11 ? 297000 : opt == 12 ? 1 : 0;
+}
 API int LlStgsysGetPageOptionStringW(void *p, int page, int opt, wc *buf, int size) { (void)page; (void)opt; if (!S(p)) return LL_ERR_STG_BADHANDLE; int r = wput(buf, size, ""); return r < 0 ? r : LL_OK; }
 API int LlStgsysSetPageOptionStringW(void *p, int page, int opt, const wc *v) { (void)page; (void)opt; (void)v; return SOK(p); }
 API int LlStgsysGetJobOptionStringExW(void *p, const wc *key, wc *buf, int size) { (void)key; if (!S(p)) return LL_ERR_STG_BADHANDLE; int r = wput(buf, size, ""); return r < 0 ? r : LL_OK; }

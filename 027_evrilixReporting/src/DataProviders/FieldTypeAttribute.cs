@@ -115,6 +115,12 @@ namespace evrilix.Reporting.DataProviders
         UnsafeButThreadSafe,
 
         /// <summary>
+        /// The data provider serves a single user (one designer session) and is configured and read
+        /// sequentially, never by several threads at once.
+        /// </summary>
+        SingleUser_ConfigureSequential,
+
+        /// <summary>
         /// Names the providers use for <see cref="NotThreadSafe"/> and <see cref="ThreadSafe"/>.
         /// </summary>
         None = NotThreadSafe,

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Permissions;
 
-namespace evrilix.ListLabel21.Web.Design
+namespace evrilix.Reporting.Web.Design
 {
   /// <summary>
   /// Controls how the component is displayed at design time. 

@@ -56,7 +56,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
     /// Class for transporting a table over the web designer server API.
     /// </summary>
     [JsonObject]
-    public class SerializableServerTable : SerializableBaseTable, ISupportNativeAggregateFunctions
+    public class SerializableServerTable : SerializableBaseTable, ISupportNativeAggregateFunctions, ISupportTableOptions, ICanHandleUsedIdentifiers
     {
         private string _currentPrintGuid = string.Empty;
         private List<SerializableServerTableRow> _cachedRows = new List<SerializableServerTableRow>();
@@ -65,9 +65,16 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
         /// Only the properties (columns) defined in the user implementation of <see cref="ITableRow"/> are serialized.
         /// </summary>
         /// <param name="table">The source table.</param>
-        public SerializableServerTable(ITable table, bool schemaRowNeeded = true) : base(table, schemaRowNeeded)
+        public SerializableServerTable(ITable table, bool schemaRowNeeded = true) : base(table)
         {
             TableGuid = Guid.NewGuid().ToString();
+            SupportsTableOptions = table is ISupportTableOptions;
+            try
+            {
+                _sortDescriptions = table.SortDescriptions;
+            }
+            catch (NotImplementedException)
+            { }
             try
             {
                 if (schemaRowNeeded)
@@ -99,7 +106,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
             return tableRow;
         }
         
-        public List<SerializableServerTableRow> GetNextRows(string printGuid, int rowsToReturn = 1)
+        public GetRowsResult GetNextRows(string printGuid, int rowsToReturn = 1)
         {
             _cachedRows.Clear();
             if (printGuid != _currentPrintGuid)
@@ -165,7 +172,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
             {
                 _enumeratorFinished = false;
             }
-            return _cachedRows;
+            return new GetRowsResult { Rows = _cachedRows, MightHaveMoreRows = !_enumeratorFinished };
         }
 
         #region ITable
@@ -237,6 +244,24 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
         }
         #endregion
 
+        #region ISupportTableOptions, ICanHandleUsedIdentifiers
+        public bool SetOption(TableOption option, object value)
+        {
+            return (_table is ISupportTableOptions) && (_table as ISupportTableOptions).SetOption(option, value);
+        }
+
+        public bool GetOption(TableOption option, ref object value)
+        {
+            return (_table is ISupportTableOptions) && (_table as ISupportTableOptions).GetOption(option, ref value);
+        }
+
+        public void SetUsedIdentifiers(ReadOnlyCollection<string> identifiers)
+        {
+            if (_table is ICanHandleUsedIdentifiers)
+                (_table as ICanHandleUsedIdentifiers).SetUsedIdentifiers(identifiers);
+        }
+        #endregion
+
         #region Properties to serialize
 
         /// <summary>
@@ -267,7 +292,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
         /// </summary>
         /// <value>The table.</value>
         [JsonIgnore]
-        public ITable GetBaseTable
+        public ITable WrappedTable
         {
             get
             {

@@ -370,6 +370,14 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
         }
 
         /// <summary>
+        /// Performs a POST request with data of the given type to the passed URL.
+        /// </summary>
+        public SelratecHttpResponse PostAsJson<T>( T postData, params string[] url )
+        {
+            return PostAsJson( (object)postData, url );
+        }
+
+        /// <summary>
         /// Performs a POST request to the passed URL and parses the response accordingly.
         /// </summary>
         /// <param name="postData">Data to be transmitted with the POST request.</param>

@@ -9,7 +9,7 @@ using System.Data;
 using System.Web;
 using Newtonsoft.Json;
 using evrilix.Reporting.DataProviders;
-using LoggingHelper;
+using static evrilix.Reporting.LoggingHelper;
 using System.Net.Http;
 using evrilix.Reporting.Repository;
 using System.Linq;
