@@ -68,9 +68,9 @@ namespace evrilix.Reporting
                 bool metric = _file.Units == LlUnits.Millimeter_1_10 || _file.Units == LlUnits.Millimeter_1_100 || _file.Units == LlUnits.Millimeter_1_1000;
                 double perHundredthInch = _file.Units switch
                 {
-                    LlUnits.Millimeter_1_10 => 0.254,
-                    LlUnits.Millimeter_1_100 => 2.54,
-                    LlUnits.Millimeter_1_1000 => 25.4,
+                    LlUnits.Millimeter_1_10 => 2.54,
+                    LlUnits.Millimeter_1_100 => 25.4,
+                    LlUnits.Millimeter_1_1000 => 254,
                     LlUnits.Inch_1_1000 => 10,
                     _ => 1,
                 };
