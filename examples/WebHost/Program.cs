@@ -1,5 +1,5 @@
-// The host's part for evrilix.Reporting.Web: the HTML5 viewer, the web report viewer and the web report
-// designer server with one report and one data source, on 127.0.0.1 (--urls, default http://127.0.0.1:5080).
+// The host's part for evrilix.Reporting.Web: the HTML5 viewer, the web report viewer, the web report
+// designer server and the Windows-client web designer's controllers with one report and one data source, on 127.0.0.1 (--urls, default http://127.0.0.1:5080).
 using System.Collections.Generic;
 using System.IO;
 using Microsoft.AspNetCore.Builder;
@@ -32,6 +32,9 @@ Html5ViewerConfig.OnListLabelRequest += (sender, e) =>
     e.ExportPath = Reports.Folder;
 };
 Html5ViewerConfig.RegisterRoutes(app);
+// The Windows-client web designer's data and repository controllers, under the routes of their System.Web form.
+app.MapControllerRoute("WebDesigner", "WebDesigner/{controller}/{action}/{requestId}/{id?}/{secondIdentifier?}/{thirdIdentifier?}");
+app.MapControllerRoute("WebDesignerHandler", "WebDesignerHandler/{controller}/{action}/{id?}");
 
 // The page with the HTML5 viewer; its scripts call the controller under /cmbtapi/Html5Viewer/...
 app.MapGet("/", (HttpContext context) =>

@@ -44,7 +44,9 @@ namespace evrilix.Reporting.Web.WebComponents.Shared
             };
 
         public override IReadOnlyList<LlExportTarget> SupportedTargets => _targets;
-        public override IReadOnlyCollection<LlExportOption> SupportedOptions => _options;
+        // Only the options the client model (ExportAsModel) carries a value for: ExportOptionModelMap has no field
+        // for the others, so they keep the engine's own values.
+        public override IReadOnlyCollection<LlExportOption> SupportedOptions { get; } = System.Array.FindAll(_options, ExportOptionModelMap.Contains);
 
         /// <summary>
         /// This returns the same shared static instance on every call. Callers must not cast it

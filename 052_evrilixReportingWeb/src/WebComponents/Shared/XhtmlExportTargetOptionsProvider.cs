@@ -56,7 +56,9 @@ namespace evrilix.Reporting.Web.WebComponents.Shared
             };
 
         public override IReadOnlyList<LlExportTarget> SupportedTargets => _targets;
-        public override IReadOnlyCollection<LlExportOption> SupportedOptions => _options;
+        // Only the options the client model (ExportAsModel) carries a value for: ExportOptionModelMap has no field
+        // for the others, so they keep the engine's own values.
+        public override IReadOnlyCollection<LlExportOption> SupportedOptions { get; } = System.Array.FindAll(_options, ExportOptionModelMap.Contains);
 
         public override IReadOnlyDictionary<LlExportOption, string> GetDefaultOptions() => _defaults;
 

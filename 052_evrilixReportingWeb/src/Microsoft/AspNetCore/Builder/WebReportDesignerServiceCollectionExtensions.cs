@@ -40,7 +40,7 @@ namespace Microsoft.AspNetCore.Builder
             });
 
             // Pass false to register an "AuthorizationMode" policy yourself. Otherwise it is added
-            // here with an AuthenticationModeRequirement.
+            // here with an AuthenticationModeRequirement and the handler that meets it.
             if (addAuthorizationModePolicy == true)
             {
                 services.AddAuthorization(options =>
@@ -49,6 +49,7 @@ namespace Microsoft.AspNetCore.Builder
                     options.AddPolicy("AuthorizationMode", policy =>
                         policy.Requirements.Add(new AuthenticationModeRequirement()));
                 });
+                services.AddSingleton<Microsoft.AspNetCore.Authorization.IAuthorizationHandler, AuthenticationModeHandler>();
             }
 
             // Set only after every registration above has returned, so a throw earlier leaves
