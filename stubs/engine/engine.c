@@ -1208,8 +1208,7 @@ static char *output_path(job *j, char *format, size_t fsize)
     return NULL;
 }
 /* an export to the HTML5 viewer's target ("HTML5", or a format given an "Export.CustomTarget")
-   also writes its page as an
-   HTML file beside the output (<output>.page1.html: the records, HTML-escaped, in a <pre>) and tells
+   also writes its page as an HTML file beside the output (<output>.page1.html: the records, HTML-escaped, in a <pre>) and tells
    the job's notification callback that the page is finished (ExportHtmlPageFinished, 22), with
    {size, file name, page} as the managed side reads it; the stand-in lays out one page */
 typedef nint (*ntfy_cb)(short msg, nint lparam, int user);
@@ -2071,7 +2070,7 @@ static int is_used(int h, const wc *name)
 API int LlPrintIsVariableUsedW(int h, const wc *n) { return is_used(h, n); }
 API int LlPrintIsFieldUsedW(int h, const wc *n) { return is_used(h, n); }
 API int LlPrintIsChartFieldUsedW(int h, const wc *n) { return is_used(h, n); }
-API int LlPrintIsVariableOrFieldUsedW(int h, const wc *n) { (void)n; return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
+API int LlPrintIsVariableOrFieldUsedW(int h, const wc *n) { return is_used(h, n); }
 API int LlPrintWillMatchFilter(int h) { return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
 API int LlPrintDidMatchFilter(int h) { return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
 API int LlPrintGetFilterExpressionW(int h, wc *buf, int size) { if (!J(h)) return LL_ERR_BAD_JOBHANDLE; int r = wput(buf, size, ""); return r < 0 ? r : LL_OK; }
