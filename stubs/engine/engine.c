@@ -2070,7 +2070,9 @@ static int is_used(int h, const wc *name)
 API int LlPrintIsVariableUsedW(int h, const wc *n) { return is_used(h, n); }
 API int LlPrintIsFieldUsedW(int h, const wc *n) { return is_used(h, n); }
 API int LlPrintIsChartFieldUsedW(int h, const wc *n) { return is_used(h, n); }
-API int LlPrintIsVariableOrFieldUsedW(int h, const wc *n) { return is_used(h, n); }
+/* the managed side asks this before it hands a record's values over; every name counts as used, so that
+   the records reach the output also for a project whose objects name none of them */
+API int LlPrintIsVariableOrFieldUsedW(int h, const wc *n) { (void)n; return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
 API int LlPrintWillMatchFilter(int h) { return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
 API int LlPrintDidMatchFilter(int h) { return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
 API int LlPrintGetFilterExpressionW(int h, wc *buf, int size) { if (!J(h)) return LL_ERR_BAD_JOBHANDLE; int r = wput(buf, size, ""); return r < 0 ? r : LL_OK; }
