@@ -1350,6 +1350,8 @@ namespace evrilix.Reporting
 		EnableHelpButton = 510,
 		IterationBreakCount = 511,
 		OPTION_FORCE_ENABLED_UI_NOTIFICATION = 512,
+		// Named by the HTML5 viewer (031); a value of its own (304/321 are the no-threads options)
+		HttpLinks = 513,
 
 	}
 

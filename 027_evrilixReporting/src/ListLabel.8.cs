@@ -60,6 +60,9 @@ namespace evrilix.Reporting
                 boxType = Core.Options.BoxType;
             }
 
+#if NETFRAMEWORK
+            // The preview controls are Windows Forms ones: Windows Forms hosts are .NET Framework
+            // ones; the .NET build serves hosts without Windows Forms (ASP.NET Core).
             //not needed in compound mode
             if (!(Core.Options is DrilldownPrintJobOptions) && printMode == LlPrintMode.PreviewControl)
             {
@@ -69,6 +72,7 @@ namespace evrilix.Reporting
                     ctl.FileName = string.Empty;
                 }
             }
+#endif
 
             bool showPreview = (printMode == LlPrintMode.Preview);
             bool bEnablePreview = IncrementalPreview;
@@ -236,6 +240,8 @@ namespace evrilix.Reporting
 
                 if (PreviewControl != null)
                 {
+#if NETFRAMEWORK
+                    // Windows Forms preview controls (see above).
                     var pct = PreviewControl as PrintPreviewControl;
                     if (pct != null)
                         pct.Document = new ListLabelDocument(new PreviewFile(previewFileName, true));
@@ -243,6 +249,7 @@ namespace evrilix.Reporting
                     var ppd = PreviewControl as PrintPreviewDialog;
                     if (ppd != null)
                         ppd.Document = new ListLabelDocument(new PreviewFile(previewFileName, true));
+#endif
 
                     var ctl = PreviewControl as ListLabelDocument;
                     if (ctl != null)
@@ -250,11 +257,13 @@ namespace evrilix.Reporting
                         ctl.PreviewFile = new PreviewFile(previewFileName, true);
                     }
 
+#if NETFRAMEWORK
                     var llCtl = PreviewControl as ListLabelPreviewControl;
                     if (llCtl != null)
                     {
                         llCtl.FileName = previewFileName;
                     }
+#endif
                 }
             }
         }

@@ -81,9 +81,7 @@ namespace evrilix.Reporting.Web
             args.NewInstance.AutoBoxType = LlBoxType.None;
             args.NewInstance.AutoShowPrintOptions = false;
             args.NewInstance.AutoShowSelectFile = false;
-            args.NewInstance.Core.LlSetOption(LlOption.ERR_SHOWALWAYS, 1);
-            args.NewInstance.Core.LlSetOption(304, 1);
-            args.NewInstance.Core.LlSetOption(321, 1);
+            args.NewInstance.Core.LlSetOption(LlOption.HttpLinks, 1);
         }
 
         internal static ViewerPrintState GetViewerPrintState(string instanceId)

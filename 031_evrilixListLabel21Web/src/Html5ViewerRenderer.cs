@@ -334,20 +334,47 @@ namespace evrilix.Reporting.Web
 					return Html5ViewerController.GetTranslatedString(instanceId, 2002);
 				case LlExportTarget.Rtf:
 					return Html5ViewerController.GetTranslatedString(instanceId, 2802);
+				case LlExportTarget.Bmp:
+					return Html5ViewerController.GetTranslatedString(instanceId, 2402);
+				case LlExportTarget.Gif:
+					return Html5ViewerController.GetTranslatedString(instanceId, 2404);
 				case LlExportTarget.Jpeg:
 					return Html5ViewerController.GetTranslatedString(instanceId, 2405);
 				case LlExportTarget.Png:					   
 					return Html5ViewerController.GetTranslatedString(instanceId, 2406);
 				case LlExportTarget.Tiff:
 					return Html5ViewerController.GetTranslatedString(instanceId, 2403);
+				case LlExportTarget.Wmf:
+					return Html5ViewerController.GetTranslatedString(instanceId, 2407);
+				case LlExportTarget.Emf:
+					return Html5ViewerController.GetTranslatedString(instanceId, 2702);
+				// EMF and EMF+ share a single display name.
+				case LlExportTarget.EmfPlus:
+					return Html5ViewerController.GetTranslatedString(instanceId, 2702);
+				case LlExportTarget.Pcx:
+					return Html5ViewerController.GetTranslatedString(instanceId, 2892);
 				case LlExportTarget.Html:
 					return Html5ViewerController.GetTranslatedString(instanceId, 2102);
+				case LlExportTarget.Htm:
+					return Html5ViewerController.GetTranslatedString(instanceId, 2010);
+				case LlExportTarget.Linedump:
+					return Html5ViewerController.GetTranslatedString(instanceId, 2668);
 				case LlExportTarget.Text:
 					return Html5ViewerController.GetTranslatedString(instanceId, 2680);
 				case LlExportTarget.Txt:
 					return Html5ViewerController.GetTranslatedString(instanceId, 5);
+				case LlExportTarget.Tab:
+					return Html5ViewerController.GetTranslatedString(instanceId, 2684);
 				case LlExportTarget.Xls:
 					return Html5ViewerController.GetTranslatedString(instanceId, 2302);
+				case LlExportTarget.Bib:
+					return Html5ViewerController.GetTranslatedString(instanceId, 2902);
+				case LlExportTarget.Eps:
+					return Html5ViewerController.GetTranslatedString(instanceId, 2908);
+				case LlExportTarget.Dcx:
+					return Html5ViewerController.GetTranslatedString(instanceId, 2872);
+				case LlExportTarget.Ps:
+					return Html5ViewerController.GetTranslatedString(instanceId, 2691);
 				default:
 					return extension;
 			}

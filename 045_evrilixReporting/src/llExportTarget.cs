@@ -106,4 +106,18 @@ public enum LlExportTarget
     XHTMLSUPPRESSCSS = 94,
     XML = 95,
     XPS = 96,
+    // Targets the HTML5 viewer (031) names
+    Bmp = 97,
+    Gif = 98,
+    Wmf = 99,
+    Emf = 100,
+    EmfPlus = 101,
+    Pcx = 102,
+    Htm = 103,
+    Linedump = 104,
+    Tab = 105,
+    Bib = 106,
+    Eps = 107,
+    Dcx = 108,
+    Ps = 109,
 }

@@ -6,6 +6,8 @@ namespace evrilix.Reporting;
 public enum LlLanguage
 {
     Default = -1,
+    // Named by the web designer control (052); like Default, the ListLabel constructor takes it as "not specified"
+    Undefined = Default,
     German = 0,
     English = 1,
     Chinese = 9,

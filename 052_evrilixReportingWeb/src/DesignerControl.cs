@@ -163,8 +163,8 @@ public class DesignerControl : WebControl
     /// <summary>
     /// Language for the designer control
     /// </summary>
-    [Browsable(true), DefaultValue(LlLanguage.Default)]
-    public LlLanguage Language { get; set; } = LlLanguage.Default;
+    [Browsable(true), DefaultValue(LlLanguage.Undefined)]
+    public LlLanguage Language { get; set; } = LlLanguage.Undefined;
 #endregion
 #region "Methods"
 

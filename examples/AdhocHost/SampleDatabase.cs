@@ -22,7 +22,7 @@ namespace AdhocHost
                 Execute(connection, "CREATE TABLE Customers (CustomerID INTEGER PRIMARY KEY, Name TEXT NOT NULL, City TEXT NOT NULL)");
                 Execute(connection, "CREATE TABLE Orders (OrderID INTEGER PRIMARY KEY, CustomerID INTEGER NOT NULL, OrderDate DATETIME NOT NULL, Amount REAL NOT NULL, FOREIGN KEY (CustomerID) REFERENCES Customers (CustomerID))");
 
-                string[,] customers = { { "Anna Berger", "Konstanz" }, { "Carl Dorn", "Bremen" }, { "Eva Fink", "Konstanz" } };
+                string[,] customers = { { "Anna Berger", "Hamburg" }, { "Carl Dorn", "Bremen" }, { "Eva Fink", "Hamburg" } };
                 for (int i = 0; i < customers.GetLength(0); i++)
                 {
                     Execute(connection, "INSERT INTO Customers (CustomerID, Name, City) VALUES (@id, @name, @city)",

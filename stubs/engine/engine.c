@@ -10,7 +10,10 @@
  * - fields, variables, chart fields, tables, relations and sort orders are kept as defined;
  * - the DOM property tree (LlDom...) of the project a job opens: properties, named objects and
  *   sub-object lists, saved to and loaded from the project file in a plain text format of its
- *   own (see dom_save/dom_load);
+ *   own (see dom_save/dom_load). A new project has one region (an A4 portrait page) and the
+ *   project parameters (the engine's LL.* ones, "", and the job's defaults: project_new); a
+ *   new object of the project's object list gets its UUID; a new chart's engine holds the chart
+ *   kind properties and one default value axis in YAxes and ZAxes (dom_new_chart);
  * - the print loop: LlPrint(WithBox)Start checks the project file, LlPrint/LlPrintFields/
  *   LlPrintFieldsEnd walk the tables the project's layout names (the "TableID"/"RelationID"
  *   properties of its table objects; a project that names no table takes the defined root
@@ -1721,6 +1724,17 @@ static void dom_set_uuid(dom *o)
     l_set(&o->props, "LinkMode", "0", 0, 1);
     l_set(&o->props, "Name", "", 0, 1);
 }
+/* a new chart: the chart engine of its definition holds the chart kind (ChartType, DataMode, Flat,
+   SubTypeIndex: the managed side writes the kind it creates) and the default value axes, one in
+   YAxes and one in ZAxes */
+static void dom_new_chart(dom *c)
+{
+    dom *e = dom_obj(dom_obj(c, "Definition", 1), "ChartEngine", 1);
+    const char *kind[] = { "ChartType", "DataMode", "Flat", "SubTypeIndex" };
+    for (int i = 0; i < 4; i++) l_set(&e->props, kind[i], "", 0, 1);
+    dom_insert(dom_obj(e, "YAxes", 1), -1, "ValueAxis");
+    dom_insert(dom_obj(e, "ZAxes", 1), -1, "ValueAxis");
+}
 API int LlDomCreateSubobjectW(void *obj, int pos, const wc *type, void **sub)
 {
     dom *d = D(obj);
@@ -1729,6 +1743,7 @@ API int LlDomCreateSubobjectW(void *obj, int pos, const wc *type, void **sub)
     *sub = dom_insert(d, pos, t);
     free(t);
     if (!strcmp(d->type, "Objects") && d->parent && !d->parent->parent) dom_set_uuid(*sub);
+    if (!strcmp(D(*sub)->type, "LLX:LLChart")) dom_new_chart(*sub);
     return LL_OK;
 }
 API int LlDomDeleteSubobject(void *obj, int pos)
@@ -1762,6 +1777,42 @@ API int LlDomRenderObjectEx2W(void *obj, const wc *file, const wc *target, int *
 
 /* ---------------------------------------------------------------- projects */
 
+/* a new project as the engine makes it: one region (an A4 portrait page), the engine's project
+   parameters (LL.DesignScheme among them, the empty text "") and the job's default project parameters */
+static const char *const project_params[] = { "LL.FAX.Queue", "LL.FAX.RecipNumber", "LL.FAX.RecipName",
+    "LL.FAX.SenderName", "LL.FAX.SenderCompany", "LL.FAX.SenderDepartment", "LL.FAX.SenderBillingCode",
+    "LL.MAIL.To", "LL.MAIL.CC", "LL.MAIL.BCC", "LL.MAIL.From", "LL.MAIL.ReplyTo", "LL.MAIL.Subject",
+    "LL.MinPageCount", "LL.ProjectDescription", "LL.SlideShow.TransformationID", "LL.ActiveLayout",
+    "LL.IssueCount", "LL.EmbedDrilldownReports", "LL.PageCondition", "LL.PrintJobLCID", "LL.SortOrderID",
+    "LL.EmbeddedFonts", "LL.DesignScheme", "LL.MultiPassCondition", "LL.MultiPassCount",
+    "LL.LabelCopyCount", "LL.PageWrapCondition", NULL };
+static void project_param(dom *pp, const char *name, const char *value, int type)
+{
+    dom *p = NULL;
+    char t[12];
+    for (int i = 0; i < pp->nsub && !p; i++) if (!strcasecmp(l_get(&pp->subs[i]->props, "Name", 1), name)) p = pp->subs[i];
+    if (!p) p = dom_insert(pp, -1, name);
+    snprintf(t, sizeof t, "%d", type);
+    l_set(&p->props, "Name", name, 0, 1);
+    l_set(&p->props, "Contents", value ? value : "", 0, 1);
+    l_set(&p->props, "ParameterType", t, 0, 1);
+}
+static dom *project_new(job *j)
+{
+    dom *d = dom_new("Project", NULL);
+    dom *paper = dom_obj(dom_insert(dom_obj(d, "Regions", 1), -1, "Region"), "Paper", 1);
+    dom *extent = dom_obj(paper, "Extent", 1);
+    l_set(&paper->props, "Format", "9", 0, 1);              /* A4 portrait, as every stand-in page */
+    l_set(&paper->props, "Orientation", "1", 0, 1);
+    l_set(&extent->props, "Horizontal", "210000", 0, 1);    /* 1/1000 mm */
+    l_set(&extent->props, "Vertical", "297000", 0, 1);
+    dom *pp = dom_obj(d, "ProjectParameters", 1);
+    for (const char *const *n = project_params; *n; n++) project_param(pp, *n, "\"\"", 0);
+    for (int i = 0; i < j->defaultProjectParams.n; i++)
+        project_param(pp, j->defaultProjectParams.v[i].name, j->defaultProjectParams.v[i].value, j->defaultProjectParams.v[i].type);
+    return d;
+}
+
 #define PRJ_CREATE 0x10000000
 #define PRJ_CREATENEW 0x20000000
 #define PRJ_MODEMASK 0x30000000
@@ -1779,7 +1830,7 @@ API int LlProjectOpenW(int h, int objType, const wc *name, int flags)
         d = dom_load(file, &ftype, &err);
         if (!d) { free(file); return err; }
         if (type != ftype && ftype) { dom_free(d); free(file); return -3; /* LL_ERR_BAD_PROJECTTYPE */ }
-    } else d = dom_new("Project", NULL);
+    } else d = project_new(j);
     project_close(j);
     j->project = d;
     j->projectFile = file;
@@ -1875,7 +1926,7 @@ static void used_idents(dom *d, int types, sbuf *b)
             if (*value && (types & (!strcasecmp(name, "TableID") ? 8 : 0x10))) add_unique(b, value);
             continue;
         }
-        if (!(types & 7)) continue;
+        if (!(types & 7) || !strcasecmp(name, "Name")) continue;    /* a name, not a formula */
         sbuf t = { 0 };
         sb_add(&t, "");
         expr_idents(value, &t);

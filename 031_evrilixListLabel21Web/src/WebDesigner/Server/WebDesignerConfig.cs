@@ -112,6 +112,9 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server {
             // api events
 #if NETFRAMEWORK
             WebDesignerHandlerController.OnUploadComplete += WebDesignerHandler_OnUploadComplete;
+#else
+            WindowsClientWebDesignerController.OnRequestDataProvider += WebDesignerController_RequestDataProvider;
+            WindowsClientWebDesignerController.OnCloseWindowsClientWebDesignerDataProvider += WebDesignerController_OnCloseClientSession;
 #endif
 
             ProtocolName = WEBDESIGNER_CUSTOM_PROTOCOL;
@@ -137,7 +140,8 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server {
         /// <param name="e">A RequestDataProviderEventArgs.</param>
         static void WebDesignerController_RequestDataProvider(object sender, RequestDataProviderEventArgs e)
         {
-            WindowsClientWebDesignerConfig.OnRequestDataProvider(sender, e);
+            // Without a handler (nothing checks for one on net10.0) the instance's own data source stays.
+            WindowsClientWebDesignerConfig.OnRequestDataProvider?.Invoke(sender, e);
         }
 
         static void WebDesignerHandler_OnUploadComplete(Object sender, UploadCompleteEventArgs e) {

@@ -1627,13 +1627,14 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 		IDS_WEBDESIGNER_CROSSTAB_CREATE_NEW = 35567,
 		IDS_WEBDESIGNER_FORMULA_FUNCTION_DESC = 35568,
 		IDS_WEBDESIGNER_FORMULA_PARAMETER_DESC = 35569,
-		/// <summary>
-		/// This was the highest key. New entries should take values above 35571, or an unused value
-		/// in one of the gaps, and never a value already in this list.
-		/// </summary>
 		IDS_WEBDESIGNER_CROSSTAB_AXIS_DEFINITION_DESC = 35570,
 		// The title of the variables folder of a property's variable list (the variable window's one).
 		IDS_WEBDESIGNER_LISTVIEW_VARIABLE = IDS_VARWND_ROOT_VARS,
+		// Written from its caller (DataRetrievalHelper); no numbered folder gives its id, so it takes the next free number.
+		/// <summary>
+		/// This is the highest key. New entries should take values above 35571, or an unused value
+		/// in one of the gaps, and never a value already in this list.
+		/// </summary>
 		IDS_WEBDESIGNER_LISTVIEW_VIRTUALVARIABLE = 35571,
 	}
 }

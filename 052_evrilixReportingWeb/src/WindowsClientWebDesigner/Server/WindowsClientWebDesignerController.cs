@@ -39,6 +39,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
     {
         private IMemoryCache _cache;
         internal static event EventHandler<CloseClientSessionEventArgs> OnCloseWindowsClientWebDesignerDataProvider;
+        internal static event EventHandler<RequestDataProviderEventArgs> OnRequestDataProvider;
         private object _locker = new object();
         private object _locker2 = new object();
         public WindowsClientWebDesignerController(IMemoryCache memoryCache)
@@ -52,8 +53,10 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
             IWebDesignerInstance client = WindowsClientWebDesignerConfig.ClientManager.GetClientInstance(requestId, User);
             if (client == null)
                 throw new InvalidOperationException("Could not get the datasource: The specified request ID does not match a valid Web Designer session.");
-            DisableColumnCachingOfProvider(client.Datasource);
-            return client.Datasource;
+            var args = new RequestDataProviderEventArgs(null, requestId) { DataProvider = client.Datasource };
+            OnRequestDataProvider?.Invoke(this, args);
+            DisableColumnCachingOfProvider(args.DataProvider);
+            return args.DataProvider;
         }
         /// <summary>
         /// Column caching is turned off on every database provider, including each member of a

@@ -17,25 +17,37 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
     {
         /// <summary>
         /// The ListLabel settings the client applies to its own ListLabel object (designer languages
-        /// and translation dictionaries), as JSON. The component holds none of them, so both are
-        /// handed over empty.
+        /// and translation dictionaries), as JSON, taken from the component's designer workspace
+        /// and dictionary.
         /// </summary>
         internal static string SerializeGenericLlProperties(ListLabel listLabel)
         {
             var properties = new Dictionary<string, object>
             {
-                { "LCIDs", new List<int>() },
+                { "LCIDs", new List<int>(listLabel.DesignerWorkspace.DesignerLanguages.LCIDs) },
                 { "Dictionaries", new Dictionary<string, object>
                     {
-                        { "Identifiers", new Dictionary<int, Dictionary<string, string>>() },
-                        { "Relations", new Dictionary<int, Dictionary<string, string>>() },
-                        { "SortOrders", new Dictionary<int, Dictionary<string, string>>() },
-                        { "StaticTexts", new Dictionary<int, Dictionary<string, string>>() },
-                        { "Tables", new Dictionary<int, Dictionary<string, string>>() },
+                        { "Identifiers", GetTranslations(listLabel.Dictionary.Identifiers) },
+                        { "Relations", GetTranslations(listLabel.Dictionary.Relations) },
+                        { "SortOrders", GetTranslations(listLabel.Dictionary.SortOrders) },
+                        { "StaticTexts", GetTranslations(listLabel.Dictionary.StaticTexts) },
+                        { "Tables", GetTranslations(listLabel.Dictionary.Tables) },
                     }
                 },
             };
             return JsonConvert.SerializeObject(properties);
+        }
+
+        private static Dictionary<int, Dictionary<string, string>> GetTranslations(IQueryableTranslationList list)
+        {
+            var translations = new Dictionary<int, Dictionary<string, string>>();
+            foreach (int lcid in list.LCIDs)
+            {
+                translations[lcid] = new Dictionary<string, string>();
+                foreach (var translation in list[lcid])
+                    translations[lcid][translation.Key] = translation.Value;
+            }
+            return translations;
         }
 
         internal static string CreateClientConfigXML(IWebDesignerInstance designerInstance, LlProject projectType, string licensingInfo, WindowsClientWebDesignerOptions designerOptions, HttpContextBase httpContext, string listLabelProperties)
