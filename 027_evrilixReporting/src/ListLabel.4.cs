@@ -353,7 +353,7 @@ namespace evrilix.Reporting
                if (_refCountLLXBase == 0)
                {
                   Interlocked.Increment(ref _refCountLLXBase);
-                  IntPtr unInterface = Marshal.GetIUnknownForObject(this);
+                  IntPtr unInterface = GetIUnknownForLLXBase(this);
                   Core.LlSetOption(LlOption.LLXInterface, unInterface);
                   _currentInterface = unInterface;
                   // This drops the reference that GetIUnknownForObject added. _currentInterface
@@ -388,6 +388,36 @@ namespace evrilix.Reporting
             }
          }
       }
+
+      // .NET has COM interop on Windows alone: elsewhere the component is handed over in a plain
+      // COM wrapper that answers IUnknown, which is all the engine keeps of it.
+      private static IntPtr GetIUnknownForLLXBase(object component)
+      {
+#if NET
+         if (!OperatingSystem.IsWindows())
+         {
+            return UnknownOnlyComWrappers.Instance.GetOrCreateComInterfaceForObject(component, CreateComInterfaceFlags.None);
+         }
+#endif
+         return Marshal.GetIUnknownForObject(component);
+      }
+
+#if NET
+      private sealed unsafe class UnknownOnlyComWrappers : ComWrappers
+      {
+         internal static readonly UnknownOnlyComWrappers Instance = new UnknownOnlyComWrappers();
+
+         protected override ComInterfaceEntry* ComputeVtables(object obj, CreateComInterfaceFlags flags, out int count)
+         {
+            count = 0;
+            return null;
+         }
+
+         protected override object CreateObject(IntPtr externalComObject, CreateObjectFlags flags) => throw new NotSupportedException();
+
+         protected override void ReleaseObjects(System.Collections.IEnumerable objects) => throw new NotSupportedException();
+      }
+#endif
 
       /// <exclude/>
       /// <summary>

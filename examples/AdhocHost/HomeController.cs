@@ -1,6 +1,8 @@
 using System;
 using System.Data.SQLite;
 using System.IO;
+using evrilix.Reporting;
+using evrilix.Reporting.AdhocDesign.Converter;
 using evrilix.Reporting.AdhocDesign.ObjectModel;
 using evrilix.Reporting.AdhocDesign.SessionHandling;
 using evrilix.Reporting.AdhocDesign.Utils;
@@ -56,6 +58,20 @@ namespace AdhocHost
         }
 
         protected override string GetProjectType() => _projectType;
+
+        // The previews hand the rows to the engine from the component (DataBindingMode.On), as the
+        // web example does: the default mode gives the engine the data provider through COM, which
+        // .NET has on Windows alone.
+        protected override IAdhocDesignJobProcessor InitDesignerJobProcessor()
+        {
+            return new AdhocDesignJobProcessor(this.Options.DataSource, new AdhocProcessorOptions
+            {
+                LicenseInfo = this.Options.LicensingInfo,
+                Language = this.Options.Language,
+                Logger = this.Options.Logger,
+                ConfigureListLabel = ll => ll.DataBindingMode = DataBindingMode.On,
+            });
+        }
 
         protected override string LoadProject()
         {

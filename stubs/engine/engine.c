@@ -2121,9 +2121,21 @@ static int is_used(int h, const wc *name)
 API int LlPrintIsVariableUsedW(int h, const wc *n) { return is_used(h, n); }
 API int LlPrintIsFieldUsedW(int h, const wc *n) { return is_used(h, n); }
 API int LlPrintIsChartFieldUsedW(int h, const wc *n) { return is_used(h, n); }
-/* the managed side asks this before it hands a record's values over; every name counts as used, so that
-   the records reach the output also for a project whose objects name none of them */
-API int LlPrintIsVariableOrFieldUsedW(int h, const wc *n) { (void)n; return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
+/* the managed side asks this before it hands a record's values over (and before it looks up a parent
+   row): a project whose objects name identifiers answers from them; in one that names none every name
+   counts as used, so that its records still reach the output */
+API int LlPrintIsVariableOrFieldUsedW(int h, const wc *n)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    dom *d = j->printing ? j->printProject : j->project;
+    sbuf b = { 0 };
+    sb_add(&b, "");
+    if (d) used_idents(d, 7, &b);
+    int none = !*b.p;
+    free(b.p);
+    return none ? 1 : is_used(h, n);
+}
 API int LlPrintWillMatchFilter(int h) { return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
 API int LlPrintDidMatchFilter(int h) { return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
 API int LlPrintGetFilterExpressionW(int h, wc *buf, int size) { if (!J(h)) return LL_ERR_BAD_JOBHANDLE; int r = wput(buf, size, ""); return r < 0 ? r : LL_OK; }

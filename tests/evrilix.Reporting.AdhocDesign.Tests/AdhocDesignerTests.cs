@@ -97,6 +97,21 @@ namespace evrilix.Reporting.AdhocDesign.Tests
         }
 
         [Fact]
+        public async Task PreviewImage_IsCreatedAndServedForTheSession()
+        {
+            var id = HostFixture.SessionIdOf(await _host.StartSessionAsync("SimpleTable"));
+
+            var created = JObject.Parse(await this.PostAsync("CreatePreviewImage/" + id, TableProject, ("allowSvg", "false")));
+            Assert.True((bool)created["Success"], (string)created["ErrorDetails"]);
+            var image = await _host.Client.GetAsync((string)created["PreviewImageLink"]);
+
+            Assert.Equal(HttpStatusCode.OK, image.StatusCode);
+            Assert.Equal("image/png", image.Content.Headers.ContentType.MediaType);
+            // The engine stand-in writes the records it was handed: the orders, with their amounts.
+            Assert.Contains("Orders.Amount = ", await image.Content.ReadAsStringAsync());
+        }
+
+        [Fact]
         public async Task UnknownSession_GivesTheLoadProjectError()
         {
             await _host.EnsureRunningAsync();
@@ -112,9 +127,10 @@ namespace evrilix.Reporting.AdhocDesign.Tests
             return File.ReadAllText(Path.Combine(_host.DataDirectory, id + ".lst"));
         }
 
-        private async Task<string> PostAsync(string action, string json)
+        private async Task<string> PostAsync(string action, string json, params (string Name, string Value)[] fields)
         {
             var form = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("json", json) };
+            form.AddRange(fields.Select(f => new KeyValuePair<string, string>(f.Name, f.Value)));
             try
             {
                 var response = await _host.Client.PostAsync(Controller + action, new FormUrlEncodedContent(form));
