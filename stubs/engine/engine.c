@@ -2099,16 +2099,18 @@ API int LlRepositoryEditorDialogW(int h, void *wnd, const wc *t, int fl) { (void
 /* ---------------------------------------------------------------- print-time questions */
 
 /* whether the project being printed (else the one the job has open) uses the name, among the
-   identifiers LlGetUsedIdentifiersExW finds; a trailing '*' asks for any name with that start */
-static int is_used(int h, const wc *name)
+   identifiers LlGetUsedIdentifiersExW finds; a trailing '*' asks for any name with that start.
+   With all_if_none, a project that names no identifier counts every name as used */
+static int is_used(int h, const wc *name, int all_if_none)
 {
     job *j = J(h);
     if (!j) return LL_ERR_BAD_JOBHANDLE;
     dom *d = j->printing ? j->printProject : j->project;
-    if (!d) return 0;
+    if (!d) return all_if_none;
     sbuf b = { 0 };
     sb_add(&b, "");
     used_idents(d, 7, &b);
+    if (!*b.p) { free(b.p); return all_if_none; }
     char *n = u8(name), *save = NULL;
     size_t k = strlen(n);
     int wild = k && n[k - 1] == '*', nocase = !casesens(j), r = 0;
@@ -2118,24 +2120,12 @@ static int is_used(int h, const wc *name)
     free(n); free(b.p);
     return r;
 }
-API int LlPrintIsVariableUsedW(int h, const wc *n) { return is_used(h, n); }
-API int LlPrintIsFieldUsedW(int h, const wc *n) { return is_used(h, n); }
-API int LlPrintIsChartFieldUsedW(int h, const wc *n) { return is_used(h, n); }
+API int LlPrintIsVariableUsedW(int h, const wc *n) { return is_used(h, n, 0); }
+API int LlPrintIsFieldUsedW(int h, const wc *n) { return is_used(h, n, 0); }
+API int LlPrintIsChartFieldUsedW(int h, const wc *n) { return is_used(h, n, 0); }
 /* the managed side asks this before it hands a record's values over (and before it looks up a parent
-   row): a project whose objects name identifiers answers from them; in one that names none every name
-   counts as used, so that its records still reach the output */
-API int LlPrintIsVariableOrFieldUsedW(int h, const wc *n)
-{
-    job *j = J(h);
-    if (!j) return LL_ERR_BAD_JOBHANDLE;
-    dom *d = j->printing ? j->printProject : j->project;
-    sbuf b = { 0 };
-    sb_add(&b, "");
-    if (d) used_idents(d, 7, &b);
-    int none = !*b.p;
-    free(b.p);
-    return none ? 1 : is_used(h, n);
-}
+   row); a project that names no identifier still gets its records into the output */
+API int LlPrintIsVariableOrFieldUsedW(int h, const wc *n) { return is_used(h, n, 1); }
 API int LlPrintWillMatchFilter(int h) { return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
 API int LlPrintDidMatchFilter(int h) { return J(h) ? 1 : LL_ERR_BAD_JOBHANDLE; }
 API int LlPrintGetFilterExpressionW(int h, wc *buf, int size) { if (!J(h)) return LL_ERR_BAD_JOBHANDLE; int r = wput(buf, size, ""); return r < 0 ? r : LL_OK; }
