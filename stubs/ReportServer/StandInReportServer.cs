@@ -1,13 +1,25 @@
 // STAND-IN: a small local stand-in for the report server that evrilix.ReportServer.ClientApi
 // (folder 028) talks to. The real server can't be had here. It is not the product's server: it
-// listens on 127.0.0.1 only and answers just the routes the client's export job calls:
+// listens on 127.0.0.1 only and answers just the routes the client's export service calls:
 //   GET api/v1/report/{templateId}/export[/{profileId}]?nocache=..&zip=..&resulttype=pagelinks&$Name=value..
 //   GET files/{exportId}/{fileName}   (what the result's file URLs point to)
+//   GET api/v1/report/{templateId}/print[/{profileId}]?$Name=value..
+//   GET api/v1/report/{templateId}/parameters
+//   GET api/v1/report/{templateId}/parameter/{guid}/dependencies/{parent}[/{parentParent}]
 // A "report template" here is a text file <templateId>.txt in the templates folder; "{$Name}" in it
 // is replaced by the report parameter $Name of the request, and a form feed starts a new page.
 // Each page is written as one file (profile "txt", the default, or "html"); zip=true packs them
 // into one export.zip. Results are cached by template, profile, zip flag and parameters until
-// they expire, unless the request says nocache=true.
+// they expire, unless the request says nocache=true. A print renders the pages the same way into
+// a folder of its own under <exports>/printed (the stand-in's printer) and answers 204.
+// Lines of a template that begin with "@parameter|" or "@choice|" declare its report parameters
+// and their choices and are not printed (fields are split at "|"):
+//   @parameter|{guid}|{name}[|{parentGuid}]     a parameter; with a parent it depends on that one
+//   @choice|{guid}|{parent}|{parentParent}|{key}|{value}[|selected]
+//     a choice of parameter {guid} when its parent has the value {parent} (and the parent's parent
+//     {parentParent}; left empty, the choice belongs to the route without it)
+// The parameters route lists the declared parameters as { Guid, ParentGuid, Name }, the
+// dependencies route the matching choices as { Key, Value, IsSelected }.
 namespace ReportServerStandIn
 {
     using Newtonsoft.Json;
@@ -33,6 +45,20 @@ namespace ReportServerStandIn
         private readonly Dictionary<string, Export> _cache = new Dictionary<string, Export>();
         private Thread _thread;
 
+        private class Template
+        {
+            public string Body;
+            public List<Parameter> Parameters = new List<Parameter>();
+            public List<string[]> Choices = new List<string[]>();
+        }
+
+        private class Parameter
+        {
+            public string Guid;
+            public string ParentGuid;
+            public string Name;
+        }
+
         private class Export
         {
             public string Id;
@@ -49,6 +75,9 @@ namespace ReportServerStandIn
 
         /// <summary>http://127.0.0.1:{port}/ once started.</summary>
         public Uri BaseAddress { get; private set; }
+
+        /// <summary>Where each print goes, as a folder of its pages.</summary>
+        public string PrintFolder => Path.Combine(_exportFolder, "printed");
 
         /// <summary>Starts listening on the given port, or on a free one when port is 0.</summary>
         public void Start(int port = 0)
@@ -89,26 +118,69 @@ namespace ReportServerStandIn
             if (context.Request.HttpMethod == "GET" && segments.Length >= 5 && segments.Length <= 6
                 && segments[0] == "api" && segments[1] == "v1" && segments[2] == "report" && segments[4] == "export")
                 HandleExport(context, segments[3], segments.Length == 6 ? segments[5] : null, query);
+            else if (context.Request.HttpMethod == "GET" && segments.Length >= 5 && segments.Length <= 6
+                && segments[0] == "api" && segments[1] == "v1" && segments[2] == "report" && segments[4] == "print")
+                HandlePrint(context, segments[3], segments.Length == 6 ? segments[5] : null, query);
+            else if (context.Request.HttpMethod == "GET" && segments.Length == 5
+                && segments[0] == "api" && segments[1] == "v1" && segments[2] == "report" && segments[4] == "parameters")
+                HandleParameters(context, segments[3]);
+            else if (context.Request.HttpMethod == "GET" && segments.Length >= 8 && segments.Length <= 9
+                && segments[0] == "api" && segments[1] == "v1" && segments[2] == "report" && segments[4] == "parameter" && segments[6] == "dependencies")
+                HandleDependencies(context, segments[3], segments[5], segments[7], segments.Length == 9 ? segments[8] : null);
             else if (context.Request.HttpMethod == "GET" && segments.Length == 3 && segments[0] == "files")
                 HandleFile(context, segments[1], segments[2]);
             else
                 Answer(context.Response, 404, "text/plain", Encoding.UTF8.GetBytes("No such route: " + raw));
         }
 
-        private void HandleExport(HttpListenerContext context, string templateId, string profileId, Dictionary<string, string> query)
+        /// <summary>Reads the template and its declarations, or answers 404 and gives null.</summary>
+        private Template ReadTemplate(HttpListenerContext context, string templateId)
         {
             var templateFile = Path.Combine(_templatesFolder, templateId + ".txt");
             if (templateId.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || !File.Exists(templateFile))
             {
                 Answer(context.Response, 404, "text/plain", Encoding.UTF8.GetBytes($"Report template '{templateId}' not found."));
-                return;
+                return null;
             }
-            var profile = profileId ?? Profiles[0];
-            if (!Profiles.Contains(profile))
+            var template = new Template();
+            var body = new List<string>();
+            foreach (var line in File.ReadAllText(templateFile).Split('\n'))
             {
-                Answer(context.Response, 404, "text/plain", Encoding.UTF8.GetBytes($"Export profile '{profileId}' not found."));
-                return;
+                var fields = line.TrimEnd('\r').Split('|');
+                if (fields[0] == "@parameter" && fields.Length >= 3)
+                    template.Parameters.Add(new Parameter { Guid = fields[1], Name = fields[2], ParentGuid = fields.Length > 3 ? fields[3] : null });
+                else if (fields[0] == "@choice" && fields.Length >= 6)
+                    template.Choices.Add(fields);
+                else
+                    body.Add(line);
             }
+            template.Body = string.Join("\n", body);
+            return template;
+        }
+
+        /// <summary>The profile asked for (txt when none), or null after answering 404.</summary>
+        private static string GetProfile(HttpListenerContext context, string profileId)
+        {
+            var profile = profileId ?? Profiles[0];
+            if (Profiles.Contains(profile))
+                return profile;
+            Answer(context.Response, 404, "text/plain", Encoding.UTF8.GetBytes($"Export profile '{profileId}' not found."));
+            return null;
+        }
+
+        private static Dictionary<string, string> GetReportParameters(Dictionary<string, string> query)
+        {
+            return query.Where(kv => kv.Key.StartsWith("$")).ToDictionary(kv => kv.Key.Substring(1), kv => kv.Value);
+        }
+
+        private void HandleExport(HttpListenerContext context, string templateId, string profileId, Dictionary<string, string> query)
+        {
+            var template = ReadTemplate(context, templateId);
+            if (template == null)
+                return;
+            var profile = GetProfile(context, profileId);
+            if (profile == null)
+                return;
             string resultType;
             if (!query.TryGetValue("resulttype", out resultType) || resultType != "pagelinks")
             {
@@ -117,7 +189,7 @@ namespace ReportServerStandIn
             }
             var noCache = query.ContainsKey("nocache") && bool.Parse(query["nocache"]);
             var zip = query.ContainsKey("zip") && bool.Parse(query["zip"]);
-            var parameters = query.Where(kv => kv.Key.StartsWith("$")).ToDictionary(kv => kv.Key.Substring(1), kv => kv.Value);
+            var parameters = GetReportParameters(query);
 
             var cacheKey = string.Join("\n", new[] { templateId, profile, zip.ToString() }
                 .Concat(parameters.OrderBy(kv => kv.Key, StringComparer.Ordinal).Select(kv => kv.Key + "=" + kv.Value)));
@@ -128,7 +200,7 @@ namespace ReportServerStandIn
                 if (!noCache && _cache.TryGetValue(cacheKey, out export) && export.ExpiresOnUtc > DateTime.UtcNow)
                     fromCache = true;
                 else
-                    _cache[cacheKey] = export = Run(File.ReadAllText(templateFile), profile, zip, parameters);
+                    _cache[cacheKey] = export = Run(_exportFolder, template.Body, profile, zip, parameters);
             }
 
             var host = context.Request.Url.GetLeftPart(UriPartial.Authority) + "/";
@@ -143,14 +215,50 @@ namespace ReportServerStandIn
             Answer(context.Response, 200, "application/json", Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(result)));
         }
 
-        private Export Run(string template, string profile, bool zip, Dictionary<string, string> parameters)
+        private void HandlePrint(HttpListenerContext context, string templateId, string profileId, Dictionary<string, string> query)
+        {
+            var template = ReadTemplate(context, templateId);
+            if (template == null)
+                return;
+            var profile = GetProfile(context, profileId);
+            if (profile == null)
+                return;
+            Run(PrintFolder, template.Body, profile, false, GetReportParameters(query));
+            Answer(context.Response, 204, "text/plain", new byte[0]);
+        }
+
+        private void HandleParameters(HttpListenerContext context, string templateId)
+        {
+            var template = ReadTemplate(context, templateId);
+            if (template == null)
+                return;
+            Answer(context.Response, 200, "application/json", Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(template.Parameters)));
+        }
+
+        private void HandleDependencies(HttpListenerContext context, string templateId, string parameterGuid, string parent, string parentParent)
+        {
+            var template = ReadTemplate(context, templateId);
+            if (template == null)
+                return;
+            if (!template.Parameters.Any(p => p.Guid == parameterGuid))
+            {
+                Answer(context.Response, 404, "text/plain", Encoding.UTF8.GetBytes($"Report parameter '{parameterGuid}' not found."));
+                return;
+            }
+            var choices = template.Choices
+                .Where(c => c[1] == parameterGuid && c[2] == parent && c[3] == (parentParent ?? string.Empty))
+                .Select(c => new { Key = c[4], Value = c[5], IsSelected = c.Length > 6 && c[6] == "selected" });
+            Answer(context.Response, 200, "application/json", Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(choices)));
+        }
+
+        private Export Run(string exportFolder, string template, string profile, bool zip, Dictionary<string, string> parameters)
         {
             foreach (var kv in parameters)
                 template = template.Replace("{$" + kv.Key + "}", kv.Value);
             var pages = template.Split('\f');
 
             var export = new Export { Id = Guid.NewGuid().ToString("N"), ExpiresOnUtc = DateTime.UtcNow.Add(_cacheLifetime) };
-            var folder = Path.Combine(_exportFolder, export.Id);
+            var folder = Path.Combine(exportFolder, export.Id);
             Directory.CreateDirectory(folder);
             var pageFiles = pages.Select((page, i) => new
             {

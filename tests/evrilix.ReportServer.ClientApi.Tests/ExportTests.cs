@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading.Tasks;
@@ -11,6 +12,9 @@ namespace evrilix.ReportServer.ClientApi.Tests
 {
     public class ExportTests : IDisposable
     {
+        private const string RegionGuid = "5b0e2f7a-3c1d-4e8f-9a6b-1d2c3e4f5a01";
+        private const string YearGuid = "5b0e2f7a-3c1d-4e8f-9a6b-1d2c3e4f5a02";
+
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "rs-tests-" + Guid.NewGuid().ToString("N"));
         private readonly StandInReportServer _server;
         private readonly ReportServerClient _client;
@@ -18,7 +22,10 @@ namespace evrilix.ReportServer.ClientApi.Tests
         public ExportTests()
         {
             Directory.CreateDirectory(Path.Combine(_folder, "templates"));
-            File.WriteAllText(Path.Combine(_folder, "templates", "sales.txt"), "Sales {$Region} {$Year}\fTotal for {$Region}");
+            File.WriteAllText(Path.Combine(_folder, "templates", "sales.txt"),
+                $"@parameter|{RegionGuid}|Region\n@parameter|{YearGuid}|Year|{RegionGuid}\n" +
+                $"@choice|{YearGuid}|North||2025|2025\n@choice|{YearGuid}|North||2026|2026|selected\n@choice|{YearGuid}|South||2024|2024\n" +
+                "Sales {$Region} {$Year}\fTotal for {$Region}");
             _server = new StandInReportServer(Path.Combine(_folder, "templates"), Path.Combine(_folder, "exports"), TimeSpan.FromMinutes(10));
             _server.Start();
             _client = new ReportServerClient(_server.BaseAddress);
@@ -58,6 +65,32 @@ namespace evrilix.ReportServer.ClientApi.Tests
             var cached = await again.ExportAsync();
             Assert.True(cached.IsFromCache);
             Assert.Equal(result.RelativeFilePaths, cached.RelativeFilePaths);
+        }
+
+        [Fact]
+        public async Task PrintsTemplateOnServerWithTheParameters()
+        {
+            var report = _client.ExportService.PrepareExport("sales");
+            report.ReportParameters["Region"] = "North";
+            report.ReportParameters["Year"] = 2025;
+            await _client.ExportService.PrintOnServerAsync(report);
+
+            var job = Assert.Single(Directory.GetDirectories(_server.PrintFolder));
+            Assert.Equal("Sales North 2025", File.ReadAllText(Path.Combine(job, "page1.txt")));
+            Assert.Equal("Total for North", File.ReadAllText(Path.Combine(job, "page2.txt")));
+        }
+
+        [Fact]
+        public async Task ReadsParametersAndTheChoicesOfADependentOne()
+        {
+            var parameters = (await _client.ExportService.GetReportParametersAsync(_client.ExportService.PrepareExport("sales"))).ToArray();
+            Assert.Equal(new[] { "Region", "Year" }, parameters.Select(p => p.Name));
+            Assert.Null(parameters[0].ParentGuid);
+            Assert.Equal(RegionGuid, parameters[1].ParentGuid);
+
+            var choices = (await _client.ExportService.GetChoicesOfParameterAsync("sales", parameters[1].Guid, "North")).ToArray();
+            Assert.Equal(new[] { "2025", "2026" }, choices.Select(c => c.Key));
+            Assert.Equal(new[] { false, true }, choices.Select(c => c.IsSelected));
         }
 
         [Fact]
