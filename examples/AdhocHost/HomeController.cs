@@ -8,6 +8,7 @@ using evrilix.Reporting.AdhocDesign.SessionHandling;
 using evrilix.Reporting.AdhocDesign.Utils;
 using evrilix.Reporting.AdhocDesign.Web;
 using evrilix.Reporting.DataProviders;
+using Microsoft.AspNetCore.Diagnostics;
 using Microsoft.AspNetCore.Mvc;
 
 namespace AdhocHost
@@ -38,6 +39,16 @@ namespace AdhocHost
 
             var session = new FileDesignerSession(type, _data, options);
             return this.RedirectToAdhocDesigner(session);
+        }
+
+        /// <summary>
+        /// Where the designer's Startup sends unhandled errors (UseExceptionHandler("/Home/Error")):
+        /// the error's message and the path it came from.
+        /// </summary>
+        public IActionResult Error()
+        {
+            var error = this.HttpContext.Features.Get<IExceptionHandlerPathFeature>();
+            return this.Problem(detail: error?.Error.Message, instance: error?.Path);
         }
     }
 

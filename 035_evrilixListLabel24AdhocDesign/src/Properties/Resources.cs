@@ -7,6 +7,8 @@ namespace evrilix.Reporting.AdhocDesign.Properties
     {
         public static string App_AnalyzingDB_Hint => "This may take a moment for large data sources.";
         public static string App_AnalyzingDb => "Analyzing the data source...";
+        public static string App_CreatePreview => "Preview";
+        public static string App_LicenseWarning => "The designer has no valid licence.";
         public static string App_CreatingPreview => "Creating the preview...";
         public static string App_LoadingProject => "Loading the project...";
         public static string App_SaveComplete => "The project has been saved.";
@@ -105,6 +107,7 @@ namespace evrilix.Reporting.AdhocDesign.Properties
         public static string General_PleaseWait2 => "Please wait...";
         public static string General_ProgressMessage => "{0}";
         public static string General_Quarter => "Quarter";
+        public static string General_Save => "Save";
         public static string General_SelectElementWarning => "Select element warning";
         public static string General_SortableListHint => "Sortable list hint";
         public static string General_StandardSetting => "Standard";

@@ -33,6 +33,10 @@ namespace AspNetCoreGeneratedDocument
         /// </summary>
         public async override global::System.Threading.Tasks.Task ExecuteAsync()
         {
+            // The layout (as in 037's form of this page) writes the markup and the scripts around
+            // this script.
+            Layout = "~/Views/SelratecAdhocDesigner/_MinimalLayout.cshtml";
+
             // The first statement overrides the generic AJAX error text used by the shared
             // response helper. It must come before the designer starts, so that errors raised
             // during start-up are already shown in the user's language.
