@@ -317,6 +317,7 @@ namespace evrilix.Reporting
             LlSetOption(LlOption.SkipReturnAtEndOfRtf, coreToClone.LlGetOption(LlOption.SkipReturnAtEndOfRtf));
             LlSetOption(171, coreToClone.LlGetOption(171));
             LlSetOption(107, coreToClone.LlGetOption(107));
+            LlSetOption(309, coreToClone.LlGetOption(309));
 
     
     

@@ -358,9 +358,10 @@ public partial class ListLabel : Component, DesignerExtensions.IDesignerFunction
 
             case (int)LlEventMessage.DrilldownJob:
                 // Drilldown jobs are always forwarded, and their return value comes from the event
-                // args even with no subscriber.
+                // args even with no subscriber. The job prints in the culture of the thread it was
+                // asked for on.
                 var callbackData4 = (LlDrilldownJobInfo)Marshal.PtrToStructure(lParam, typeof(LlDrilldownJobInfo));
-                var e3 = new DrilldownJobEventArgs(callbackData4);
+                var e3 = new DrilldownJobEventArgs(callbackData4) { CultureInfo = System.Globalization.CultureInfo.CurrentCulture };
                 OnDrilldownJob(e3);
                 return e3.ReturnValue;
 

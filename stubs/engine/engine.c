@@ -26,7 +26,9 @@
  * - output: an export writes a plain text file of those records to Export.Path/Export.File of
  *   the export format (LlXSetParameter); preview and file printing write the same text to the
  *   preview file. A printer job writes nothing; an export to a custom target (the HTML5 viewer's)
- *   also writes its one page as HTML and notifies ExportHtmlPageFinished (see html5_pages);
+ *   also writes its one page as HTML and notifies ExportHtmlPageFinished (see html5_pages); a
+ *   triggered export (LlSRTriggerExport) asks the job's callback to print the session job's most
+ *   recent project again as a drill-down job (DrilldownJob, Start), which exports like any other;
  * - LlExprParse/LlExprEvaluate: literals (numbers, "strings", True/False), variable and field
  *   values, + - * / and comparisons, parentheses. Nothing more of the formula language;
  * - print-time questions: LlPrintIs{Variable,Field,ChartField}Used answer from the identifiers
@@ -460,6 +462,7 @@ typedef struct {
     /* print state */
     int printing, printMode, page, records, rows, pulled;
     char *printFile;
+    char *lastPrint;              /* the project of the most recent print: the job's session result */
     dom *printProject;            /* the project being printed */
     tnode **roots;
     int nroots, rootIndex;
@@ -516,7 +519,7 @@ static void job_free(job *j)
                    &j->fields, &j->chartFields, &j->sumVariables, &j->tables, &j->relations, &j->tableSortOrders,
                    &j->sortOrders, &j->dictionary };
     for (size_t i = 0; i < sizeof ls / sizeof *ls; i++) l_clear(ls[i]);
-    free(j->masterTable); free(j->tempPath); free(j->exprError);
+    free(j->masterTable); free(j->tempPath); free(j->exprError); free(j->lastPrint);
     memset(j, 0, sizeof *j);
 }
 
@@ -981,6 +984,7 @@ static int print_start(int h, int objType, const wc *objName, int options)
     j->printMode = options;
     j->page = 1;
     j->printFile = file;
+    free(j->lastPrint); j->lastPrint = sdup(file);
     restart_tables(j);
     TRACE("print start %s mode 0x%x, %d root table(s)", file, options, j->nroots);
     sb_add(&j->out, "");
@@ -2148,7 +2152,31 @@ API int LlGetPrinterFromPrinterFile(int h, int t, const wc *n, int p, wc *prn, i
 }
 API int LlCreateSketchW(int h, int t, const wc *n) { (void)t; (void)n; return OKJ(h); }
 API int LlSetFileExtensionsW(int h, int t, const wc *a, const wc *b, const wc *c) { (void)t; (void)a; (void)b; (void)c; return OKJ(h); }
-API int LlSRTriggerExportW(int h, int s, const wc *id, const wc *fmt, unsigned fl) { (void)s; (void)id; (void)fmt; (void)fl; return OKJ(h); }
+/* A triggered export: the session's (a job's) most recent print result, the job's own for 0, is
+   printed again by the managed side, which the engine asks for it as a drill-down job (DrilldownJob,
+   16, Function 1 = Start) naming the report id, the export format and the project; it exports to
+   the path and file it keeps for that report id, as every export */
+typedef struct {
+    int size, function, userParameter;
+    const wc *parentTable, *relation, *table, *parentKey, *childKey, *keyValue, *project, *preview, *tooltip, *tab;
+    nint window; int jobId; nint attachInfo;
+    const wc *reportId, *exportFormat;
+} drilldownjob;
+API int LlSRTriggerExportW(int h, int s, const wc *id, const wc *fmt, unsigned fl)
+{
+    (void)fl;
+    job *j = J(h), *session = s ? J(s) : j;
+    if (!j || !session) return LL_ERR_BAD_JOBHANDLE;
+    if (!session->lastPrint) return LL_ERR_NO_PROJECT;
+    if (!j->callback) return LL_OK;
+    drilldownjob d = { .size = sizeof d, .function = 1, .reportId = id, .exportFormat = fmt };
+    wc *project = w16(session->lastPrint);
+    d.project = project;
+    TRACE("triggered export %s", session->lastPrint);
+    ((ntfy_cb)j->callback)(16, (nint)&d, 0);
+    free(project);
+    return LL_OK;
+}
 API int LlLocAddDesignLCID(int h, int lcid) { (void)lcid; return OKJ(h); }
 API int LlLocAddDictionaryEntryW(int h, int lcid, const wc *key, const wc *value, int type)
 {

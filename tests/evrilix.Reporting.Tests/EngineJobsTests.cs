@@ -131,6 +131,25 @@ namespace evrilix.Reporting.Tests
             }
         }
 
+        /// <summary>
+        /// A triggered export (the HTML5 viewer's download): a second component exports the report
+        /// of the first one's job to the path and file it was given.
+        /// </summary>
+        [Fact]
+        public void TriggeredExportWritesTheSessionsReportToTheGivenFile()
+        {
+            using (var session = NewListLabel(CustomersWithOrders()))
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                session.Export(new ExportConfiguration(LlExportTarget.Pdf, Path.Combine(_folder, "orders.pdf"), OrdersProject(session)));
+                ll.ForceSingleThread = true;
+
+                ll.TriggerPrint(session.Core.Handle, "report1", "TXT", _folder, "report.txt");
+
+                AssertCustomersWithTheirOrders(File.ReadAllText(Path.Combine(_folder, "report.txt")));
+            }
+        }
+
         [Fact]
         public void PrintToFileRunsThroughEveryObjectOfAList()
         {
