@@ -1003,6 +1003,8 @@ namespace evrilix.Reporting {
 					// required.
 					throw new LL_NoData_Exception("Please assign a DataSource for printing. If you just want to print some placeholders, a simple List<T> with just one item will do.");
 				}
+				// The print path has ended the engine's job (LlPrintEnd) without an error.
+				OnPrintJobFinished(EventArgs.Empty);
 			}
 			finally {
 				AutoProjectType = originalProjectType;

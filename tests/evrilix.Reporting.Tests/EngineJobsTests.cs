@@ -131,6 +131,23 @@ namespace evrilix.Reporting.Tests
             }
         }
 
+        [Fact]
+        public void PrintingFinishedFollowsAnExportThatEndedWithoutAnError()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                int finished = 0;
+                ll.PrintingFinished += (sender, e) => finished++;
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, Path.Combine(_folder, "orders.pdf"), OrdersProject(ll)));
+                Assert.Equal(1, finished);
+
+                Assert.Throws<LL_CfgNotFound_Exception>(() =>
+                    ll.Export(new ExportConfiguration(LlExportTarget.Pdf, Path.Combine(_folder, "missing.pdf"), Path.Combine(_folder, "missing.lst"))));
+                Assert.Equal(1, finished);
+            }
+        }
+
         /// <summary>
         /// A triggered export (the HTML5 viewer's download): a second component exports the report
         /// of the first one's job to the path and file it was given.

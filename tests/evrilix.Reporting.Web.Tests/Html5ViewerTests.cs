@@ -87,7 +87,8 @@ namespace evrilix.Reporting.Web.Tests
             string content = await first.Content.ReadAsStringAsync();
             Assert.Contains("Customer.Name = Alpha", content);
             Assert.Contains("Customer.Name = Beta", content);
-            Assert.Equal("1", await _client.GetStringAsync("/cmbtapi/Html5Viewer/PageCount?instanceId=" + instanceId));
+            // The underscore: the export has finished, the whole report is there.
+            Assert.Equal("_1", await _client.GetStringAsync("/cmbtapi/Html5Viewer/PageCount?instanceId=" + instanceId));
         }
 
         [Fact]
