@@ -16,8 +16,8 @@
  *   kind properties and one default value axis in YAxes and ZAxes (dom_new_chart);
  * - the print loop: LlPrint(WithBox)Start checks the project file, LlPrint/LlPrintFields/
  *   LlPrintFieldsEnd walk the tables the project's layout names (the "TableID"/"RelationID"
- *   properties of its table objects; a project that names no table takes the defined root
- *   tables and their relations) and return the codes the managed loop waits for (0, -996 when
+ *   properties of its table objects, the value of the "SortOrderID" formula; a project that
+ *   names no table takes the defined root tables and their relations) and return the codes the managed loop waits for (0, -996 when
  *   a sub-table or the next table follows). Each record and each table row is written with the
  *   variables and fields defined at that moment;
  * - the delayed data binding: when the managed side hands over its data provider (option 253,
@@ -892,17 +892,25 @@ static void tn_add(tnode ***arr, int *n, tnode *t)
     *arr = realloc(*arr, (*n + 1) * sizeof(tnode *));
     (*arr)[(*n)++] = t;
 }
+static tnode *add_table(job *j, tnode *parent, const char *table, const char *rel, const char *sort)
+{
+    tnode *t = tn_new(table, rel, sort);
+    if (parent) tn_add(&parent->kids, &parent->nkids, t);
+    else tn_add(&j->roots, &j->nroots, t);
+    return t;
+}
+static char *formula_text(job *j, const char *text);
 /* the tables the project's layout names: every object with a TableID property; those inside
-   another such object are its sub-tables */
+   another such object are its sub-tables. The SortOrderID is a formula (e.g. '"Name" ASC'): its
+   value is the sort order */
 static void collect(dom *d, tnode *parent, job *j)
 {
     const char *id = l_get(&d->props, "TableID", 1);
     if (id && *id) {
         const char *rel = l_get(&d->props, "RelationID", 1), *sort = l_get(&d->props, "SortOrderID", 1);
-        tnode *t = tn_new(id, rel ? rel : "", sort ? sort : "");
-        if (parent) tn_add(&parent->kids, &parent->nkids, t);
-        else tn_add(&j->roots, &j->nroots, t);
-        parent = t;
+        char *order = sort && *sort ? formula_text(j, sort) : NULL;
+        parent = add_table(j, parent, id, rel ? rel : "", order ? order : sort ? sort : "");
+        free(order);
     }
     for (int i = 0; i < d->nobj; i++) collect(d->objs[i], parent, j);
     for (int i = 0; i < d->nsub; i++) collect(d->subs[i], parent, j);
@@ -1494,6 +1502,17 @@ static int evaluate(job *j, expr *e, val *out, char *err, size_t errsize)
     return 0;
 }
 static expr *E(void *p) { expr *e = p; return e && e->magic == EXPR_MAGIC ? e : NULL; }
+/* the value of a formula of the layout as text, NULL if it does not evaluate (then the layout's
+   text is taken as it stands) */
+static char *formula_text(job *j, const char *text)
+{
+    expr e = { EXPR_MAGIC, (char *)text, 0 };
+    val v; char err[256];
+    if (evaluate(j, &e, &v, err, sizeof err)) return NULL;
+    char *t = v_text(&v);
+    v_free(&v);
+    return t;
+}
 
 API void *LlExprParseW(int h, const wc *text, int includeFields)
 {

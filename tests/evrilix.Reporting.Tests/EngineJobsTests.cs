@@ -132,6 +132,22 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void ExportWalksATableInTheOrderItsSortOrderFormulaNames()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                string target = Path.Combine(_folder, "sorted.pdf");
+                string projectFile = ListProject(ll, "sorted.lst", project =>
+                    new SubItemTable(new ObjectReportContainer(project.Objects).SubItems) { TableId = "Customers", SortOrderId = "'Name DESC'" });
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, projectFile));
+
+                string text = File.ReadAllText(target);
+                Assert.True(text.IndexOf("Name = Grace") < text.IndexOf("Name = Ada"), text);
+            }
+        }
+
+        [Fact]
         public void PrintingFinishedFollowsAnExportThatEndedWithoutAnError()
         {
             using (var ll = NewListLabel(CustomersWithOrders()))
