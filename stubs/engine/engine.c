@@ -16,10 +16,11 @@
  *   kind properties and one default value axis in YAxes and ZAxes (dom_new_chart);
  * - the print loop: LlPrint(WithBox)Start checks the project file, LlPrint/LlPrintFields/
  *   LlPrintFieldsEnd walk the tables the project's layout names (the "TableID"/"RelationID"
- *   properties of its table objects, the value of the "SortOrderID" formula; a project that
- *   names no table takes the defined root tables and their relations) and return the codes the managed loop waits for (0, -996 when
- *   a sub-table or the next table follows). Each record and each table row is written with the
- *   variables and fields defined at that moment;
+ *   properties of its table objects, the value of the "SortOrderID" formula, the
+ *   "SourceTablePath" of its charts and crosstabs; a project that names no table takes the
+ *   defined root tables and their relations) and return the codes the managed loop waits for
+ *   (0, -996 when a sub-table or the next table follows). Each record and each table row is
+ *   written with the variables and fields defined at that moment;
  * - the delayed data binding: when the managed side hands over its data provider (option 253,
  *   ILlDataProvider) in the DelayLoad binding mode (option 309), LlPrint reads the rows of the
  *   layout's tables through it; in the other modes the managed loop hands the rows over itself;
@@ -900,13 +901,23 @@ static tnode *add_table(job *j, tnode *parent, const char *table, const char *re
     return t;
 }
 static char *formula_text(job *j, const char *text);
-/* the tables the project's layout names: every object with a TableID property; those inside
-   another such object are its sub-tables. The SortOrderID is a formula (e.g. '"Name" ASC'): its
-   value is the sort order */
+/* the tables the project's layout names: every object with a TableID property, or with a
+   SourceTablePath (a chart's, a crosstab's: "Table(Relation);Child(Relation)...", each table
+   below the one before it by the relation in brackets); those inside another such object are its
+   sub-tables. The SortOrderID is a formula (e.g. '"Name" ASC'): its value is the sort order */
 static void collect(dom *d, tnode *parent, job *j)
 {
-    const char *id = l_get(&d->props, "TableID", 1);
-    if (id && *id) {
+    const char *id = l_get(&d->props, "TableID", 1), *path = l_get(&d->props, "SourceTablePath", 1);
+    if (path && *path) {
+        char *p = sdup(path), *save = NULL;
+        for (char *e = strtok_r(p, ";", &save); e; e = strtok_r(NULL, ";", &save)) {
+            char *rel = strchr(e, '('), *end = rel ? strrchr(rel, ')') : NULL;
+            if (rel) *rel++ = 0;
+            if (end) *end = 0;
+            parent = add_table(j, parent, e, rel ? rel : "", "");
+        }
+        free(p);
+    } else if (id && *id) {
         const char *rel = l_get(&d->props, "RelationID", 1), *sort = l_get(&d->props, "SortOrderID", 1);
         char *order = sort && *sort ? formula_text(j, sort) : NULL;
         parent = add_table(j, parent, id, rel ? rel : "", order ? order : sort ? sort : "");

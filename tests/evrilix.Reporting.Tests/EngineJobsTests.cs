@@ -148,6 +148,21 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void ExportOfAChartReadsTheTablesOfItsSourcePath()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                string target = Path.Combine(_folder, "chart.pdf");
+                string projectFile = ListProject(ll, "chart.lst", project =>
+                    new ObjectChart(LlChartType.Bar2D, project.Objects) { SourceTablePath = "Customers();Orders(CustomersOrders)" });
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, projectFile));
+
+                AssertCustomersWithTheirOrders(File.ReadAllText(target));
+            }
+        }
+
+        [Fact]
         public void PrintingFinishedFollowsAnExportThatEndedWithoutAnError()
         {
             using (var ll = NewListLabel(CustomersWithOrders()))
