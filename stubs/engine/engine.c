@@ -25,8 +25,8 @@
  *   ILlDataProvider) in the DelayLoad binding mode (option 309), LlPrint reads the rows of the
  *   layout's tables through it; in the other modes the managed loop hands the rows over itself;
  * - output: an export writes a plain text file of those records to Export.Path/Export.File of
- *   the export format (LlXSetParameter); preview and file printing write the same text to the
- *   preview file. A printer job writes nothing; an export to a custom target (the HTML5 viewer's)
+ *   the export format (LlXSetParameter), an SVG export the same lines as an SVG image; preview
+ *   and file printing write the same text to the preview file. A printer job writes nothing; an export to a custom target (the HTML5 viewer's)
  *   also writes its one page as HTML and notifies ExportHtmlPageFinished (see html5_pages); a
  *   triggered export (LlSRTriggerExport) asks the job's callback to print the session job's most
  *   recent project again as a drill-down job (DrilldownJob, Start), which exports like any other;
@@ -1263,6 +1263,26 @@ static void html5_pages(job *j, const char *format, const char *path)
     }
     free(page);
 }
+/* an SVG export: the same lines as an image a browser shows, one monospace <text> a line on a
+   white A4 page (in mm) that grows with the lines */
+static void write_svg(FILE *f, const char *text)
+{
+    int lines = 0;
+    for (const char *c = text; *c; c++) lines += *c == '\n';
+    int height = 10 + lines * 5 > 297 ? 10 + lines * 5 : 297;
+    fprintf(f, "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<svg xmlns=\"http://www.w3.org/2000/svg\" "
+               "width=\"210mm\" height=\"%dmm\" viewBox=\"0 0 210 %d\">\n<rect width=\"210\" height=\"%d\" fill=\"white\"/>\n", height, height, height);
+    for (int y = 10; *text; y += 5) {
+        int x = 100;                                  /* in 1/10 mm; a leading space is a character's width */
+        for (; *text == ' '; text++) x += 21;
+        fprintf(f, "<text x=\"%d.%d\" y=\"%d\" font-family=\"monospace\" font-size=\"3.5\">", x / 10, x % 10, y);
+        for (; *text && *text != '\n'; text++)
+            switch (*text) { case '<': fputs("&lt;", f); break; case '>': fputs("&gt;", f); break; case '&': fputs("&amp;", f); break; default: fputc(*text, f); }
+        fputs("</text>\n", f);
+        if (*text) text++;
+    }
+    fputs("</svg>\n", f);
+}
 API int LlPrintEnd(int h, int pages)
 {
     (void)pages;
@@ -1277,10 +1297,14 @@ API int LlPrintEnd(int h, int pages)
             FILE *f = fopen(path, "w");
             if (!f) r = LL_ERR_CANNOTCREATETEMPFILE;
             else {
-                fputs("# evrilix.Reporting engine stand-in: the records of a print job as plain text\n", f);
-                fprintf(f, "Project: %s\n", j->printFile);
-                fprintf(f, "Format: %s\n", *format ? format : (j->printMode & PM_PREVIEW) ? "preview" : (j->printMode & PM_FILE) ? "file" : "");
-                fputs(j->out.p, f);
+                sbuf t = { 0 };
+                sb_add(&t, "# evrilix.Reporting engine stand-in: the records of a print job as plain text\n");
+                sb_fmt(&t, "Project: %s\n", j->printFile);
+                sb_fmt(&t, "Format: %s\n", *format ? format : (j->printMode & PM_PREVIEW) ? "preview" : (j->printMode & PM_FILE) ? "file" : "");
+                sb_add(&t, j->out.p);
+                if ((j->printMode & PM_EXPORT) && !strcasecmp(format, "SVG")) write_svg(f, t.p);
+                else fputs(t.p, f);
+                free(t.p);
                 if (fclose(f)) r = LL_ERR_CANNOTCREATETEMPFILE;
             }
             if (r == LL_OK) html5_pages(j, format, path);

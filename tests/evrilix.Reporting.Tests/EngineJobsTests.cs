@@ -163,6 +163,21 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void ExportToSvgWritesTheRecordsAsAnImage()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                string target = Path.Combine(_folder, "orders.svg");
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Svg, target, OrdersProject(ll)));
+
+                var svg = System.Xml.Linq.XDocument.Load(target).Root;
+                Assert.Equal("{http://www.w3.org/2000/svg}svg", svg.Name.ToString());
+                AssertCustomersWithTheirOrders(string.Join("\n", svg.Elements(svg.Name.Namespace + "text").Select(line => line.Value)));
+            }
+        }
+
+        [Fact]
         public void PrintingFinishedFollowsAnExportThatEndedWithoutAnError()
         {
             using (var ll = NewListLabel(CustomersWithOrders()))
