@@ -6,7 +6,8 @@
  *
  * What it does, and no more:
  * - job handles from LlJobOpen to LlJobClose; options, option strings, print options, LLX
- *   parameters and project parameters are kept per job as they are set;
+ *   parameters and project parameters are kept per job as they are set (the valid export targets,
+ *   option string 218, are every target name the component knows until one sets them);
  * - fields, variables, chart fields, tables, relations and sort orders are kept as defined;
  * - the DOM property tree (LlDom...) of the project a job opens: properties, named objects and
  *   sub-object lists, saved to and loaded from the project file in a plain text format of its
@@ -121,6 +122,7 @@ typedef intptr_t nint;
 #define OPT_DELAYLOAD 309         /* 1 while the component is in the DelayLoad binding mode */
 #define OSTR_PREVIEWFILENAME 46
 #define OSTR_LICENSINGINFO 44
+#define OSTR_EXPORTTARGETS 218    /* the export targets a job may write */
 
 /* ---------------------------------------------------------------- strings */
 
@@ -625,7 +627,17 @@ static int ostr_get(list *l, int idx, wc *buf, int size)
     return r < 0 ? r : LL_OK;
 }
 API int LlSetOptionStringW(int h, int idx, const wc *s) { return ostr_set(&JO(h)->ostr, idx, s); }
-API int LlGetOptionStringW(int h, int idx, wc *buf, int size) { return ostr_get(&JO(h)->ostr, idx, buf, size); }
+/* every export writes its file (plain text, an SVG image for SVG): until a caller names the valid
+   targets, they are all the target names the component knows */
+static const char exportTargets[] = "CSV;JSON;PDF;HTML5;PICTURE_JPEG;PICTURE_PNG;SVG;XLSX;HTML;RTF;PICTURE_BMP;PICTURE_EMF;"
+    "PICTURE_TIFF;PICTURE_MULTITIFF;XLS;DOCX;XPS;MHTML;XHTML;JQM;XML;TXT;TXT_LAYOUT;TTY;PRV;PPTX";
+API int LlGetOptionStringW(int h, int idx, wc *buf, int size)
+{
+    char k[16];
+    snprintf(k, sizeof k, "%d", idx);
+    if (idx == OSTR_EXPORTTARGETS && !l_get(&JO(h)->ostr, k, 0)) { int r = wput(buf, size, exportTargets); return r < 0 ? r : LL_OK; }
+    return ostr_get(&JO(h)->ostr, idx, buf, size);
+}
 API int LlDesignerSetOptionStringW(int h, int idx, const wc *s) { return ostr_set(&JO(h)->ostr, 0x100000 + idx, s); }
 API int LlDesignerGetOptionStringW(int h, int idx, wc *buf, int size) { return ostr_get(&JO(h)->ostr, 0x100000 + idx, buf, size); }
 API int LlPrintSetOptionStringW(int h, int idx, const wc *s)
