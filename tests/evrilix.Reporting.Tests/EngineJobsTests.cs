@@ -132,6 +132,88 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void ExportWalksATableInTheOrderItsSortOrderFormulaNames()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                string target = Path.Combine(_folder, "sorted.pdf");
+                string projectFile = ListProject(ll, "sorted.lst", project =>
+                    new SubItemTable(new ObjectReportContainer(project.Objects).SubItems) { TableId = "Customers", SortOrderId = "'Name DESC'" });
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, projectFile));
+
+                string text = File.ReadAllText(target);
+                Assert.True(text.IndexOf("Name = Grace") < text.IndexOf("Name = Ada"), text);
+            }
+        }
+
+        [Fact]
+        public void ExportOfAChartReadsTheTablesOfItsSourcePath()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                string target = Path.Combine(_folder, "chart.pdf");
+                string projectFile = ListProject(ll, "chart.lst", project =>
+                    new ObjectChart(LlChartType.Bar2D, project.Objects) { SourceTablePath = "Customers();Orders(CustomersOrders)" });
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, projectFile));
+
+                AssertCustomersWithTheirOrders(File.ReadAllText(target));
+            }
+        }
+
+        [Fact]
+        public void ExportToSvgWritesTheRecordsAsAnImage()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                string target = Path.Combine(_folder, "orders.svg");
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Svg, target, OrdersProject(ll)));
+
+                var svg = System.Xml.Linq.XDocument.Load(target).Root;
+                Assert.Equal("{http://www.w3.org/2000/svg}svg", svg.Name.ToString());
+                AssertCustomersWithTheirOrders(string.Join("\n", svg.Elements(svg.Name.Namespace + "text").Select(line => line.Value)));
+            }
+        }
+
+        [Fact]
+        public void PrintingFinishedFollowsAnExportThatEndedWithoutAnError()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                int finished = 0;
+                ll.PrintingFinished += (sender, e) => finished++;
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, Path.Combine(_folder, "orders.pdf"), OrdersProject(ll)));
+                Assert.Equal(1, finished);
+
+                Assert.Throws<LL_CfgNotFound_Exception>(() =>
+                    ll.Export(new ExportConfiguration(LlExportTarget.Pdf, Path.Combine(_folder, "missing.pdf"), Path.Combine(_folder, "missing.lst"))));
+                Assert.Equal(1, finished);
+            }
+        }
+
+        /// <summary>
+        /// A triggered export (the HTML5 viewer's download): a second component exports the report
+        /// of the first one's job to the path and file it was given.
+        /// </summary>
+        [Fact]
+        public void TriggeredExportWritesTheSessionsReportToTheGivenFile()
+        {
+            using (var session = NewListLabel(CustomersWithOrders()))
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                session.Export(new ExportConfiguration(LlExportTarget.Pdf, Path.Combine(_folder, "orders.pdf"), OrdersProject(session)));
+                ll.ForceSingleThread = true;
+
+                ll.TriggerPrint(session.Core.Handle, "report1", "TXT", _folder, "report.txt");
+
+                AssertCustomersWithTheirOrders(File.ReadAllText(Path.Combine(_folder, "report.txt")));
+            }
+        }
+
+        [Fact]
         public void PrintToFileRunsThroughEveryObjectOfAList()
         {
             var products = new List<Product>
