@@ -26,9 +26,10 @@ namespace AdhocHost
         }
 
         /// <summary>
-        /// type: SimpleTable or SimpleChart.
+        /// type: SimpleTable or SimpleChart; project: the session id a project was saved under, to
+        /// open it again.
         /// </summary>
-        public IActionResult Start(string type = AdhocProject.PROJECTTYPE_SIMPLETABLE)
+        public IActionResult Start(string type = AdhocProject.PROJECTTYPE_SIMPLETABLE, Guid? project = null)
         {
             var options = new AdhocWebDesignerSessionOptions
             {
@@ -37,7 +38,7 @@ namespace AdhocHost
                 DefaultProjectTitle = "Shop",
             };
 
-            var session = new FileDesignerSession(type, _data, options);
+            var session = new FileDesignerSession(type, project ?? Guid.NewGuid(), _data, options);
             return this.RedirectToAdhocDesigner(session);
         }
 
@@ -54,15 +55,16 @@ namespace AdhocHost
 
     /// <summary>
     /// A designer session that keeps its saved project in a file of the host's data folder: the
-    /// report engine project text with the ad-hoc project in it, and the ad-hoc project alone.
+    /// report engine project text with the ad-hoc project in it, and the ad-hoc project alone,
+    /// named by the session id.
     /// </summary>
     public class FileDesignerSession : AdhocDesignerSessionBase
     {
         private readonly string _projectType;
         private readonly HostData _data;
 
-        public FileDesignerSession(string projectType, HostData data, AdhocDesignerSessionOptionsBase options)
-            : base(options)
+        public FileDesignerSession(string projectType, Guid sessionId, HostData data, AdhocDesignerSessionOptionsBase options)
+            : base(sessionId.ToString("D"), options)
         {
             _projectType = projectType;
             _data = data;

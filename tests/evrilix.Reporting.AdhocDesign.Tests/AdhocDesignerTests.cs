@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using evrilix.Reporting.AdhocDesign.Properties;
 using Newtonsoft.Json.Linq;
@@ -33,6 +34,14 @@ namespace evrilix.Reporting.AdhocDesign.Tests
                     {""$type"":""DataColumnDefinitionNumeric"",""TableName"":""Orders"",""ColumnName"":""Amount"",""HeaderColumnName"":""Amount"",""Width"":50,""Alignment"":""Right"",
                      ""Format"":""Currency"",""TableFooterEnabled"":true,""TableFooter"":{""$type"":""FooterColumnDefinition"",""Aggregate"":""Sum""}}]}]}}}";
 
+        // The customers' names, sorted by name in descending order.
+        private const string SortedTableProject = @"{""$type"":""UploadProjectRequest"",""Project"":{
+            ""$type"":""SimpleTableProject"",""Title"":""Customers"",""Layout"":{""$type"":""TableProjectLayout""},
+            ""TableDefinition"":{""$type"":""SimpleTable"",""SourceTablePath"":""Customers()"",""AutoFilterDefinitions"":[],
+                ""SortDescriptors"":[{""$type"":""DbSortDescriptor"",""TableName"":""Customers"",""FieldName"":""Name"",""IsAscending"":false,""InternalDescriptor"":""\""Name\"" DESC""}],
+                ""DataLines"":[{""$type"":""TableLine"",""ColumnDefinitions"":[
+                    {""$type"":""DataColumnDefinitionText"",""TableName"":""Customers"",""ColumnName"":""Name"",""HeaderColumnName"":""Name"",""Width"":100}]}]}}}";
+
         // A bar chart of the order amounts per customer.
         private const string ChartProject = @"{""$type"":""UploadProjectRequest"",""Project"":{
             ""$type"":""SimpleChartProject"",""Title"":""Amounts"",""Layout"":{""$type"":""ChartProjectLayout""},
@@ -52,6 +61,13 @@ namespace evrilix.Reporting.AdhocDesign.Tests
             Assert.Contains("new evrilix.ListLabel.AdhocDesign.DefaultHostCommunicator(", page);
             Assert.Contains("'" + HostFixture.SessionIdOf(designerUrl) + "'", page);
             Assert.Contains("r.Error_Generic = '" + Resources.Error_Generic + "'", page);
+            // The layout links the style and the scripts of the project type, which the assembly serves.
+            var files = Regex.Matches(page, "(?:src|href)=\"(/AdhocEmbeddedResource/[^\"]+)\"").Select(m => m.Groups[1].Value).ToArray();
+            Assert.Contains(files, f => f.EndsWith("/AdhocDesigner_SimpleTable"));
+            foreach (var file in files)
+            {
+                Assert.Equal(HttpStatusCode.OK, (await _host.Client.GetAsync(file)).StatusCode);
+            }
         }
 
         [Fact]
@@ -112,6 +128,26 @@ namespace evrilix.Reporting.AdhocDesign.Tests
         }
 
         [Fact]
+        public async Task PreviewImage_ShowsTheRecordsInTheTablesSortOrder()
+        {
+            var id = HostFixture.SessionIdOf(await _host.StartSessionAsync("SimpleTable"));
+
+            var image = await this.PreviewAsync(id, SortedTableProject);
+
+            Assert.True(image.IndexOf("Eva Fink") < image.IndexOf("Carl Dorn") && image.IndexOf("Carl Dorn") < image.IndexOf("Anna Berger"), image);
+        }
+
+        [Fact]
+        public async Task ChartPreviewImage_ShowsTheRowsOfTheChartsTable()
+        {
+            var id = HostFixture.SessionIdOf(await _host.StartSessionAsync("SimpleChart"));
+
+            var image = await this.PreviewAsync(id, ChartProject);
+
+            Assert.Equal(12, Regex.Matches(image, "Orders.Amount = [0-9]").Count);
+        }
+
+        [Fact]
         public async Task UnknownSession_GivesTheLoadProjectError()
         {
             await _host.EnsureRunningAsync();
@@ -119,6 +155,14 @@ namespace evrilix.Reporting.AdhocDesign.Tests
 
             Assert.False((bool)response["Success"]);
             Assert.Equal(Resources.Error_LoadProject, (string)response["ErrorMessage"]);
+        }
+
+        // The preview as the designer page asks for it (SVG), as text.
+        private async Task<string> PreviewAsync(string id, string json)
+        {
+            var created = JObject.Parse(await this.PostAsync("CreatePreviewImage/" + id, json, ("allowSvg", "true")));
+            Assert.True((bool)created["Success"], (string)created["ErrorDetails"]);
+            return await _host.Client.GetStringAsync((string)created["PreviewImageLink"]);
         }
 
         private async Task<string> SaveAsync(string id, string json)
