@@ -6,7 +6,8 @@
  *
  * What it does, and no more:
  * - job handles from LlJobOpen to LlJobClose; options, option strings, print options, LLX
- *   parameters and project parameters are kept per job as they are set;
+ *   parameters and project parameters are kept per job as they are set (the valid export targets,
+ *   option string 218, are every target name the component knows until one sets them);
  * - fields, variables, chart fields, tables, relations and sort orders are kept as defined;
  * - the DOM property tree (LlDom...) of the project a job opens: properties, named objects and
  *   sub-object lists, saved to and loaded from the project file in a plain text format of its
@@ -16,17 +17,20 @@
  *   kind properties and one default value axis in YAxes and ZAxes (dom_new_chart);
  * - the print loop: LlPrint(WithBox)Start checks the project file, LlPrint/LlPrintFields/
  *   LlPrintFieldsEnd walk the tables the project's layout names (the "TableID"/"RelationID"
- *   properties of its table objects; a project that names no table takes the defined root
- *   tables and their relations) and return the codes the managed loop waits for (0, -996 when
- *   a sub-table or the next table follows). Each record and each table row is written with the
- *   variables and fields defined at that moment;
+ *   properties of its table objects, the value of the "SortOrderID" formula, the
+ *   "SourceTablePath" of its charts and crosstabs; a project that names no table takes the
+ *   defined root tables and their relations) and return the codes the managed loop waits for
+ *   (0, -996 when a sub-table or the next table follows). Each record and each table row is
+ *   written with the variables and fields defined at that moment;
  * - the delayed data binding: when the managed side hands over its data provider (option 253,
  *   ILlDataProvider) in the DelayLoad binding mode (option 309), LlPrint reads the rows of the
  *   layout's tables through it; in the other modes the managed loop hands the rows over itself;
  * - output: an export writes a plain text file of those records to Export.Path/Export.File of
- *   the export format (LlXSetParameter); preview and file printing write the same text to the
- *   preview file. A printer job writes nothing; an export to a custom target (the HTML5 viewer's)
- *   also writes its one page as HTML and notifies ExportHtmlPageFinished (see html5_pages);
+ *   the export format (LlXSetParameter), an SVG export the same lines as an SVG image; preview
+ *   and file printing write the same text to the preview file. A printer job writes nothing; an export to a custom target (the HTML5 viewer's)
+ *   also writes its one page as HTML and notifies ExportHtmlPageFinished (see html5_pages); a
+ *   triggered export (LlSRTriggerExport) asks the job's callback to print the session job's most
+ *   recent project again as a drill-down job (DrilldownJob, Start), which exports like any other;
  * - LlExprParse/LlExprEvaluate: literals (numbers, "strings", True/False), variable and field
  *   values, + - * / and comparisons, parentheses. Nothing more of the formula language;
  * - print-time questions: LlPrintIs{Variable,Field,ChartField}Used answer from the identifiers
@@ -118,6 +122,7 @@ typedef intptr_t nint;
 #define OPT_DELAYLOAD 309         /* 1 while the component is in the DelayLoad binding mode */
 #define OSTR_PREVIEWFILENAME 46
 #define OSTR_LICENSINGINFO 44
+#define OSTR_EXPORTTARGETS 218    /* the export targets a job may write */
 
 /* ---------------------------------------------------------------- strings */
 
@@ -460,6 +465,7 @@ typedef struct {
     /* print state */
     int printing, printMode, page, records, rows, pulled;
     char *printFile;
+    char *lastPrint;              /* the project of the most recent print: the job's session result */
     dom *printProject;            /* the project being printed */
     tnode **roots;
     int nroots, rootIndex;
@@ -516,7 +522,7 @@ static void job_free(job *j)
                    &j->fields, &j->chartFields, &j->sumVariables, &j->tables, &j->relations, &j->tableSortOrders,
                    &j->sortOrders, &j->dictionary };
     for (size_t i = 0; i < sizeof ls / sizeof *ls; i++) l_clear(ls[i]);
-    free(j->masterTable); free(j->tempPath); free(j->exprError);
+    free(j->masterTable); free(j->tempPath); free(j->exprError); free(j->lastPrint);
     memset(j, 0, sizeof *j);
 }
 
@@ -621,7 +627,17 @@ static int ostr_get(list *l, int idx, wc *buf, int size)
     return r < 0 ? r : LL_OK;
 }
 API int LlSetOptionStringW(int h, int idx, const wc *s) { return ostr_set(&JO(h)->ostr, idx, s); }
-API int LlGetOptionStringW(int h, int idx, wc *buf, int size) { return ostr_get(&JO(h)->ostr, idx, buf, size); }
+/* every export writes its file (plain text, an SVG image for SVG): until a caller names the valid
+   targets, they are all the target names the component knows */
+static const char exportTargets[] = "CSV;JSON;PDF;HTML5;PICTURE_JPEG;PICTURE_PNG;SVG;XLSX;HTML;RTF;PICTURE_BMP;PICTURE_EMF;"
+    "PICTURE_TIFF;PICTURE_MULTITIFF;XLS;DOCX;XPS;MHTML;XHTML;JQM;XML;TXT;TXT_LAYOUT;TTY;PRV;PPTX";
+API int LlGetOptionStringW(int h, int idx, wc *buf, int size)
+{
+    char k[16];
+    snprintf(k, sizeof k, "%d", idx);
+    if (idx == OSTR_EXPORTTARGETS && !l_get(&JO(h)->ostr, k, 0)) { int r = wput(buf, size, exportTargets); return r < 0 ? r : LL_OK; }
+    return ostr_get(&JO(h)->ostr, idx, buf, size);
+}
 API int LlDesignerSetOptionStringW(int h, int idx, const wc *s) { return ostr_set(&JO(h)->ostr, 0x100000 + idx, s); }
 API int LlDesignerGetOptionStringW(int h, int idx, wc *buf, int size) { return ostr_get(&JO(h)->ostr, 0x100000 + idx, buf, size); }
 API int LlPrintSetOptionStringW(int h, int idx, const wc *s)
@@ -889,17 +905,35 @@ static void tn_add(tnode ***arr, int *n, tnode *t)
     *arr = realloc(*arr, (*n + 1) * sizeof(tnode *));
     (*arr)[(*n)++] = t;
 }
-/* the tables the project's layout names: every object with a TableID property; those inside
-   another such object are its sub-tables */
+static tnode *add_table(job *j, tnode *parent, const char *table, const char *rel, const char *sort)
+{
+    tnode *t = tn_new(table, rel, sort);
+    if (parent) tn_add(&parent->kids, &parent->nkids, t);
+    else tn_add(&j->roots, &j->nroots, t);
+    return t;
+}
+static char *formula_text(job *j, const char *text);
+/* the tables the project's layout names: every object with a TableID property, or with a
+   SourceTablePath (a chart's, a crosstab's: "Table(Relation);Child(Relation)...", each table
+   below the one before it by the relation in brackets); those inside another such object are its
+   sub-tables. The SortOrderID is a formula (e.g. '"Name" ASC'): its value is the sort order */
 static void collect(dom *d, tnode *parent, job *j)
 {
-    const char *id = l_get(&d->props, "TableID", 1);
-    if (id && *id) {
+    const char *id = l_get(&d->props, "TableID", 1), *path = l_get(&d->props, "SourceTablePath", 1);
+    if (path && *path) {
+        char *p = sdup(path), *save = NULL;
+        for (char *e = strtok_r(p, ";", &save); e; e = strtok_r(NULL, ";", &save)) {
+            char *rel = strchr(e, '('), *end = rel ? strrchr(rel, ')') : NULL;
+            if (rel) *rel++ = 0;
+            if (end) *end = 0;
+            parent = add_table(j, parent, e, rel ? rel : "", "");
+        }
+        free(p);
+    } else if (id && *id) {
         const char *rel = l_get(&d->props, "RelationID", 1), *sort = l_get(&d->props, "SortOrderID", 1);
-        tnode *t = tn_new(id, rel ? rel : "", sort ? sort : "");
-        if (parent) tn_add(&parent->kids, &parent->nkids, t);
-        else tn_add(&j->roots, &j->nroots, t);
-        parent = t;
+        char *order = sort && *sort ? formula_text(j, sort) : NULL;
+        parent = add_table(j, parent, id, rel ? rel : "", order ? order : sort ? sort : "");
+        free(order);
     }
     for (int i = 0; i < d->nobj; i++) collect(d->objs[i], parent, j);
     for (int i = 0; i < d->nsub; i++) collect(d->subs[i], parent, j);
@@ -981,6 +1015,7 @@ static int print_start(int h, int objType, const wc *objName, int options)
     j->printMode = options;
     j->page = 1;
     j->printFile = file;
+    free(j->lastPrint); j->lastPrint = sdup(file);
     restart_tables(j);
     TRACE("print start %s mode 0x%x, %d root table(s)", file, options, j->nroots);
     sb_add(&j->out, "");
@@ -1240,6 +1275,26 @@ static void html5_pages(job *j, const char *format, const char *path)
     }
     free(page);
 }
+/* an SVG export: the same lines as an image a browser shows, one monospace <text> a line on a
+   white A4 page (in mm) that grows with the lines */
+static void write_svg(FILE *f, const char *text)
+{
+    int lines = 0;
+    for (const char *c = text; *c; c++) lines += *c == '\n';
+    int height = 10 + lines * 5 > 297 ? 10 + lines * 5 : 297;
+    fprintf(f, "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<svg xmlns=\"http://www.w3.org/2000/svg\" "
+               "width=\"210mm\" height=\"%dmm\" viewBox=\"0 0 210 %d\">\n<rect width=\"210\" height=\"%d\" fill=\"white\"/>\n", height, height, height);
+    for (int y = 10; *text; y += 5) {
+        int x = 100;                                  /* in 1/10 mm; a leading space is a character's width */
+        for (; *text == ' '; text++) x += 21;
+        fprintf(f, "<text x=\"%d.%d\" y=\"%d\" font-family=\"monospace\" font-size=\"3.5\">", x / 10, x % 10, y);
+        for (; *text && *text != '\n'; text++)
+            switch (*text) { case '<': fputs("&lt;", f); break; case '>': fputs("&gt;", f); break; case '&': fputs("&amp;", f); break; default: fputc(*text, f); }
+        fputs("</text>\n", f);
+        if (*text) text++;
+    }
+    fputs("</svg>\n", f);
+}
 API int LlPrintEnd(int h, int pages)
 {
     (void)pages;
@@ -1254,10 +1309,14 @@ API int LlPrintEnd(int h, int pages)
             FILE *f = fopen(path, "w");
             if (!f) r = LL_ERR_CANNOTCREATETEMPFILE;
             else {
-                fputs("# evrilix.Reporting engine stand-in: the records of a print job as plain text\n", f);
-                fprintf(f, "Project: %s\n", j->printFile);
-                fprintf(f, "Format: %s\n", *format ? format : (j->printMode & PM_PREVIEW) ? "preview" : (j->printMode & PM_FILE) ? "file" : "");
-                fputs(j->out.p, f);
+                sbuf t = { 0 };
+                sb_add(&t, "# evrilix.Reporting engine stand-in: the records of a print job as plain text\n");
+                sb_fmt(&t, "Project: %s\n", j->printFile);
+                sb_fmt(&t, "Format: %s\n", *format ? format : (j->printMode & PM_PREVIEW) ? "preview" : (j->printMode & PM_FILE) ? "file" : "");
+                sb_add(&t, j->out.p);
+                if ((j->printMode & PM_EXPORT) && !strcasecmp(format, "SVG")) write_svg(f, t.p);
+                else fputs(t.p, f);
+                free(t.p);
                 if (fclose(f)) r = LL_ERR_CANNOTCREATETEMPFILE;
             }
             if (r == LL_OK) html5_pages(j, format, path);
@@ -1490,6 +1549,17 @@ static int evaluate(job *j, expr *e, val *out, char *err, size_t errsize)
     return 0;
 }
 static expr *E(void *p) { expr *e = p; return e && e->magic == EXPR_MAGIC ? e : NULL; }
+/* the value of a formula of the layout as text, NULL if it does not evaluate (then the layout's
+   text is taken as it stands) */
+static char *formula_text(job *j, const char *text)
+{
+    expr e = { EXPR_MAGIC, (char *)text, 0 };
+    val v; char err[256];
+    if (evaluate(j, &e, &v, err, sizeof err)) return NULL;
+    char *t = v_text(&v);
+    v_free(&v);
+    return t;
+}
 
 API void *LlExprParseW(int h, const wc *text, int includeFields)
 {
@@ -2148,7 +2218,31 @@ API int LlGetPrinterFromPrinterFile(int h, int t, const wc *n, int p, wc *prn, i
 }
 API int LlCreateSketchW(int h, int t, const wc *n) { (void)t; (void)n; return OKJ(h); }
 API int LlSetFileExtensionsW(int h, int t, const wc *a, const wc *b, const wc *c) { (void)t; (void)a; (void)b; (void)c; return OKJ(h); }
-API int LlSRTriggerExportW(int h, int s, const wc *id, const wc *fmt, unsigned fl) { (void)s; (void)id; (void)fmt; (void)fl; return OKJ(h); }
+/* A triggered export: the session's (a job's) most recent print result, the job's own for 0, is
+   printed again by the managed side, which the engine asks for it as a drill-down job (DrilldownJob,
+   16, Function 1 = Start) naming the report id, the export format and the project; it exports to
+   the path and file it keeps for that report id, as every export */
+typedef struct {
+    int size, function, userParameter;
+    const wc *parentTable, *relation, *table, *parentKey, *childKey, *keyValue, *project, *preview, *tooltip, *tab;
+    nint window; int jobId; nint attachInfo;
+    const wc *reportId, *exportFormat;
+} drilldownjob;
+API int LlSRTriggerExportW(int h, int s, const wc *id, const wc *fmt, unsigned fl)
+{
+    (void)fl;
+    job *j = J(h), *session = s ? J(s) : j;
+    if (!j || !session) return LL_ERR_BAD_JOBHANDLE;
+    if (!session->lastPrint) return LL_ERR_NO_PROJECT;
+    if (!j->callback) return LL_OK;
+    drilldownjob d = { .size = sizeof d, .function = 1, .reportId = id, .exportFormat = fmt };
+    wc *project = w16(session->lastPrint);
+    d.project = project;
+    TRACE("triggered export %s", session->lastPrint);
+    ((ntfy_cb)j->callback)(16, (nint)&d, 0);
+    free(project);
+    return LL_OK;
+}
 API int LlLocAddDesignLCID(int h, int lcid) { (void)lcid; return OKJ(h); }
 API int LlLocAddDictionaryEntryW(int h, int lcid, const wc *key, const wc *value, int type)
 {
