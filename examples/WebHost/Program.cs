@@ -1,7 +1,10 @@
 // The host's part for evrilix.Reporting.Web: the HTML5 viewer, the web report viewer, the web report
 // designer server and the Windows-client web designer's controllers with one report and one data source, on 127.0.0.1 (--urls, default http://127.0.0.1:5080).
+using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
@@ -11,6 +14,7 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using evrilix.Reporting;
 using evrilix.Reporting.Dom;
+using evrilix.Reporting.Repository;
 using evrilix.Reporting.Web;
 using evrilix.Reporting.Web.WebReportViewer;
 using Designer = evrilix.Reporting.Web.WebReportDesigner.Server;
@@ -49,11 +53,27 @@ app.MapGet("/", (HttpContext context) =>
 
 app.Run();
 
-/// <summary>The one data source (customers, an object list) and the one report (a list project made through the Dom, a table of the customers).</summary>
+/// <summary>The one data source (customers, an object list) and the one report (a list project made through the Dom, a table of the customers), also as an item of the designer's repository.</summary>
 public static class Reports
 {
     public static readonly string Folder = Path.Combine(Path.GetTempPath(), "webhost-reports");
     public static readonly string Report = Path.Combine(Folder, "customers.lst");
+
+    /// <summary>
+    /// The designer's repository, filled on its first use (a designer session past the licence check) with the report,
+    /// imported by the library's RepositoryImportUtil. The import hands the repository to the engine through COM, which
+    /// .NET has only on Windows, so it is not done at start.
+    /// </summary>
+    public static readonly Lazy<MemoryRepository> Repository = new Lazy<MemoryRepository>(() =>
+    {
+        var repository = new MemoryRepository();
+        using (ListLabel ll = NewListLabel())
+        using (var import = new RepositoryImportUtil(repository))
+        {
+            import.ImportProjectFile(ll, Report);
+        }
+        return repository;
+    });
 
     public class Customer
     {
@@ -91,6 +111,70 @@ public static class Reports
     }
 }
 
+/// <summary>The designer's repository: its items and their contents kept in memory for the host's lifetime.</summary>
+public class MemoryRepository : IRepository
+{
+    private readonly Dictionary<string, RepositoryItem> _items = new Dictionary<string, RepositoryItem>();
+    private readonly Dictionary<string, byte[]> _contents = new Dictionary<string, byte[]>();
+
+    public bool ContainsItem(string id)
+    {
+        lock (_items) return _items.ContainsKey(id);
+    }
+
+    public void LoadItem(string id, Stream destinationStream, CancellationToken cancelToken)
+    {
+        byte[] content;
+        lock (_items) _contents.TryGetValue(id, out content);
+        if (content != null)
+            destinationStream.Write(content, 0, content.Length);
+    }
+
+    public IEnumerable<RepositoryItem> GetAllItems()
+    {
+        lock (_items) return _items.Values.ToList();
+    }
+
+    public RepositoryItem GetItem(string id)
+    {
+        lock (_items) return _items.TryGetValue(id, out var item) ? item : null;
+    }
+
+    public void DeleteItem(string id)
+    {
+        lock (_items)
+        {
+            _items.Remove(id);
+            _contents.Remove(id);
+        }
+    }
+
+    public void CreateOrUpdateItem(RepositoryItem item, string importData, Stream sourceStream)
+    {
+        byte[] content = null;
+        if (sourceStream != null)
+        {
+            using (var copy = new MemoryStream())
+            {
+                sourceStream.CopyTo(copy);
+                content = copy.ToArray();
+            }
+        }
+        lock (_items)
+        {
+            _items[item.InternalID] = item;
+            if (content != null)
+                _contents[item.InternalID] = content;
+        }
+    }
+
+    public bool LockItem(string id) => true;
+
+    public void UnlockItem(string id)
+    {
+    }
+}
+
 /// <summary>The web report viewer's controller: every session shows the one report.</summary>
 public class ReportViewerController : WebReportViewerController
 {
@@ -106,7 +190,7 @@ public class ReportViewerController : WebReportViewerController
     }
 }
 
-/// <summary>The web report designer's controller: projects are files in the report folder.</summary>
+/// <summary>The web report designer's controller: its projects are the items of the example's repository.</summary>
 public class ReportDesignerController : Designer.WebReportDesignerController
 {
     public override void OnProvideListLabel(Designer.ProvideListLabelContext context)
@@ -116,5 +200,6 @@ public class ReportDesignerController : Designer.WebReportDesignerController
 
     public override void OnProvideRepository(Designer.ProvideRepositoryContext context)
     {
+        context.FileRepository = Reports.Repository.Value;
     }
 }

@@ -1,8 +1,23 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Text.Json;
+using System.Threading.Tasks;
 using evrilix.Reporting.Dom;
+using evrilix.Reporting.Web.Helper;
+using evrilix.Reporting.Web.WebReportDesigner;
 using evrilix.Reporting.Web.WebReportDesigner.Server;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Enums;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services;
+using evrilix.Reporting.Web.WebReportViewer;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Mvc.Filters;
+using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace evrilix.Reporting.Web.Tests
@@ -39,6 +54,60 @@ namespace evrilix.Reporting.Web.Tests
                 Assert.Equal(2, project.Objects.Count);
                 Assert.IsType<ObjectRectangle>(project.Objects[1]);
             }
+        }
+
+        /// <summary>Keeps the arguments MVC bound for an action, before the controller's own filters answer.</summary>
+        private sealed class BoundArguments : IActionFilter
+        {
+            public IDictionary<string, object> Arguments;
+
+            public void OnActionExecuting(ActionExecutingContext context) => Arguments = new Dictionary<string, object>(context.ActionArguments);
+
+            public void OnActionExecuted(ActionExecutedContext context)
+            {
+            }
+        }
+
+        [Fact]
+        public async Task DomBodiedPost_IsBoundByTheController_RefusedByTheLicenceCheck_AndHandledPastIt()
+        {
+            string report = TestReport.Create(TestReport.NewFolder());
+            TestViewerController.Report = report;
+            IWebReportDesignerInstance instance = new InstanceService().InitializeInstance();
+            Assert.Equal(ProjectLoadedResult.ProjectLoaded, new GenericService().LoadListLabelRepositoryProject(instance, report, TestReport.NewListLabel(report), false));
+            // The title's position, written as the designer writes its answers.
+            string body = JsonConvert.SerializeObject(instance.CurrentProject.Objects[0].Position, JsonFormatterConfigAttribute.Settings);
+
+            var bound = new BoundArguments();
+            var builder = WebApplication.CreateBuilder();
+            builder.WebHost.UseUrls("http://127.0.0.1:0");
+            builder.Services.AddWebReportDesigner();
+            builder.Services.AddControllers(options => options.Filters.Add(bound))
+                .AddApplicationPart(typeof(WebReportViewerController).Assembly).AddApplicationPart(typeof(TestViewerController).Assembly);
+            await using var app = builder.Build();
+            app.UseRouting();
+            app.UseAuthorization();
+            app.UseWebReportDesigner();
+            await app.StartAsync();
+            using var client = new HttpClient { BaseAddress = new Uri(app.Urls.First()) };
+
+            var request = new HttpRequestMessage(HttpMethod.Post, "/WebReportDesigner/CreateNewObject?objectType=ObjectRectangle")
+            {
+                Content = new StringContent(body, Encoding.UTF8, "application/json")
+            };
+            request.Headers.Add("X-Instance", instance.ID);
+            var response = await client.SendAsync(request);
+            await app.StopAsync();
+
+            Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+            using (var error = JsonDocument.Parse(await response.Content.ReadAsStringAsync()))
+                Assert.Equal((int)WebReportDesignerHelper.EnumWebReportErrorType.STARTUP_LICENSE_VIOLATION, error.RootElement.GetProperty("type").GetInt32());
+
+            var rect = Assert.IsType<PropertyRect>(bound.Arguments["rectValue"]);
+            var controller = new TestDesignerController { _currentInstance = instance };
+            ObjectBase created = controller.CreateNewObject((EnumObjectType)bound.Arguments["objectType"], rect);
+            Assert.IsType<ObjectRectangle>(created);
+            Assert.Equal(new[] { "10000", "10000", "80000", "10000" }, new[] { created.Position.Left, created.Position.Top, created.Position.Width, created.Position.Height });
         }
     }
 }
