@@ -30,9 +30,10 @@ namespace evrilix.Reporting.Web
         private const string _fullReportFileName = "report.html";
         /// <summary>
         /// Formats offered to the user, in this order; only those the instance reports as valid are
-        /// kept.
+        /// kept. The engine's target names, as the export links, GetFullReportPath and the download
+        /// read them.
         /// </summary>
-        private static readonly string[] _orderedUserFormats = new[] { "WORD.OPENXML.DOCUMENT", "EXCEL.OPENXML.SHEET", "EXCEL.BIFF8.SHEET", "RTF.DOCUMENT", "ADOBE.PDF.PORTABLEDOCUMENT", "PPT.OPENXML.SLIDE" };
+        private static readonly string[] _orderedUserFormats = new[] { "DOCX", "XLSX", "XLS", "RTF", "PDF", "PPTX" };
         /// <summary>
         /// These targets are produced as report.zip; see GetFullReportPath.
         /// </summary>

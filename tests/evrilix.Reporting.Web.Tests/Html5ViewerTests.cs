@@ -92,6 +92,26 @@ namespace evrilix.Reporting.Web.Tests
         }
 
         [Fact]
+        public async Task Export_AsThePageAsksForIt_DownloadsAFileWithTheCustomers()
+        {
+            string page = await _client.GetStringAsync("/");
+            string instanceId = Regex.Match(page, "instanceId='([^']+)'").Groups[1].Value;
+            await _client.GetStringAsync("/cmbtapi/Html5Viewer/Page?instanceId=" + instanceId + "&pageNum=1&isBack=false");
+            // The page's script offers Export once the page count is final.
+            for (int i = 0; i < 100 && await _client.GetStringAsync("/cmbtapi/Html5Viewer/PageCount?instanceId=" + instanceId) != "_1"; i++)
+                await Task.Delay(100);
+
+            // llExport: the report id of the triggered export is the viewer's instance id.
+            var export = await _client.GetAsync("/cmbtapi/Html5Viewer/TriggerExport?instanceId=" + instanceId + "&target=RTF&data=" + instanceId);
+            Assert.False(export.Headers.Contains("error-message"), await export.Content.ReadAsStringAsync());
+            var download = await _client.GetAsync("/cmbtapi/Html5Viewer/Download?instanceId=" + instanceId + "&target=RTF");
+            Assert.Equal("report.rtf", download.Content.Headers.ContentDisposition.FileName);
+            string file = await download.Content.ReadAsStringAsync();
+            Assert.Contains("Customer.Name = Alpha", file);
+            Assert.Contains("Customer.Name = Beta", file);
+        }
+
+        [Fact]
         public async Task UnknownInstance_PageCountIsZeroAndPrintIsGone()
         {
             Assert.Equal("_0", await _client.GetStringAsync("/cmbtapi/Html5Viewer/PageCount?instanceId=nosuch"));

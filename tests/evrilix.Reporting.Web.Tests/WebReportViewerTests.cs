@@ -91,6 +91,15 @@ namespace evrilix.Reporting.Web.Tests
             Assert.False(page.Page.Aborted);
             Assert.Contains("Record 1", page.Page.PageHtml);
             Assert.Equal(1, page.CurrentPrintState.PageCount);
+            // The export goes on after the page it answered with; the print state follows it to its end.
+            var printState = controller.PrintState(instance.InstanceID);
+            for (int i = 0; i < 100 && !printState.Finished; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                printState = controller.PrintState(instance.InstanceID);
+            }
+            Assert.True(printState.Finished);
+            Assert.Equal(1, printState.PageCount);
             controller.RemoveInstance(instance.InstanceID);
         }
     }
