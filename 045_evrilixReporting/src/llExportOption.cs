@@ -223,9 +223,6 @@ public enum LlExportOption
     // Options the web part (052) names, appended after the newest option
     EmbedResources = 183,
     Filename = 184,
-    MultipleFiles = 185,
-    MultipleFilesZipFile = 186,
-    MultipleFilesZipPath = 187,
     RenderResolution = 188,
     TXT_ADJUSTPAGEHEIGHT = 189,
     TXT_ADJUSTPAGEWIDTH = 190,

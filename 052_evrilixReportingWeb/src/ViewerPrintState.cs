@@ -930,9 +930,9 @@ namespace evrilix.Reporting.Web
                     // ExportPath.
                     if (exportResultName.EndsWith(".zip"))
                     {
-                        tempInstance.ExportOptions.Add(LlExportOption.MultipleFiles, "1");
-                        tempInstance.ExportOptions.Add(LlExportOption.MultipleFilesZipFile, exportResultName);
-                        tempInstance.ExportOptions.Add(LlExportOption.MultipleFilesZipPath, ExportPath);
+                        tempInstance.ExportOptions.Add(LlExportOption.ExportSaveAsZip, "1");
+                        tempInstance.ExportOptions.Add(LlExportOption.ExportZipFile, exportResultName);
+                        tempInstance.ExportOptions.Add(LlExportOption.ExportZipPath, ExportPath);
                     }
                     exportResultName = Path.ChangeExtension(exportResultName, ExportEnumHelper.GetExtensionFromExportTarget(et));
                     tempInstance.ForceSingleThread = true;

@@ -96,6 +96,8 @@ namespace evrilix.Reporting.Web.Tests
         {
             string page = await _client.GetStringAsync("/");
             string instanceId = Regex.Match(page, "instanceId='([^']+)'").Groups[1].Value;
+            // Its export popup offers the targets the engine can write.
+            Assert.Contains("llExport(&#39;RTF&#39;)", page);
             await _client.GetStringAsync("/cmbtapi/Html5Viewer/Page?instanceId=" + instanceId + "&pageNum=1&isBack=false");
             // The page's script offers Export once the page count is final.
             for (int i = 0; i < 100 && await _client.GetStringAsync("/cmbtapi/Html5Viewer/PageCount?instanceId=" + instanceId) != "_1"; i++)
