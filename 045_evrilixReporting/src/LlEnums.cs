@@ -19,7 +19,7 @@ namespace evrilix.Reporting
         NoNameInTitle = 0x0200,
         FileAlsoNew = 0x8000,
         NoProject = 0x10000,
-        DefaultMask = 0x7FFF0000,
+        DefaultMask = 0x0F,
         // Names the web part (052) uses
         LL_PROJECT_UNKNOWN = Unknown,
         LL_PROJECT_LABEL = Label,

@@ -57,9 +57,10 @@
  *   out, no windows, no libraries to load, a message box goes to stderr.
  * One library serves every name (engine.targets puts it beside evrilix.Reporting.dll as
  * lib<name>.dll.so). LL_STANDIN_TRACE=1 in the environment writes the print calls to stderr.
- * It opens no window: design, dialogs and preview display return at once with "ok" (design first
- *   reads the rows of a data provider it is handed, as above, to the trace only); the inplace
- *   designer holds no edits, so asked whether it can close it agrees.
+ * It opens no window: design, dialogs and preview display return at once with "ok" (design
+ *   opens the project it is given as the job's project, a file that does not exist yet as a new
+ *   project saved there, and reads the rows of a data provider it is handed, as above, to the
+ *   trace only); the inplace designer holds no edits, so asked whether it can close it agrees.
  * It accepts no licensing string as valid: LicensingInfo is kept like any option string and
  * nothing depends on it; the licence type the engine reports (option 184) is always 0 (none) and
  * cannot be set; it makes no key. Functions with nothing to keep (UI, fonts, printers,
@@ -995,15 +996,10 @@ static void write_list(sbuf *b, list *l, const char *table)
 }
 
 static dom *project_load(job *j, const char *name, int *type, int *err);
-static int print_start(int h, int objType, const wc *objName, int options)
+static int is_repository_id(const char *name);
+/* the print of project d (taken over, as file, the name it goes by) begins */
+static void print_begin(job *j, dom *d, char *file, int objType, int options)
 {
-    job *j = J(h);
-    if (!j) return LL_ERR_BAD_JOBHANDLE;
-    if (j->printing) return LL_ERR_ALREADY_PRINTING;
-    char *file = path8(objName);
-    int type = 0, err = LL_OK;
-    dom *d = project_load(j, file, &type, &err);
-    if (!d) { free(file); return err; }
     print_reset(j);
     if ((objType & 0x0F) == 2 /* list */) {
         collect(d, NULL, j);
@@ -1019,6 +1015,17 @@ static int print_start(int h, int objType, const wc *objName, int options)
     restart_tables(j);
     TRACE("print start %s mode 0x%x, %d root table(s)", file, options, j->nroots);
     sb_add(&j->out, "");
+}
+static int print_start(int h, int objType, const wc *objName, int options)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (j->printing) return LL_ERR_ALREADY_PRINTING;
+    char *file = path8(objName);
+    int type = 0, err = LL_OK;
+    dom *d = project_load(j, file, &type, &err);
+    if (!d) { free(file); return err; }
+    print_begin(j, d, file, objType, options);
     return LL_OK;
 }
 API int LlPrintStartW(int h, int objType, const wc *objName, int options, int dummy) { (void)dummy; return print_start(h, objType, objName, options); }
@@ -2078,16 +2085,28 @@ API int LlPrintGetProjectParameterW(int h, const wc *name, int evaluated, wc *bu
 /* ---------------------------------------------------------------- no window: design, dialogs, preview */
 
 #define OKJ(h) (J(h) ? LL_OK : LL_ERR_BAD_JOBHANDLE)
-/* the designer: no window opens, the project stays as it is */
-/* The designer shows no window. Handed a data provider in the DelayLoad mode, it reads the rows of
-   the project's tables through it as its preview would (to the trace only), then returns. */
+/* The designer shows no window. It works on the project it is given, which stays the job's open
+   project (the in-place designer's Save writes it, LlDesignerFileSave): a file that does not exist
+   yet is a new project, saved there as the designer saves it, an empty name a new project without
+   a file. Handed a data provider in the DelayLoad mode, it reads the rows of the project's tables
+   through it as its preview would (to the trace only), then returns. */
 API int LlDefineLayoutW(int h, void *wnd, const wc *title, int objType, const wc *name)
 {
     (void)wnd; (void)title;
     job *j = J(h);
     if (!j) return LL_ERR_BAD_JOBHANDLE;
+    char *file = path8(name);
+    int type = objType & 0x0F, err = LL_OK, isNew = !is_repository_id(file) && !file_exists(file);
+    TRACE("design %s type %d%s", file, type, isNew ? " (new)" : "");
+    dom *d = isNew ? project_new(j) : project_load(j, file, &type, &err);
+    if (d && isNew && *file) err = dom_save(d, file, type);
+    if (!d || err != LL_OK) { dom_free(d); free(file); return err; }
+    project_close(j);
+    j->project = d; j->projectFile = file; j->projectType = type;
     void *provider = (void *)i_get(&j->options, OPT_DATAPROVIDER, 0);
-    if (provider && i_get(&j->options, OPT_DELAYLOAD, 0) && !j->printing && print_start(h, objType, name, 0) == LL_OK) {
+    if (provider && i_get(&j->options, OPT_DELAYLOAD, 0) && !j->printing) {
+        if (*file) { if (print_start(h, objType, name, 0) != LL_OK) return LL_OK; }
+        else print_begin(j, project_new(j), sdup(""), objType, 0);
         TRACE("design reads the data");
         pull_data(j, provider);
         print_reset(j);

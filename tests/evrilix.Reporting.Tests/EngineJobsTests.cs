@@ -257,6 +257,20 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void DesignOfANewProjectFileCreatesTheProject()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            using (var project = new ProjectList(ll))
+            {
+                string file = Path.Combine(_folder, "new.lst");
+
+                ll.Design(LlProject.List | LlProject.FileAlsoNew, file);
+
+                project.Open(file, LlDomFileMode.Open, LlDomAccessMode.ReadOnly);
+            }
+        }
+
+        [Fact]
         public void EvaluateExpressionReturnsTheValueOfAField()
         {
             using (var ll = new ListLabel())
