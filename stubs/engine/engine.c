@@ -6,8 +6,9 @@
  *
  * What it does, and no more:
  * - job handles from LlJobOpen to LlJobClose; options, option strings, print options, LLX
- *   parameters and project parameters are kept per job as they are set (the valid export targets,
- *   option string 218, are every target name the component knows until one sets them);
+ *   parameters and project parameters are kept per job as they are set (until one sets them, the
+ *   project file extensions are lst, lbl, crd and the valid export targets, option string 218,
+ *   every target name the component knows: ostr_default);
  * - fields, variables, chart fields, tables, relations and sort orders are kept as defined;
  * - the DOM property tree (LlDom...) of the project a job opens: properties, named objects and
  *   sub-object lists, saved to and loaded from the project file in a plain text format of its
@@ -342,7 +343,9 @@ static dom *dom_insert(dom *d, int pos, const char *type)
 
 /* Project file format of the stand-in, one entry a line, fields split by TAB, with \\ \t \n \r
    escaped:  "LLSTANDIN-PROJECT 1 <projectType>", then  P <name> <value>  (property),
-   O <name> (named object begins), S <type> (sub-object begins), E (object ends). */
+   O <name> (named object begins), S <type> (sub-object begins), E (object ends). The file is
+   UTF-16 text after a byte order mark, the form in which the component hands a project stream
+   over (StreamSerializationHelper); a file of the same lines in UTF-8 is read too. */
 static void esc(FILE *f, const char *s)
 {
     for (; *s; s++) {
@@ -390,21 +393,39 @@ static void dom_write(FILE *f, dom *d)
 }
 static int dom_save(dom *d, const char *path, int projectType)
 {
-    FILE *f = fopen(path, "w");
-    if (!f) return LL_ERR_CANNOTCREATETEMPFILE;
-    fprintf(f, "LLSTANDIN-PROJECT\t1\t%d\n", projectType);
-    dom_write(f, d);
-    return fclose(f) == 0 ? LL_OK : LL_ERR_CANNOTCREATETEMPFILE;
+    char *text = NULL; size_t n = 0;
+    FILE *m = open_memstream(&text, &n);
+    if (!m) return LL_ERR_CANNOTCREATETEMPFILE;
+    fprintf(m, "LLSTANDIN-PROJECT\t1\t%d\n", projectType);
+    dom_write(m, d);
+    fclose(m);
+    wc *w = w16(text);
+    FILE *f = fopen(path, "wb");
+    int r = f && fwrite("\xFF\xFE", 1, 2, f) == 2 && fwrite(w, sizeof(wc), wlen(w), f) == wlen(w) ? LL_OK : LL_ERR_CANNOTCREATETEMPFILE;
+    if (f && fclose(f)) r = LL_ERR_CANNOTCREATETEMPFILE;
+    free(w); free(text);
+    return r;
 }
 /* reads a project file; returns the tree or NULL (missing file: *err = CFGNOTFOUND, other
    content: CFGBADFILE) */
 static dom *dom_load(const char *path, int *projectType, int *err)
 {
-    FILE *f = fopen(path, "r");
+    FILE *f = fopen(path, "rb");
     if (!f) { *err = LL_ERR_CFGNOTFOUND; return NULL; }
+    char *text = NULL;
+    if (fgetc(f) == 0xFF && fgetc(f) == 0xFE) {     /* UTF-16: read on as its UTF-8 form */
+        wc *w = NULL; size_t n = 0, got;
+        do { w = realloc(w, (n + 4097) * sizeof(wc)); n += got = fread(w + n, sizeof(wc), 4096, f); } while (got == 4096);
+        w[n] = 0;
+        fclose(f);
+        text = u8(w);
+        free(w);
+        f = *text ? fmemopen(text, strlen(text), "r") : NULL;
+        if (!f) { free(text); *err = LL_ERR_CFGBADFILE; return NULL; }
+    } else rewind(f);
     char *line = NULL; size_t cap = 0; ssize_t len;
     if ((len = getline(&line, &cap, f)) <= 0 || strncmp(line, "LLSTANDIN-PROJECT\t", 18)) {
-        free(line); fclose(f); *err = LL_ERR_CFGBADFILE; return NULL;
+        free(line); fclose(f); free(text); *err = LL_ERR_CFGBADFILE; return NULL;
     }
     char *t = strrchr(line, '\t');
     if (projectType) *projectType = atoi(t + 1);
@@ -424,6 +445,7 @@ static dom *dom_load(const char *path, int *projectType, int *err)
     }
     free(line);
     fclose(f);
+    free(text);
     *err = LL_OK;
     return root;
 }
@@ -536,6 +558,8 @@ static char *path8(const wc *p)
     return s;
 }
 static int file_exists(const char *p) { struct stat st; return p && *p && stat(p, &st) == 0 && S_ISREG(st.st_mode); }
+/* an empty file (the component's file of a new, empty project stream) holds no project yet */
+static int file_empty(const char *p) { struct stat st; return p && *p && stat(p, &st) == 0 && S_ISREG(st.st_mode) && st.st_size == 0; }
 
 /* ---------------------------------------------------------------- job, options */
 
@@ -628,15 +652,27 @@ static int ostr_get(list *l, int idx, wc *buf, int size)
     return r < 0 ? r : LL_OK;
 }
 API int LlSetOptionStringW(int h, int idx, const wc *s) { return ostr_set(&JO(h)->ostr, idx, s); }
-/* every export writes its file (plain text, an SVG image for SVG): until a caller names the valid
-   targets, they are all the target names the component knows */
-static const char exportTargets[] = "CSV;JSON;PDF;HTML5;PICTURE_JPEG;PICTURE_PNG;SVG;XLSX;HTML;RTF;PICTURE_BMP;PICTURE_EMF;"
-    "PICTURE_TIFF;PICTURE_MULTITIFF;XLS;DOCX;XPS;MHTML;XHTML;JQM;XML;TXT;TXT_LAYOUT;TTY;PRV;PPTX";
+/* Option strings with a value before a caller sets one: the project file extensions of lists,
+   labels and cards (200, 203, 206: the ones ExportConfiguration knows) and the valid export
+   targets (218): every export writes its file (plain text, an SVG image for SVG), so they are all
+   the target names the component knows */
+static const char *ostr_default(int idx)
+{
+    switch (idx) {
+    case 200: return "lst";
+    case 203: return "lbl";
+    case 206: return "crd";
+    case OSTR_EXPORTTARGETS:
+        return "CSV;JSON;PDF;HTML5;PICTURE_JPEG;PICTURE_PNG;SVG;XLSX;HTML;RTF;PICTURE_BMP;PICTURE_EMF;"
+               "PICTURE_TIFF;PICTURE_MULTITIFF;XLS;DOCX;XPS;MHTML;XHTML;JQM;XML;TXT;TXT_LAYOUT;TTY;PRV;PPTX";
+    default: return NULL;
+    }
+}
 API int LlGetOptionStringW(int h, int idx, wc *buf, int size)
 {
     char k[16];
     snprintf(k, sizeof k, "%d", idx);
-    if (idx == OSTR_EXPORTTARGETS && !l_get(&JO(h)->ostr, k, 0)) { int r = wput(buf, size, exportTargets); return r < 0 ? r : LL_OK; }
+    if (ostr_default(idx) && !l_get(&JO(h)->ostr, k, 0)) { int r = wput(buf, size, ostr_default(idx)); return r < 0 ? r : LL_OK; }
     return ostr_get(&JO(h)->ostr, idx, buf, size);
 }
 API int LlDesignerSetOptionStringW(int h, int idx, const wc *s) { return ostr_set(&JO(h)->ostr, 0x100000 + idx, s); }
@@ -1024,7 +1060,7 @@ static int print_start(int h, int objType, const wc *objName, int options)
     char *file = path8(objName);
     int type = 0, err = LL_OK;
     dom *d = project_load(j, file, &type, &err);
-    if (!d) { free(file); return err; }
+    if (!d) { TRACE("print start %s: %d", file, err); free(file); return err; }
     print_begin(j, d, file, objType, options);
     return LL_OK;
 }
@@ -1902,7 +1938,7 @@ API int LlProjectOpenW(int h, int objType, const wc *name, int flags)
     int mode = flags & PRJ_MODEMASK, type = objType & 0x0F, err = LL_OK;
     dom *d = NULL;
     if (mode == PRJ_CREATENEW && file_exists(file)) { free(file); return LL_ERR_FILEEXISTS; }
-    if (mode == 0 || (mode == PRJ_MODEMASK && file_exists(file))) {
+    if (mode == 0 || (mode == PRJ_MODEMASK && file_exists(file) && !file_empty(file))) {
         int ftype = 0;
         d = dom_load(file, &ftype, &err);
         if (!d) { free(file); return err; }
@@ -2087,8 +2123,8 @@ API int LlPrintGetProjectParameterW(int h, const wc *name, int evaluated, wc *bu
 #define OKJ(h) (J(h) ? LL_OK : LL_ERR_BAD_JOBHANDLE)
 /* The designer shows no window. It works on the project it is given, which stays the job's open
    project (the in-place designer's Save writes it, LlDesignerFileSave): a file that does not exist
-   yet is a new project, saved there as the designer saves it, an empty name a new project without
-   a file. Handed a data provider in the DelayLoad mode, it reads the rows of the project's tables
+   yet (or is empty) is a new project, saved there as the designer saves it, an empty name a new
+   project without a file. Handed a data provider in the DelayLoad mode, it reads the rows of the project's tables
    through it as its preview would (to the trace only), then returns. */
 API int LlDefineLayoutW(int h, void *wnd, const wc *title, int objType, const wc *name)
 {
@@ -2096,7 +2132,7 @@ API int LlDefineLayoutW(int h, void *wnd, const wc *title, int objType, const wc
     job *j = J(h);
     if (!j) return LL_ERR_BAD_JOBHANDLE;
     char *file = path8(name);
-    int type = objType & 0x0F, err = LL_OK, isNew = !is_repository_id(file) && !file_exists(file);
+    int type = objType & 0x0F, err = LL_OK, isNew = !is_repository_id(file) && (!file_exists(file) || file_empty(file));
     TRACE("design %s type %d%s", file, type, isNew ? " (new)" : "");
     dom *d = isNew ? project_new(j) : project_load(j, file, &type, &err);
     if (d && isNew && *file) err = dom_save(d, file, type);

@@ -113,6 +113,34 @@ namespace evrilix.Reporting.Tests
             }
         }
 
+        [Fact]
+        public void ExportOfAProjectGivenAsAStreamWritesItsRecords()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            using (var stream = new MemoryStream(File.ReadAllBytes(OrdersProject(ll))))
+            {
+                string target = Path.Combine(_folder, "orders.pdf");
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, stream));
+
+                AssertCustomersWithTheirOrders(File.ReadAllText(target));
+            }
+        }
+
+        [Fact]
+        public void DesignOfAnEmptyProjectStreamGivesItANewProject()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            using (var stream = new MemoryStream())
+            using (var project = new ProjectList(ll))
+            {
+                ll.Design(LlProject.List, stream);
+
+                Assert.NotEqual(0, stream.Length);
+                project.Open(stream);
+            }
+        }
+
         /// <summary>
         /// DataBindingMode.On takes the other print loop: the component hands each row over itself
         /// (LlPrintFields, table changes for the sub-tables) and gives the engine no data provider.
