@@ -433,8 +433,9 @@ namespace evrilix.Reporting
         public object EvaluateExpression(string expression, bool includeFields)
         {
             // Both setup steps are undone in finally, so RemoveLLXBase runs even when parsing
-            // fails or the expression exception is thrown.
-            UpdateLLXBase(false);
+            // fails or the expression exception is thrown. With fields, the engine also gets the
+            // data provider, from which it reads the fields in the DelayLoad mode.
+            UpdateLLXBase(includeFields);
             try
             {
                 // A zero handle means the expression did not parse. The reason comes from
@@ -452,7 +453,7 @@ namespace evrilix.Reporting
             }
             finally
             {
-                RemoveLLXBase(false);
+                RemoveLLXBase(includeFields);
             }
         }
 
@@ -462,7 +463,7 @@ namespace evrilix.Reporting
         /// </summary>
         internal object EvaluateExpression(string expression, bool includeFields, out IntPtr expressionHandle)
         {
-            UpdateLLXBase(false);
+            UpdateLLXBase(includeFields);
             try
             {
                 IntPtr hexpr = Core.LlExprParse(expression, includeFields);
@@ -478,7 +479,7 @@ namespace evrilix.Reporting
             }
             finally
             {
-                RemoveLLXBase(false);
+                RemoveLLXBase(includeFields);
             }
         }
 

@@ -33,7 +33,9 @@
  *   triggered export (LlSRTriggerExport) asks the job's callback to print the session job's most
  *   recent project again as a drill-down job (DrilldownJob, Start), which exports like any other;
  * - LlExprParse/LlExprEvaluate: literals (numbers, "strings", True/False), variable and field
- *   values, + - * / and comparisons, parentheses. Nothing more of the formula language;
+ *   values, + - * / and comparisons, parentheses. Nothing more of the formula language. In the
+ *   DelayLoad mode a field that is not defined comes from its table's first row, read through the
+ *   data provider (field_from_provider);
  * - print-time questions: LlPrintIs{Variable,Field,ChartField}Used answer from the identifiers
  *   the project being printed (else the open one) uses, as LlGetUsedIdentifiersEx finds them;
  *   LlGetUserVariableContents evaluates the Contents of that project's user variable (UserVars);
@@ -1452,12 +1454,30 @@ static char *v_text(val *v)
 static void skip(parser *ps) { while (isspace((unsigned char)*ps->p)) ps->p++; }
 static int expr_or(parser *ps, val *out);
 
+/* DelayLoad, outside a print: a field of a data-source table that is not defined is read from the
+   table's first row through the data provider (the row defines its fields, as in the print loop) */
+static int field_from_provider(job *j, const char *name)
+{
+    void *provider = (void *)i_get(&j->options, OPT_DATAPROVIDER, 0);
+    const char *dot = strchr(name, '.');
+    dp *root = provider && i_get(&j->options, OPT_DELAYLOAD, 0) && !j->printing && dot ? dp_query(provider) : NULL;
+    if (!root) return 0;
+    char *table = strndup(name, dot - name);
+    dp *t = dp_open(root, 0, table);
+    unsigned char parentPath[32] = { 0 };       /* a VARIANT, left empty */
+    if (t && t->v->MoveNext(t) == 0) t->v->DefineRow(t, DEFINE_BASE_IDENTIFIERS | DEFINE_ROW_MODE_FIELD, parentPath);
+    if (t) dp_close(t);
+    free(table);
+    root->v->Release(root);
+    return 1;
+}
 static int ident_value(parser *ps, const char *name, val *out)
 {
     job *j = ps->j;
     int nocase = !casesens(j);
     item *it = l_find(&j->variables, name, nocase);
     if (!it && ps->fields) it = l_find(&j->fields, name, nocase);
+    if (!it && ps->fields && field_from_provider(j, name)) it = l_find(&j->fields, name, nocase);
     if (!it) it = l_find(&j->sumVariables, name, nocase);
     if (!it) { snprintf(ps->err, sizeof ps->err, "Unknown identifier '%s'", name); return -1; }
     if (IS_NUMERIC(it->type) || IS_DATE(it->type)) {

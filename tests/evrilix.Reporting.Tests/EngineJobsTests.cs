@@ -314,6 +314,16 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void EvaluateExpressionSeesTheFieldsOfTheDataSourceInTheDefaultBindingMode()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                // The first customer's row.
+                Assert.Equal(2.0, ll.EvaluateExpression("Customers.Id * 2", true));
+            }
+        }
+
+        [Fact]
         public void PrintOfAnUnknownProjectFileFails()
         {
             using (var ll = NewListLabel(CustomersWithOrders()))
