@@ -2077,6 +2077,7 @@ API int LlGetUsedIdentifiersExW(int h, const wc *name, int types, wc *buf, int s
     char *file = path8(name);
     int type = 0, err = LL_OK;
     dom *d = dom_load(file, &type, &err);
+    TRACE("used identifiers %s types 0x%x, %d relation(s) defined", file, types, J(h)->relations.n);
     free(file);
     if (!d) return err;
     sbuf b = { 0 };

@@ -1,8 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
 using System.Linq;
 using DataServicesStandIn;
 using evrilix.Reporting.DataProviders;
+using evrilix.Reporting.Dom;
 using Xunit;
 
 namespace evrilix.Reporting.Tests
@@ -68,6 +71,35 @@ namespace evrilix.Reporting.Tests
                 Assert.Contains(service.Requests, r => r.Contains("$expand=Orders("));
                 Assert.Contains(service.Requests, r => r.Contains("$skiptoken="));
             }
+        }
+
+        [Fact]
+        public void ODataDataProvider_ExportsTheRowsOfASubTableUnderEachParentRow()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "odata-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            using (ODataService service = Shop())
+            using (var provider = new ODataDataProvider(service.ServiceUrl, false))
+            using (var ll = new ListLabel { DataSource = provider })
+            using (var project = new ProjectList(ll))
+            {
+                // The report names no key column: the customers' key still goes into their query for the orders.
+                string file = Path.Combine(folder, "customers.lst"), target = Path.Combine(folder, "customers.pdf");
+                project.Open(file, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
+                var customers = new SubItemTable(new ObjectReportContainer(project.Objects).SubItems) { TableId = "Customers" };
+                new TableFieldText(new TableLineData(customers.Lines.Data).Fields) { Contents = "Customers.Name" };
+                var orders = new SubItemTable(customers.SubItems) { TableId = "Orders", RelationId = ((IDataProvider)provider).Relations.Single().RelationName };
+                new TableFieldText(new TableLineData(orders.Lines.Data).Fields) { Contents = "Orders.Item" };
+                project.Save();
+                project.Close();
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, file));
+
+                string text = File.ReadAllText(target);
+                int ann = text.IndexOf("Customers.Name = Ann"), lamp = text.IndexOf("Orders.Item = Lamp"), bob = text.IndexOf("Customers.Name = Bob");
+                Assert.True(ann >= 0 && lamp > ann && bob > lamp && text.IndexOf("Orders.Item = Chair") > bob, text);
+            }
+            Directory.Delete(folder, true);
         }
 
         [Fact]

@@ -35,10 +35,13 @@ namespace evrilix.Reporting.DataProviders
         /// Like <see cref="GetIdentifiersForTable(string)"/>, but a column name may hold dots; only those whose first
         /// part names a parent table or relation of the table (a path into another table) are left out.
         /// With <paramref name="separateAliasCheck"/> an identifier given as "Table@Alias.Column" counts for the table too.
+        /// A relation to a child table the report uses opens the child rows with the table's key columns, so the
+        /// table delivers those too.
         /// </summary>
         public ReadOnlyCollection<string> GetIdentifiersForTable(IDataProvider provider, string tableName, bool separateAliasCheck)
         {
             var pathNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            var keys = new List<string>();
             if (provider != null && provider.Relations != null)
             {
                 foreach (ITableRelation relation in provider.Relations)
@@ -52,6 +55,8 @@ namespace evrilix.Reporting.DataProviders
                     {
                         pathNames.Add(relation.ChildTableName);
                         pathNames.Add(relation.RelationName);
+                        if (GetRemainders(relation.ChildTableName).GetEnumerator().MoveNext())
+                            keys.AddRange(relation.ParentColumnName.Split('\t'));
                     }
                 }
             }
@@ -75,6 +80,11 @@ namespace evrilix.Reporting.DataProviders
                     continue;
                 if (!result.Contains(rest))
                     result.Add(rest);
+            }
+            foreach (string key in keys)
+            {
+                if (key.Length > 0 && !result.Contains(key))
+                    result.Add(key);
             }
             return result.AsReadOnly();
         }
