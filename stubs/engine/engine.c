@@ -25,7 +25,8 @@
  *   written with the variables and fields defined at that moment;
  * - the delayed data binding: when the managed side hands over its data provider (option 253,
  *   ILlDataProvider) in the DelayLoad binding mode (option 309), LlPrint reads the rows of the
- *   layout's tables through it; in the other modes the managed loop hands the rows over itself;
+ *   layout's tables through it (a failing result of the provider ends the job with
+ *   LL_ERR_EXCEPTION and no output); in the other modes the managed loop hands the rows over;
  * - output: an export writes a plain text file of those records to Export.Path/Export.File of
  *   the export format (LlXSetParameter), an SVG export the same lines as an SVG image; preview
  *   and file printing write the same text to the preview file. A printer job writes nothing; an export to a custom target (the HTML5 viewer's)
@@ -104,6 +105,7 @@ typedef intptr_t nint;
 #define LL_ERR_INVALIDOPERATION -57
 #define LL_ERR_FILEEXISTS -59
 #define LL_ERR_USER_ABORTED -99
+#define LL_ERR_EXCEPTION -104
 #define LL_WRN_TABLECHANGE -996
 #define LL_ERR_STG_NOSTORAGE -1000
 #define LL_ERR_STG_BADHANDLE -1005
@@ -489,6 +491,7 @@ typedef struct {
     int projectType;
     /* print state */
     int printing, printMode, page, records, rows, pulled;
+    int failed;                   /* the failing result of the data provider while the engine read rows */
     char *printFile;
     char *lastPrint;              /* the project of the most recent print: the job's session result */
     dom *printProject;            /* the project being printed */
@@ -522,7 +525,7 @@ static void print_reset(job *j)
     for (int i = 0; i < j->nroots; i++) tn_free(j->roots[i]);
     free(j->roots);
     j->roots = NULL; j->nroots = 0; j->rootIndex = 0; j->depth = 0;
-    j->printing = 0; j->page = 0; j->records = 0; j->rows = 0; j->pulled = 0;
+    j->printing = 0; j->page = 0; j->records = 0; j->rows = 0; j->pulled = 0; j->failed = 0;
     free(j->printFile); j->printFile = NULL;
     dom_free(j->printProject); j->printProject = NULL;
     free(j->out.p); memset(&j->out, 0, sizeof j->out);
@@ -1116,9 +1119,10 @@ static void pull_table(job *j, dp *root, dp *table, tnode *t, int label)
 {
     unsigned char parentPath[32];          /* a VARIANT, left empty */
     if (*t->sortorder) { wc *s = w16(t->sortorder); table->v->ApplySortOrder(table, s); free(s); }
-    while (j->printing && table->v->MoveNext(table) == 0) {
+    int hr = 0;
+    while (j->printing && !j->failed && (hr = table->v->MoveNext(table)) == 0) {
         memset(parentPath, 0, sizeof parentPath);
-        if (table->v->DefineRow(table, DEFINE_BASE_IDENTIFIERS | (label ? 0 : DEFINE_ROW_MODE_FIELD), parentPath) != 0) break;
+        if ((hr = table->v->DefineRow(table, DEFINE_BASE_IDENTIFIERS | (label ? 0 : DEFINE_ROW_MODE_FIELD), parentPath)) != 0) break;
         if (label) {
             j->records++;
             TRACE("record %d of %s", j->records, t->table);
@@ -1141,6 +1145,7 @@ static void pull_table(job *j, dp *root, dp *table, tnode *t, int label)
             dp_close(child);
         }
     }
+    if (hr < 0) j->failed = hr;       /* the provider failed (an exception on its side) */
 }
 static void pull_data(job *j, void *provider)
 {
@@ -1180,6 +1185,8 @@ API int LlPrint(int h)
             write_list(&j->out, &j->variables, NULL);
         }
         pull_data(j, provider);
+        /* the provider's error ends the job: LlPrintEnd writes nothing, the caller gets the error */
+        if (j->failed) { i_set(&j->printOptions, -1, 1); return LL_ERR_EXCEPTION; }
         return LL_OK;
     }
     j->records++;
@@ -2349,7 +2356,7 @@ static const struct { int code; const char *text; } errtexts[] = {
     { -10, "no project" }, { -18, "bad parameter" }, { -19, "bad expression" }, { -22, "project file not found" },
     { -23, "expression error" }, { -24, "bad project file" }, { -29, "no object" }, { -35, "unknown variable" },
     { -36, "unknown field" }, { -44, "buffer too small" }, { -46, "cannot create file" }, { -56, "unknown property" },
-    { -59, "file exists" }, { -99, "user aborted" }, { -996, "table change" }, { -998, "repeat data" },
+    { -59, "file exists" }, { -99, "user aborted" }, { -104, "exception in the data provider" }, { -996, "table change" }, { -998, "repeat data" },
     { -1000, "no storage" }, { -1005, "bad storage handle" },
 };
 API int LlGetErrortextW(int code, wc *buf, int size)

@@ -324,6 +324,20 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void ExportFailsWithTheErrorOfItsDataProvider()
+        {
+            using (var ll = NewListLabel(new CsvDataProvider(Path.Combine(_folder, "missing.csv"), true, "Customers", ';')))
+            {
+                string target = Path.Combine(_folder, "customers.pdf");
+                string projectFile = ListProject(ll, "customers.lst", project =>
+                    new SubItemTable(new ObjectReportContainer(project.Objects).SubItems) { TableId = "Customers" });
+
+                Assert.Throws<LL_Exception_Exception>(() => ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, projectFile)));
+                Assert.False(File.Exists(target));
+            }
+        }
+
+        [Fact]
         public void PrintOfAnUnknownProjectFileFails()
         {
             using (var ll = NewListLabel(CustomersWithOrders()))
