@@ -29,10 +29,12 @@
  *   LL_ERR_EXCEPTION and no output); in the other modes the managed loop hands the rows over;
  * - output: an export writes a plain text file of those records to Export.Path/Export.File of
  *   the export format (LlXSetParameter), an SVG export the same lines as an SVG image; preview
- *   and file printing write the same text to the preview file. A printer job writes nothing; an export to a custom target (the HTML5 viewer's)
- *   also writes its one page as HTML and notifies ExportHtmlPageFinished (see html5_pages); a
- *   triggered export (LlSRTriggerExport) asks the job's callback to print the session job's most
- *   recent project again as a drill-down job (DrilldownJob, Start), which exports like any other;
+ *   and file printing write the same text to the preview file. A printer job writes nothing; an
+ *   export to a custom target (the HTML5 viewer's) also writes its one page as HTML and notifies
+ *   ExportHtmlPageFinished (see html5_pages); an export with Export.SaveAsZIP = 1 puts its files
+ *   into the zip Export.ZIPPath/Export.ZIPFile instead (zip_output); a triggered export
+ *   (LlSRTriggerExport) asks the job's callback to print the session job's most recent project
+ *   again as a drill-down job (DrilldownJob, Start), which exports like any other;
  * - LlExprParse/LlExprEvaluate: literals (numbers, "strings", True/False), variable and field
  *   values, + - * / and comparisons, parentheses. Nothing more of the formula language. In the
  *   DelayLoad mode a field that is not defined comes from its table's first row, read through the
@@ -1327,6 +1329,58 @@ static void html5_pages(job *j, const char *format, const char *path)
     }
     free(page);
 }
+/* An export with Export.SaveAsZIP = 1 goes into the zip archive Export.ZIPPath/Export.ZIPFile
+   instead of loose files: the output file and the HTML page beside it, each under its base
+   name, stored (not compressed) */
+static void put16(FILE *f, unsigned v) { fputc(v & 0xFF, f); fputc(v >> 8 & 0xFF, f); }
+static void put32(FILE *f, uint32_t v) { put16(f, v & 0xFFFF); put16(f, v >> 16); }
+static uint32_t crc32_of(const unsigned char *p, size_t n)
+{
+    uint32_t c = 0xFFFFFFFFu;
+    for (size_t i = 0; i < n; i++) { c ^= p[i]; for (int k = 0; k < 8; k++) c = c >> 1 ^ (0xEDB88320u & -(c & 1)); }
+    return ~c;
+}
+static int zip_output(job *j, const char *format, const char *path)
+{
+    const char *dir = llx_get(j, 1, format, "Export.ZIPPath"), *name = llx_get(j, 1, format, "Export.ZIPFile");
+    char *zip = join_path(dir && *dir ? dir : j->tempPath, name && *name ? name : "export.zip"), *page, *files[2];
+    if (asprintf(&page, "%s.page1.html", path) < 0) { free(zip); return LL_ERR_CANNOTCREATETEMPFILE; }
+    int n = 0, r = LL_OK;
+    files[n++] = (char *)path;
+    if (file_exists(page)) files[n++] = page;
+    FILE *z = fopen(zip, "wb");
+    uint32_t offsets[2], crcs[2], sizes[2];
+    for (int i = 0; z && i < n; i++) {
+        FILE *in = fopen(files[i], "rb");
+        unsigned char *data = NULL; size_t size = 0, got; char b[8192];
+        while (in && (got = fread(b, 1, sizeof b, in)) > 0) { data = realloc(data, size + got); memcpy(data + size, b, got); size += got; }
+        if (in) fclose(in);
+        const char *base = base_name(files[i]);
+        offsets[i] = (uint32_t)ftell(z); crcs[i] = crc32_of(data, size); sizes[i] = (uint32_t)size;
+        put32(z, 0x04034b50); put16(z, 10); put16(z, 0); put16(z, 0); put16(z, 0); put16(z, 0x21);
+        put32(z, crcs[i]); put32(z, sizes[i]); put32(z, sizes[i]); put16(z, (unsigned)strlen(base)); put16(z, 0);
+        fputs(base, z);
+        if (size) fwrite(data, 1, size, z);
+        free(data);
+    }
+    uint32_t dirStart = z ? (uint32_t)ftell(z) : 0;
+    for (int i = 0; z && i < n; i++) {
+        const char *base = base_name(files[i]);
+        put32(z, 0x02014b50); put16(z, 20); put16(z, 10); put16(z, 0); put16(z, 0); put16(z, 0); put16(z, 0x21);
+        put32(z, crcs[i]); put32(z, sizes[i]); put32(z, sizes[i]); put16(z, (unsigned)strlen(base));
+        put16(z, 0); put16(z, 0); put16(z, 0); put16(z, 0); put32(z, 0); put32(z, offsets[i]);
+        fputs(base, z);
+    }
+    if (z) {
+        uint32_t dirSize = (uint32_t)ftell(z) - dirStart;
+        put32(z, 0x06054b50); put16(z, 0); put16(z, 0); put16(z, n); put16(z, n); put32(z, dirSize); put32(z, dirStart); put16(z, 0);
+    }
+    if (!z || fclose(z)) r = LL_ERR_CANNOTCREATETEMPFILE;
+    else for (int i = 0; i < n; i++) unlink(files[i]);
+    TRACE("zip %s: %d file(s)", zip, n);
+    free(page); free(zip);
+    return r;
+}
 /* an SVG export: the same lines as an image a browser shows, one monospace <text> a line on a
    white A4 page (in mm) that grows with the lines */
 static void write_svg(FILE *f, const char *text)
@@ -1372,6 +1426,8 @@ API int LlPrintEnd(int h, int pages)
                 if (fclose(f)) r = LL_ERR_CANNOTCREATETEMPFILE;
             }
             if (r == LL_OK) html5_pages(j, format, path);
+            const char *zip = llx_get(j, 1, format, "Export.SaveAsZIP");
+            if (r == LL_OK && (j->printMode & PM_EXPORT) && zip && !strcmp(zip, "1")) r = zip_output(j, format, path);
             free(path);
         }
     }
