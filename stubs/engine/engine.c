@@ -6,8 +6,9 @@
  *
  * What it does, and no more:
  * - job handles from LlJobOpen to LlJobClose; options, option strings, print options, LLX
- *   parameters and project parameters are kept per job as they are set (the valid export targets,
- *   option string 218, are every target name the component knows until one sets them);
+ *   parameters and project parameters are kept per job as they are set (until one sets them, the
+ *   project file extensions are lst, lbl, crd and the valid export targets, option string 218,
+ *   every target name the component knows: ostr_default);
  * - fields, variables, chart fields, tables, relations and sort orders are kept as defined;
  * - the DOM property tree (LlDom...) of the project a job opens: properties, named objects and
  *   sub-object lists, saved to and loaded from the project file in a plain text format of its
@@ -24,15 +25,20 @@
  *   written with the variables and fields defined at that moment;
  * - the delayed data binding: when the managed side hands over its data provider (option 253,
  *   ILlDataProvider) in the DelayLoad binding mode (option 309), LlPrint reads the rows of the
- *   layout's tables through it; in the other modes the managed loop hands the rows over itself;
+ *   layout's tables through it (a failing result of the provider ends the job with
+ *   LL_ERR_EXCEPTION and no output); in the other modes the managed loop hands the rows over;
  * - output: an export writes a plain text file of those records to Export.Path/Export.File of
  *   the export format (LlXSetParameter), an SVG export the same lines as an SVG image; preview
- *   and file printing write the same text to the preview file. A printer job writes nothing; an export to a custom target (the HTML5 viewer's)
- *   also writes its one page as HTML and notifies ExportHtmlPageFinished (see html5_pages); a
- *   triggered export (LlSRTriggerExport) asks the job's callback to print the session job's most
- *   recent project again as a drill-down job (DrilldownJob, Start), which exports like any other;
+ *   and file printing write the same text to the preview file. A printer job writes nothing; an
+ *   export to a custom target (the HTML5 viewer's) also writes its one page as HTML and notifies
+ *   ExportHtmlPageFinished (see html5_pages); an export with Export.SaveAsZIP = 1 puts its files
+ *   into the zip Export.ZIPPath/Export.ZIPFile instead (zip_output); a triggered export
+ *   (LlSRTriggerExport) asks the job's callback to print the session job's most recent project
+ *   again as a drill-down job (DrilldownJob, Start), which exports like any other;
  * - LlExprParse/LlExprEvaluate: literals (numbers, "strings", True/False), variable and field
- *   values, + - * / and comparisons, parentheses. Nothing more of the formula language;
+ *   values, + - * / and comparisons, parentheses. Nothing more of the formula language. In the
+ *   DelayLoad mode a field that is not defined comes from its table's first row, read through the
+ *   data provider (field_from_provider);
  * - print-time questions: LlPrintIs{Variable,Field,ChartField}Used answer from the identifiers
  *   the project being printed (else the open one) uses, as LlGetUsedIdentifiersEx finds them;
  *   LlGetUserVariableContents evaluates the Contents of that project's user variable (UserVars);
@@ -57,9 +63,10 @@
  *   out, no windows, no libraries to load, a message box goes to stderr.
  * One library serves every name (engine.targets puts it beside evrilix.Reporting.dll as
  * lib<name>.dll.so). LL_STANDIN_TRACE=1 in the environment writes the print calls to stderr.
- * It opens no window: design, dialogs and preview display return at once with "ok" (design first
- *   reads the rows of a data provider it is handed, as above, to the trace only); the inplace
- *   designer holds no edits, so asked whether it can close it agrees.
+ * It opens no window: design, dialogs and preview display return at once with "ok" (design
+ *   opens the project it is given as the job's project, a file that does not exist yet as a new
+ *   project saved there, and reads the rows of a data provider it is handed, as above, to the
+ *   trace only); the inplace designer holds no edits, so asked whether it can close it agrees.
  * It accepts no licensing string as valid: LicensingInfo is kept like any option string and
  * nothing depends on it; the licence type the engine reports (option 184) is always 0 (none) and
  * cannot be set; it makes no key. Functions with nothing to keep (UI, fonts, printers,
@@ -100,6 +107,7 @@ typedef intptr_t nint;
 #define LL_ERR_INVALIDOPERATION -57
 #define LL_ERR_FILEEXISTS -59
 #define LL_ERR_USER_ABORTED -99
+#define LL_ERR_EXCEPTION -104
 #define LL_WRN_TABLECHANGE -996
 #define LL_ERR_STG_NOSTORAGE -1000
 #define LL_ERR_STG_BADHANDLE -1005
@@ -341,7 +349,9 @@ static dom *dom_insert(dom *d, int pos, const char *type)
 
 /* Project file format of the stand-in, one entry a line, fields split by TAB, with \\ \t \n \r
    escaped:  "LLSTANDIN-PROJECT 1 <projectType>", then  P <name> <value>  (property),
-   O <name> (named object begins), S <type> (sub-object begins), E (object ends). */
+   O <name> (named object begins), S <type> (sub-object begins), E (object ends). The file is
+   UTF-16 text after a byte order mark, the form in which the component hands a project stream
+   over (StreamSerializationHelper); a file of the same lines in UTF-8 is read too. */
 static void esc(FILE *f, const char *s)
 {
     for (; *s; s++) {
@@ -389,21 +399,39 @@ static void dom_write(FILE *f, dom *d)
 }
 static int dom_save(dom *d, const char *path, int projectType)
 {
-    FILE *f = fopen(path, "w");
-    if (!f) return LL_ERR_CANNOTCREATETEMPFILE;
-    fprintf(f, "LLSTANDIN-PROJECT\t1\t%d\n", projectType);
-    dom_write(f, d);
-    return fclose(f) == 0 ? LL_OK : LL_ERR_CANNOTCREATETEMPFILE;
+    char *text = NULL; size_t n = 0;
+    FILE *m = open_memstream(&text, &n);
+    if (!m) return LL_ERR_CANNOTCREATETEMPFILE;
+    fprintf(m, "LLSTANDIN-PROJECT\t1\t%d\n", projectType);
+    dom_write(m, d);
+    fclose(m);
+    wc *w = w16(text);
+    FILE *f = fopen(path, "wb");
+    int r = f && fwrite("\xFF\xFE", 1, 2, f) == 2 && fwrite(w, sizeof(wc), wlen(w), f) == wlen(w) ? LL_OK : LL_ERR_CANNOTCREATETEMPFILE;
+    if (f && fclose(f)) r = LL_ERR_CANNOTCREATETEMPFILE;
+    free(w); free(text);
+    return r;
 }
 /* reads a project file; returns the tree or NULL (missing file: *err = CFGNOTFOUND, other
    content: CFGBADFILE) */
 static dom *dom_load(const char *path, int *projectType, int *err)
 {
-    FILE *f = fopen(path, "r");
+    FILE *f = fopen(path, "rb");
     if (!f) { *err = LL_ERR_CFGNOTFOUND; return NULL; }
+    char *text = NULL;
+    if (fgetc(f) == 0xFF && fgetc(f) == 0xFE) {     /* UTF-16: read on as its UTF-8 form */
+        wc *w = NULL; size_t n = 0, got;
+        do { w = realloc(w, (n + 4097) * sizeof(wc)); n += got = fread(w + n, sizeof(wc), 4096, f); } while (got == 4096);
+        w[n] = 0;
+        fclose(f);
+        text = u8(w);
+        free(w);
+        f = *text ? fmemopen(text, strlen(text), "r") : NULL;
+        if (!f) { free(text); *err = LL_ERR_CFGBADFILE; return NULL; }
+    } else rewind(f);
     char *line = NULL; size_t cap = 0; ssize_t len;
     if ((len = getline(&line, &cap, f)) <= 0 || strncmp(line, "LLSTANDIN-PROJECT\t", 18)) {
-        free(line); fclose(f); *err = LL_ERR_CFGBADFILE; return NULL;
+        free(line); fclose(f); free(text); *err = LL_ERR_CFGBADFILE; return NULL;
     }
     char *t = strrchr(line, '\t');
     if (projectType) *projectType = atoi(t + 1);
@@ -423,6 +451,7 @@ static dom *dom_load(const char *path, int *projectType, int *err)
     }
     free(line);
     fclose(f);
+    free(text);
     *err = LL_OK;
     return root;
 }
@@ -464,6 +493,7 @@ typedef struct {
     int projectType;
     /* print state */
     int printing, printMode, page, records, rows, pulled;
+    int failed;                   /* the failing result of the data provider while the engine read rows */
     char *printFile;
     char *lastPrint;              /* the project of the most recent print: the job's session result */
     dom *printProject;            /* the project being printed */
@@ -497,7 +527,7 @@ static void print_reset(job *j)
     for (int i = 0; i < j->nroots; i++) tn_free(j->roots[i]);
     free(j->roots);
     j->roots = NULL; j->nroots = 0; j->rootIndex = 0; j->depth = 0;
-    j->printing = 0; j->page = 0; j->records = 0; j->rows = 0; j->pulled = 0;
+    j->printing = 0; j->page = 0; j->records = 0; j->rows = 0; j->pulled = 0; j->failed = 0;
     free(j->printFile); j->printFile = NULL;
     dom_free(j->printProject); j->printProject = NULL;
     free(j->out.p); memset(&j->out, 0, sizeof j->out);
@@ -535,6 +565,8 @@ static char *path8(const wc *p)
     return s;
 }
 static int file_exists(const char *p) { struct stat st; return p && *p && stat(p, &st) == 0 && S_ISREG(st.st_mode); }
+/* an empty file (the component's file of a new, empty project stream) holds no project yet */
+static int file_empty(const char *p) { struct stat st; return p && *p && stat(p, &st) == 0 && S_ISREG(st.st_mode) && st.st_size == 0; }
 
 /* ---------------------------------------------------------------- job, options */
 
@@ -627,15 +659,27 @@ static int ostr_get(list *l, int idx, wc *buf, int size)
     return r < 0 ? r : LL_OK;
 }
 API int LlSetOptionStringW(int h, int idx, const wc *s) { return ostr_set(&JO(h)->ostr, idx, s); }
-/* every export writes its file (plain text, an SVG image for SVG): until a caller names the valid
-   targets, they are all the target names the component knows */
-static const char exportTargets[] = "CSV;JSON;PDF;HTML5;PICTURE_JPEG;PICTURE_PNG;SVG;XLSX;HTML;RTF;PICTURE_BMP;PICTURE_EMF;"
-    "PICTURE_TIFF;PICTURE_MULTITIFF;XLS;DOCX;XPS;MHTML;XHTML;JQM;XML;TXT;TXT_LAYOUT;TTY;PRV;PPTX";
+/* Option strings with a value before a caller sets one: the project file extensions of lists,
+   labels and cards (200, 203, 206: the ones ExportConfiguration knows) and the valid export
+   targets (218): every export writes its file (plain text, an SVG image for SVG), so they are all
+   the target names the component knows */
+static const char *ostr_default(int idx)
+{
+    switch (idx) {
+    case 200: return "lst";
+    case 203: return "lbl";
+    case 206: return "crd";
+    case OSTR_EXPORTTARGETS:
+        return "CSV;JSON;PDF;HTML5;PICTURE_JPEG;PICTURE_PNG;SVG;XLSX;HTML;RTF;PICTURE_BMP;PICTURE_EMF;"
+               "PICTURE_TIFF;PICTURE_MULTITIFF;XLS;DOCX;XPS;MHTML;XHTML;JQM;XML;TXT;TXT_LAYOUT;TTY;PRV;PPTX";
+    default: return NULL;
+    }
+}
 API int LlGetOptionStringW(int h, int idx, wc *buf, int size)
 {
     char k[16];
     snprintf(k, sizeof k, "%d", idx);
-    if (idx == OSTR_EXPORTTARGETS && !l_get(&JO(h)->ostr, k, 0)) { int r = wput(buf, size, exportTargets); return r < 0 ? r : LL_OK; }
+    if (ostr_default(idx) && !l_get(&JO(h)->ostr, k, 0)) { int r = wput(buf, size, ostr_default(idx)); return r < 0 ? r : LL_OK; }
     return ostr_get(&JO(h)->ostr, idx, buf, size);
 }
 API int LlDesignerSetOptionStringW(int h, int idx, const wc *s) { return ostr_set(&JO(h)->ostr, 0x100000 + idx, s); }
@@ -995,15 +1039,10 @@ static void write_list(sbuf *b, list *l, const char *table)
 }
 
 static dom *project_load(job *j, const char *name, int *type, int *err);
-static int print_start(int h, int objType, const wc *objName, int options)
+static int is_repository_id(const char *name);
+/* the print of project d (taken over, as file, the name it goes by) begins */
+static void print_begin(job *j, dom *d, char *file, int objType, int options)
 {
-    job *j = J(h);
-    if (!j) return LL_ERR_BAD_JOBHANDLE;
-    if (j->printing) return LL_ERR_ALREADY_PRINTING;
-    char *file = path8(objName);
-    int type = 0, err = LL_OK;
-    dom *d = project_load(j, file, &type, &err);
-    if (!d) { free(file); return err; }
     print_reset(j);
     if ((objType & 0x0F) == 2 /* list */) {
         collect(d, NULL, j);
@@ -1019,6 +1058,17 @@ static int print_start(int h, int objType, const wc *objName, int options)
     restart_tables(j);
     TRACE("print start %s mode 0x%x, %d root table(s)", file, options, j->nroots);
     sb_add(&j->out, "");
+}
+static int print_start(int h, int objType, const wc *objName, int options)
+{
+    job *j = J(h);
+    if (!j) return LL_ERR_BAD_JOBHANDLE;
+    if (j->printing) return LL_ERR_ALREADY_PRINTING;
+    char *file = path8(objName);
+    int type = 0, err = LL_OK;
+    dom *d = project_load(j, file, &type, &err);
+    if (!d) { TRACE("print start %s: %d", file, err); free(file); return err; }
+    print_begin(j, d, file, objType, options);
     return LL_OK;
 }
 API int LlPrintStartW(int h, int objType, const wc *objName, int options, int dummy) { (void)dummy; return print_start(h, objType, objName, options); }
@@ -1071,9 +1121,10 @@ static void pull_table(job *j, dp *root, dp *table, tnode *t, int label)
 {
     unsigned char parentPath[32];          /* a VARIANT, left empty */
     if (*t->sortorder) { wc *s = w16(t->sortorder); table->v->ApplySortOrder(table, s); free(s); }
-    while (j->printing && table->v->MoveNext(table) == 0) {
+    int hr = 0;
+    while (j->printing && !j->failed && (hr = table->v->MoveNext(table)) == 0) {
         memset(parentPath, 0, sizeof parentPath);
-        if (table->v->DefineRow(table, DEFINE_BASE_IDENTIFIERS | (label ? 0 : DEFINE_ROW_MODE_FIELD), parentPath) != 0) break;
+        if ((hr = table->v->DefineRow(table, DEFINE_BASE_IDENTIFIERS | (label ? 0 : DEFINE_ROW_MODE_FIELD), parentPath)) != 0) break;
         if (label) {
             j->records++;
             TRACE("record %d of %s", j->records, t->table);
@@ -1096,6 +1147,7 @@ static void pull_table(job *j, dp *root, dp *table, tnode *t, int label)
             dp_close(child);
         }
     }
+    if (hr < 0) j->failed = hr;       /* the provider failed (an exception on its side) */
 }
 static void pull_data(job *j, void *provider)
 {
@@ -1135,6 +1187,8 @@ API int LlPrint(int h)
             write_list(&j->out, &j->variables, NULL);
         }
         pull_data(j, provider);
+        /* the provider's error ends the job: LlPrintEnd writes nothing, the caller gets the error */
+        if (j->failed) { i_set(&j->printOptions, -1, 1); return LL_ERR_EXCEPTION; }
         return LL_OK;
     }
     j->records++;
@@ -1275,6 +1329,58 @@ static void html5_pages(job *j, const char *format, const char *path)
     }
     free(page);
 }
+/* An export with Export.SaveAsZIP = 1 goes into the zip archive Export.ZIPPath/Export.ZIPFile
+   instead of loose files: the output file and the HTML page beside it, each under its base
+   name, stored (not compressed) */
+static void put16(FILE *f, unsigned v) { fputc(v & 0xFF, f); fputc(v >> 8 & 0xFF, f); }
+static void put32(FILE *f, uint32_t v) { put16(f, v & 0xFFFF); put16(f, v >> 16); }
+static uint32_t crc32_of(const unsigned char *p, size_t n)
+{
+    uint32_t c = 0xFFFFFFFFu;
+    for (size_t i = 0; i < n; i++) { c ^= p[i]; for (int k = 0; k < 8; k++) c = c >> 1 ^ (0xEDB88320u & -(c & 1)); }
+    return ~c;
+}
+static int zip_output(job *j, const char *format, const char *path)
+{
+    const char *dir = llx_get(j, 1, format, "Export.ZIPPath"), *name = llx_get(j, 1, format, "Export.ZIPFile");
+    char *zip = join_path(dir && *dir ? dir : j->tempPath, name && *name ? name : "export.zip"), *page, *files[2];
+    if (asprintf(&page, "%s.page1.html", path) < 0) { free(zip); return LL_ERR_CANNOTCREATETEMPFILE; }
+    int n = 0, r = LL_OK;
+    files[n++] = (char *)path;
+    if (file_exists(page)) files[n++] = page;
+    FILE *z = fopen(zip, "wb");
+    uint32_t offsets[2], crcs[2], sizes[2];
+    for (int i = 0; z && i < n; i++) {
+        FILE *in = fopen(files[i], "rb");
+        unsigned char *data = NULL; size_t size = 0, got; char b[8192];
+        while (in && (got = fread(b, 1, sizeof b, in)) > 0) { data = realloc(data, size + got); memcpy(data + size, b, got); size += got; }
+        if (in) fclose(in);
+        const char *base = base_name(files[i]);
+        offsets[i] = (uint32_t)ftell(z); crcs[i] = crc32_of(data, size); sizes[i] = (uint32_t)size;
+        put32(z, 0x04034b50); put16(z, 10); put16(z, 0); put16(z, 0); put16(z, 0); put16(z, 0x21);
+        put32(z, crcs[i]); put32(z, sizes[i]); put32(z, sizes[i]); put16(z, (unsigned)strlen(base)); put16(z, 0);
+        fputs(base, z);
+        if (size) fwrite(data, 1, size, z);
+        free(data);
+    }
+    uint32_t dirStart = z ? (uint32_t)ftell(z) : 0;
+    for (int i = 0; z && i < n; i++) {
+        const char *base = base_name(files[i]);
+        put32(z, 0x02014b50); put16(z, 20); put16(z, 10); put16(z, 0); put16(z, 0); put16(z, 0); put16(z, 0x21);
+        put32(z, crcs[i]); put32(z, sizes[i]); put32(z, sizes[i]); put16(z, (unsigned)strlen(base));
+        put16(z, 0); put16(z, 0); put16(z, 0); put16(z, 0); put32(z, 0); put32(z, offsets[i]);
+        fputs(base, z);
+    }
+    if (z) {
+        uint32_t dirSize = (uint32_t)ftell(z) - dirStart;
+        put32(z, 0x06054b50); put16(z, 0); put16(z, 0); put16(z, n); put16(z, n); put32(z, dirSize); put32(z, dirStart); put16(z, 0);
+    }
+    if (!z || fclose(z)) r = LL_ERR_CANNOTCREATETEMPFILE;
+    else for (int i = 0; i < n; i++) unlink(files[i]);
+    TRACE("zip %s: %d file(s)", zip, n);
+    free(page); free(zip);
+    return r;
+}
 /* an SVG export: the same lines as an image a browser shows, one monospace <text> a line on a
    white A4 page (in mm) that grows with the lines */
 static void write_svg(FILE *f, const char *text)
@@ -1320,6 +1426,8 @@ API int LlPrintEnd(int h, int pages)
                 if (fclose(f)) r = LL_ERR_CANNOTCREATETEMPFILE;
             }
             if (r == LL_OK) html5_pages(j, format, path);
+            const char *zip = llx_get(j, 1, format, "Export.SaveAsZIP");
+            if (r == LL_OK && (j->printMode & PM_EXPORT) && zip && !strcmp(zip, "1")) r = zip_output(j, format, path);
             free(path);
         }
     }
@@ -1409,12 +1517,30 @@ static char *v_text(val *v)
 static void skip(parser *ps) { while (isspace((unsigned char)*ps->p)) ps->p++; }
 static int expr_or(parser *ps, val *out);
 
+/* DelayLoad, outside a print: a field of a data-source table that is not defined is read from the
+   table's first row through the data provider (the row defines its fields, as in the print loop) */
+static int field_from_provider(job *j, const char *name)
+{
+    void *provider = (void *)i_get(&j->options, OPT_DATAPROVIDER, 0);
+    const char *dot = strchr(name, '.');
+    dp *root = provider && i_get(&j->options, OPT_DELAYLOAD, 0) && !j->printing && dot ? dp_query(provider) : NULL;
+    if (!root) return 0;
+    char *table = strndup(name, dot - name);
+    dp *t = dp_open(root, 0, table);
+    unsigned char parentPath[32] = { 0 };       /* a VARIANT, left empty */
+    if (t && t->v->MoveNext(t) == 0) t->v->DefineRow(t, DEFINE_BASE_IDENTIFIERS | DEFINE_ROW_MODE_FIELD, parentPath);
+    if (t) dp_close(t);
+    free(table);
+    root->v->Release(root);
+    return 1;
+}
 static int ident_value(parser *ps, const char *name, val *out)
 {
     job *j = ps->j;
     int nocase = !casesens(j);
     item *it = l_find(&j->variables, name, nocase);
     if (!it && ps->fields) it = l_find(&j->fields, name, nocase);
+    if (!it && ps->fields && field_from_provider(j, name)) it = l_find(&j->fields, name, nocase);
     if (!it) it = l_find(&j->sumVariables, name, nocase);
     if (!it) { snprintf(ps->err, sizeof ps->err, "Unknown identifier '%s'", name); return -1; }
     if (IS_NUMERIC(it->type) || IS_DATE(it->type)) {
@@ -1895,7 +2021,7 @@ API int LlProjectOpenW(int h, int objType, const wc *name, int flags)
     int mode = flags & PRJ_MODEMASK, type = objType & 0x0F, err = LL_OK;
     dom *d = NULL;
     if (mode == PRJ_CREATENEW && file_exists(file)) { free(file); return LL_ERR_FILEEXISTS; }
-    if (mode == 0 || (mode == PRJ_MODEMASK && file_exists(file))) {
+    if (mode == 0 || (mode == PRJ_MODEMASK && file_exists(file) && !file_empty(file))) {
         int ftype = 0;
         d = dom_load(file, &ftype, &err);
         if (!d) { free(file); return err; }
@@ -2014,6 +2140,7 @@ API int LlGetUsedIdentifiersExW(int h, const wc *name, int types, wc *buf, int s
     char *file = path8(name);
     int type = 0, err = LL_OK;
     dom *d = dom_load(file, &type, &err);
+    TRACE("used identifiers %s types 0x%x, %d relation(s) defined", file, types, J(h)->relations.n);
     free(file);
     if (!d) return err;
     sbuf b = { 0 };
@@ -2078,16 +2205,28 @@ API int LlPrintGetProjectParameterW(int h, const wc *name, int evaluated, wc *bu
 /* ---------------------------------------------------------------- no window: design, dialogs, preview */
 
 #define OKJ(h) (J(h) ? LL_OK : LL_ERR_BAD_JOBHANDLE)
-/* the designer: no window opens, the project stays as it is */
-/* The designer shows no window. Handed a data provider in the DelayLoad mode, it reads the rows of
-   the project's tables through it as its preview would (to the trace only), then returns. */
+/* The designer shows no window. It works on the project it is given, which stays the job's open
+   project (the in-place designer's Save writes it, LlDesignerFileSave): a file that does not exist
+   yet (or is empty) is a new project, saved there as the designer saves it, an empty name a new
+   project without a file. Handed a data provider in the DelayLoad mode, it reads the rows of the project's tables
+   through it as its preview would (to the trace only), then returns. */
 API int LlDefineLayoutW(int h, void *wnd, const wc *title, int objType, const wc *name)
 {
     (void)wnd; (void)title;
     job *j = J(h);
     if (!j) return LL_ERR_BAD_JOBHANDLE;
+    char *file = path8(name);
+    int type = objType & 0x0F, err = LL_OK, isNew = !is_repository_id(file) && (!file_exists(file) || file_empty(file));
+    TRACE("design %s type %d%s", file, type, isNew ? " (new)" : "");
+    dom *d = isNew ? project_new(j) : project_load(j, file, &type, &err);
+    if (d && isNew && *file) err = dom_save(d, file, type);
+    if (!d || err != LL_OK) { dom_free(d); free(file); return err; }
+    project_close(j);
+    j->project = d; j->projectFile = file; j->projectType = type;
     void *provider = (void *)i_get(&j->options, OPT_DATAPROVIDER, 0);
-    if (provider && i_get(&j->options, OPT_DELAYLOAD, 0) && !j->printing && print_start(h, objType, name, 0) == LL_OK) {
+    if (provider && i_get(&j->options, OPT_DELAYLOAD, 0) && !j->printing) {
+        if (*file) { if (print_start(h, objType, name, 0) != LL_OK) return LL_OK; }
+        else print_begin(j, project_new(j), sdup(""), objType, 0);
         TRACE("design reads the data");
         pull_data(j, provider);
         print_reset(j);
@@ -2273,7 +2412,7 @@ static const struct { int code; const char *text; } errtexts[] = {
     { -10, "no project" }, { -18, "bad parameter" }, { -19, "bad expression" }, { -22, "project file not found" },
     { -23, "expression error" }, { -24, "bad project file" }, { -29, "no object" }, { -35, "unknown variable" },
     { -36, "unknown field" }, { -44, "buffer too small" }, { -46, "cannot create file" }, { -56, "unknown property" },
-    { -59, "file exists" }, { -99, "user aborted" }, { -996, "table change" }, { -998, "repeat data" },
+    { -59, "file exists" }, { -99, "user aborted" }, { -104, "exception in the data provider" }, { -996, "table change" }, { -998, "repeat data" },
     { -1000, "no storage" }, { -1005, "bad storage handle" },
 };
 API int LlGetErrortextW(int code, wc *buf, int size)

@@ -113,6 +113,34 @@ namespace evrilix.Reporting.Tests
             }
         }
 
+        [Fact]
+        public void ExportOfAProjectGivenAsAStreamWritesItsRecords()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            using (var stream = new MemoryStream(File.ReadAllBytes(OrdersProject(ll))))
+            {
+                string target = Path.Combine(_folder, "orders.pdf");
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, stream));
+
+                AssertCustomersWithTheirOrders(File.ReadAllText(target));
+            }
+        }
+
+        [Fact]
+        public void DesignOfAnEmptyProjectStreamGivesItANewProject()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            using (var stream = new MemoryStream())
+            using (var project = new ProjectList(ll))
+            {
+                ll.Design(LlProject.List, stream);
+
+                Assert.NotEqual(0, stream.Length);
+                project.Open(stream);
+            }
+        }
+
         /// <summary>
         /// DataBindingMode.On takes the other print loop: the component hands each row over itself
         /// (LlPrintFields, table changes for the sub-tables) and gives the engine no data provider.
@@ -257,6 +285,20 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void DesignOfANewProjectFileCreatesTheProject()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            using (var project = new ProjectList(ll))
+            {
+                string file = Path.Combine(_folder, "new.lst");
+
+                ll.Design(LlProject.List | LlProject.FileAlsoNew, file);
+
+                project.Open(file, LlDomFileMode.Open, LlDomAccessMode.ReadOnly);
+            }
+        }
+
+        [Fact]
         public void EvaluateExpressionReturnsTheValueOfAField()
         {
             using (var ll = new ListLabel())
@@ -268,6 +310,30 @@ namespace evrilix.Reporting.Tests
                 Assert.Equal(39.0, ll.EvaluateExpression("Order.Price * 2", true));
                 // Without fields the name is unknown.
                 Assert.Throws<LL_Expression_Exception>(() => ll.EvaluateExpression("Order.Item", false));
+            }
+        }
+
+        [Fact]
+        public void EvaluateExpressionSeesTheFieldsOfTheDataSourceInTheDefaultBindingMode()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                // The first customer's row.
+                Assert.Equal(2.0, ll.EvaluateExpression("Customers.Id * 2", true));
+            }
+        }
+
+        [Fact]
+        public void ExportFailsWithTheErrorOfItsDataProvider()
+        {
+            using (var ll = NewListLabel(new CsvDataProvider(Path.Combine(_folder, "missing.csv"), true, "Customers", ';')))
+            {
+                string target = Path.Combine(_folder, "customers.pdf");
+                string projectFile = ListProject(ll, "customers.lst", project =>
+                    new SubItemTable(new ObjectReportContainer(project.Objects).SubItems) { TableId = "Customers" });
+
+                Assert.Throws<LL_Exception_Exception>(() => ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, projectFile)));
+                Assert.False(File.Exists(target));
             }
         }
 
