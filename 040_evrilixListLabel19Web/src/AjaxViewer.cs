@@ -331,7 +331,7 @@ namespace evrilix.Reporting.Web
                 {
                     _tempFiles = new TempFileCollection();
                 }
-                _tempFiles.AddFile(tempFile, false);
+                _tempFiles.AddFile(tempFile, true);
                 previewFile = new PreviewFile(tempFile, true);
             }
             catch (Exception)

@@ -144,6 +144,22 @@ namespace evrilix.Reporting.Web.Net48.Tests
         }
 
         [Fact]
+        public void PageImagesStayAvailableAfterTheViewerPageIsGone()
+        {
+            string html = RenderViewerPage(PrintPreviewFile());
+            string key = Regex.Match(html, "llpage_([0-9a-f-]{36})_0\\.pic").Groups[1].Value;
+            // A second view, whose page image the handler opens, then the first view's control is collected.
+            RequestPageImage(Regex.Match(RenderViewerPage(PrintPreviewFile()), "llpage_[0-9a-f-]{36}_0\\.pic").Value);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+
+            var image = RequestPageImage("llpage_" + key + "_0.pic");
+
+            using (var bitmap = new Bitmap(image.Body))
+                Assert.Equal(new Size(99, 140), bitmap.Size);
+        }
+
+        [Fact]
         public void PageImageRequestForAPageTheFileDoesNotHave_Fails()
         {
             string html = RenderViewerPage(PrintPreviewFile());
