@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
@@ -10,6 +11,8 @@ using System.Web.Hosting;
 using System.Web.Http;
 using System.Web.Routing;
 using System.Web.UI;
+using Newtonsoft.Json.Linq;
+using evrilix.Reporting.DataProviders;
 using evrilix.Reporting.Web;
 using evrilix.Reporting.Web.WindowsClientWebDesigner;
 using evrilix.Reporting.Web.WindowsClientWebDesigner.Server;
@@ -162,6 +165,39 @@ namespace evrilix.Reporting.Web.Net48.Tests
                 var empty = new StringContent("=", Encoding.UTF8, "application/x-www-form-urlencoded");
                 Assert.Equal(HttpStatusCode.BadRequest, (await client.PostAsync("WebDesignerHandler/WebDesignerHandler/Upload/nosuch", empty)).StatusCode);
             }
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task DataRoute_AnswersTheTablesOfTheDataSourceTheConfigurationHandsOver()
+        {
+            ConfigureDesigner(Path.Combine(_folder, "setup.exe"));
+            EventHandler<RequestDataProviderEventArgs> provider = (s, e) => e.DataProvider = new ObjectDataProvider(new List<Customer> { new Customer { Name = "Alpha", City = "Berlin" } });
+            WindowsClientWebDesignerConfig.OnRequestDataProvider += provider;
+            try
+            {
+                // The route RegisterRoutes maps for the designer's data requests (WebDesigner/WebDesigner/...).
+                var config = new HttpConfiguration();
+                config.Routes.MapHttpRoute("WebDesigner", "WebDesigner/{controller}/{action}/{requestId}/{id}/{secondIdentifier}/{thirdIdentifier}",
+                    new { action = "Index", id = RouteParameter.Optional, secondIdentifier = RouteParameter.Optional, thirdIdentifier = RouteParameter.Optional });
+                using (var client = new HttpClient(new HttpServer(config)) { BaseAddress = new Uri("http://127.0.0.1/") })
+                {
+                    var tables = JArray.Parse(await client.GetStringAsync("WebDesigner/WebDesigner/GetTables/session1"));
+
+                    var table = tables.Single();
+                    Assert.Equal("Customer", (string)table["TN"]);
+                    Assert.Equal(new[] { "Name", "City" }, table["SchemaRow"]["Columns"].Select(column => (string)column["n"]));
+                }
+            }
+            finally
+            {
+                WindowsClientWebDesignerConfig.OnRequestDataProvider -= provider;
+            }
+        }
+
+        public class Customer
+        {
+            public string Name { get; set; }
+            public string City { get; set; }
         }
 
         [Fact]

@@ -265,6 +265,13 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
         #region Properties to serialize
 
         /// <summary>
+        /// Whether the table is read page by page (set by the WebDesigner controller from the used relations);
+        /// the 031 base class held it, the built one does not.
+        /// </summary>
+        [JsonProperty(PropertyName = "SP")]
+        public bool SupportsPaging { get; set; }
+
+        /// <summary>
         /// Gets the full sort description string representation ([1. attr] [asc|desc], [2. attr] [asc|desc], ...).
         /// </summary>
         [JsonProperty(PropertyName = "SD")]

@@ -111,7 +111,9 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server {
         {
             // api events
 #if NETFRAMEWORK
+            WebDesignerController.OnRequestDataProvider += WebDesignerController_RequestDataProvider;
             WebDesignerHandlerController.OnUploadComplete += WebDesignerHandler_OnUploadComplete;
+            WebDesignerController.OnCloseClientSession += WebDesignerController_OnCloseClientSession;
 #else
             WindowsClientWebDesignerController.OnRequestDataProvider += WebDesignerController_RequestDataProvider;
             WindowsClientWebDesignerController.OnCloseWindowsClientWebDesignerDataProvider += WebDesignerController_OnCloseClientSession;

@@ -1,4 +1,4 @@
-namespace evrilix.ListLabel21.Web.WebDesigner.Server {
+namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server {
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
@@ -12,8 +12,8 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server {
     using System.Web.Http.Controllers;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using evrilix.ListLabel21.DataProviders;
-    using evrilix.ListLabel21.Web.DataProviders;
+    using evrilix.Reporting.DataProviders;
+    using evrilix.Reporting.Web.DataProviders;
     
     /// <summary>
     /// Contains methods to communicate with the ListLabel WebDesigner client.
@@ -68,10 +68,10 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server {
 
             var table = GetObjectByIdFromCache<SerializableServerTable>(requestId, id);
             SerializableServerTable copyTable = null;
-            MethodInfo clone = table.GetBaseTable.GetType().GetMethod("Clone");
+            MethodInfo clone = table.WrappedTable.GetType().GetMethod("Clone");
             if (clone != null) {
                 String tableGuid = System.Guid.NewGuid().ToString();
-                copyTable = new SerializableServerTable(clone.Invoke(table.GetBaseTable, null) as ITable, true);
+                copyTable = new SerializableServerTable(clone.Invoke(table.WrappedTable, null) as ITable, true);
                 copyTable.TableGuid = tableGuid;
                 copyTable.DataProviderGuid = table.DataProviderGuid;
                 AddObjectToCache(requestId, tableGuid, copyTable);
@@ -288,7 +288,7 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server {
             var table = GetObjectByIdFromCache<SerializableServerTable>(requestId, id);
 
             try {
-                return table.GetNextRows(secondIdentifier, (thirdIdentifier ? 2000 : 1));
+                return table.GetNextRows(secondIdentifier, (thirdIdentifier ? 2000 : 1)).Rows;
             } catch (NullReferenceException) {
                 return new List<SerializableServerTableRow>();
             } catch (SqlException e) {
@@ -416,7 +416,7 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server {
                 }
                 
                 if (row == null) {
-                    var localTable = parentTable.GetNextRows(System.Guid.NewGuid().ToString(), 1);
+                    var localTable = parentTable.GetNextRows(System.Guid.NewGuid().ToString(), 1).Rows;
                     if (localTable.Count > 0) {
                         parentRow = localTable[0];
                     } else { 
@@ -575,7 +575,8 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Server {
                                                                                 args.Filter,
                                                                                 args.FilterParameters,
                                                                                 args.Parameter1,
-                                                                                args.Parameter2);
+                                                                                args.Parameter2,
+                                                                                null);
             var result = new CheckNativeAggregateFunctionResult();
             result.IsValid = table.CheckNativeAggregateFunctionSyntax(serverArgs);
             result.ErrorText = serverArgs.ErrorText;

@@ -10,7 +10,7 @@ using System.Linq;
 using System.Text;
 using System.Web.Http.Filters;
 
-namespace evrilix.ListLabel21.Web.WebDesigner.Server
+namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 {
 	public class AllowCompressionAttribute : ActionFilterAttribute
 	{

@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using System.Web.Http;
 using System.Net.Http;
-using evrilix.ListLabel21.DataProviders;
+using evrilix.Reporting.DataProviders;
 using System.IO.Compression;
 using System.Web.Http.Filters;
 
-namespace evrilix.ListLabel21.Web.WebDesigner.Server
+namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 {
 	internal class SupportsPagingItem
 	{
