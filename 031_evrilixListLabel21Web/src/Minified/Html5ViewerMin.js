@@ -26,10 +26,14 @@ function llShowResponse(r) {
   });
 }
 function llShowPage(n, isBack) { llCurrentPage = n; return llGet('Page', { pageNum: n, isBack: !!isBack }).then(llShowResponse); }
-/* The count is "_n" once the export has finished, else the pages so far. */
+/* The count is "_n" once the export has finished, else the pages so far; the thumbnails shown
+   from the start follow the final count. */
 function llFollowPageCount() {
   llGet('PageCount').then(function (r) { return r.json(); }).then(function (t) {
-    if (t.charAt(0) === '_') { llPageCount = parseInt(t.substring(1), 10); llShowPageCount(); }
+    if (t.charAt(0) === '_') {
+      llPageCount = parseInt(t.substring(1), 10); llShowPageCount();
+      if (!isFullView && showThumbnailsInit) { llShowThumbnails(); }
+    }
     else { setTimeout(llFollowPageCount, 1000); }
   });
 }
@@ -71,5 +75,5 @@ function llExport(format) {
   var f = llById('pageNumberField');
   if (f) { f.addEventListener('change', function () { var n = parseInt(f.value, 10); if (n > 0) { llShowPage(n); } }); }
   /* The first page request starts the export. */
-  llShowPage(1).then(function () { llFollowPageCount(); if (!isFullView && showThumbnailsInit) { llShowThumbnails(); } });
+  llShowPage(1).then(llFollowPageCount);
 })();
