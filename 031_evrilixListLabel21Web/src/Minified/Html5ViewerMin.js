@@ -53,7 +53,7 @@ function llShowThumbnails() {
 }
 function llExport(format) {
   llShow('export-popup', false);
-  llGet('TriggerExport', { target: format, data: '' }).then(function (r) {
+  llGet('TriggerExport', { target: format, data: instanceId }).then(function (r) {
     if (r.ok && !r.headers.get('error-message')) { llById('downloadFrame').src = llUrl('Download', { target: format }); }
     else { llShowResponse(r); }
   });
