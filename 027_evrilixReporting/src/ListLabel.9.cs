@@ -58,12 +58,11 @@ namespace evrilix.Reporting
                 control.FileName = string.Empty;
         }
 
-        /// <summary>Detaches the preview control when the component is disposed.</summary>
+        /// <summary>Before a print into the preview control: the control lets go of the file it shows, and stays
+        /// the print's destination.</summary>
         private void DisposePreviewControl()
         {
-            if (_previewControl is ListLabelPreviewControl control)
-                control.Detach();
-            _previewControl = null;
+            RemoveFileFromPreviewControl();
         }
     }
 }

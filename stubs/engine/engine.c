@@ -44,7 +44,8 @@
  *   LlGetUserVariableContents evaluates the Contents of that project's user variable (UserVars);
  * - the designer's prohibited actions, functions and objects are kept per job; LlDesignerFileSave
  *   saves the job's project as LlProjectSave does;
- * - storage (LlStgsys...) reads the text files written above; every page is a plain A4 portrait
+ * - storage (LlStgsys...) reads the text files written above, a page for each print written into
+ *   a file (file_pages; LlStgsysAppend adds those of another); every page is a plain A4 portrait
  *   page (210 x 297 mm, in 1/1000 mm) and LlStgsysDrawPage draws nothing into the device context,
  *   so a page drawn into a bitmap (PreviewPage.GetBitmap, System.Drawing on Mono's libgdiplus)
  *   stays a plain blank page of the page size;
@@ -60,10 +61,14 @@
  *   the item descriptor object over such a descriptor (type, folder, parent, UI names);
  * - the Windows and C runtime calls NativeMethods also declares (kernel32, user32, msvcrt) and
  *   the control helpers (cmct/cxct): GlobalLock & co. for the memory blocks the engine hands
- *   out, no windows, no libraries to load, a message box goes to stderr.
- * One library serves every name (engine.targets puts it beside evrilix.Reporting.dll as
- * lib<name>.dll.so). LL_STANDIN_TRACE=1 in the environment writes the print calls to stderr.
- * It opens no window: design, dialogs and preview display return at once with "ok" (design
+ *   out, no libraries to load, a message box goes to stderr; the messages to the preview control's
+ *   window are its viewer's (viewer_message): it shows a preview file (opened by the control or
+ *   by a print into the preview control of its job) and answers with the file's name, page
+ *   count, the current page and page changes, the zoom.
+ * One library serves every name (engine.targets puts a copy of it beside evrilix.Reporting.dll as
+ * lib<name>.dll.so); each copy keeps state of its own (the viewer's is in the user32 copy).
+ * LL_STANDIN_TRACE=1 in the environment writes the print calls to stderr.
+ * It opens no window of its own: design, dialogs and preview display return at once with "ok" (design
  *   opens the project it is given as the job's project, a file that does not exist yet as a new
  *   project saved there, and reads the rows of a data provider it is handed, as above, to the
  *   trace only); the inplace designer holds no edits, so asked whether it can close it agrees.
@@ -84,6 +89,7 @@
 #include <unistd.h>
 #include <sys/stat.h>
 #include <pthread.h>
+#include <dlfcn.h>
 
 #define API __attribute__((visibility("default")))
 typedef uint16_t wc;      /* UTF-16 code unit, as CharSet.Unicode hands it over */
@@ -114,6 +120,7 @@ typedef intptr_t nint;
 
 /* print modes (LlPrintMode) and print options (LlPrintOption) as the managed code passes them */
 #define PM_PREVIEW 0x0200
+#define PM_PREVIEWCONTROL 0x0201
 #define PM_FILE 0x0400
 #define PM_EXPORT 0x0800
 #define PO_COPIES 0
@@ -487,6 +494,7 @@ typedef struct {
     char *exprError;
     void *callback;
     void *repository;             /* ILlRepository of LlSetFileRepository, held */
+    void *previewWnd;             /* the preview control's window (LlAssociatePreviewControl) */
     /* project (DOM) */
     dom *project;
     char *projectFile;
@@ -567,6 +575,18 @@ static char *path8(const wc *p)
 static int file_exists(const char *p) { struct stat st; return p && *p && stat(p, &st) == 0 && S_ISREG(st.st_mode); }
 /* an empty file (the component's file of a new, empty project stream) holds no project yet */
 static int file_empty(const char *p) { struct stat st; return p && *p && stat(p, &st) == 0 && S_ISREG(st.st_mode) && st.st_size == 0; }
+/* the pages of a preview file: one for each print written into it (each begins with the header
+   line LlPrintEnd writes; LlStgsysAppend adds the pages of another), one for other content */
+#define OUTPUT_HEADER "# evrilix.Reporting engine stand-in: the records of a print job as plain text\n"
+static int file_pages(const char *p)
+{
+    FILE *f = p && *p ? fopen(p, "r") : NULL;
+    char *line = NULL; size_t cap = 0; int pages = 0, lines = 0;
+    while (f && getline(&line, &cap, f) > 0) { lines++; if (!strcmp(line, OUTPUT_HEADER)) pages++; }
+    free(line);
+    if (f) fclose(f);
+    return pages ? pages : lines ? 1 : 0;
+}
 
 /* ---------------------------------------------------------------- job, options */
 
@@ -1329,6 +1349,7 @@ static void html5_pages(job *j, const char *format, const char *path)
     }
     free(page);
 }
+static void viewer_show(void *wnd, const char *file);
 /* An export with Export.SaveAsZIP = 1 goes into the zip archive Export.ZIPPath/Export.ZIPFile
    instead of loose files: the output file and the HTML page beside it, each under its base
    name, stored (not compressed) */
@@ -1416,7 +1437,7 @@ API int LlPrintEnd(int h, int pages)
             if (!f) r = LL_ERR_CANNOTCREATETEMPFILE;
             else {
                 sbuf t = { 0 };
-                sb_add(&t, "# evrilix.Reporting engine stand-in: the records of a print job as plain text\n");
+                sb_add(&t, OUTPUT_HEADER);
                 sb_fmt(&t, "Project: %s\n", j->printFile);
                 sb_fmt(&t, "Format: %s\n", *format ? format : (j->printMode & PM_PREVIEW) ? "preview" : (j->printMode & PM_FILE) ? "file" : "");
                 sb_add(&t, j->out.p);
@@ -1426,6 +1447,7 @@ API int LlPrintEnd(int h, int pages)
                 if (fclose(f)) r = LL_ERR_CANNOTCREATETEMPFILE;
             }
             if (r == LL_OK) html5_pages(j, format, path);
+            if (r == LL_OK && (j->printMode & PM_PREVIEWCONTROL) == PM_PREVIEWCONTROL && j->previewWnd) viewer_show(j->previewWnd, path);
             const char *zip = llx_get(j, 1, format, "Export.SaveAsZIP");
             if (r == LL_OK && (j->printMode & PM_EXPORT) && zip && !strcmp(zip, "1")) r = zip_output(j, format, path);
             free(path);
@@ -2301,7 +2323,8 @@ API int LlDesignerShowMessageW(int h, const wc *t, const wc *m, unsigned fl) { (
 /* the inplace designer holds no unsaved edits: asked whether it can close (action 1), it agrees */
 API int LlInplaceDesignerInteraction(int h, int a, void *w, void *l) { (void)w; (void)l; if (!J(h)) return LL_ERR_BAD_JOBHANDLE; return a == 1 ? 1 : LL_OK; }
 API int LlViewerProhibitAction(int h, int id) { (void)id; return OKJ(h); }
-API int LlAssociatePreviewControl(int h, void *wnd, int fl) { (void)wnd; (void)fl; return OKJ(h); }
+/* the preview control (its window) a print into the preview control shows its file in */
+API int LlAssociatePreviewControl(int h, void *wnd, int fl) { (void)fl; job *j = J(h); if (!j) return LL_ERR_BAD_JOBHANDLE; j->previewWnd = wnd; return LL_OK; }
 API int LlAddCtlSupportW(void *wnd, int fl, const wc *ini) { (void)wnd; (void)fl; (void)ini; return LL_OK; }
 API int LlRepositoryEditorDialogW(int h, void *wnd, const wc *t, int fl) { (void)wnd; (void)t; (void)fl; return OKJ(h); }
 
@@ -2918,7 +2941,7 @@ API int LlRTFEditorSetEventSink(int h, void *p, void *sink) { (void)h; rtf *r = 
 typedef struct { uint32_t magic; char *file; } stg;
 #define STG_MAGIC 0x53544730u
 static stg *S(void *p) { stg *s = p; return s && s->magic == STG_MAGIC ? s : NULL; }
-static int S_pages(stg *s) { struct stat st; return stat(s->file, &st) == 0 && st.st_size > 0 ? 1 : 0; }
+static int S_pages(stg *s) { return file_pages(s->file); }
 
 API void *LlStgsysStorageOpenW(const wc *file, const wc *temp, int readOnly, int oneJob)
 {
@@ -3021,6 +3044,81 @@ API int LsMailJobClose(int h) { (void)h; return LL_OK; }
 API int LsMailSetOptionStringW(int h, const wc *o, const wc *v) { (void)h; (void)o; (void)v; return LL_OK; }
 API int LsMailSendFile(int h, void *wnd) { (void)h; (void)wnd; return LL_OK; }
 
+/* ---------------------------------------------------------------- the viewer: the preview control's window
+
+   The preview control's window (its class: LsGetViewerControlClassNameEx) is the viewer, which the
+   control drives by messages (SendMessageW). It shows a preview file, opened by the control
+   (LL_OPENFILE) or by a print into the preview control of the job it is associated with, and
+   answers from it: its name, its page count (file_pages), the current page (from 0) and page
+   changes within the file, the zoom in percent. Its pages stay blank. */
+enum { LL_CLOSEFILE = 1025, LL_OPENFILE = 1029, LL_GETZOOM = 1033, LL_SETZOOM = 1034, LL_ZOOMREVERT = 1036,
+       LL_ZOOMRESET = 1037, LL_ZOOMTIMES2 = 1038, LL_GOTOPAGE = 1044, LL_GETCURRENTPAGE = 1045,
+       LL_GETPAGECOUNT = 1046, LL_GETPREVIEWFILENAME = 1079 };
+typedef struct { void *wnd; char *file; int page, zoom, lastZoom; } viewer;
+static viewer viewers[64];
+static pthread_mutex_t viewersLock = PTHREAD_MUTEX_INITIALIZER;
+/* the viewer of a window, made on the first message to it (call with viewersLock held) */
+static viewer *viewer_of(void *wnd)
+{
+    viewer *free_ = NULL;
+    for (int i = 0; i < 64; i++) {
+        if (viewers[i].wnd == wnd) return &viewers[i];
+        if (!viewers[i].wnd && !free_) free_ = &viewers[i];
+    }
+    if (free_) { free_->wnd = wnd; free_->zoom = free_->lastZoom = 100; }
+    return free_;
+}
+static void viewer_open(void *wnd, const char *file)
+{
+    pthread_mutex_lock(&viewersLock);
+    viewer *v = viewer_of(wnd);
+    if (v) { free(v->file); v->file = file && file_exists(file) ? sdup(file) : NULL; v->page = 0; }
+    pthread_mutex_unlock(&viewersLock);
+}
+/* Each library name the declarations use is a copy of this library with state of its own; the
+   viewer's is in the copy loaded as user32. A print into the preview control sends the control's
+   window its file to open (LL_OPENFILE) through that copy's SendMessageW. */
+static void viewer_show(void *wnd, const char *file)
+{
+    Dl_info self;
+    char *path = NULL;
+    if (!dladdr((void *)viewer_show, &self) || !self.dli_fname) return;
+    const char *slash = strrchr(self.dli_fname, '/');
+    if (asprintf(&path, "%.*slibuser32.dll.so", slash ? (int)(slash - self.dli_fname + 1) : 0, self.dli_fname) < 0) return;
+    void *user32 = dlopen(path, RTLD_NOW);
+    nint (*send)(void *, unsigned, nint, nint) = user32 ? (nint (*)(void *, unsigned, nint, nint))dlsym(user32, "SendMessageW") : NULL;
+    wc *w = w16(file);
+    if (send) send(wnd, LL_OPENFILE, 0, (nint)w);
+    TRACE("preview control %p shows %s%s", wnd, file, send ? "" : " (no viewer)");
+    free(w); free(path);
+    if (user32) dlclose(user32);
+}
+static nint viewer_message(void *wnd, unsigned msg, nint w, nint l)
+{
+    if (msg == LL_OPENFILE || msg == LL_CLOSEFILE) {
+        char *file = msg == LL_OPENFILE && l ? path8((const wc *)l) : NULL;
+        viewer_open(wnd, file);
+        free(file);
+        return 0;
+    }
+    pthread_mutex_lock(&viewersLock);
+    viewer *v = wnd ? viewer_of(wnd) : NULL;
+    nint r = 0;
+    int pages = v && v->file ? file_pages(v->file) : 0;
+    if (!v) r = 0;
+    else if (msg == LL_GETPREVIEWFILENAME) r = w && l ? wput((wc *)l, (int)w + 1, v->file) : (nint)to16(v->file ? v->file : "", NULL);
+    else if (msg == LL_GETPAGECOUNT) r = pages;
+    else if (msg == LL_GETCURRENTPAGE) r = v->page;
+    else if (msg == LL_GOTOPAGE) v->page = w < 0 ? 0 : w >= pages ? (pages ? pages - 1 : 0) : (int)w;
+    else if (msg == LL_GETZOOM) r = v->zoom;
+    else if (msg == LL_SETZOOM) { v->lastZoom = v->zoom; v->zoom = l == 1 && w > 0 ? (int)w : 100; }   /* a predefined zoom fits the page: 100 */
+    else if (msg == LL_ZOOMTIMES2) { v->lastZoom = v->zoom; v->zoom = v->zoom * 2 > 3000 ? 3000 : v->zoom * 2; }
+    else if (msg == LL_ZOOMREVERT) { int z = v->zoom; v->zoom = v->lastZoom; v->lastZoom = z; }
+    else if (msg == LL_ZOOMRESET) { v->lastZoom = v->zoom; v->zoom = 100; }
+    pthread_mutex_unlock(&viewersLock);
+    return r;
+}
+
 /* ---------------------------------------------------------------- the Windows calls of the controls
    (kernel32, user32, msvcrt), answered for the engine's own memory blocks */
 
@@ -3031,7 +3129,8 @@ API int GlobalUnlock(void *h) { hglobal *g = HG(h); if (g && g->locks) g->locks-
 API void *GlobalFree(void *h) { hglobal *g = HG(h); if (g) { g->magic = 0; free(g); } return NULL; }
 API size_t GlobalSize(void *h) { hglobal *g = HG(h); return g ? g->size : 0; }
 API unsigned SetErrorMode(unsigned mode) { unsigned old = errorMode; errorMode = mode; return old; }
-API nint SendMessageW(void *wnd, unsigned msg, nint w, nint l) { (void)wnd; (void)msg; (void)w; (void)l; return 0; }
+/* a message to the preview control's window is the viewer's (viewer_message); other windows get 0 */
+API nint SendMessageW(void *wnd, unsigned msg, nint w, nint l) { return viewer_message(wnd, msg, w, l); }
 API void *GetActiveWindow(void) { return NULL; }
 API int PostMessageW(void *wnd, unsigned msg, nint w, nint l) { (void)wnd; (void)msg; (void)w; (void)l; return 0; /* no window to post to */ }
 API int SetEvent(void *ev) { (void)ev; return 0; /* no such event */ }

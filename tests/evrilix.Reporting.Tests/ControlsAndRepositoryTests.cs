@@ -172,6 +172,63 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void PreviewControlShowsTheFileOfAPrintIntoIt()
+        {
+            using (var ll = new ListLabel { DataSource = Products() })
+            using (var form = new Form { Width = 400, Height = 300 })
+            using (var preview = new ListLabelPreviewControl { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(preview);
+                form.Show();
+                Application.DoEvents();
+                ll.PreviewControl = preview;
+
+                ll.Print(LlProject.List, ProductsProject(ll), false, LlPrintMode.PreviewControl, LlBoxType.None, "", false, _folder);
+
+                Assert.Equal(Path.Combine(_folder, "products.ll"), preview.FileName);
+                Assert.Equal(1, preview.PageCount);
+                Assert.Equal(0, preview.CurrentPage);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void PreviewControlTurnsThePagesOfAFileAndZooms()
+        {
+            using (var ll = new ListLabel { DataSource = Products() })
+            using (var form = new Form { Width = 400, Height = 300 })
+            using (var preview = new ListLabelPreviewControl { Dock = DockStyle.Fill })
+            {
+                // Two prints to file, the second appended to the first: a file of two pages.
+                string first = ProductsProject(ll), second = Path.Combine(_folder, "more.lst");
+                File.Copy(first, second);
+                ll.Print(LlProject.List, first, false, LlPrintMode.File, LlBoxType.None, "", false, _folder);
+                ll.Print(LlProject.List, second, false, LlPrintMode.File, LlBoxType.None, "", false, _folder);
+                using (var file = new PreviewFile(Path.Combine(_folder, "products.ll"), false))
+                    file.Append(Path.Combine(_folder, "more.ll"));
+                form.Controls.Add(preview);
+                form.Show();
+                Application.DoEvents();
+
+                preview.FileName = Path.Combine(_folder, "products.ll");
+                Assert.Equal(2, preview.PageCount);
+                preview.GotoNext();
+                Assert.Equal(1, preview.CurrentPage);
+                preview.GotoNext();
+                Assert.Equal(1, preview.CurrentPage);
+                preview.GotoFirst();
+                Assert.Equal(0, preview.CurrentPage);
+
+                preview.SetZoom(LlZoomMode.Percent, 150);
+                preview.ZoomTimes2();
+                Assert.Equal(300, preview.GetZoom(LlZoomMode.Percent));
+                preview.ZoomRevert();
+                Assert.Equal(1.5, preview.GetZoom(LlZoomMode.Factor));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void DesignerControlRefusesAListLabelWithoutDataSource()
         {
             using (var ll = new ListLabel())
