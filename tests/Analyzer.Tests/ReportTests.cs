@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using evrilix.Reporting;
 using evrilix.Reporting.Dom;
@@ -65,9 +67,16 @@ namespace Analyzer.Tests
         }
 
         [Fact]
-        public void DesignerRunsOnTheCsv()
+        public void DesignerRunsOnTheCsvAndReadsItsRows()
         {
-            Assert.Equal("", new Report { ReportFile = _csv }.Designer());
+            var report = new Report { ReportFile = _csv };
+            // The rows the designer reads pass the component's AutoDefineField (Report keeps its ListLabel private).
+            var ll = (ListLabel)typeof(Report).GetField("ll", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(report);
+            var names = new List<object>();
+            ll.AutoDefineField += (sender, e) => { if (e.Name == "Analyzer.Name") names.Add(e.Value); };
+
+            Assert.Equal("", report.Designer());
+            Assert.Equal(new object[] { "Lamp", "Desk", "Chair" }, names);
         }
 
         [Fact]

@@ -229,6 +229,28 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void DesignerControlSavesTheProjectItDesigns()
+        {
+            using (var ll = new ListLabel { DataSource = Products() })
+            using (var form = new Form { Width = 600, Height = 400 })
+            using (var designer = new DesignerControl { ParentComponent = ll, Dock = DockStyle.Fill })
+            using (var project = new ProjectList(ll))
+            {
+                ll.AutoProjectFile = ProductsProject(ll);
+                form.Controls.Add(designer);
+                form.Show();
+                Application.DoEvents();
+                File.Delete(ll.AutoProjectFile);
+
+                designer.Save();
+
+                project.Open(ll.AutoProjectFile, LlDomFileMode.Open, LlDomAccessMode.ReadOnly);
+                Assert.Equal("Product", ((SubItemTable)((ObjectReportContainer)project.Objects[0]).SubItems[0]).TableId);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void DesignerControlRefusesAListLabelWithoutDataSource()
         {
             using (var ll = new ListLabel())
