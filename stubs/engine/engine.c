@@ -59,6 +59,8 @@
  *   asked for the project's type;
  *   LlRepositoryGetNewId gives "repository://{...}" ids; LlRepositoryCreateItemFromBLOB gives
  *   the item descriptor object over such a descriptor (type, folder, parent, UI names);
+ * - mail (LsMail..., and an export with Export.SendAsMail = 1): the mail job keeps its options and
+ *   sends over SMTP to the server they name (mail_send);
  * - the Windows and C runtime calls NativeMethods also declares (kernel32, user32, msvcrt) and
  *   the control helpers (cmct/cxct): GlobalLock & co. for the memory blocks the engine hands
  *   out, no libraries to load, a message box goes to stderr; the messages to the preview control's
@@ -75,7 +77,7 @@
  * It accepts no licensing string as valid: LicensingInfo is kept like any option string and
  * nothing depends on it; the licence type the engine reports (option 184) is always 0 (none) and
  * cannot be set; it makes no key. Functions with nothing to keep (UI, fonts, printers,
- * mail, debug sinks) return the plain "ok/none" value.
+ * debug sinks) return the plain "ok/none" value.
  */
 #define _GNU_SOURCE
 #include <stdint.h>
@@ -90,6 +92,8 @@
 #include <sys/stat.h>
 #include <pthread.h>
 #include <dlfcn.h>
+#include <netdb.h>
+#include <sys/socket.h>
 
 #define API __attribute__((visibility("default")))
 typedef uint16_t wc;      /* UTF-16 code unit, as CharSet.Unicode hands it over */
@@ -114,6 +118,7 @@ typedef intptr_t nint;
 #define LL_ERR_FILEEXISTS -59
 #define LL_ERR_USER_ABORTED -99
 #define LL_ERR_EXCEPTION -104
+#define LL_ERR_MAIL -13           /* the component's LL_Exporting_Exception: the mail was not sent */
 #define LL_WRN_TABLECHANGE -996
 #define LL_ERR_STG_NOSTORAGE -1000
 #define LL_ERR_STG_BADHANDLE -1005
@@ -1350,6 +1355,11 @@ static void html5_pages(job *j, const char *format, const char *path)
     free(page);
 }
 static void viewer_show(void *wnd, const char *file);
+typedef const char *(*mail_option)(void *ctx, const char *key);
+static int mail_send(mail_option get, void *ctx, const char *extraAttachment);
+/* the options of an export that is sent as mail: the export's parameters of its format */
+typedef struct { job *j; const char *format; } export_mail;
+static const char *mail_export_option(void *ctx, const char *key) { export_mail *c = ctx; return llx_get(c->j, 1, c->format, key); }
 /* An export with Export.SaveAsZIP = 1 goes into the zip archive Export.ZIPPath/Export.ZIPFile
    instead of loose files: the output file and the HTML page beside it, each under its base
    name, stored (not compressed) */
@@ -1361,7 +1371,7 @@ static uint32_t crc32_of(const unsigned char *p, size_t n)
     for (size_t i = 0; i < n; i++) { c ^= p[i]; for (int k = 0; k < 8; k++) c = c >> 1 ^ (0xEDB88320u & -(c & 1)); }
     return ~c;
 }
-static int zip_output(job *j, const char *format, const char *path)
+static int zip_output(job *j, const char *format, const char *path, char **zipPath)
 {
     const char *dir = llx_get(j, 1, format, "Export.ZIPPath"), *name = llx_get(j, 1, format, "Export.ZIPFile");
     char *zip = join_path(dir && *dir ? dir : j->tempPath, name && *name ? name : "export.zip"), *page, *files[2];
@@ -1399,7 +1409,8 @@ static int zip_output(job *j, const char *format, const char *path)
     if (!z || fclose(z)) r = LL_ERR_CANNOTCREATETEMPFILE;
     else for (int i = 0; i < n; i++) unlink(files[i]);
     TRACE("zip %s: %d file(s)", zip, n);
-    free(page); free(zip);
+    free(page);
+    *zipPath = zip;
     return r;
 }
 /* an SVG export: the same lines as an image a browser shows, one monospace <text> a line on a
@@ -1448,8 +1459,14 @@ API int LlPrintEnd(int h, int pages)
             }
             if (r == LL_OK) html5_pages(j, format, path);
             if (r == LL_OK && (j->printMode & PM_PREVIEWCONTROL) == PM_PREVIEWCONTROL && j->previewWnd) viewer_show(j->previewWnd, path);
-            const char *zip = llx_get(j, 1, format, "Export.SaveAsZIP");
-            if (r == LL_OK && (j->printMode & PM_EXPORT) && zip && !strcmp(zip, "1")) r = zip_output(j, format, path);
+            const char *zip = llx_get(j, 1, format, "Export.SaveAsZIP"), *mail = llx_get(j, 1, format, "Export.SendAsMail");
+            char *sent = NULL;
+            if (r == LL_OK && (j->printMode & PM_EXPORT) && zip && !strcmp(zip, "1")) r = zip_output(j, format, path, &sent);
+            if (r == LL_OK && (j->printMode & PM_EXPORT) && mail && !strcmp(mail, "1")) {
+                export_mail ctx = { j, format };
+                r = mail_send(mail_export_option, &ctx, sent ? sent : path);
+            }
+            free(sent);
             free(path);
         }
     }
@@ -2432,7 +2449,7 @@ API int LlUtilsAddResourcefilesStreamW(const wc *n, void *s, int packed) { (void
 
 static const struct { int code; const char *text; } errtexts[] = {
     { -1, "bad job handle" }, { -3, "bad project type" }, { -6, "already printing" }, { -7, "not yet printing" },
-    { -10, "no project" }, { -18, "bad parameter" }, { -19, "bad expression" }, { -22, "project file not found" },
+    { -10, "no project" }, { -13, "the mail could not be sent" }, { -18, "bad parameter" }, { -19, "bad expression" }, { -22, "project file not found" },
     { -23, "expression error" }, { -24, "bad project file" }, { -29, "no object" }, { -35, "unknown variable" },
     { -36, "unknown field" }, { -44, "buffer too small" }, { -46, "cannot create file" }, { -56, "unknown property" },
     { -59, "file exists" }, { -99, "user aborted" }, { -104, "exception in the data provider" }, { -996, "table change" }, { -998, "repeat data" },
@@ -3037,12 +3054,147 @@ API int LlStgsysSetUILanguage(void *p, int lang) { (void)lang; return SOK(p); }
 static const wc viewerClass[] = { 'L', 'l', 'S', 't', 'a', 'n', 'd', 'I', 'n', 'V', 'i', 'e', 'w', 'e', 'r', 0 };
 API const wc *LsGetViewerControlClassNameEx(void) { return viewerClass; }
 API int LsSetDebug(int n) { (void)n; return LL_OK; }
-/* mail: nothing is sent */
+/* ---------------------------------------------------------------- mail over SMTP
+
+   A mail job (LsMailJobOpen ... LsMailJobClose) keeps its options; LsMailSendFile, and an export
+   whose options ask for it (Export.SendAsMail = 1, with the output file as one more attachment),
+   deliver the message over SMTP to the server the options name (Export.Mail.SMTP.ServerAddress,
+   Export.Mail.SMTP.ServerPort, else 25): the sender Export.Mail.SMTP.SenderAddress (else
+   Export.Mail.From), the recipients of Export.Mail.To, CC and BCC (split at ';' and ','; an address
+   in <> is taken from it), Export.Mail.Subject, the plain (Export.Mail.Body) and the HTML body
+   (Export.Mail.Body:text/html), each file of Export.Mail.AttachmentList (tab-separated) in base64.
+   No dialog, no TLS, no authentication. A file that cannot be read, no server or a refusal of the
+   server ends in LL_ERR_MAIL. */
+static const char *mail_list_option(void *ctx, const char *key) { return l_get(ctx, key, 1); }
+/* the server's reply: 1 if its code is the one expected (2xx, or 3xx for DATA) */
+static int smtp_reply(FILE *in, char expect)
+{
+    char line[1024];
+    do { if (!fgets(line, sizeof line, in)) return 0; } while (strlen(line) > 3 && line[3] == '-');
+    return line[0] == expect;
+}
+static int smtp_cmd(FILE *io, char expect, const char *fmt, const char *arg)
+{
+    fprintf(io, fmt, arg);
+    fputs("\r\n", io);
+    fflush(io);
+    return smtp_reply(io, expect);
+}
+/* the addresses of a recipient list, each handed to add (RCPT TO) */
+static int smtp_recipients(FILE *io, const char *list)
+{
+    char *copy = sdup(list), *save = NULL;
+    int ok = 1;
+    for (char *a = strtok_r(copy, ";,", &save); a && ok; a = strtok_r(NULL, ";,", &save)) {
+        char *lt = strchr(a, '<'), *gt = lt ? strchr(lt, '>') : NULL;
+        if (lt && gt) { *gt = 0; a = lt + 1; }
+        while (isspace((unsigned char)*a)) a++;
+        for (char *e = a + strlen(a); e > a && isspace((unsigned char)e[-1]); ) *--e = 0;
+        if (*a) ok = smtp_cmd(io, '2', "RCPT TO:<%s>", a);
+    }
+    free(copy);
+    return ok;
+}
+static void b64_lines(sbuf *b, const unsigned char *p, size_t n)
+{
+    char line[80];
+    for (size_t i = 0, o = 0; i < n; i += 3) {
+        int v = p[i] << 16 | (i + 1 < n ? p[i + 1] << 8 : 0) | (i + 2 < n ? p[i + 2] : 0);
+        line[o++] = b64[v >> 18 & 63]; line[o++] = b64[v >> 12 & 63];
+        line[o++] = i + 1 < n ? b64[v >> 6 & 63] : '='; line[o++] = i + 2 < n ? b64[v & 63] : '=';
+        if (o == 76 || i + 3 >= n) { line[o] = 0; sb_add(b, line); sb_add(b, "\r\n"); o = 0; }
+    }
+}
+/* a text part: CRLF line ends, a leading '.' doubled (SMTP's end of data) */
+static void text_lines(sbuf *b, const char *t)
+{
+    for (int start = 1; *t; t++) {
+        if (start && *t == '.') sb_add(b, ".");
+        start = *t == '\n';
+        if (*t == '\n') sb_add(b, "\r\n");
+        else if (*t != '\r') { char c[2] = { *t, 0 }; sb_add(b, c); }
+    }
+    sb_add(b, "\r\n");
+}
+static int mail_send(mail_option get, void *ctx, const char *extraAttachment)
+{
+    const char *server = get(ctx, "Export.Mail.SMTP.ServerAddress"), *port = get(ctx, "Export.Mail.SMTP.ServerPort");
+    const char *from = get(ctx, "Export.Mail.SMTP.SenderAddress"), *subject = get(ctx, "Export.Mail.Subject");
+    const char *body = get(ctx, "Export.Mail.Body"), *html = get(ctx, "Export.Mail.Body:text/html"), *files = get(ctx, "Export.Mail.AttachmentList");
+    const char *rcpt[3] = { get(ctx, "Export.Mail.To"), get(ctx, "Export.Mail.CC"), get(ctx, "Export.Mail.BCC") };
+    if (!from || !*from) from = get(ctx, "Export.Mail.From");
+    sbuf msg = { 0 }, names = { 0 };
+    sb_add(&msg, ""); sb_add(&names, "");
+    sb_fmt(&msg, "From: %s\r\n", from ? from : "");
+    if (rcpt[0] && *rcpt[0]) sb_fmt(&msg, "To: %s\r\n", rcpt[0]);
+    if (rcpt[1] && *rcpt[1]) sb_fmt(&msg, "Cc: %s\r\n", rcpt[1]);
+    sb_fmt(&msg, "Subject: %s\r\nMIME-Version: 1.0\r\nContent-Type: multipart/mixed; boundary=\"=_part\"\r\n\r\n", subject ? subject : "");
+    if (body && *body) { sb_add(&msg, "--=_part\r\nContent-Type: text/plain; charset=utf-8\r\nContent-Transfer-Encoding: 8bit\r\n\r\n"); text_lines(&msg, body); }
+    if (html && *html) { sb_add(&msg, "--=_part\r\nContent-Type: text/html; charset=utf-8\r\nContent-Transfer-Encoding: 8bit\r\n\r\n"); text_lines(&msg, html); }
+    if (files && *files) { sb_add(&names, files); sb_add(&names, "\t"); }
+    if (extraAttachment) sb_add(&names, extraAttachment);
+    int r = LL_OK;
+    char *save = NULL;
+    for (char *f = strtok_r(names.p, "\t", &save); f && r == LL_OK; f = strtok_r(NULL, "\t", &save)) {
+        char *path = NULL;
+        wc *w = w16(f); path = path8(w); free(w);
+        FILE *in = fopen(path, "rb");
+        unsigned char *data = NULL; size_t size = 0, got; unsigned char buf[8192];
+        if (!in) r = LL_ERR_MAIL;
+        while (in && (got = fread(buf, 1, sizeof buf, in)) > 0) { data = realloc(data, size + got); memcpy(data + size, buf, got); size += got; }
+        if (in) {
+            fclose(in);
+            sb_fmt(&msg, "--=_part\r\nContent-Type: application/octet-stream; name=\"%s\"\r\nContent-Disposition: attachment; filename=\"%s\"\r\n"
+                         "Content-Transfer-Encoding: base64\r\n\r\n", base_name(path), base_name(path));
+            b64_lines(&msg, data, size);
+        }
+        TRACE("mail attachment %s%s", path, in ? "" : ": cannot be read");
+        free(data); free(path);
+    }
+    sb_add(&msg, "--=_part--\r\n");
+    struct addrinfo hints = { .ai_socktype = SOCK_STREAM }, *ai = NULL;
+    int fd = -1;
+    if (r == LL_OK && server && *server && getaddrinfo(server, port && *port ? port : "25", &hints, &ai) == 0) {
+        for (struct addrinfo *a = ai; a && fd < 0; a = a->ai_next) {
+            fd = socket(a->ai_family, a->ai_socktype, a->ai_protocol);
+            if (fd >= 0 && connect(fd, a->ai_addr, a->ai_addrlen) != 0) { close(fd); fd = -1; }
+        }
+        freeaddrinfo(ai);
+    }
+    FILE *io = fd >= 0 ? fdopen(fd, "r+") : NULL;
+    if (r == LL_OK && !(io && smtp_reply(io, '2') && smtp_cmd(io, '2', "HELO %s", "localhost") && smtp_cmd(io, '2', "MAIL FROM:<%s>", from ? from : "")
+                          && smtp_recipients(io, rcpt[0] ? rcpt[0] : "") && smtp_recipients(io, rcpt[1] ? rcpt[1] : "") && smtp_recipients(io, rcpt[2] ? rcpt[2] : "")
+                          && smtp_cmd(io, '3', "%s", "DATA") && smtp_cmd(io, '2', "%s.", msg.p) && smtp_cmd(io, '2', "%s", "QUIT")))
+        r = LL_ERR_MAIL;
+    TRACE("mail to %s over %s:%s -> %d", rcpt[0] ? rcpt[0] : "", server ? server : "", port ? port : "25", r);
+    if (io) fclose(io); else if (fd >= 0) close(fd);
+    free(msg.p); free(names.p);
+    return r;
+}
+typedef struct { int open; list options; } mailjob;
+static mailjob mailjobs[64];
+static pthread_mutex_t mailLock = PTHREAD_MUTEX_INITIALIZER;
+static mailjob *M(int h) { return h >= 1 && h < 64 && mailjobs[h].open ? &mailjobs[h] : NULL; }
 API int LsMailConfigurationDialogW(void *wnd, const wc *key, int fl, int lang) { (void)wnd; (void)key; (void)fl; (void)lang; return LL_OK; }
-API int LsMailJobOpen(int lang) { (void)lang; return 1; }
-API int LsMailJobClose(int h) { (void)h; return LL_OK; }
-API int LsMailSetOptionStringW(int h, const wc *o, const wc *v) { (void)h; (void)o; (void)v; return LL_OK; }
-API int LsMailSendFile(int h, void *wnd) { (void)h; (void)wnd; return LL_OK; }
+API int LsMailJobOpen(int lang)
+{
+    (void)lang;
+    int r = LL_ERR_BAD_JOBHANDLE;
+    pthread_mutex_lock(&mailLock);
+    for (int h = 1; h < 64 && r < 0; h++) if (!mailjobs[h].open) { memset(&mailjobs[h], 0, sizeof(mailjob)); mailjobs[h].open = 1; r = h; }
+    pthread_mutex_unlock(&mailLock);
+    return r;
+}
+API int LsMailJobClose(int h)
+{
+    pthread_mutex_lock(&mailLock);
+    mailjob *m = M(h);
+    if (m) { l_clear(&m->options); m->open = 0; }
+    pthread_mutex_unlock(&mailLock);
+    return m ? LL_OK : LL_ERR_BAD_JOBHANDLE;
+}
+API int LsMailSetOptionStringW(int h, const wc *o, const wc *v) { mailjob *m = M(h); if (!m) return LL_ERR_BAD_JOBHANDLE; l_setw(&m->options, o, v, 0, 1); return LL_OK; }
+API int LsMailSendFile(int h, void *wnd) { (void)wnd; mailjob *m = M(h); return m ? mail_send(mail_list_option, &m->options, NULL) : LL_ERR_BAD_JOBHANDLE; }
 
 /* ---------------------------------------------------------------- the viewer: the preview control's window
 

@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using evrilix.Reporting.DataProviders;
 using evrilix.Reporting.Dom;
 using Xunit;
@@ -334,6 +338,105 @@ namespace evrilix.Reporting.Tests
 
                 Assert.Throws<LL_Exception_Exception>(() => ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, projectFile)));
                 Assert.False(File.Exists(target));
+            }
+        }
+
+        /// <summary>A small SMTP server on 127.0.0.1 that takes every message and keeps its recipients and text.</summary>
+        private sealed class SmtpListener : IDisposable
+        {
+            private readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
+            public readonly List<KeyValuePair<List<string>, string>> Messages = new List<KeyValuePair<List<string>, string>>();
+
+            public SmtpListener()
+            {
+                _listener.Start();
+                new Thread(Serve) { IsBackground = true }.Start();
+            }
+
+            public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
+
+            private void Serve()
+            {
+                try
+                {
+                    while (true)
+                        using (TcpClient client = _listener.AcceptTcpClient())
+                        using (var reader = new StreamReader(client.GetStream()))
+                        using (var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
+                        {
+                            var recipients = new List<string>();
+                            writer.WriteLine("220 ready");
+                            for (string line; (line = reader.ReadLine()) != null && line != "QUIT"; writer.WriteLine("250 ok"))
+                            {
+                                if (line.StartsWith("RCPT TO:"))
+                                    recipients.Add(line.Substring(8).Trim('<', '>'));
+                                if (line != "DATA")
+                                    continue;
+                                writer.WriteLine("354 go on");
+                                var data = new StringBuilder();
+                                for (string text; (text = reader.ReadLine()) != "."; )
+                                    data.AppendLine(text);
+                                lock (Messages)
+                                    Messages.Add(new KeyValuePair<List<string>, string>(recipients, data.ToString()));
+                            }
+                            writer.WriteLine("221 bye");
+                        }
+                }
+                catch (SocketException) { }
+                catch (ObjectDisposedException) { }
+            }
+
+            public void Dispose() => _listener.Stop();
+        }
+
+        [Fact]
+        public void MailJobDeliversTheReportOverSmtpAndRefusesAMissingAttachment()
+        {
+            using (var smtp = new SmtpListener())
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            using (var mail = new MailJob())
+            {
+                string report = Path.Combine(_folder, "orders.pdf");
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, report, OrdersProject(ll)));
+                mail.AdditionalOptions["SMTP.ServerAddress"] = "127.0.0.1";
+                mail.AdditionalOptions["SMTP.ServerPort"] = smtp.Port.ToString();
+                mail.From = "reports@example.org";
+                mail.To = "ada@example.org;grace@example.org";
+                mail.Subject = "Orders";
+                mail.Body = "The orders are attached.";
+                mail.AttachmentList.Add(report);
+
+                mail.Send();
+
+                var message = smtp.Messages.Single();
+                Assert.Equal(new[] { "ada@example.org", "grace@example.org" }, message.Key);
+                Assert.Contains("Subject: Orders", message.Value);
+                Assert.Contains("filename=\"orders.pdf\"", message.Value);
+                Assert.Contains(Convert.ToBase64String(File.ReadAllBytes(report)).Substring(0, 76), message.Value);
+
+                mail.AttachmentList.Add(Path.Combine(_folder, "missing.pdf"));
+                Assert.Throws<LL_Exporting_Exception>(() => mail.Send());
+                Assert.Single(smtp.Messages);
+            }
+        }
+
+        [Fact]
+        public void ExportSentAsMailDeliversItsFile()
+        {
+            using (var smtp = new SmtpListener())
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                var export = new ExportConfiguration(LlExportTarget.Pdf, Path.Combine(_folder, "orders.pdf"), OrdersProject(ll));
+                export.ExportOptions.Add(LlExportOption.ExportSendAsMail, "1");
+                export.ExportOptions.Add(LlExportOption.ExportMailTo, "ada@example.org");
+                export.ExportOptions.Add(LlExportOption.ExportMailSmtpServerAddress, "127.0.0.1");
+                export.ExportOptions.Add(LlExportOption.ExportMailSmtpServerPort, smtp.Port.ToString());
+
+                ll.Export(export);
+
+                var message = smtp.Messages.Single();
+                Assert.Equal(new[] { "ada@example.org" }, message.Key);
+                Assert.Contains("filename=\"orders.pdf\"", message.Value);
             }
         }
 
