@@ -1033,6 +1033,7 @@ namespace evrilix.Reporting
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
       }
       LLException.CheckReturn(retVal);
+      WriteSavedProjectToStream(projectFile);
     }
 
     /// <include file="doc/LlCore.cs.xml" path="doc/class[@name='LlCore']/method[@name='LlProjectClose']/*" />
@@ -1055,6 +1056,7 @@ namespace evrilix.Reporting
       // is freed even when closing reports an error.
       if (m_Parent != null)
         m_Parent.RemoveLLXBase(false);
+      _openedProjectStream = null;
 
       LLException.CheckReturn(retVal);
     }

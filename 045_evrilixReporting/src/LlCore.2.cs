@@ -617,10 +617,15 @@ namespace evrilix.Reporting
             return LlDomGetObject(domObject, objectName);
         }
 
+        /// <summary>The stream of the project opened from a stream and the temporary file the job has open for it.</summary>
+        private System.IO.Stream _openedProjectStream;
+        private string _openedProjectStreamFile;
+
         /// <summary>
         /// Opens a project given as streams: the project and its printer settings are written to
         /// temporary files (the printer settings under the name the engine looks for beside the
-        /// project), which the job then opens.
+        /// project), which the job then opens; saving it under its own name writes it back to the
+        /// stream (<see cref="WriteSavedProjectToStream"/>).
         /// </summary>
         public int LlProjectOpen(LlProject projectType, System.IO.Stream projectStream, System.IO.Stream printerSettingsStream, int flags)
         {
@@ -628,7 +633,20 @@ namespace evrilix.Reporting
             WriteStreamToFile(projectStream, projectFile);
             if (printerSettingsStream != null)
                 WriteStreamToFile(printerSettingsStream, System.IO.Path.ChangeExtension(projectFile, GetFileExtension(projectType, false)));
-            return LlProjectOpen(projectType, projectFile, flags);
+            int result = LlProjectOpen(projectType, projectFile, flags);
+            _openedProjectStream = projectStream;
+            _openedProjectStreamFile = projectFile;
+            return result;
+        }
+
+        /// <summary>After LlProjectSave of the project opened from a writable stream, under its own name, the stream holds the saved project.</summary>
+        private void WriteSavedProjectToStream(string projectFile)
+        {
+            if (!string.IsNullOrEmpty(projectFile) || _openedProjectStream == null || !_openedProjectStream.CanWrite)
+                return;
+            _openedProjectStream.SetLength(0);
+            using (var source = System.IO.File.OpenRead(_openedProjectStreamFile))
+                source.CopyTo(_openedProjectStream);
         }
 
         private string GetFileExtension(LlProject projectType, bool project)

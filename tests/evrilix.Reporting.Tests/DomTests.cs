@@ -61,6 +61,28 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void ProjectOpenedOnANewStreamIsSavedIntoIt()
+        {
+            using (var ll = new ListLabel())
+            using (var stream = new MemoryStream())
+            {
+                using (var project = new ProjectList(ll))
+                {
+                    project.Open(stream);
+                    new ObjectText(project.Objects) { Name = "Title" };
+                    project.Save();
+                    project.Close();
+                }
+
+                using (var project = new ProjectList(ll))
+                {
+                    project.Open(stream);
+                    Assert.Equal("Title", Assert.IsType<ObjectText>(Assert.Single(project.Objects)).Name);
+                }
+            }
+        }
+
+        [Fact]
         public void OpeningAMissingProjectFileFailsAndLeavesNoProjectLoaded()
         {
             using (var ll = new ListLabel())
