@@ -318,7 +318,7 @@ namespace evrilix.Reporting.DataProviders
                     // With joins enabled a table also receives the identifiers reached through its
                     // parent tables.
                     if (UseJoinsForParentRow)
-                        relevantIdentifiers = identifierHelper.GetJoinedIdentifiersForTable(table.TableName);
+                        relevantIdentifiers = identifierHelper.GetIdentifiersForTableIncludingIntermediateHops(this, table.TableName, false);
                     else
                         relevantIdentifiers = identifierHelper.GetIdentifiersForTable(table.TableName);
 

@@ -35,13 +35,11 @@ namespace evrilix.Reporting.DataProviders
         /// Like <see cref="GetIdentifiersForTable(string)"/>, but a column name may hold dots; only those whose first
         /// part names a parent table or relation of the table (a path into another table) are left out.
         /// With <paramref name="separateAliasCheck"/> an identifier given as "Table@Alias.Column" counts for the table too.
-        /// A relation to a child table the report uses opens the child rows with the table's key columns, so the
-        /// table delivers those too.
+        /// The key columns of the table's relations to child tables the report uses are added.
         /// </summary>
         public ReadOnlyCollection<string> GetIdentifiersForTable(IDataProvider provider, string tableName, bool separateAliasCheck)
         {
             var pathNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            var keys = new List<string>();
             if (provider != null && provider.Relations != null)
             {
                 foreach (ITableRelation relation in provider.Relations)
@@ -55,8 +53,6 @@ namespace evrilix.Reporting.DataProviders
                     {
                         pathNames.Add(relation.ChildTableName);
                         pathNames.Add(relation.RelationName);
-                        if (GetRemainders(relation.ChildTableName).GetEnumerator().MoveNext())
-                            keys.AddRange(relation.ParentColumnName.Split('\t'));
                     }
                 }
             }
@@ -81,11 +77,7 @@ namespace evrilix.Reporting.DataProviders
                 if (!result.Contains(rest))
                     result.Add(rest);
             }
-            foreach (string key in keys)
-            {
-                if (key.Length > 0 && !result.Contains(key))
-                    result.Add(key);
-            }
+            AddKeysOfUsedChildRelations(provider, tableName, result);
             return result.AsReadOnly();
         }
 
@@ -107,7 +99,8 @@ namespace evrilix.Reporting.DataProviders
         /// <summary>
         /// Everything the report uses through the table, the paths over related tables ("Parent.Column",
         /// "Parent.GrandParent.Column") included, for providers that fetch those in the same query; with
-        /// <paramref name="separateAliasCheck"/> "Table@Alias.Column" counts too.
+        /// <paramref name="separateAliasCheck"/> "Table@Alias.Column" counts too; the key columns of the table's relations
+        /// to child tables the report uses are added.
         /// </summary>
         public ReadOnlyCollection<string> GetIdentifiersForTableIncludingIntermediateHops(IDataProvider provider, string tableName, bool separateAliasCheck)
         {
@@ -123,7 +116,28 @@ namespace evrilix.Reporting.DataProviders
                         result.Add(identifier.Substring(dot + 1));
                 }
             }
+            AddKeysOfUsedChildRelations(provider, tableName, result);
             return result.AsReadOnly();
+        }
+
+        /// <summary>
+        /// A relation to a child table the report uses opens the child rows with the table's key columns, so the
+        /// table delivers those too.
+        /// </summary>
+        private void AddKeysOfUsedChildRelations(IDataProvider provider, string tableName, List<string> result)
+        {
+            if (provider == null || provider.Relations == null)
+                return;
+            foreach (ITableRelation relation in provider.Relations)
+            {
+                if (!string.Equals(relation.ParentTableName, tableName, StringComparison.OrdinalIgnoreCase) || !GetRemainders(relation.ChildTableName).GetEnumerator().MoveNext())
+                    continue;
+                foreach (string key in relation.ParentColumnName.Split('\t'))
+                {
+                    if (key.Length > 0 && !result.Contains(key))
+                        result.Add(key);
+                }
+            }
         }
 
         private IEnumerable<string> GetRemainders(string tableName)
