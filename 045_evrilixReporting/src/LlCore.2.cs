@@ -311,6 +311,9 @@ namespace evrilix.Reporting
         /// <summary>Whether the pending project uses a variable or field of the name; a trailing '*' matches any name with that start.</summary>
         internal bool LlPrintIsVariableOrFieldUsed(string name)
         {
+            // Before the print starts, the pending project's identifiers answer, as in LlPrintIsFieldUsed.
+            if (!string.IsNullOrEmpty(FileNamePendingPrint) && UsedIdentifiers.Count > 0)
+                return LlPrintIsFieldUsed(name);
             int result;
             switch (CurrentProcessType)
             {

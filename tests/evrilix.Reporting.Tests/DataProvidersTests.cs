@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
+using System.IO;
 using System.Linq;
 using System.Xml;
 using evrilix.Reporting;
 using evrilix.Reporting.DataProviders;
+using evrilix.Reporting.Dom;
 using Xunit;
 
 namespace evrilix.Reporting.Tests
@@ -347,6 +350,36 @@ namespace evrilix.Reporting.Tests
                     Assert.Equal(new[] { "10", "11" }, Values(customers.Current.GetChildTable(relation), "OrderId"));
                 }
             }
+        }
+
+        [Theory]
+        [InlineData(DataBindingMode.DelayLoad)]
+        [InlineData(DataBindingMode.On)]
+        public void DbConnectionDataProvider_ExportsTheOrdersOfEachCustomerInASubTable(DataBindingMode mode)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "sqlite-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            using (SQLiteConnection connection = CreateShop())
+            using (var ll = new ListLabel { DataSource = new SQLiteConnectionDataProvider(connection), DataBindingMode = mode })
+            using (var project = new ProjectList(ll))
+            {
+                // The report names no key column: the orders of a customer are still found by them.
+                string file = Path.Combine(folder, "customers.lst"), target = Path.Combine(folder, "customers.pdf");
+                project.Open(file, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
+                var customers = new SubItemTable(new ObjectReportContainer(project.Objects).SubItems) { TableId = "Customers" };
+                new TableFieldText(new TableLineData(customers.Lines.Data).Fields) { Contents = "Customers.Name" };
+                var orders = new SubItemTable(customers.SubItems) { TableId = "Orders", RelationId = ((IDataProvider)ll.DataSource).Relations.Single().RelationName };
+                new TableFieldText(new TableLineData(orders.Lines.Data).Fields) { Contents = "Orders.Amount" };
+                project.Save();
+                project.Close();
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, file));
+
+                string text = File.ReadAllText(target);
+                int ann = text.IndexOf("Customers.Name = Ann"), seven = text.IndexOf("Orders.Amount = 7"), bob = text.IndexOf("Customers.Name = Bob");
+                Assert.True(ann >= 0 && seven > ann && bob > seven && text.IndexOf("Orders.Amount = 9") > bob, text);
+            }
+            Directory.Delete(folder, true);
         }
 
         [Fact]
