@@ -52,7 +52,7 @@ function llShowThumbnails() {
   });
 }
 function llExport(format) {
-  llShow('export-popup', false);
+  llById('export-popup').classList.remove('ll-open');
   llGet('TriggerExport', { target: format, data: instanceId }).then(function (r) {
     if (r.ok && !r.headers.get('error-message')) { llById('downloadFrame').src = llUrl('Download', { target: format }); }
     else { llShowResponse(r); }
@@ -61,14 +61,14 @@ function llExport(format) {
 (function () {
   function on(id, f) { var e = llById(id); if (e) { e.addEventListener('click', function (ev) { ev.preventDefault(); f(); }); } }
   function zoom(z) { llZoom = z; var m = llById('ll-viewer-main'); m.style.transformOrigin = '0 0'; m.style.transform = 'scale(' + z + ')'; }
-  llShow('export-popup', false); llShow('drill-down-popup', false);
+  llShow('drill-down-popup', false);
   on('prevPage', function () { if (llCurrentPage > 1) { llShowPage(llCurrentPage - 1); } });
   on('nextPage', function () { if (llPageCount < 0 || llCurrentPage < llPageCount) { llShowPage(llCurrentPage + 1); } });
   on('drill-down-back', function () { llShowPage(llCurrentPage, true); });
   on('LLZoomIn', function () { zoom(Math.min(4, llZoom * 1.25)); });
   on('LLZoomOut', function () { zoom(Math.max(0.25, llZoom / 1.25)); });
   on('LLZoomReset', function () { zoom(1); });
-  on('ll-export', function () { var p = llById('export-popup'); if (p) { llShow('export-popup', p.style.display === 'none'); } });
+  on('ll-export', function () { var p = llById('export-popup'); if (p) { p.classList.toggle('ll-open'); } });
   on('toggle-reportparameters', function () { var p = llById('report-params-panel'); llShow('report-params-panel', p.style.display === 'none'); });
   on('showReportParameters', function () { llShow('thumbnails-wrapper', false); llShow('report-params-wrapper', true); });
   on('showThumbnails', llShowThumbnails);
