@@ -73,7 +73,7 @@ function llExport(format) {
   on('showReportParameters', function () { llShow('thumbnails-wrapper', false); llShow('report-params-wrapper', true); });
   on('showThumbnails', llShowThumbnails);
   var f = llById('pageNumberField');
-  if (f) { f.addEventListener('change', function () { var n = parseInt(f.value, 10); if (n > 0) { llShowPage(n); } }); }
+  if (f) { f.addEventListener('change', function () { var n = parseInt(f.value, 10); if (n > 0) { llShowPage(llPageCount > 0 ? Math.min(n, llPageCount) : n); } }); }
   /* The first page request starts the export. */
   llShowPage(1).then(llFollowPageCount);
 })();
