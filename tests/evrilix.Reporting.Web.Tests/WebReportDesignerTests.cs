@@ -56,6 +56,17 @@ namespace evrilix.Reporting.Web.Tests
             }
         }
 
+        [Fact]
+        public void ResourcesWRD_NamesEveryResource()
+        {
+            TestViewerController.Report = TestReport.Create(TestReport.NewFolder());
+
+            var resources = new TestDesignerController().ResourcesWRD(null).Resources;
+
+            Assert.Equal(Enum.GetNames(typeof(WebReportDesignerResources)).Length, resources.Count);
+            Assert.Contains("IDS_WEBDESIGNER_LISTVIEW_VARIABLE", resources.Keys);
+        }
+
         /// <summary>Keeps the arguments MVC bound for an action, before the controller's own filters answer.</summary>
         private sealed class BoundArguments : IActionFilter
         {

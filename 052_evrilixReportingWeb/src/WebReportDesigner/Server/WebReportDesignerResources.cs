@@ -9,7 +9,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 	/// member is also harmless on the wire, but changing a value silently points the client at
 	/// different text. No member is 0, so default(WebReportDesignerResources) or an uninitialised
 	/// field names no entry. Enum.IsDefined is the way to reject such a value, or any other number
-	/// outside this list. The underlying type is int and the highest value is 35571, so every key
+	/// outside this list. The underlying type is int and the highest value is 35572, so every key
 	/// fits with no overflow. C# accepts two members with the same value; if that ever happened,
 	/// ToString and Enum.GetName would return only one of the names, so every new entry needs a
 	/// value not already used here.
@@ -1628,13 +1628,13 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 		IDS_WEBDESIGNER_FORMULA_FUNCTION_DESC = 35568,
 		IDS_WEBDESIGNER_FORMULA_PARAMETER_DESC = 35569,
 		IDS_WEBDESIGNER_CROSSTAB_AXIS_DEFINITION_DESC = 35570,
-		// The title of the variables folder of a property's variable list (the variable window's one).
-		IDS_WEBDESIGNER_LISTVIEW_VARIABLE = IDS_VARWND_ROOT_VARS,
 		// Written from its caller (DataRetrievalHelper); no numbered folder gives its id, so it takes the next free number.
+		IDS_WEBDESIGNER_LISTVIEW_VIRTUALVARIABLE = 35571,
+		// The title of the variables folder of a property's variable list; written from the same caller, it takes the next free number.
 		/// <summary>
-		/// This is the highest key. New entries should take values above 35571, or an unused value
+		/// This is the highest key. New entries should take values above 35572, or an unused value
 		/// in one of the gaps, and never a value already in this list.
 		/// </summary>
-		IDS_WEBDESIGNER_LISTVIEW_VIRTUALVARIABLE = 35571,
+		IDS_WEBDESIGNER_LISTVIEW_VARIABLE = 35572,
 	}
 }
