@@ -51,6 +51,14 @@ app.MapGet("/", (HttpContext context) =>
     return Results.Content("<!DOCTYPE html><html><body>" + viewer + "</body></html>", "text/html");
 });
 
+// The page with the web report viewer element (the library's MVC helper); its script calls the controller under /WebReportViewer/...
+app.MapGet("/WebReportViewerPage", (HttpContext context) =>
+{
+    var html = context.RequestServices.GetRequiredService<IHtmlHelper>();
+    ((IViewContextAware)html).Contextualize(new ViewContext { HttpContext = context });
+    return Results.Content(html.WebReportViewer(new WebReportViewerMVCOptions("customers")).Value, "text/html");
+});
+
 app.Run();
 
 /// <summary>The one data source (customers, an object list) and the one report (a list project made through the Dom, a table of the customers), also as an item of the designer's repository.</summary>

@@ -1,6 +1,6 @@
 /* evrilix.Reporting.Web: the <ll-webreportviewer> element (written for this library). It opens a
-   viewer instance for defaultProject at backendUrl, starts the print job and shows the pages that
-   the WebReportViewer controller answers with. */
+   viewer instance for defaultProject at backendUrl and shows the pages that the WebReportViewer
+   controller answers with (the first Page request starts the print job). */
 (function () {
   var version = '1.0.0';
   function WebReportViewerElement() { return Reflect.construct(HTMLElement, [], WebReportViewerElement); }
@@ -12,8 +12,8 @@
     for (var k in args) { if (args[k] !== undefined && args[k] !== null) { q.push(encodeURIComponent(k) + '=' + encodeURIComponent(args[k])); } }
     return base + action + (q.length ? '?' + q.join('&') : '');
   };
-  WebReportViewerElement.prototype.json = function (action, args, init) {
-    return fetch(this.url(action, args), init || { credentials: 'same-origin' }).then(function (r) {
+  WebReportViewerElement.prototype.json = function (action, args) {
+    return fetch(this.url(action, args), { credentials: 'same-origin' }).then(function (r) {
       if (!r.ok) { throw new Error(action + ': ' + r.status); } return r.json();
     });
   };
@@ -25,12 +25,7 @@
     var clientData = self.getAttribute('clientData');
     self.json('FrontendVersionWRV', { frontendVersion: version })
       .then(function () { return self.json('InitWRV', { projectName: self.getAttribute('defaultProject'), customData: '', clientData: clientData }); })
-      .then(function (inst) {
-        self.instanceId = inst.InstanceID;
-        return self.json('TriggerPrint', { instanceId: self.instanceId, data: '', pageNum: 1, isDrillDown: false },
-          { method: 'POST', credentials: 'same-origin', headers: { 'Content-Type': 'application/json' }, body: JSON.stringify({ Parameters: '', OptionOffset: 0 }) });
-      })
-      .then(function () { return self.show(1); })
+      .then(function (inst) { self.instanceId = inst.InstanceID; return self.show(1); })
       .catch(function (e) { self.querySelector('.wrv-page').textContent = e.message; });
     self.touch = setInterval(function () { if (self.instanceId) { self.json('TouchWRV', { instanceId: self.instanceId }).catch(function () { }); } }, 60000);
   };
