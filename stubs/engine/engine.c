@@ -15,14 +15,17 @@
  *   own (see dom_save/dom_load). A new project has one region (an A4 portrait page) and the
  *   project parameters (the engine's LL.* ones, "", and the job's defaults: project_new); a
  *   new object of the project's object list gets its UUID; a new chart's engine holds the chart
- *   kind properties and one default value axis in YAxes and ZAxes (dom_new_chart);
- * - the print loop: LlPrint(WithBox)Start checks the project file, LlPrint/LlPrintFields/
- *   LlPrintFieldsEnd walk the tables the project's layout names (the "TableID"/"RelationID"
- *   properties of its table objects, the value of the "SortOrderID" formula, the
- *   "SourceTablePath" of its charts and crosstabs; a project that names no table takes the
- *   defined root tables and their relations) and return the codes the managed loop waits for
- *   (0, -996 when a sub-table or the next table follows). Each record and each table row is
- *   written with the variables and fields defined at that moment;
+ *   kind properties and one default value axis in YAxes and ZAxes (dom_new_chart); a new report
+ *   parameter its ID and the empty parts of its Source (dom_new_report_parameter);
+ * - the print loop: LlPrint(WithBox)Start checks the project file and collects its report
+ *   parameters (report_parameters: callbacks 45 and 44 with their definitions; the values are
+ *   those the component puts into the project), LlPrint/LlPrintFields/LlPrintFieldsEnd walk the
+ *   tables the project's layout objects name (the "TableID"/"RelationID" properties of its table
+ *   objects, the value of the "SortOrderID" formula, the "SourceTablePath" of its charts and
+ *   crosstabs; a project that names no table takes the defined root tables and their relations)
+ *   and return the codes the managed loop waits for (0, -996 when a sub-table or the next table
+ *   follows). Each record and each table row is written with the variables and fields defined at
+ *   that moment; a row the table's "Filter" formula rejects is left out (row_passes);
  * - the delayed data binding: when the managed side hands over its data provider (option 253,
  *   ILlDataProvider) in the DelayLoad binding mode (option 309), LlPrint reads the rows of the
  *   layout's tables through it (a failing result of the provider ends the job with
@@ -36,9 +39,10 @@
  *   (LlSRTriggerExport) asks the job's callback to print the session job's most recent project
  *   again as a drill-down job (DrilldownJob, Start), which exports like any other;
  * - LlExprParse/LlExprEvaluate: literals (numbers, "strings", True/False), variable and field
- *   values, + - * / and comparisons, parentheses. Nothing more of the formula language. In the
- *   DelayLoad mode a field that is not defined comes from its table's first row, read through the
- *   data provider (field_from_provider);
+ *   values (while a print runs also its report parameters'), + - * / and comparisons,
+ *   parentheses. Nothing more of the formula language. In the DelayLoad mode a field that is not
+ *   defined comes from its table's first row, read through the data provider
+ *   (field_from_provider);
  * - print-time questions: LlPrintIs{Variable,Field,ChartField}Used answer from the identifiers
  *   the project being printed (else the open one) uses, as LlGetUsedIdentifiersEx finds them;
  *   LlGetUserVariableContents evaluates the Contents of that project's user variable (UserVars);
@@ -472,7 +476,7 @@ static dom *dom_load(const char *path, int *projectType, int *err)
 
 typedef struct tnode tnode;
 struct tnode {           /* a table of the layout as the print loop walks it */
-    char *table, *relation, *sortorder;
+    char *table, *relation, *sortorder, *filter;
     tnode **kids;
     int nkids;
 };
@@ -491,6 +495,7 @@ typedef struct {
     list relations;               /* relation id -> "child\tparent\tdisplay\tkey\tparentkey" */
     list tableSortOrders;         /* "table\tsortorder" -> display name */
     list sortOrders;              /* LlDefineSortOrder */
+    list reportParams;            /* the report parameters' values while a print runs (identifier -> value, type) */
     list dictionary;              /* LlLocAddDictionaryEntry */
     ilist prohibitedActions;      /* LlDesignerProhibitAction */
     list prohibited;              /* "function\t<name>" / "object\t<name>" of LlDesignerProhibit... */
@@ -533,7 +538,7 @@ static void tn_free(tnode *t)
 {
     if (!t) return;
     for (int i = 0; i < t->nkids; i++) tn_free(t->kids[i]);
-    free(t->kids); free(t->table); free(t->relation); free(t->sortorder); free(t);
+    free(t->kids); free(t->table); free(t->relation); free(t->sortorder); free(t->filter); free(t);
 }
 static void print_reset(job *j)
 {
@@ -543,6 +548,7 @@ static void print_reset(job *j)
     j->printing = 0; j->page = 0; j->records = 0; j->rows = 0; j->pulled = 0; j->failed = 0;
     free(j->printFile); j->printFile = NULL;
     dom_free(j->printProject); j->printProject = NULL;
+    l_clear(&j->reportParams);
     free(j->out.p); memset(&j->out, 0, sizeof j->out);
 }
 static void project_close(job *j)
@@ -981,11 +987,12 @@ static tnode *add_table(job *j, tnode *parent, const char *table, const char *re
     else tn_add(&j->roots, &j->nroots, t);
     return t;
 }
-static char *formula_text(job *j, const char *text);
-/* the tables the project's layout names: every object with a TableID property, or with a
-   SourceTablePath (a chart's, a crosstab's: "Table(Relation);Child(Relation)...", each table
-   below the one before it by the relation in brackets); those inside another such object are its
-   sub-tables. The SortOrderID is a formula (e.g. '"Name" ASC'): its value is the sort order */
+static char *formula_text(job *j, const char *text, int fields);
+/* the tables the project's layout (its "Objects") names: every object with a TableID property,
+   or with a SourceTablePath (a chart's, a crosstab's: "Table(Relation);Child(Relation)...", each
+   table below the one before it by the relation in brackets); those inside another such object
+   are its sub-tables. The SortOrderID is a formula (e.g. '"Name" ASC'): its value is the sort
+   order; a table's Filter formula selects its rows (row_passes) */
 static void collect(dom *d, tnode *parent, job *j)
 {
     const char *id = l_get(&d->props, "TableID", 1), *path = l_get(&d->props, "SourceTablePath", 1);
@@ -1000,8 +1007,10 @@ static void collect(dom *d, tnode *parent, job *j)
         free(p);
     } else if (id && *id) {
         const char *rel = l_get(&d->props, "RelationID", 1), *sort = l_get(&d->props, "SortOrderID", 1);
-        char *order = sort && *sort ? formula_text(j, sort) : NULL;
+        const char *filter = l_get(&d->props, "Filter", 1);
+        char *order = sort && *sort ? formula_text(j, sort, 0) : NULL;
         parent = add_table(j, parent, id, rel ? rel : "", order ? order : sort ? sort : "");
+        parent->filter = filter && *filter ? sdup(filter) : NULL;
         free(order);
     }
     for (int i = 0; i < d->nobj; i++) collect(d->objs[i], parent, j);
@@ -1069,8 +1078,9 @@ static int is_repository_id(const char *name);
 static void print_begin(job *j, dom *d, char *file, int objType, int options)
 {
     print_reset(j);
+    dom *objects = dom_obj(d, "Objects", 0);
     if ((objType & 0x0F) == 2 /* list */) {
-        collect(d, NULL, j);
+        if (objects) collect(objects, NULL, j);
         if (!j->nroots) default_layout(j);
     }
     j->printProject = d;
@@ -1096,11 +1106,14 @@ static int print_start(int h, int objType, const wc *objName, int options)
     print_begin(j, d, file, objType, options);
     return LL_OK;
 }
-API int LlPrintStartW(int h, int objType, const wc *objName, int options, int dummy) { (void)dummy; return print_start(h, objType, objName, options); }
+static int report_parameters(job *j);
+/* a print the application starts collects the project's report parameters (report_parameters) */
+static int print_collect(int h, int r) { return r == LL_OK ? report_parameters(J(h)) : r; }
+API int LlPrintStartW(int h, int objType, const wc *objName, int options, int dummy) { (void)dummy; return print_collect(h, print_start(h, objType, objName, options)); }
 API int LlPrintWithBoxStartW(int h, int objType, const wc *objName, int options, int boxType, void *wnd, const wc *title)
 {
     (void)boxType; (void)wnd; (void)title;
-    return print_start(h, objType, objName, options);
+    return print_collect(h, print_start(h, objType, objName, options));
 }
 
 /* The data provider the managed side hands over as option 253 (ILlDataProvider, a COM object):
@@ -1141,7 +1154,8 @@ static dp *dp_open(dp *from, int child, const char *name)
 }
 static void dp_close(dp *t) { t->v->Dispose(t); t->v->Release(t); }
 
-/* the rows of a layout table and, below each, its sub-tables */
+static int row_passes(job *j, tnode *t);
+/* the rows of a layout table (those its filter selects) and, below each, its sub-tables */
 static void pull_table(job *j, dp *root, dp *table, tnode *t, int label)
 {
     unsigned char parentPath[32];          /* a VARIANT, left empty */
@@ -1158,6 +1172,7 @@ static void pull_table(job *j, dp *root, dp *table, tnode *t, int label)
             write_list(&j->out, &j->fields, t->table);
             continue;
         }
+        if (!row_passes(j, t)) continue;
         j->rows++;
         TRACE("row %d of %s", j->rows, t->table);
         sb_fmt(&j->out, "Row %d of %s\n", j->rows, t->table);
@@ -1229,6 +1244,7 @@ API int LlPrintFields(int h)
     if (!j->printing) return LL_ERR_NOT_YET_PRINTING;
     if (aborted(j)) return LL_ERR_USER_ABORTED;
     tnode *t = j->depth ? j->stack[j->depth - 1].node : NULL;
+    if (t && !row_passes(j, t)) return LL_OK;       /* not selected by the table's filter: not printed */
     j->rows++;
     TRACE("LlPrintFields row %d of %s", j->rows, t ? t->table : "-");
     sb_fmt(&j->out, "Row %d%s%s\n", j->rows, t ? " of " : "", t ? t->table : "");
@@ -1581,6 +1597,7 @@ static int ident_value(parser *ps, const char *name, val *out)
     if (!it && ps->fields) it = l_find(&j->fields, name, nocase);
     if (!it && ps->fields && field_from_provider(j, name)) it = l_find(&j->fields, name, nocase);
     if (!it) it = l_find(&j->sumVariables, name, nocase);
+    if (!it) it = l_find(&j->reportParams, name, 1);
     if (!it) { snprintf(ps->err, sizeof ps->err, "Unknown identifier '%s'", name); return -1; }
     if (IS_NUMERIC(it->type) || IS_DATE(it->type)) {
         out->type = IS_DATE(it->type) ? 2 : 1;
@@ -1714,17 +1731,29 @@ static int evaluate(job *j, expr *e, val *out, char *err, size_t errsize)
     return 0;
 }
 static expr *E(void *p) { expr *e = p; return e && e->magic == EXPR_MAGIC ? e : NULL; }
-/* the value of a formula of the layout as text, NULL if it does not evaluate (then the layout's
-   text is taken as it stands) */
-static char *formula_text(job *j, const char *text)
+/* the value of a formula of the layout as text (with fields: also the fields defined), NULL if it
+   does not evaluate (then the layout's text is taken as it stands) */
+static char *formula_text(job *j, const char *text, int fields)
 {
-    expr e = { EXPR_MAGIC, (char *)text, 0 };
+    expr e = { EXPR_MAGIC, (char *)text, fields };
     val v; char err[256];
     if (evaluate(j, &e, &v, err, sizeof err)) return NULL;
     char *t = v_text(&v);
     v_free(&v);
     return t;
 }
+/* whether the fields defined (a row) pass a filter formula: a formula that does not evaluate
+   (a report parameter without a value, a function the stand-in lacks) lets them pass */
+static int formula_passes(job *j, const char *text)
+{
+    expr e = { EXPR_MAGIC, (char *)text, 1 };
+    val v; char err[256];
+    if (evaluate(j, &e, &v, err, sizeof err)) return 1;
+    int pass = v.type == 3 ? !strcasecmp(v.s, "True") : v.d != 0;
+    v_free(&v);
+    return pass;
+}
+static int row_passes(job *j, tnode *t) { return !t->filter || formula_passes(j, t->filter); }
 
 API void *LlExprParseW(int h, const wc *text, int includeFields)
 {
@@ -1887,12 +1916,14 @@ API int LlPrintDbGetCurrentTableFilter(int h, variant *filter, variant *values)
 /* DOM handles are the node pointers; handles of closed projects must not be used again */
 static dom *D(void *p) { return (dom *)p; }
 
+/* the project being printed (as the report parameter callbacks see it), else the open one */
 API int LlDomGetProject(int h, void **out)
 {
     job *j = J(h);
     if (!j) return LL_ERR_BAD_JOBHANDLE;
-    if (!j->project) return LL_ERR_NO_PROJECT;
-    *out = j->project;
+    dom *d = j->printing && j->printProject ? j->printProject : j->project;
+    if (!d) return LL_ERR_NO_PROJECT;
+    *out = d;
     return LL_OK;
 }
 API int LlDomGetCurrentObject(int h, int level, void **out)
@@ -1944,16 +1975,20 @@ API int LlDomGetSubobject(void *obj, int pos, void **sub)
     *sub = d->subs[pos];
     return LL_OK;
 }
+static void new_uuid(char *id, size_t n)
+{
+    static unsigned counter;
+    struct timespec ts;
+    clock_gettime(CLOCK_REALTIME, &ts);
+    snprintf(id, n, "{%08lX-%04X-%04X-%04X-%012llX}", (unsigned long)ts.tv_sec, (unsigned)(ts.tv_nsec >> 16) & 0xFFFF,
+             (unsigned)getpid() & 0xFFFF, __atomic_add_fetch(&counter, 1, __ATOMIC_SEQ_CST) & 0xFFFF, (unsigned long long)ts.tv_nsec);
+}
 /* an object inserted into the project's object list gets its universal unique identifier ("UUID")
    and is linked to no other object (LinkUUID empty, LinkMode 0); its Name is empty until set */
 static void dom_set_uuid(dom *o)
 {
-    static unsigned counter;
     char id[64];
-    struct timespec ts;
-    clock_gettime(CLOCK_REALTIME, &ts);
-    snprintf(id, sizeof id, "{%08lX-%04X-%04X-%04X-%012llX}", (unsigned long)ts.tv_sec, (unsigned)(ts.tv_nsec >> 16) & 0xFFFF,
-             (unsigned)getpid() & 0xFFFF, __atomic_add_fetch(&counter, 1, __ATOMIC_SEQ_CST) & 0xFFFF, (unsigned long long)ts.tv_nsec);
+    new_uuid(id, sizeof id);
     l_set(&o->props, "UUID", id, 0, 1);
     l_set(&o->props, "LinkUUID", "", 0, 1);
     l_set(&o->props, "LinkMode", "0", 0, 1);
@@ -1970,6 +2005,17 @@ static void dom_new_chart(dom *c)
     dom_insert(dom_obj(e, "YAxes", 1), -1, "ValueAxis");
     dom_insert(dom_obj(e, "ZAxes", 1), -1, "ValueAxis");
 }
+/* a new report parameter of the project: its ID (a UUID) and the empty parts of its Source (the
+   text properties, ManualItems a tab-separated list with no item yet) */
+static void dom_new_report_parameter(dom *p)
+{
+    char id[64];
+    const char *parts[] = { "ManualItems", "TableID", "Field", "Filter", "SortOrderID", "DisplayFormula" };
+    dom *src = dom_obj(p, "Source", 1);
+    new_uuid(id, sizeof id);
+    l_set(&p->props, "ID", id, 0, 1);
+    for (int i = 0; i < 6; i++) l_set(&src->props, parts[i], "", 0, 1);
+}
 API int LlDomCreateSubobjectW(void *obj, int pos, const wc *type, void **sub)
 {
     dom *d = D(obj);
@@ -1979,6 +2025,7 @@ API int LlDomCreateSubobjectW(void *obj, int pos, const wc *type, void **sub)
     free(t);
     if (!strcmp(d->type, "Objects") && d->parent && !d->parent->parent) dom_set_uuid(*sub);
     if (!strcmp(D(*sub)->type, "LLX:LLChart")) dom_new_chart(*sub);
+    if (!strcmp(d->type, "ReportParameters") && d->parent && !d->parent->parent) dom_new_report_parameter(*sub);
     return LL_OK;
 }
 API int LlDomDeleteSubobject(void *obj, int pos)
@@ -2678,6 +2725,205 @@ static dom *project_load(job *j, const char *name, int *type, int *err)
     TRACE("repository load %s -> 0x%x, %zu bytes", name, (unsigned)hr, m->size);
     ms_release(m);
     return d;
+}
+
+/* ---------------------------------------------------------------- report parameters
+
+   At the start of a print the project's report parameters (its "ReportParameters" list: ID,
+   Identifier, ParentID, Prompt, Tooltip, ControlType, AllowNULL, AllowBlank, AllowMultipleValues,
+   Visible, CurrentContents and a Source) are collected. Their choices: SourceType 1 the
+   tab-separated ManualItems, 0 the distinct values of Field in the rows of TableID, read through
+   the data provider in the DelayLoad mode; 2 (or none) is free input. A parameter whose ParentID
+   names another one has under each choice of that parent the values of the rows its
+   Source.Filter selects with the parent's identifier set to that choice. The job's callback hears
+   ReportParametersCollected (45) and then ReportParamatersFinalised (44), each with two streams
+   (IStreams in VT_UNKNOWN VARIANTs): the definitions, "<profile>" with a "<list>" of "<item>"s
+   for each parameter (its choices and its current contents among them), and the dependencies,
+   a "<list>" for each dependent parameter with a "Node" for each choice of its parent. The
+   answer 1 aborts the print, 2 (reload) collects again. The values are then the parameters'
+   CurrentContents in the project, as the application may have set them through the DOM during
+   the callback (LlDomGetProject gives the project being printed): while the print runs a
+   formula names a parameter by its Identifier (its type is the ContentsType); one without a
+   value does not evaluate. Under .NET (com_runtime) the callbacks are not sent. */
+typedef struct { dom *d, *src; const char *id, *ident, *parent; int sourceType, contents; list choices, deps; } rparam;
+typedef struct { int size; variant *definitions, *contents; void *state; const wc *needDataError, *needDataErrorClient, *triggerPrintID; } rpcollected;
+#define NTFY_RP_FINALISED 44
+#define NTFY_RP_COLLECTED 45
+
+static const char *prop(dom *d, const char *name) { const char *v = d ? l_get(&d->props, name, 1) : NULL; return v ? v : ""; }
+static const char *truth(const char *v) { return !strcasecmp(v, "True") || !strcmp(v, "1") ? "True" : "False"; }
+static void xml_text(sbuf *b, const char *s)
+{
+    for (; *s; s++)
+        switch (*s) { case '&': sb_add(b, "&amp;"); break; case '<': sb_add(b, "&lt;"); break; case '>': sb_add(b, "&gt;"); break;
+                      case '"': sb_add(b, "&quot;"); break; default: { char c[2] = { *s, 0 }; sb_add(b, c); } }
+}
+static void xml_item(sbuf *b, const char *name, const char *value)
+{
+    sb_fmt(b, "<item name=\"%s\">", name);
+    xml_text(b, value);
+    sb_add(b, "</item>");
+}
+/* the values the parameters have now (their CurrentContents), for the formulas of the print */
+static void rp_bind(job *j, rparam *ps, int n)
+{
+    l_clear(&j->reportParams);
+    for (int i = 0; i < n; i++) {
+        const char *v = prop(ps[i].d, "CurrentContents");
+        if (*v && *ps[i].ident) l_set(&j->reportParams, ps[i].ident, v, ps[i].contents, 1);
+    }
+}
+/* a database parameter's choices and, with a parent, the values under each of the parent's choices */
+static void rp_rows(job *j, rparam *p, rparam *parent)
+{
+    void *provider = (void *)i_get(&j->options, OPT_DATAPROVIDER, 0);
+    dp *root = provider && i_get(&j->options, OPT_DELAYLOAD, 0) ? dp_query(provider) : NULL;
+    dp *t = root ? dp_open(root, 0, prop(p->src, "TableID")) : NULL;
+    const char *filter = prop(p->src, "Filter");
+    unsigned char parentPath[32];          /* a VARIANT, left empty */
+    while (t && t->v->MoveNext(t) == 0) {
+        memset(parentPath, 0, sizeof parentPath);
+        if (t->v->DefineRow(t, DEFINE_BASE_IDENTIFIERS | DEFINE_ROW_MODE_FIELD, parentPath) != 0) break;
+        char *v = formula_text(j, prop(p->src, "Field"), 1), *key;
+        if (!v) continue;
+        if (!l_find(&p->choices, v, 0)) l_add(&p->choices, v, v, 0);
+        for (int k = 0; parent && *filter && k < parent->choices.n; k++) {
+            l_set(&j->reportParams, parent->ident, parent->choices.v[k].name, parent->contents, 1);
+            if (formula_passes(j, filter) && asprintf(&key, "%s\t%s", parent->choices.v[k].name, v) >= 0) { l_set(&p->deps, key, v, 0, 0); free(key); }
+        }
+        free(v);
+    }
+    if (t) dp_close(t);
+    if (root) root->v->Release(root);
+}
+/* the definitions: a list for each parameter with the items the component reads */
+static void rp_definitions(job *j, sbuf *b, rparam *ps, int n)
+{
+    sb_add(b, "<?xml version=\"1.0\" encoding=\"UTF-8\"?><profile>");
+    for (int i = 0; i < n; i++) {
+        rparam *p = &ps[i];
+        int literal = p->sourceType == 2, multi = !strcmp(truth(prop(p->d, "AllowMultipleValues")), "True");
+        /* free input: an edit, or a date (DOM control type 1); choices: a combo box, a check list with several values */
+        int type = literal ? (atoi(prop(p->d, "ControlType")) == 1 ? 5 : 0) : multi ? 3 : 1;
+        const char *vis = prop(p->d, "Visible");
+        char *label = formula_text(j, prop(p->d, "Prompt"), 0), *tip = formula_text(j, prop(p->d, "Tooltip"), 0), num[16];
+        sb_add(b, "<list name=\""); xml_text(b, p->id); sb_add(b, "\">");
+        xml_item(b, "Name", p->ident);
+        snprintf(num, sizeof num, "%d", p->contents); xml_item(b, "DataType", num);
+        snprintf(num, sizeof num, "%d", type); xml_item(b, "Type", num);
+        xml_item(b, "SourceMode", literal ? "6" : "7");
+        xml_item(b, "GUID", p->id);
+        xml_item(b, "MayBeEmpty", truth(prop(p->d, "AllowBlank")));
+        xml_item(b, "MayBeNULL", truth(prop(p->d, "AllowNULL")));
+        xml_item(b, "MultipleChoice", multi ? "True" : "False");
+        xml_item(b, "ParentGUID", p->parent);
+        xml_item(b, "Tooltip", tip ? tip : prop(p->d, "Tooltip"));
+        xml_item(b, "Label", label ? label : prop(p->d, "Prompt"));
+        xml_item(b, "VisibleInControlGroup", *vis ? truth(vis) : "True");
+        xml_item(b, "VisibleInPreviewPane", "True");
+        sb_add(b, "<list name=\"Choices\">");
+        for (int c = 0; c < p->choices.n; c++) {
+            sb_add(b, "<list name=\"Choice\">"); xml_item(b, "Key", p->choices.v[c].name); xml_item(b, "Value", p->choices.v[c].value); sb_add(b, "</list>");
+        }
+        sb_add(b, "</list><list name=\"Contents\">");
+        if (*prop(p->d, "CurrentContents")) xml_item(b, "Value", prop(p->d, "CurrentContents"));
+        sb_add(b, "</list></list>");
+        free(label); free(tip);
+    }
+    sb_add(b, "</profile>");
+}
+/* the dependencies: for each parameter with a parent that restricts it, a "Node" for each choice
+   of the parent with the values under it */
+static void rp_dependencies(sbuf *b, rparam *ps, int n)
+{
+    sb_add(b, "<?xml version=\"1.0\" encoding=\"UTF-8\"?><profile>");
+    for (int i = 0; i < n; i++) {
+        rparam *parent = NULL;
+        for (int k = 0; k < n && *ps[i].parent; k++) if (!strcmp(ps[k].id, ps[i].parent)) parent = &ps[k];
+        if (!parent || !*prop(ps[i].src, "Filter") || ps[i].sourceType != 0) continue;
+        sb_add(b, "<list name=\""); xml_text(b, ps[i].id); sb_add(b, "\">");
+        for (int c = 0; c < parent->choices.n; c++) {
+            size_t k = strlen(parent->choices.v[c].name);
+            sb_add(b, "<list name=\"Node\">");
+            xml_item(b, "Key", parent->choices.v[c].name);
+            for (int d = 0; d < ps[i].deps.n; d++)
+                if (!strncmp(ps[i].deps.v[d].name, parent->choices.v[c].name, k) && ps[i].deps.v[d].name[k] == '\t') xml_item(b, "Value", ps[i].deps.v[d].value);
+            sb_add(b, "</list>");
+        }
+        sb_add(b, "</list>");
+    }
+    sb_add(b, "</profile>");
+}
+/* the callback with the two streams; returns its answer */
+static nint rp_notify(job *j, short msg, rparam *ps, int n, const char *printId)
+{
+    sbuf defs = { 0 }, deps = { 0 };
+    rp_definitions(j, &defs, ps, n);
+    rp_dependencies(&deps, ps, n);
+    mstream *m[2] = { ms_new(), ms_new() };
+    variant v[2];
+    ms_write(m[0], defs.p, (uint32_t)defs.n, NULL);
+    ms_write(m[1], deps.p, (uint32_t)deps.n, NULL);
+    for (int i = 0; i < 2; i++) { memset(&v[i], 0, sizeof v[i]); v[i].type = 13 /* VT_UNKNOWN */; v[i].v.p = m[i]; ms_addref(m[i]); m[i]->pos = 0; }
+    wc *id = w16(printId), none[] = { 0 };
+    rpcollected c = { sizeof c, &v[0], &v[1], NULL, none, none, id };
+    nint r = ((ntfy_cb)j->callback)(msg, (nint)&c, 0);
+    TRACE("report parameters %d: %d parameter(s) -> %ld", msg, n, (long)r);
+    /* the reference each VARIANT holds (the component may have put its own there) */
+    for (int i = 0; i < 2; i++) {
+        if (v[i].type == 13 && v[i].v.p) ((iunknown *)v[i].v.p)->v->Release(v[i].v.p);
+        ms_release(m[i]);
+    }
+    free(id); free(defs.p); free(deps.p);
+    return r;
+}
+/* the component reads the streams through COM, which .NET (CoreCLR) has on Windows alone: there its
+   read throws out of the callback, which ends the process; so the callbacks go to Mono's component only */
+static int com_runtime(void)
+{
+    void *clr = dlopen("libcoreclr.so", RTLD_NOLOAD | RTLD_LAZY);
+    if (clr) dlclose(clr);
+    return !clr;
+}
+static int report_parameters(job *j)
+{
+    dom *list = dom_obj(j->printProject, "ReportParameters", 0);
+    int n = list ? list->nsub : 0, r = LL_OK;
+    if (!n) return LL_OK;
+    rparam *ps = calloc(n, sizeof *ps);
+    for (int i = 0; i < n; i++) {
+        rparam *p = &ps[i];
+        const char *type = NULL, *contents = NULL;
+        p->d = list->subs[i];
+        p->src = dom_obj(p->d, "Source", 0);
+        p->id = prop(p->d, "ID"); p->ident = prop(p->d, "Identifier"); p->parent = prop(p->d, "ParentID");
+        if (p->src) { type = l_get(&p->src->props, "SourceType", 1); contents = l_get(&p->src->props, "ContentsType", 1); }
+        p->sourceType = type && *type ? atoi(type) : 2;
+        p->contents = contents && *contents ? atoi(contents) : TYPE_TEXT;
+        if (p->sourceType == 1) {
+            char *items = sdup(prop(p->src, "ManualItems")), *save = NULL;
+            for (char *it = strtok_r(items, "\t", &save); it; it = strtok_r(NULL, "\t", &save)) if (!l_find(&p->choices, it, 0)) l_add(&p->choices, it, it, 0);
+            free(items);
+        }
+    }
+    for (int pass = 0; pass < 2; pass++)       /* a child of a database parameter once the parent's choices are known */
+        for (int i = 0; i < n; i++) {
+            rparam *parent = NULL;
+            for (int k = 0; k < n && *ps[i].parent; k++) if (k != i && !strcmp(ps[k].id, ps[i].parent)) parent = &ps[k];
+            if (ps[i].sourceType == 0 && pass == (parent && parent->sourceType == 0)) rp_rows(j, &ps[i], parent);
+        }
+    static unsigned counter;
+    char printId[64];
+    snprintf(printId, sizeof printId, "%d:%u", (int)(j - jobs), __atomic_add_fetch(&counter, 1, __ATOMIC_SEQ_CST));
+    nint answer = 2;
+    int notify = j->callback && com_runtime();
+    for (int round = 0; notify && answer == 2 && round < 3; round++) answer = rp_notify(j, NTFY_RP_COLLECTED, ps, n, printId);
+    if (notify && answer != 1) answer = rp_notify(j, NTFY_RP_FINALISED, ps, n, printId);
+    rp_bind(j, ps, n);
+    for (int i = 0; i < n; i++) { l_clear(&ps[i].choices); l_clear(&ps[i].deps); }
+    free(ps);
+    if (answer == 1) { print_reset(j); r = LL_ERR_USER_ABORTED; }
+    return r;
 }
 
 API int LlRepositoryGetNewId(variant *out)

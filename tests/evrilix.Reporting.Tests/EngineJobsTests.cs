@@ -194,6 +194,96 @@ namespace evrilix.Reporting.Tests
             }
         }
 
+        /// <summary>Four customers, two in Germany and two in France.</summary>
+        private static DataSet CustomersWithCountries()
+        {
+            var data = new DataSet("Shop");
+            var customers = data.Tables.Add("Customers");
+            customers.Columns.Add("Name", typeof(string));
+            customers.Columns.Add("Country", typeof(string));
+            customers.Columns.Add("City", typeof(string));
+            customers.Rows.Add("Ada", "Germany", "Berlin");
+            customers.Rows.Add("Grace", "France", "Paris");
+            customers.Rows.Add("Linus", "Germany", "Hamburg");
+            customers.Rows.Add("Marie", "France", "Lyon");
+            return data;
+        }
+
+        /// <summary>A report parameter whose choices come from the customers' cities.</summary>
+        private static ReportParameter CityParameter(ProjectList project)
+        {
+            var city = project.ReportParameters.AddNew();
+            city.Identifier = "@City";
+            city.Source.SourceType = LlDomSourceType.Database;
+            city.Source.TableId = "Customers";
+            city.Source.Field = "Customers.City";
+            return city;
+        }
+
+        [Fact]
+        public void ExportOfAProjectWithAReportParameterPrintsItsTableOnce()
+        {
+            using (var ll = NewListLabel(CustomersWithCountries()))
+            {
+                string target = Path.Combine(_folder, "once.pdf");
+                string projectFile = ListProject(ll, "once.lst", project =>
+                {
+                    CityParameter(project);
+                    new SubItemTable(new ObjectReportContainer(project.Objects).SubItems) { TableId = "Customers" };
+                });
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, projectFile));
+
+                Assert.Equal(4, File.ReadAllLines(target).Count(line => line.StartsWith("Row ")));
+            }
+        }
+
+        /// <summary>
+        /// As the HTML5 viewer does: the component hears the parameters the engine collected (Country with
+        /// its manual choices, City with the cities of each country), puts the chosen value into the project
+        /// being printed and answers ReportParameterAPI; the table's filter then selects the rows.
+        /// </summary>
+        [Fact]
+        public void ReportParameterValueSetInTheCollectedEventSelectsTheRowsOfTheTableFilter()
+        {
+            using (var ll = NewListLabel(CustomersWithCountries()))
+            {
+                string target = Path.Combine(_folder, "france.pdf");
+                string projectFile = ListProject(ll, "countries.lst", project =>
+                {
+                    var country = project.ReportParameters.AddNew();
+                    country.Identifier = "@Country";
+                    country.Source.SourceType = LlDomSourceType.Choice;
+                    country.Source.ManualItems.Add("Germany");
+                    country.Source.ManualItems.Add("France");
+                    var city = CityParameter(project);
+                    city.ParentId = country.Id;
+                    city.Source.Filter = "Customers.Country = @Country";
+                    new SubItemTable(new ObjectReportContainer(project.Objects).SubItems) { TableId = "Customers", Filter = "(Customers.Country = @Country)" };
+                });
+                ReportParametersCollectedEventArgs collected = null;
+                ll.ReportParametersCollected += (sender, e) =>
+                {
+                    collected = e;
+                    using (var project = new ProjectList((ListLabel)sender))
+                    {
+                        project.GetFromParent();
+                        project.ReportParameters.First(p => p.Identifier == "@Country").CurrentContents = "France";
+                    }
+                    e.ReturnType = ReportParametersCollectedReturnType.ReportParameterAPI;
+                };
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, target, projectFile));
+
+                Assert.Equal(new[] { "Germany", "France" }, collected.ReportParameters[0].Choices.Keys);
+                var city = collected.ReportParameters[1];
+                Assert.Equal(collected.ReportParameters[0].Guid, city.ParentGuid);
+                Assert.Equal(new[] { "Paris", "Lyon" }, ((Dictionary<string, System.Collections.IEnumerable>)collected.ReportParameterDependencies[city.Guid])["France"]);
+                string[] rows = File.ReadAllLines(target).Where(line => line.StartsWith("  Customers.City = ")).ToArray();
+                Assert.Equal(new[] { "  Customers.City = Paris", "  Customers.City = Lyon" }, rows);
+            }
+        }
+
         [Fact]
         public void ExportToSvgWritesTheRecordsAsAnImage()
         {

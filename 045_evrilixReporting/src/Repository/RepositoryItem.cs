@@ -215,14 +215,17 @@ namespace evrilix.Reporting.Repository
 
 namespace evrilix.Reporting
 {
-    /// <summary>A stream over a native IStream pointer the engine hands over.</summary>
+    /// <summary>A stream over a native IStream pointer the engine hands over (or over an IStream its
+    /// caller holds, which the caller releases).</summary>
     public class ComStreamWrapper : Stream
     {
         private IStream _stream;
+        private bool _ownsStream;
 
         public ComStreamWrapper(IntPtr nativeStreamPtr)
             : this((IStream)Marshal.GetObjectForIUnknown(nativeStreamPtr))
         {
+            _ownsStream = true;
         }
 
         public ComStreamWrapper(IStream stream)
@@ -300,7 +303,8 @@ namespace evrilix.Reporting
         {
             if (_stream != null)
             {
-                Marshal.ReleaseComObject(_stream);
+                if (_ownsStream)
+                    Marshal.ReleaseComObject(_stream);
                 _stream = null;
             }
             base.Dispose(disposing);
