@@ -7,8 +7,8 @@
  * What it does, and no more:
  * - job handles from LlJobOpen to LlJobClose; options, option strings, print options, LLX
  *   parameters and project parameters are kept per job as they are set (until one sets them, the
- *   project file extensions are lst, lbl, crd and the valid export targets, option string 218,
- *   every target name the component knows: ostr_default);
+ *   project file extensions are lst, lbl, crd and the valid export targets and the exports
+ *   available, option strings 218 and 17, every target name the component knows: ostr_default);
  * - fields, variables, chart fields, tables, relations and sort orders are kept as defined;
  * - the DOM property tree (LlDom...) of the project a job opens: properties, named objects and
  *   sub-object lists, saved to and loaded from the project file in a plain text format of its
@@ -147,6 +147,7 @@ typedef intptr_t nint;
 #define OSTR_PREVIEWFILENAME 46
 #define OSTR_LICENSINGINFO 44
 #define OSTR_EXPORTTARGETS 218    /* the export targets a job may write */
+#define OSTR_EXPORTSAVAILABLE 17  /* the exports there are */
 
 /* ---------------------------------------------------------------- strings */
 
@@ -692,14 +693,15 @@ static int ostr_get(list *l, int idx, wc *buf, int size)
 API int LlSetOptionStringW(int h, int idx, const wc *s) { return ostr_set(&JO(h)->ostr, idx, s); }
 /* Option strings with a value before a caller sets one: the project file extensions of lists,
    labels and cards (200, 203, 206: the ones ExportConfiguration knows) and the valid export
-   targets (218): every export writes its file (plain text, an SVG image for SVG), so they are all
-   the target names the component knows */
+   targets (218) and the exports available (17): every export writes its file (plain text, an SVG
+   image for SVG), so they are all the target names the component knows */
 static const char *ostr_default(int idx)
 {
     switch (idx) {
     case 200: return "lst";
     case 203: return "lbl";
     case 206: return "crd";
+    case OSTR_EXPORTSAVAILABLE:
     case OSTR_EXPORTTARGETS:
         return "CSV;JSON;PDF;HTML5;PICTURE_JPEG;PICTURE_PNG;SVG;XLSX;HTML;RTF;PICTURE_BMP;PICTURE_EMF;"
                "PICTURE_TIFF;PICTURE_MULTITIFF;XLS;DOCX;XPS;MHTML;XHTML;JQM;XML;TXT;TXT_LAYOUT;TTY;PRV;PPTX";
