@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.Json;
@@ -100,6 +101,23 @@ namespace evrilix.Reporting.Web.Tests
             }
             Assert.True(printState.Finished);
             Assert.Equal(1, printState.PageCount);
+            controller.RemoveInstance(instance.InstanceID);
+        }
+
+        [Fact]
+        public void GetExportTargets_ListsTheTargetsTheEngineOffers()
+        {
+            TestViewerController.Report = TestReport.Create(TestReport.NewFolder());
+            var http = new DefaultHttpContext();
+            http.Request.Scheme = "http";
+            http.Request.Host = new HostString("127.0.0.1");
+            var controller = new TestViewerController { ControllerContext = new ControllerContext { HttpContext = http } };
+
+            var instance = controller.InitWRV("customers", null, null);
+            var targets = controller.GetExportTargets(instance.InstanceID);
+
+            Assert.NotNull(targets);
+            Assert.Contains(targets.SelectMany(g => g), t => t.Format == "PDF" && t.Group == 0);
             controller.RemoveInstance(instance.InstanceID);
         }
     }
