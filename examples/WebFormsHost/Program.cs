@@ -149,7 +149,7 @@ namespace WebFormsHost
         }
     }
 
-    /// <summary>The data source (customers, an object list) and the report (a list project made through the Dom: a table of the customers) with its preview file.</summary>
+    /// <summary>The data source (customers, an object list) and the report (a list project made through the Dom: a table of the customers of the country its report parameter Country chooses) with its preview file.</summary>
     public static class Reports
     {
         public static readonly string Folder = Path.Combine(Path.GetTempPath(), "webformshost-reports");
@@ -160,13 +160,15 @@ namespace WebFormsHost
         {
             public string Name { get; set; }
             public string City { get; set; }
+            public string Country { get; set; }
         }
 
         public static readonly List<Customer> Customers = new List<Customer>
         {
-            new Customer { Name = "Alpha", City = "Berlin" },
-            new Customer { Name = "Beta", City = "Hamburg" },
-            new Customer { Name = "Gamma", City = "Munich" },
+            new Customer { Name = "Alpha", City = "Berlin", Country = "Germany" },
+            new Customer { Name = "Beta", City = "Hamburg", Country = "Germany" },
+            new Customer { Name = "Gamma", City = "Paris", Country = "France" },
+            new Customer { Name = "Delta", City = "Lyon", Country = "France" },
         };
 
         public static ListLabel NewListLabel()
@@ -183,7 +185,23 @@ namespace WebFormsHost
                 {
                     project.Open(Report, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
                     var container = new ObjectReportContainer(project.Objects) { Name = "Customers" };
-                    var table = new SubItemTable(container.SubItems) { TableId = "Customer" };
+                    // Report parameters: Country (its choices given) and City (the cities of the customers in the
+                    // chosen country); the table prints the customers of the chosen country.
+                    var country = project.ReportParameters.AddNew();
+                    country.Identifier = "@Country";
+                    country.Prompt = "\"Country\"";
+                    country.Source.SourceType = LlDomSourceType.Choice;
+                    country.Source.ManualItems.Add("Germany");
+                    country.Source.ManualItems.Add("France");
+                    var city = project.ReportParameters.AddNew();
+                    city.Identifier = "@City";
+                    city.Prompt = "\"City\"";
+                    city.ParentId = country.Id;
+                    city.Source.SourceType = LlDomSourceType.Database;
+                    city.Source.TableId = "Customer";
+                    city.Source.Field = "Customer.City";
+                    city.Source.Filter = "Customer.Country = @Country";
+                    var table = new SubItemTable(container.SubItems) { TableId = "Customer", Filter = "(Customer.Country = @Country)" };
                     var line = new TableLineData(table.Lines.Data);
                     new TableFieldText(line.Fields) { Contents = "Customer.Name" };
                     new TableFieldText(line.Fields) { Contents = "Customer.City" };

@@ -53,7 +53,7 @@ app.MapGet("/", (HttpContext context) =>
 
 app.Run();
 
-/// <summary>The one data source (customers, an object list) and the one report (a list project made through the Dom, a table of the customers), also as an item of the designer's repository.</summary>
+/// <summary>The one data source (customers, an object list) and the one report (a list project made through the Dom, a table of the customers of the country its report parameter Country chooses), also as an item of the designer's repository.</summary>
 public static class Reports
 {
     public static readonly string Folder = Path.Combine(Path.GetTempPath(), "webhost-reports");
@@ -79,15 +79,17 @@ public static class Reports
     {
         public string Name { get; set; }
         public string City { get; set; }
+        public string Country { get; set; }
     }
 
     // An object list: on .NET under Linux there is no COM, so ADO sources (whose native aggregate
     // functions the engine would call back through COM) can't be bound here.
     public static readonly List<Customer> Customers = new List<Customer>
     {
-        new Customer { Name = "Alpha", City = "Berlin" },
-        new Customer { Name = "Beta", City = "Hamburg" },
-        new Customer { Name = "Gamma", City = "Munich" },
+        new Customer { Name = "Alpha", City = "Berlin", Country = "Germany" },
+        new Customer { Name = "Beta", City = "Hamburg", Country = "Germany" },
+        new Customer { Name = "Gamma", City = "Paris", Country = "France" },
+        new Customer { Name = "Delta", City = "Lyon", Country = "France" },
     };
 
     public static ListLabel NewListLabel() =>
@@ -102,7 +104,23 @@ public static class Reports
             project.Open(Report, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
             // A table of the customers: the tables a report prints are the ones its objects name.
             var container = new ObjectReportContainer(project.Objects) { Name = "Customers" };
-            var table = new SubItemTable(container.SubItems) { TableId = "Customer" };
+            // Report parameters: Country (its choices given) and City (the cities of the customers in the
+            // chosen country); the table prints the customers of the chosen country.
+            var country = project.ReportParameters.AddNew();
+            country.Identifier = "@Country";
+            country.Prompt = "\"Country\"";
+            country.Source.SourceType = LlDomSourceType.Choice;
+            country.Source.ManualItems.Add("Germany");
+            country.Source.ManualItems.Add("France");
+            var city = project.ReportParameters.AddNew();
+            city.Identifier = "@City";
+            city.Prompt = "\"City\"";
+            city.ParentId = country.Id;
+            city.Source.SourceType = LlDomSourceType.Database;
+            city.Source.TableId = "Customer";
+            city.Source.Field = "Customer.City";
+            city.Source.Filter = "Customer.Country = @Country";
+            var table = new SubItemTable(container.SubItems) { TableId = "Customer", Filter = "(Customer.Country = @Country)" };
             var line = new TableLineData(table.Lines.Data);
             new TableFieldText(line.Fields) { Contents = "Customer.Name" };
             new TableFieldText(line.Fields) { Contents = "Customer.City" };
