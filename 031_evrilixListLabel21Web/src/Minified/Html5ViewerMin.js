@@ -74,6 +74,6 @@ function llExport(format) {
   on('showThumbnails', llShowThumbnails);
   var f = llById('pageNumberField');
   if (f) { f.addEventListener('change', function () { var n = parseInt(f.value, 10); if (n > 0) { llShowPage(n); } }); }
-  /* The first page request starts the export. */
-  llShowPage(1).then(llFollowPageCount);
+  /* The first page request starts the export; the report parameters are known once it is answered. */
+  llShowPage(1).then(function () { llFollowPageCount(); llInitReportParameters(); });
 })();

@@ -54,10 +54,11 @@ function toggleCheckedReportParams(cb) {
   Array.prototype.forEach.call(c.querySelectorAll('input[data-rp-key]'), function (x) { x.checked = cb.checked; });
   if (c.getAttribute('data-dependents')) { refreshReportParams(cb); }
 }
-(function () {
+/* The page script calls this once the first page is answered: the print has collected the parameters. */
+function llInitReportParameters() {
   if (isFullView) { return; }
   llGet('InitReportParameters').then(function (r) { return r.ok ? r.text() : ''; }).then(function (html) {
     llById('report-params-content').innerHTML = html;
     if (html) { llShow('toggle-reportparameters', true); }
   });
-})();
+}
