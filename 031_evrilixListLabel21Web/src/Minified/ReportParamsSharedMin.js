@@ -4,6 +4,9 @@
    answers with. The controls call refreshReportParams, toggleDatePicker and
    toggleCheckedReportParams. */
 function llReportParameterValue(control) {
+  /* A date: its picker's text, or empty (null) while its null box is checked. */
+  var date = control.querySelector('input.ll-datetimepicker');
+  if (date) { var n = control.querySelector('input[type=checkbox][data-rp-key]'); return n && n.checked ? '' : date.value; }
   var keys = control.querySelectorAll('input[type=checkbox][data-rp-key]');
   if (keys.length > 0) {
     return Array.prototype.filter.call(keys, function (x) { return x.checked; }).map(function (x) { return x.getAttribute('data-rp-key'); }).join('\t');
