@@ -479,6 +479,8 @@ namespace evrilix.Reporting.Web
             {
                 // Reset so that non-drilldown TriggerPrint calls block until this export ends.
                 this._exportFinishedWaitHandle.Reset();
+                // Drops the signal a previous export left, so WaitForPage waits for this export.
+                _waitForNeededPageWaitHandle.Reset();
                 this._pageLinks.Clear();
                 this.ClearCurrentResults();
                 this._exportThread = new Thread(() =>

@@ -13,6 +13,7 @@ using System.Web.Routing;
 using System.Web.UI;
 using Newtonsoft.Json.Linq;
 using evrilix.Reporting.DataProviders;
+using evrilix.Reporting.Dom;
 using evrilix.Reporting.Web;
 using evrilix.Reporting.Web.WindowsClientWebDesigner;
 using evrilix.Reporting.Web.WindowsClientWebDesigner.Server;
@@ -86,6 +87,47 @@ namespace evrilix.Reporting.Web.Net48.Tests
 
             var error = Assert.Throws<InvalidOperationException>(() => Render(control));
             Assert.Contains("OnListLabelRequest", error.Message);
+        }
+
+        /// <summary>
+        /// Apply with City left empty is refused and marks the export unfinished; the next page starts a
+        /// new export and answers its page, not the path of a page it has not waited for.
+        /// </summary>
+        [Fact]
+        public void Html5Viewer_PageAfterARefusedApply_AnswersThePage()
+        {
+            string report = Path.Combine(_folder, "customers.lst");
+            var customers = new List<Customer> { new Customer { Name = "Alpha", City = "Berlin" } };
+            using (var ll = new ListLabel { DataSource = customers })
+            using (var project = new ProjectList(ll))
+            {
+                project.Open(report, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
+                var city = project.ReportParameters.AddNew();
+                city.Identifier = "@City";
+                city.Source.SourceType = LlDomSourceType.Choice;
+                city.Source.ManualItems.Add("Berlin");
+                new SubItemTable(new ObjectReportContainer(project.Objects).SubItems) { TableId = "Customer" };
+                project.Save();
+            }
+            BeginPageRequest();
+            Html5ViewerConfig.RegisterRoutes(new RouteCollection());
+            var control = new Html5ViewerControl { ReportName = "customers" };
+            control.Options.OnListLabelRequest += (sender, e) =>
+            {
+                e.NewInstance = new ListLabel { DataSource = customers, AutoProjectFile = report };
+                e.ExportPath = _folder;
+            };
+            string id = Regex.Match(Render(control), "instanceId='([^']+)'").Groups[1].Value;
+            var controller = new Html5ViewerController();
+            controller.GetPage(id, 1, false);
+            for (int i = 0; i < 100 && controller.PageCount(id) != "_1"; i++)
+                System.Threading.Thread.Sleep(100);
+            string rpGuid = Regex.Match(controller.InitReportParameters(id).Content.ReadAsStringAsync().Result, "data-rp-guid='([^']+)'").Groups[1].Value;
+
+            Assert.True(controller.TriggerPrint(id, id, 1, false, rpGuid + "{:}").Headers.Contains("rp-errors"));
+            var page = controller.GetPage(id, 1, false);
+
+            Assert.Contains("Customer.Name = Alpha", page.Content.ReadAsStringAsync().Result);
         }
 
         private static HttpClient HandlerClient()
