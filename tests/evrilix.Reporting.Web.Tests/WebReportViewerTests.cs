@@ -1,14 +1,18 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
+using evrilix.Reporting.Dom;
 using evrilix.Reporting.Web.WebReportDesigner;
 using evrilix.Reporting.Web.WebReportViewer;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.Filters;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 using Designer = evrilix.Reporting.Web.WebReportDesigner.Server;
@@ -74,7 +78,14 @@ namespace evrilix.Reporting.Web.Tests
         }
     }
 
+    /// <summary>The tests of this collection print TestViewerController.Report, which the other tests set too: they run by themselves.</summary>
+    [CollectionDefinition("Report", DisableParallelization = true)]
+    public class ReportCollection
+    {
+    }
+
     /// <summary>The web report viewer's job behind the licence check: its action methods called in-process, as the endpoint calls them once the attribute lets the request through.</summary>
+    [Collection("Report")]
     public class WebReportViewerTests
     {
         [Fact]
@@ -119,6 +130,59 @@ namespace evrilix.Reporting.Web.Tests
             Assert.NotNull(targets);
             Assert.Contains(targets.SelectMany(g => g), t => t.Format == "PDF" && t.Group == 0);
             controller.RemoveInstance(instance.InstanceID);
+        }
+
+        /// <summary>Keeps the arguments MVC bound for an action, before the controller's own filters answer.</summary>
+        private sealed class BoundArguments : IActionFilter
+        {
+            public IDictionary<string, object> Arguments;
+
+            public void OnActionExecuting(ActionExecutingContext context) => Arguments = new Dictionary<string, object>(context.ActionArguments);
+
+            public void OnActionExecuted(ActionExecutedContext context)
+            {
+            }
+        }
+
+        [Fact]
+        public async Task TriggerExport_PostedTarget_IsBoundAndExportsTheCustomers()
+        {
+            string report = TestReport.Create(TestReport.NewFolder());
+            TestViewerController.Report = report;
+            // The report lists the data source: a table of its Customer rows.
+            using (ListLabel ll = TestReport.NewListLabel(report))
+            using (var project = new ProjectList(ll))
+            {
+                project.Open(report, LlDomFileMode.Open, LlDomAccessMode.ReadWrite);
+                var table = new SubItemTable(new ObjectReportContainer(project.Objects).SubItems) { TableId = "Customer" };
+                new TableFieldText(new TableLineData(table.Lines.Data).Fields) { Contents = "Customer.Name" };
+                project.Save();
+            }
+            var bound = new BoundArguments();
+            var builder = WebApplication.CreateBuilder();
+            builder.WebHost.UseUrls("http://127.0.0.1:0");
+            builder.Services.AddWebReportDesigner();
+            builder.Services.AddControllers(options => options.Filters.Add(bound))
+                .AddApplicationPart(typeof(WebReportViewerController).Assembly).AddApplicationPart(typeof(TestViewerController).Assembly);
+            await using var app = builder.Build();
+            app.UseRouting();
+            app.UseAuthorization();
+            app.UseWebReportViewer();
+            await app.StartAsync();
+            using var client = new HttpClient { BaseAddress = new System.Uri(app.Urls.First()) };
+            var response = await client.PostAsync("/WebReportViewer/TriggerExport?instanceId=x", new StringContent("{\"ExportTarget\":\"PDF\"}", Encoding.UTF8, "application/json"));
+            await app.StopAsync();
+            Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+
+            var http = new DefaultHttpContext();
+            http.Request.Scheme = "http";
+            http.Request.Host = new HostString("127.0.0.1");
+            var controller = new TestViewerController { ControllerContext = new ControllerContext { HttpContext = http } };
+            var instance = controller.InitWRV("customers", null, null);
+            var file = Assert.IsType<FileContentResult>(controller.TriggerExport(instance.InstanceID, (Designer.JsonModels.ExportAsModel)bound.Arguments["exportAsOptionsModel"]));
+            controller.RemoveInstance(instance.InstanceID);
+
+            Assert.Contains("Customer.Name = Alpha", Encoding.UTF8.GetString(file.FileContents));
         }
     }
 }

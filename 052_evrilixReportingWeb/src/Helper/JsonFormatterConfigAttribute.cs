@@ -80,6 +80,15 @@ namespace evrilix.Reporting.Web.Helper
                     contract.DefaultCreatorNonPublic = false;
                 return contract;
             }
+
+            /// <summary>A property with a non-public setter (the JSON models' <c>internal set</c>) is filled from the body too.</summary>
+            protected override JsonProperty CreateProperty(MemberInfo member, MemberSerialization memberSerialization)
+            {
+                JsonProperty property = base.CreateProperty(member, memberSerialization);
+                if (!property.Writable && member is PropertyInfo info && info.GetSetMethod(true) != null)
+                    property.Writable = true;
+                return property;
+            }
         }
 
         /// <summary>MVC's body binder over Json.NET's input formatter, with the settings the answers are written with.</summary>
