@@ -10,6 +10,9 @@ function llUrl(action, args) {
   return routePrefix + '/Html5Viewer/' + action + '?' + q;
 }
 function llGet(action, args) { return fetch(llUrl(action, args), { credentials: 'same-origin' }); }
+/* With jQuery Mobile on the page its popup and panel widgets hold the export popup and the report
+   parameter panel (it moves and hides them), so they are opened and closed through those widgets. */
+function llMobile() { return !!(window.jQuery && jQuery.mobile); }
 function llShow(id, shown) { var e = llById(id); if (e) { e.style.display = shown ? '' : 'none'; } }
 function llSetEnabled(id, enabled) { var e = llById(id); if (e) { e.style.opacity = enabled ? '1' : '0.4'; } }
 function llShowPageCount() { var e = llById('nextPage'); if (e) { e.textContent = '/ ' + (llPageCount > 0 ? llPageCount : '?'); } }
@@ -52,7 +55,7 @@ function llShowThumbnails() {
   });
 }
 function llExport(format) {
-  llById('export-popup').classList.remove('ll-open');
+  if (llMobile()) { jQuery('#export-popup').popup('close'); } else { llById('export-popup').classList.remove('ll-open'); }
   llGet('TriggerExport', { target: format, data: instanceId }).then(function (r) {
     if (r.ok && !r.headers.get('error-message')) { llById('downloadFrame').src = llUrl('Download', { target: format }); }
     else { llShowResponse(r); }
@@ -61,15 +64,23 @@ function llExport(format) {
 (function () {
   function on(id, f) { var e = llById(id); if (e) { e.addEventListener('click', function (ev) { ev.preventDefault(); f(); }); } }
   function zoom(z) { llZoom = z; var m = llById('ll-viewer-main'); m.style.transformOrigin = '0 0'; m.style.transform = 'scale(' + z + ')'; }
-  llShow('drill-down-popup', false);
+  /* jQuery Mobile keeps its popups closed itself, and it would make the panel's header a fixed toolbar
+     of the page, hidden under the page's own: there it stays a header in the panel. */
+  if (llMobile()) { jQuery('#panelTitle').removeAttr('data-position'); } else { llShow('drill-down-popup', false); }
   on('prevPage', function () { if (llCurrentPage > 1) { llShowPage(llCurrentPage - 1); } });
   on('nextPage', function () { if (llPageCount < 0 || llCurrentPage < llPageCount) { llShowPage(llCurrentPage + 1); } });
   on('drill-down-back', function () { llShowPage(llCurrentPage, true); });
   on('LLZoomIn', function () { zoom(Math.min(4, llZoom * 1.25)); });
   on('LLZoomOut', function () { zoom(Math.max(0.25, llZoom / 1.25)); });
   on('LLZoomReset', function () { zoom(1); });
-  on('ll-export', function () { var p = llById('export-popup'); if (p) { p.classList.toggle('ll-open'); } });
-  on('toggle-reportparameters', function () { var p = llById('report-params-panel'); llShow('report-params-panel', p.style.display === 'none'); });
+  on('ll-export', function () {
+    var p = llById('export-popup'); if (!p) { return; }
+    if (llMobile()) { jQuery(p).popup(jQuery(p).parent().hasClass('ui-popup-active') ? 'close' : 'open', { positionTo: '#ll-export' }); } else { p.classList.toggle('ll-open'); }
+  });
+  on('toggle-reportparameters', function () {
+    if (llMobile()) { jQuery('#report-params-panel').panel('toggle'); return; }
+    var p = llById('report-params-panel'); llShow('report-params-panel', p.style.display === 'none');
+  });
   on('showReportParameters', function () { llShow('thumbnails-wrapper', false); llShow('report-params-wrapper', true); });
   on('showThumbnails', llShowThumbnails);
   var f = llById('pageNumberField');
