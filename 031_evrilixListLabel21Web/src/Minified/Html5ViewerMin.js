@@ -65,8 +65,12 @@ function llExport(format) {
   function on(id, f) { var e = llById(id); if (e) { e.addEventListener('click', function (ev) { ev.preventDefault(); f(); }); } }
   function zoom(z) { llZoom = z; var m = llById('ll-viewer-main'); m.style.transformOrigin = '0 0'; m.style.transform = 'scale(' + z + ')'; }
   /* jQuery Mobile keeps its popups closed itself, and it would make the panel's header a fixed toolbar
-     of the page, hidden under the page's own: there it stays a header in the panel. */
-  if (llMobile()) { jQuery('#panelTitle').removeAttr('data-position'); } else { llShow('drill-down-popup', false); }
+     of the page, hidden under the page's own: there it stays a header in the panel. It sets the panel up
+     closed: once the page is set up the panel is opened, as the page without it shows it from the start. */
+  if (llMobile()) {
+    jQuery('#panelTitle').removeAttr('data-position');
+    window.addEventListener('load', function () { jQuery('#report-params-panel').panel('open'); });
+  } else { llShow('drill-down-popup', false); }
   on('prevPage', function () { if (llCurrentPage > 1) { llShowPage(llCurrentPage - 1); } });
   on('nextPage', function () { if (llPageCount < 0 || llCurrentPage < llPageCount) { llShowPage(llCurrentPage + 1); } });
   on('drill-down-back', function () { llShowPage(llCurrentPage, true); });

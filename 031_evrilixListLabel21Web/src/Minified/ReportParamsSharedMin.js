@@ -62,6 +62,7 @@ function llInitReportParameters() {
   if (isFullView) { return; }
   llGet('InitReportParameters').then(function (r) { return r.ok ? r.text() : ''; }).then(function (html) {
     llById('report-params-content').innerHTML = html;
-    if (html) { llShow('toggle-reportparameters', true); }
+    /* The panel holds the thumbnails too. */
+    if (html || thumbnailsAvailable) { llShow('toggle-reportparameters', true); }
   });
 }
