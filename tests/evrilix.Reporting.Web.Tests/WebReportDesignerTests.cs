@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -12,11 +11,6 @@ using evrilix.Reporting.Web.WebReportDesigner;
 using evrilix.Reporting.Web.WebReportDesigner.Server;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Enums;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services;
-using evrilix.Reporting.Web.WebReportViewer;
-using Microsoft.AspNetCore.Builder;
-using Microsoft.AspNetCore.Hosting;
-using Microsoft.AspNetCore.Mvc.Filters;
-using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -67,18 +61,6 @@ namespace evrilix.Reporting.Web.Tests
             Assert.Contains("IDS_WEBDESIGNER_LISTVIEW_VARIABLE", resources.Keys);
         }
 
-        /// <summary>Keeps the arguments MVC bound for an action, before the controller's own filters answer.</summary>
-        private sealed class BoundArguments : IActionFilter
-        {
-            public IDictionary<string, object> Arguments;
-
-            public void OnActionExecuting(ActionExecutingContext context) => Arguments = new Dictionary<string, object>(context.ActionArguments);
-
-            public void OnActionExecuted(ActionExecutedContext context)
-            {
-            }
-        }
-
         [Fact]
         public async Task DomBodiedPost_IsBoundByTheController_RefusedByTheLicenceCheck_AndHandledPastIt()
         {
@@ -90,16 +72,7 @@ namespace evrilix.Reporting.Web.Tests
             string body = JsonConvert.SerializeObject(instance.CurrentProject.Objects[0].Position, JsonFormatterConfigAttribute.Settings);
 
             var bound = new BoundArguments();
-            var builder = WebApplication.CreateBuilder();
-            builder.WebHost.UseUrls("http://127.0.0.1:0");
-            builder.Services.AddWebReportDesigner();
-            builder.Services.AddControllers(options => options.Filters.Add(bound))
-                .AddApplicationPart(typeof(WebReportViewerController).Assembly).AddApplicationPart(typeof(TestViewerController).Assembly);
-            await using var app = builder.Build();
-            app.UseRouting();
-            app.UseAuthorization();
-            app.UseWebReportDesigner();
-            await app.StartAsync();
+            await using var app = await TestHost.StartAsync(bound);
             using var client = new HttpClient { BaseAddress = new Uri(app.Urls.First()) };
 
             var request = new HttpRequestMessage(HttpMethod.Post, "/WebReportDesigner/CreateNewObject?objectType=ObjectRectangle")

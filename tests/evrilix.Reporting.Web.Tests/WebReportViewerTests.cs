@@ -48,6 +48,46 @@ namespace evrilix.Reporting.Web.Tests
         }
     }
 
+    /// <summary>The application's host on 127.0.0.1 with the viewer's and designer's endpoints, and the viewer controller an action runs on.</summary>
+    internal static class TestHost
+    {
+        public static async Task<WebApplication> StartAsync(IActionFilter filter = null)
+        {
+            var builder = WebApplication.CreateBuilder();
+            builder.WebHost.UseUrls("http://127.0.0.1:0");
+            builder.Services.AddWebReportDesigner();
+            builder.Services.AddControllers(options => { if (filter != null) options.Filters.Add(filter); })
+                .AddApplicationPart(typeof(WebReportViewerController).Assembly).AddApplicationPart(typeof(TestViewerController).Assembly);
+            var app = builder.Build();
+            app.UseRouting();
+            app.UseAuthorization();
+            app.UseWebReportViewer();
+            app.UseWebReportDesigner();
+            await app.StartAsync();
+            return app;
+        }
+
+        public static TestViewerController ViewerController()
+        {
+            var http = new DefaultHttpContext();
+            http.Request.Scheme = "http";
+            http.Request.Host = new HostString("127.0.0.1");
+            return new TestViewerController { ControllerContext = new ControllerContext { HttpContext = http } };
+        }
+    }
+
+    /// <summary>Keeps the arguments MVC bound for an action, before the controller's own filters answer.</summary>
+    internal sealed class BoundArguments : IActionFilter
+    {
+        public IDictionary<string, object> Arguments;
+
+        public void OnActionExecuting(ActionExecutingContext context) => Arguments = new Dictionary<string, object>(context.ActionArguments);
+
+        public void OnActionExecuted(ActionExecutedContext context)
+        {
+        }
+    }
+
     /// <summary>The web report viewer and designer endpoints are licence-guarded: over HTTP they refuse while the engine reports no licence.</summary>
     public class LicenceCheckTests
     {
@@ -55,17 +95,8 @@ namespace evrilix.Reporting.Web.Tests
         public async Task GuardedEndpoints_RefuseWithStartupLicenceViolation()
         {
             TestViewerController.Report = TestReport.Create(TestReport.NewFolder());
-            var builder = WebApplication.CreateBuilder();
-            builder.WebHost.UseUrls("http://127.0.0.1:0");
-            builder.Services.AddWebReportDesigner();
-            builder.Services.AddControllers().AddApplicationPart(typeof(WebReportViewerController).Assembly).AddApplicationPart(typeof(TestViewerController).Assembly);
-            await using var app = builder.Build();
-            app.UseRouting();
-            app.UseAuthorization();
-            app.UseWebReportViewer();
-            app.UseWebReportDesigner();
-            await app.StartAsync();
-            using var client = new HttpClient { BaseAddress = new System.Uri(System.Linq.Enumerable.First(app.Urls)) };
+            await using var app = await TestHost.StartAsync();
+            using var client = new HttpClient { BaseAddress = new System.Uri(app.Urls.First()) };
 
             foreach (string url in new[] { "/WebReportViewer/InitWRV?projectName=customers", "/WebReportDesigner/InitWRD" })
             {
@@ -92,10 +123,7 @@ namespace evrilix.Reporting.Web.Tests
         public void InitAndGetPage_ShowTheReportPrintedByTheEngine()
         {
             TestViewerController.Report = TestReport.Create(TestReport.NewFolder());
-            var http = new DefaultHttpContext();
-            http.Request.Scheme = "http";
-            http.Request.Host = new HostString("127.0.0.1");
-            var controller = new TestViewerController { ControllerContext = new ControllerContext { HttpContext = http } };
+            var controller = TestHost.ViewerController();
 
             var instance = controller.InitWRV("customers", null, null);
             var page = controller.GetPage(instance.InstanceID, 1, false);
@@ -119,10 +147,7 @@ namespace evrilix.Reporting.Web.Tests
         public void GetExportTargets_ListsTheTargetsTheEngineOffers()
         {
             TestViewerController.Report = TestReport.Create(TestReport.NewFolder());
-            var http = new DefaultHttpContext();
-            http.Request.Scheme = "http";
-            http.Request.Host = new HostString("127.0.0.1");
-            var controller = new TestViewerController { ControllerContext = new ControllerContext { HttpContext = http } };
+            var controller = TestHost.ViewerController();
 
             var instance = controller.InitWRV("customers", null, null);
             var targets = controller.GetExportTargets(instance.InstanceID);
@@ -130,18 +155,6 @@ namespace evrilix.Reporting.Web.Tests
             Assert.NotNull(targets);
             Assert.Contains(targets.SelectMany(g => g), t => t.Format == "PDF" && t.Group == 0);
             controller.RemoveInstance(instance.InstanceID);
-        }
-
-        /// <summary>Keeps the arguments MVC bound for an action, before the controller's own filters answer.</summary>
-        private sealed class BoundArguments : IActionFilter
-        {
-            public IDictionary<string, object> Arguments;
-
-            public void OnActionExecuting(ActionExecutingContext context) => Arguments = new Dictionary<string, object>(context.ActionArguments);
-
-            public void OnActionExecuted(ActionExecutedContext context)
-            {
-            }
         }
 
         [Fact]
@@ -159,25 +172,13 @@ namespace evrilix.Reporting.Web.Tests
                 project.Save();
             }
             var bound = new BoundArguments();
-            var builder = WebApplication.CreateBuilder();
-            builder.WebHost.UseUrls("http://127.0.0.1:0");
-            builder.Services.AddWebReportDesigner();
-            builder.Services.AddControllers(options => options.Filters.Add(bound))
-                .AddApplicationPart(typeof(WebReportViewerController).Assembly).AddApplicationPart(typeof(TestViewerController).Assembly);
-            await using var app = builder.Build();
-            app.UseRouting();
-            app.UseAuthorization();
-            app.UseWebReportViewer();
-            await app.StartAsync();
+            await using var app = await TestHost.StartAsync(bound);
             using var client = new HttpClient { BaseAddress = new System.Uri(app.Urls.First()) };
             var response = await client.PostAsync("/WebReportViewer/TriggerExport?instanceId=x", new StringContent("{\"ExportTarget\":\"PDF\"}", Encoding.UTF8, "application/json"));
             await app.StopAsync();
             Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
 
-            var http = new DefaultHttpContext();
-            http.Request.Scheme = "http";
-            http.Request.Host = new HostString("127.0.0.1");
-            var controller = new TestViewerController { ControllerContext = new ControllerContext { HttpContext = http } };
+            var controller = TestHost.ViewerController();
             var instance = controller.InitWRV("customers", null, null);
             var file = Assert.IsType<FileContentResult>(controller.TriggerExport(instance.InstanceID, (Designer.JsonModels.ExportAsModel)bound.Arguments["exportAsOptionsModel"]));
             controller.RemoveInstance(instance.InstanceID);

@@ -79,7 +79,7 @@ function llExport(format) {
   on('LLZoomReset', function () { zoom(1); });
   on('ll-export', function () {
     var p = llById('export-popup'); if (!p) { return; }
-    if (llMobile()) { jQuery(p).popup(jQuery(p).parent().hasClass('ui-popup-active') ? 'close' : 'open', { positionTo: '#ll-export' }); } else { p.classList.toggle('ll-open'); }
+    if (llMobile()) { jQuery(p).popup('open', { positionTo: '#ll-export' }); } else { p.classList.toggle('ll-open'); }
   });
   on('toggle-reportparameters', function () {
     if (llMobile()) { jQuery('#report-params-panel').panel('toggle'); return; }

@@ -85,7 +85,7 @@ namespace evrilix.Reporting.Web.Helper
             protected override JsonProperty CreateProperty(MemberInfo member, MemberSerialization memberSerialization)
             {
                 JsonProperty property = base.CreateProperty(member, memberSerialization);
-                if (!property.Writable && member is PropertyInfo info && info.GetSetMethod(true) != null)
+                if (!property.Writable && member is PropertyInfo info && info.CanWrite)
                     property.Writable = true;
                 return property;
             }
