@@ -578,15 +578,26 @@ static void job_free(job *j)
 
 /* file names from the managed side may carry Windows separators (MONO_IOMAP only helps
    managed code) */
-static char *path8(const wc *p)
+static char *unix_path(char *s)
 {
-    char *s = u8(p);
     if (!strchr(s, '/')) for (char *c = s; *c; c++) if (*c == '\\') *c = '/';
     return s;
 }
+static char *path8(const wc *p) { return unix_path(u8(p)); }
+/* a file's bytes (malloc'd, *size of them), NULL if it cannot be read */
+static unsigned char *read_file(const char *p, size_t *size)
+{
+    FILE *in = fopen(p, "rb");
+    unsigned char *data = in ? malloc(1) : NULL, b[8192];
+    size_t got;
+    *size = 0;
+    while (in && (got = fread(b, 1, sizeof b, in)) > 0) { data = realloc(data, *size + got); memcpy(data + *size, b, got); *size += got; }
+    if (in) fclose(in);
+    return data;
+}
 static int file_exists(const char *p) { struct stat st; return p && *p && stat(p, &st) == 0 && S_ISREG(st.st_mode); }
-/* an empty file (the component's file of a new, empty project stream) holds no project yet */
-static int file_empty(const char *p) { struct stat st; return p && *p && stat(p, &st) == 0 && S_ISREG(st.st_mode) && st.st_size == 0; }
+/* a file with content: an empty one (the component's file of a new, empty project stream) holds no project yet */
+static int file_has_data(const char *p) { struct stat st; return p && *p && stat(p, &st) == 0 && S_ISREG(st.st_mode) && st.st_size > 0; }
 /* the pages of a preview file: one for each print written into it (each begins with the header
    line LlPrintEnd writes; LlStgsysAppend adds the pages of another), one for other content */
 #define OUTPUT_HEADER "# evrilix.Reporting engine stand-in: the records of a print job as plain text\n"
@@ -682,12 +693,13 @@ static int ostr_set(list *l, int idx, const wc *value)
     free(k); free(v);
     return LL_OK;
 }
-static int ostr_get(list *l, int idx, wc *buf, int size)
+/* the option string idx, else def (NULL: "") until one is set */
+static int ostr_get(list *l, int idx, wc *buf, int size, const char *def)
 {
     char *k = keyname(idx);
     const char *v = l_get(l, k, 0);
     free(k);
-    int r = wput(buf, size, v);
+    int r = wput(buf, size, v ? v : def);
     return r < 0 ? r : LL_OK;
 }
 API int LlSetOptionStringW(int h, int idx, const wc *s) { return ostr_set(&JO(h)->ostr, idx, s); }
@@ -708,15 +720,9 @@ static const char *ostr_default(int idx)
     default: return NULL;
     }
 }
-API int LlGetOptionStringW(int h, int idx, wc *buf, int size)
-{
-    char k[16];
-    snprintf(k, sizeof k, "%d", idx);
-    if (ostr_default(idx) && !l_get(&JO(h)->ostr, k, 0)) { int r = wput(buf, size, ostr_default(idx)); return r < 0 ? r : LL_OK; }
-    return ostr_get(&JO(h)->ostr, idx, buf, size);
-}
+API int LlGetOptionStringW(int h, int idx, wc *buf, int size) { return ostr_get(&JO(h)->ostr, idx, buf, size, ostr_default(idx)); }
 API int LlDesignerSetOptionStringW(int h, int idx, const wc *s) { return ostr_set(&JO(h)->ostr, 0x100000 + idx, s); }
-API int LlDesignerGetOptionStringW(int h, int idx, wc *buf, int size) { return ostr_get(&JO(h)->ostr, 0x100000 + idx, buf, size); }
+API int LlDesignerGetOptionStringW(int h, int idx, wc *buf, int size) { return ostr_get(&JO(h)->ostr, 0x100000 + idx, buf, size, NULL); }
 API int LlPrintSetOptionStringW(int h, int idx, const wc *s)
 {
     job *j = J(h);
@@ -725,7 +731,7 @@ API int LlPrintSetOptionStringW(int h, int idx, const wc *s)
 API int LlPrintGetOptionStringW(int h, int idx, wc *buf, int size)
 {
     job *j = J(h);
-    return j ? ostr_get(&j->printOstr, idx, buf, size) : LL_ERR_BAD_JOBHANDLE;
+    return j ? ostr_get(&j->printOstr, idx, buf, size, NULL) : LL_ERR_BAD_JOBHANDLE;
 }
 
 API int LlPrintSetOption(int h, int idx, int value)
@@ -1155,17 +1161,23 @@ static dp *dp_open(dp *from, int child, const char *name)
     return r;
 }
 static void dp_close(dp *t) { t->v->Dispose(t); t->v->Release(t); }
+/* moves to a table's next row and defines it (flags: DEFINE_*); 0, else the result that ended it */
+static int dp_row(dp *t, int flags)
+{
+    unsigned char parentPath[32] = { 0 };          /* a VARIANT, left empty */
+    int hr = t->v->MoveNext(t);
+    return hr ? hr : t->v->DefineRow(t, flags, parentPath);
+}
+/* the data provider the engine reads rows through itself: the one handed over, in the DelayLoad mode */
+static void *delay_provider(job *j) { return i_get(&j->options, OPT_DELAYLOAD, 0) ? (void *)i_get(&j->options, OPT_DATAPROVIDER, 0) : NULL; }
 
 static int row_passes(job *j, tnode *t);
 /* the rows of a layout table (those its filter selects) and, below each, its sub-tables */
 static void pull_table(job *j, dp *root, dp *table, tnode *t, int label)
 {
-    unsigned char parentPath[32];          /* a VARIANT, left empty */
     if (*t->sortorder) { wc *s = w16(t->sortorder); table->v->ApplySortOrder(table, s); free(s); }
     int hr = 0;
-    while (j->printing && !j->failed && (hr = table->v->MoveNext(table)) == 0) {
-        memset(parentPath, 0, sizeof parentPath);
-        if ((hr = table->v->DefineRow(table, DEFINE_BASE_IDENTIFIERS | (label ? 0 : DEFINE_ROW_MODE_FIELD), parentPath)) != 0) break;
+    while (j->printing && !j->failed && (hr = dp_row(table, DEFINE_BASE_IDENTIFIERS | (label ? 0 : DEFINE_ROW_MODE_FIELD))) == 0) {
         if (label) {
             j->records++;
             TRACE("record %d of %s", j->records, t->table);
@@ -1220,8 +1232,8 @@ API int LlPrint(int h)
     if (!j) return LL_ERR_BAD_JOBHANDLE;
     if (!j->printing) return LL_ERR_NOT_YET_PRINTING;
     if (aborted(j)) return LL_ERR_USER_ABORTED;
-    void *provider = (void *)i_get(&j->options, OPT_DATAPROVIDER, 0);
-    if (provider && i_get(&j->options, OPT_DELAYLOAD, 0) && !j->pulled) {   /* delayed binding: the engine reads the rows now */
+    void *provider = delay_provider(j);
+    if (provider && !j->pulled) {   /* delayed binding: the engine reads the rows now */
         j->pulled = 1;
         if ((j->projectType & 0x0F) == 2) {
             j->records++;
@@ -1347,17 +1359,23 @@ static char *output_path(job *j, char *format, size_t fsize)
    the job's notification callback that the page is finished (ExportHtmlPageFinished, 22), with
    {size, file name, page} as the managed side reads it; the stand-in lays out one page */
 typedef nint (*ntfy_cb)(short msg, nint lparam, int user);
+/* a character of HTML (SVG) text, < > & escaped */
+static void html_putc(FILE *f, char c)
+{
+    switch (c) { case '<': fputs("&lt;", f); break; case '>': fputs("&gt;", f); break; case '&': fputs("&amp;", f); break; default: fputc(c, f); }
+}
+/* the HTML page file beside an output file, malloc'd (NULL if out of memory) */
+static char *page_file(const char *path) { char *page; return asprintf(&page, "%s.page1.html", path) < 0 ? NULL : page; }
 static void html5_pages(job *j, const char *format, const char *path)
 {
     const char *target = llx_get(j, 1, format, "Export.CustomTarget");
     if (!(j->printMode & PM_EXPORT) || (strcasecmp(format, "HTML5") && (!target || !*target))) return;
-    char *page;
-    if (asprintf(&page, "%s.page1.html", path) < 0) return;
+    char *page = page_file(path);
+    if (!page) return;
     FILE *f = fopen(page, "w");
     if (f) {
         fputs("<div class='evrilix-standin-page'><pre>", f);
-        for (const char *c = j->out.p ? j->out.p : ""; *c; c++)
-            switch (*c) { case '<': fputs("&lt;", f); break; case '>': fputs("&gt;", f); break; case '&': fputs("&amp;", f); break; default: fputc(*c, f); }
+        for (const char *c = j->out.p ? j->out.p : ""; *c; c++) html_putc(f, *c);
         fputs("</pre></div>\n", f);
         fclose(f);
         if (j->callback) {
@@ -1393,17 +1411,15 @@ static int zip_output(job *j, const char *format, const char *path, char **zipPa
 {
     const char *dir = llx_get(j, 1, format, "Export.ZIPPath"), *name = llx_get(j, 1, format, "Export.ZIPFile");
     char *zip = join_path(dir && *dir ? dir : j->tempPath, name && *name ? name : "export.zip"), *page, *files[2];
-    if (asprintf(&page, "%s.page1.html", path) < 0) { free(zip); return LL_ERR_CANNOTCREATETEMPFILE; }
+    if (!(page = page_file(path))) { free(zip); return LL_ERR_CANNOTCREATETEMPFILE; }
     int n = 0, r = LL_OK;
     files[n++] = (char *)path;
     if (file_exists(page)) files[n++] = page;
     FILE *z = fopen(zip, "wb");
     uint32_t offsets[2], crcs[2], sizes[2];
     for (int i = 0; z && i < n; i++) {
-        FILE *in = fopen(files[i], "rb");
-        unsigned char *data = NULL; size_t size = 0, got; char b[8192];
-        while (in && (got = fread(b, 1, sizeof b, in)) > 0) { data = realloc(data, size + got); memcpy(data + size, b, got); size += got; }
-        if (in) fclose(in);
+        size_t size;
+        unsigned char *data = read_file(files[i], &size);
         const char *base = base_name(files[i]);
         offsets[i] = (uint32_t)ftell(z); crcs[i] = crc32_of(data, size); sizes[i] = (uint32_t)size;
         put32(z, 0x04034b50); put16(z, 10); put16(z, 0); put16(z, 0); put16(z, 0); put16(z, 0x21);
@@ -1444,8 +1460,7 @@ static void write_svg(FILE *f, const char *text)
         int x = 100;                                  /* in 1/10 mm; a leading space is a character's width */
         for (; *text == ' '; text++) x += 21;
         fprintf(f, "<text x=\"%d.%d\" y=\"%d\" font-family=\"monospace\" font-size=\"3.5\">", x / 10, x % 10, y);
-        for (; *text && *text != '\n'; text++)
-            switch (*text) { case '<': fputs("&lt;", f); break; case '>': fputs("&gt;", f); break; case '&': fputs("&amp;", f); break; default: fputc(*text, f); }
+        for (; *text && *text != '\n'; text++) html_putc(f, *text);
         fputs("</text>\n", f);
         if (*text) text++;
     }
@@ -1578,15 +1593,12 @@ static int expr_or(parser *ps, val *out);
    table's first row through the data provider (the row defines its fields, as in the print loop) */
 static int field_from_provider(job *j, const char *name)
 {
-    void *provider = (void *)i_get(&j->options, OPT_DATAPROVIDER, 0);
     const char *dot = strchr(name, '.');
-    dp *root = provider && i_get(&j->options, OPT_DELAYLOAD, 0) && !j->printing && dot ? dp_query(provider) : NULL;
+    dp *root = !j->printing && dot ? dp_query(delay_provider(j)) : NULL;
     if (!root) return 0;
     char *table = strndup(name, dot - name);
     dp *t = dp_open(root, 0, table);
-    unsigned char parentPath[32] = { 0 };       /* a VARIANT, left empty */
-    if (t && t->v->MoveNext(t) == 0) t->v->DefineRow(t, DEFINE_BASE_IDENTIFIERS | DEFINE_ROW_MODE_FIELD, parentPath);
-    if (t) dp_close(t);
+    if (t) { dp_row(t, DEFINE_BASE_IDENTIFIERS | DEFINE_ROW_MODE_FIELD); dp_close(t); }
     free(table);
     root->v->Release(root);
     return 1;
@@ -2109,7 +2121,7 @@ API int LlProjectOpenW(int h, int objType, const wc *name, int flags)
     int mode = flags & PRJ_MODEMASK, type = objType & 0x0F, err = LL_OK;
     dom *d = NULL;
     if (mode == PRJ_CREATENEW && file_exists(file)) { free(file); return LL_ERR_FILEEXISTS; }
-    if (mode == 0 || (mode == PRJ_MODEMASK && file_exists(file) && !file_empty(file))) {
+    if (mode == 0 || (mode == PRJ_MODEMASK && file_has_data(file))) {
         int ftype = 0;
         d = dom_load(file, &ftype, &err);
         if (!d) { free(file); return err; }
@@ -2304,15 +2316,15 @@ API int LlDefineLayoutW(int h, void *wnd, const wc *title, int objType, const wc
     job *j = J(h);
     if (!j) return LL_ERR_BAD_JOBHANDLE;
     char *file = path8(name);
-    int type = objType & 0x0F, err = LL_OK, isNew = !is_repository_id(file) && (!file_exists(file) || file_empty(file));
+    int type = objType & 0x0F, err = LL_OK, isNew = !is_repository_id(file) && !file_has_data(file);
     TRACE("design %s type %d%s", file, type, isNew ? " (new)" : "");
     dom *d = isNew ? project_new(j) : project_load(j, file, &type, &err);
     if (d && isNew && *file) err = dom_save(d, file, type);
     if (!d || err != LL_OK) { dom_free(d); free(file); return err; }
     project_close(j);
     j->project = d; j->projectFile = file; j->projectType = type;
-    void *provider = (void *)i_get(&j->options, OPT_DATAPROVIDER, 0);
-    if (provider && i_get(&j->options, OPT_DELAYLOAD, 0) && !j->printing) {
+    void *provider = delay_provider(j);
+    if (provider && !j->printing) {
         if (*file) { if (print_start(h, objType, name, 0) != LL_OK) return LL_OK; }
         else print_begin(j, project_new(j), sdup(""), objType, 0);
         TRACE("design reads the data");
@@ -2547,16 +2559,22 @@ static size_t b64decode(const char *s, unsigned char *out)
     }
     return o;
 }
-API int LlConvertBLOBToStringW(const unsigned char *bytes, int n, wc *buf, int size, int compress)
+/* n bytes as base64 text, malloc'd */
+static char *b64encode(const unsigned char *bytes, size_t n)
 {
-    (void)compress;
-    char *t = malloc(((size_t)n + 2) / 3 * 4 + 1), *o = t;
-    for (int i = 0; i < n; i += 3) {
+    char *t = malloc((n + 2) / 3 * 4 + 1), *o = t;
+    for (size_t i = 0; i < n; i += 3) {
         int v = bytes[i] << 16 | (i + 1 < n ? bytes[i + 1] << 8 : 0) | (i + 2 < n ? bytes[i + 2] : 0);
         *o++ = b64[(v >> 18) & 63]; *o++ = b64[(v >> 12) & 63];
         *o++ = i + 1 < n ? b64[(v >> 6) & 63] : '='; *o++ = i + 2 < n ? b64[v & 63] : '=';
     }
     *o = 0;
+    return t;
+}
+API int LlConvertBLOBToStringW(const unsigned char *bytes, int n, wc *buf, int size, int compress)
+{
+    (void)compress;
+    char *t = b64encode(bytes, n > 0 ? (size_t)n : 0);
     int r = wput(buf, size, t);
     free(t);
     return r;
@@ -2778,14 +2796,10 @@ static void rp_bind(job *j, rparam *ps, int n)
 /* a database parameter's choices and, with a parent, the values under each of the parent's choices */
 static void rp_rows(job *j, rparam *p, rparam *parent)
 {
-    void *provider = (void *)i_get(&j->options, OPT_DATAPROVIDER, 0);
-    dp *root = provider && i_get(&j->options, OPT_DELAYLOAD, 0) ? dp_query(provider) : NULL;
+    dp *root = dp_query(delay_provider(j));
     dp *t = root ? dp_open(root, 0, prop(p->src, "TableID")) : NULL;
     const char *filter = prop(p->src, "Filter");
-    unsigned char parentPath[32];          /* a VARIANT, left empty */
-    while (t && t->v->MoveNext(t) == 0) {
-        memset(parentPath, 0, sizeof parentPath);
-        if (t->v->DefineRow(t, DEFINE_BASE_IDENTIFIERS | DEFINE_ROW_MODE_FIELD, parentPath) != 0) break;
+    while (t && dp_row(t, DEFINE_BASE_IDENTIFIERS | DEFINE_ROW_MODE_FIELD) == 0) {
         char *v = formula_text(j, prop(p->src, "Field"), 1), *key;
         if (!v) continue;
         if (!l_find(&p->choices, v, 0)) l_add(&p->choices, v, v, 0);
@@ -2930,12 +2944,8 @@ static int report_parameters(job *j)
 
 API int LlRepositoryGetNewId(variant *out)
 {
-    static unsigned counter;
-    char id[80];
-    struct timespec ts;
-    clock_gettime(CLOCK_REALTIME, &ts);
-    snprintf(id, sizeof id, "repository://{%08lX-%04X-%04X-%04X-%012llX}", (unsigned long)ts.tv_sec, (unsigned)(ts.tv_nsec >> 16) & 0xFFFF,
-             (unsigned)getpid() & 0xFFFF, __atomic_add_fetch(&counter, 1, __ATOMIC_SEQ_CST) & 0xFFFF, (unsigned long long)ts.tv_nsec);
+    char id[80] = "repository://";
+    new_uuid(id + 13, sizeof id - 13);
     var_string(out, id);
     return LL_OK;
 }
@@ -3206,7 +3216,6 @@ API int LlRTFEditorSetEventSink(int h, void *p, void *sink) { (void)h; rtf *r = 
 typedef struct { uint32_t magic; char *file; } stg;
 #define STG_MAGIC 0x53544730u
 static stg *S(void *p) { stg *s = p; return s && s->magic == STG_MAGIC ? s : NULL; }
-static int S_pages(stg *s) { return file_pages(s->file); }
 
 API void *LlStgsysStorageOpenW(const wc *file, const wc *temp, int readOnly, int oneJob)
 {
@@ -3243,7 +3252,7 @@ API int LlStgsysGetFilenameW(void *p, int job, int file, wc *buf, int size)
 }
 API int LlStgsysGetJobCount(void *p) { return S(p) ? 1 : LL_ERR_STG_BADHANDLE; }
 API int LlStgsysSetJob(void *p, int job) { (void)job; return SOK(p); }
-API int LlStgsysGetPageCount(void *p) { stg *s = S(p); return s ? S_pages(s) : LL_ERR_STG_BADHANDLE; }
+API int LlStgsysGetPageCount(void *p) { stg *s = S(p); return s ? file_pages(s->file) : LL_ERR_STG_BADHANDLE; }
 /* job option 0 (units): 3, 1/1000 mm; page options 10/11 (size), 12 (orientation): A4 portrait */
 API int LlStgsysGetJobOptionValue(void *p, int opt) { return !S(p) ? LL_ERR_STG_BADHANDLE : opt == 0 ? 3 : 0; }
 API int LlStgsysGetPageOptionValue(void *p, int page, int opt)
@@ -3343,15 +3352,12 @@ static int smtp_recipients(FILE *io, const char *list)
     free(copy);
     return ok;
 }
+/* base64 in lines of 76 characters */
 static void b64_lines(sbuf *b, const unsigned char *p, size_t n)
 {
-    char line[80];
-    for (size_t i = 0, o = 0; i < n; i += 3) {
-        int v = p[i] << 16 | (i + 1 < n ? p[i + 1] << 8 : 0) | (i + 2 < n ? p[i + 2] : 0);
-        line[o++] = b64[v >> 18 & 63]; line[o++] = b64[v >> 12 & 63];
-        line[o++] = i + 1 < n ? b64[v >> 6 & 63] : '='; line[o++] = i + 2 < n ? b64[v & 63] : '=';
-        if (o == 76 || i + 3 >= n) { line[o] = 0; sb_add(b, line); sb_add(b, "\r\n"); o = 0; }
-    }
+    char *t = b64encode(p, n);
+    for (size_t o = 0, len = strlen(t); o < len; o += 76) sb_fmt(b, "%.76s\r\n", t + o);
+    free(t);
 }
 /* a text part: CRLF line ends, a leading '.' doubled (SMTP's end of data) */
 static void text_lines(sbuf *b, const char *t)
@@ -3384,19 +3390,16 @@ static int mail_send(mail_option get, void *ctx, const char *extraAttachment)
     int r = LL_OK;
     char *save = NULL;
     for (char *f = strtok_r(names.p, "\t", &save); f && r == LL_OK; f = strtok_r(NULL, "\t", &save)) {
-        char *path = NULL;
-        wc *w = w16(f); path = path8(w); free(w);
-        FILE *in = fopen(path, "rb");
-        unsigned char *data = NULL; size_t size = 0, got; unsigned char buf[8192];
-        if (!in) r = LL_ERR_MAIL;
-        while (in && (got = fread(buf, 1, sizeof buf, in)) > 0) { data = realloc(data, size + got); memcpy(data + size, buf, got); size += got; }
-        if (in) {
-            fclose(in);
+        char *path = unix_path(sdup(f));
+        size_t size;
+        unsigned char *data = read_file(path, &size);
+        if (!data) r = LL_ERR_MAIL;
+        else {
             sb_fmt(&msg, "--=_part\r\nContent-Type: application/octet-stream; name=\"%s\"\r\nContent-Disposition: attachment; filename=\"%s\"\r\n"
                          "Content-Transfer-Encoding: base64\r\n\r\n", base_name(path), base_name(path));
             b64_lines(&msg, data, size);
         }
-        TRACE("mail attachment %s%s", path, in ? "" : ": cannot be read");
+        TRACE("mail attachment %s%s", path, data ? "" : ": cannot be read");
         free(data); free(path);
     }
     sb_add(&msg, "--=_part--\r\n");
