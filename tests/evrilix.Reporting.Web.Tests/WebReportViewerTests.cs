@@ -180,10 +180,19 @@ namespace evrilix.Reporting.Web.Tests
 
             var controller = TestHost.ViewerController();
             var instance = controller.InitWRV("customers", null, null);
-            var file = Assert.IsType<FileContentResult>(controller.TriggerExport(instance.InstanceID, (Designer.JsonModels.ExportAsModel)bound.Arguments["exportAsOptionsModel"]));
-            controller.RemoveInstance(instance.InstanceID);
+            var model = (Designer.JsonModels.ExportAsModel)bound.Arguments["exportAsOptionsModel"];
+            // Every target the element lists exports the customers, under its extension.
+            string[] extensions = { ".pdf", ".xps", ".docx", ".xls", ".xlsx", ".pptx", ".rtf", ".htm", ".mhtml", ".xml", ".json", ".csv", ".txt", ".txt", ".svg", ".jpg", ".png", ".bmp", ".emf", ".tif", ".tif" };
+            foreach (var (format, extension) in Helper.ExportHelper.ExportFormats.Zip(extensions))
+            {
+                model.ExportTarget = format;
+                var file = Assert.IsType<FileContentResult>(controller.TriggerExport(instance.InstanceID, model));
+                string name = Encoding.UTF8.GetString(System.Convert.FromBase64String(controller.Response.Headers["X-Filename"]));
 
-            Assert.Contains("Customer.Name = Alpha", Encoding.UTF8.GetString(file.FileContents));
+                Assert.Contains("Customer.Name = Alpha", Encoding.UTF8.GetString(file.FileContents));
+                Assert.Equal(extension, System.IO.Path.GetExtension(name));
+            }
+            controller.RemoveInstance(instance.InstanceID);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace evrilix.Reporting.Web.Helper
         /// <summary>The engine's names of the targets offered, in the order they are listed.</summary>
         internal static readonly ReadOnlyCollection<string> ExportFormats = new ReadOnlyCollection<string>(new[]
         {
-            "PDF", "XPS", "DOCX", "XLS", "XLSX", "PPTX", "RTF", "XHTML", "MHTML", "HTML", "XML", "JSON", "CSV", "TXT", "TXT_LAYOUT",
+            "PDF", "XPS", "DOCX", "XLS", "XLSX", "PPTX", "RTF", "XHTML", "MHTML", "XML", "JSON", "CSV", "TXT", "TXT_LAYOUT",
             "SVG", "PICTURE_JPEG", "PICTURE_PNG", "PICTURE_BMP", "PICTURE_EMF", "PICTURE_TIFF", "PICTURE_MULTITIFF"
         });
 

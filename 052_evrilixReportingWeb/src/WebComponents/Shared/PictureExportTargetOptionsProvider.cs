@@ -13,6 +13,8 @@ internal sealed class PictureExportTargetOptionsProvider : ExportTargetOptionsPr
     [
         LlExportTarget.Picture,
         LlExportTarget.PictureExportViaReportProject,
+        LlExportTarget.Png,
+        LlExportTarget.Bitmap,
     ];
 
     /// <summary>

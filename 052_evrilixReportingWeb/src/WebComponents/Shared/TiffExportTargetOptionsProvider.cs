@@ -15,6 +15,7 @@ internal sealed class TiffExportTargetOptionsProvider : ExportTargetOptionsProvi
         LlExportTarget.Tiff,
         LlExportTarget.TiffFileForArchive,
         LlExportTarget.TiffViaReportProject,
+        LlExportTarget.MultiTiff,
     ];
 
     /// <summary>

@@ -13,6 +13,7 @@ internal sealed class TxtExportTargetOptionsProvider : ExportTargetOptionsProvid
     [
         LlExportTarget.Txt,
         LlExportTarget.TxtViaReportProject,
+        LlExportTarget.Text,
     ];
 
     /// <summary>
