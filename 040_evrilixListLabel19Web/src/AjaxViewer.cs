@@ -10,7 +10,6 @@ using System.Web.UI;
 using System.Web.UI.Design;
 using System.Web.UI.WebControls;
 using System.Reflection;
-using System.CodeDom.Compiler;
 
 namespace evrilix.Reporting.Web
 {
@@ -27,7 +26,6 @@ namespace evrilix.Reporting.Web
     {
         private bool disposed = false;
         protected PreviewFile previewFile = null;
-        private TempFileCollection _tempFiles;
         private string tempFile;
 
         Color MyDefaultBackgroundColor = Color.FromArgb(46, 64, 94);
@@ -327,11 +325,6 @@ namespace evrilix.Reporting.Web
             {
                 System.Net.WebClient wc = new System.Net.WebClient();
                 wc.DownloadFile(new Uri(this.FileUrl), tempFile);
-                if (_tempFiles == null)
-                {
-                    _tempFiles = new TempFileCollection();
-                }
-                _tempFiles.AddFile(tempFile, true);
                 previewFile = new PreviewFile(tempFile, true);
             }
             catch (Exception)

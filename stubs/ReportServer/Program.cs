@@ -17,10 +17,11 @@ namespace ReportServerStandIn
                 Console.Error.WriteLine("usage: ReportServerStandIn <port> <templates folder> [<exports folder>]");
                 return 2;
             }
+            var templateFolder = Path.GetFullPath(args[1]);
             var exportFolder = Path.GetFullPath(args.Length == 3 ? args[2] : Path.Combine(Path.GetTempPath(), "ReportServerStandIn"));
-            var server = new StandInReportServer(Path.GetFullPath(args[1]), exportFolder, TimeSpan.FromMinutes(10));
+            var server = new StandInReportServer(templateFolder, exportFolder, TimeSpan.FromMinutes(10));
             server.Start(port);
-            Console.WriteLine($"Report server stand-in on {server.BaseAddress}, templates in {Path.GetFullPath(args[1])}, exports in {exportFolder}, prints in {server.PrintFolder}; Ctrl+C stops it.");
+            Console.WriteLine($"Report server stand-in on {server.BaseAddress}, templates in {templateFolder}, exports in {exportFolder}, prints in {server.PrintFolder}; Ctrl+C stops it.");
             Thread.Sleep(Timeout.Infinite);
             return 0;
         }

@@ -115,19 +115,17 @@ namespace ReportServerStandIn
             var segments = (queryAt < 0 ? raw : raw.Substring(0, queryAt)).Trim('/').Split('/').Select(Uri.UnescapeDataString).ToArray();
             var query = ParseQuery(queryAt < 0 ? string.Empty : raw.Substring(queryAt + 1));
 
-            if (context.Request.HttpMethod == "GET" && segments.Length >= 5 && segments.Length <= 6
-                && segments[0] == "api" && segments[1] == "v1" && segments[2] == "report" && segments[4] == "export")
+            var get = context.Request.HttpMethod == "GET";
+            var report = get && segments.Length >= 5 && segments[0] == "api" && segments[1] == "v1" && segments[2] == "report";
+            if (report && segments.Length <= 6 && segments[4] == "export")
                 HandleExport(context, segments[3], segments.Length == 6 ? segments[5] : null, query);
-            else if (context.Request.HttpMethod == "GET" && segments.Length >= 5 && segments.Length <= 6
-                && segments[0] == "api" && segments[1] == "v1" && segments[2] == "report" && segments[4] == "print")
+            else if (report && segments.Length <= 6 && segments[4] == "print")
                 HandlePrint(context, segments[3], segments.Length == 6 ? segments[5] : null, query);
-            else if (context.Request.HttpMethod == "GET" && segments.Length == 5
-                && segments[0] == "api" && segments[1] == "v1" && segments[2] == "report" && segments[4] == "parameters")
+            else if (report && segments.Length == 5 && segments[4] == "parameters")
                 HandleParameters(context, segments[3]);
-            else if (context.Request.HttpMethod == "GET" && segments.Length >= 8 && segments.Length <= 9
-                && segments[0] == "api" && segments[1] == "v1" && segments[2] == "report" && segments[4] == "parameter" && segments[6] == "dependencies")
+            else if (report && segments.Length >= 8 && segments.Length <= 9 && segments[4] == "parameter" && segments[6] == "dependencies")
                 HandleDependencies(context, segments[3], segments[5], segments[7], segments.Length == 9 ? segments[8] : null);
-            else if (context.Request.HttpMethod == "GET" && segments.Length == 3 && segments[0] == "files")
+            else if (get && segments.Length == 3 && segments[0] == "files")
                 HandleFile(context, segments[1], segments[2]);
             else
                 Answer(context.Response, 404, "text/plain", Encoding.UTF8.GetBytes("No such route: " + raw));

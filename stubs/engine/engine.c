@@ -2765,7 +2765,7 @@ static dom *project_load(job *j, const char *name, int *type, int *err)
    the callback (LlDomGetProject gives the project being printed): while the print runs a
    formula names a parameter by its Identifier (its type is the ContentsType); one without a
    value does not evaluate. Under .NET (com_runtime) the callbacks are not sent. */
-typedef struct { dom *d, *src; const char *id, *ident, *parent; int sourceType, contents; list choices, deps; } rparam;
+typedef struct rparam { dom *d, *src; const char *id, *ident, *parent; struct rparam *up; int sourceType, contents; list choices, deps; } rparam;
 typedef struct { int size; variant *definitions, *contents; void *state; const wc *needDataError, *needDataErrorClient, *triggerPrintID; } rpcollected;
 #define NTFY_RP_FINALISED 44
 #define NTFY_RP_COLLECTED 45
@@ -2802,7 +2802,7 @@ static void rp_rows(job *j, rparam *p, rparam *parent)
     while (t && dp_row(t, DEFINE_BASE_IDENTIFIERS | DEFINE_ROW_MODE_FIELD) == 0) {
         char *v = formula_text(j, prop(p->src, "Field"), 1), *key;
         if (!v) continue;
-        if (!l_find(&p->choices, v, 0)) l_add(&p->choices, v, v, 0);
+        l_set(&p->choices, v, v, 0, 0);
         for (int k = 0; parent && *filter && k < parent->choices.n; k++) {
             l_set(&j->reportParams, parent->ident, parent->choices.v[k].name, parent->contents, 1);
             if (formula_passes(j, filter) && asprintf(&key, "%s\t%s", parent->choices.v[k].name, v) >= 0) { l_set(&p->deps, key, v, 0, 0); free(key); }
@@ -2854,8 +2854,7 @@ static void rp_dependencies(sbuf *b, rparam *ps, int n)
 {
     sb_add(b, "<?xml version=\"1.0\" encoding=\"UTF-8\"?><profile>");
     for (int i = 0; i < n; i++) {
-        rparam *parent = NULL;
-        for (int k = 0; k < n && *ps[i].parent; k++) if (!strcmp(ps[k].id, ps[i].parent)) parent = &ps[k];
+        rparam *parent = ps[i].up;
         if (!parent || !*prop(ps[i].src, "Filter") || ps[i].sourceType != 0) continue;
         sb_add(b, "<list name=\""); xml_text(b, ps[i].id); sb_add(b, "\">");
         for (int c = 0; c < parent->choices.n; c++) {
@@ -2909,25 +2908,23 @@ static int report_parameters(job *j)
     rparam *ps = calloc(n, sizeof *ps);
     for (int i = 0; i < n; i++) {
         rparam *p = &ps[i];
-        const char *type = NULL, *contents = NULL;
         p->d = list->subs[i];
         p->src = dom_obj(p->d, "Source", 0);
         p->id = prop(p->d, "ID"); p->ident = prop(p->d, "Identifier"); p->parent = prop(p->d, "ParentID");
-        if (p->src) { type = l_get(&p->src->props, "SourceType", 1); contents = l_get(&p->src->props, "ContentsType", 1); }
-        p->sourceType = type && *type ? atoi(type) : 2;
-        p->contents = contents && *contents ? atoi(contents) : TYPE_TEXT;
+        const char *type = prop(p->src, "SourceType"), *contents = prop(p->src, "ContentsType");
+        p->sourceType = *type ? atoi(type) : 2;
+        p->contents = *contents ? atoi(contents) : TYPE_TEXT;
         if (p->sourceType == 1) {
             char *items = sdup(prop(p->src, "ManualItems")), *save = NULL;
-            for (char *it = strtok_r(items, "\t", &save); it; it = strtok_r(NULL, "\t", &save)) if (!l_find(&p->choices, it, 0)) l_add(&p->choices, it, it, 0);
+            for (char *it = strtok_r(items, "\t", &save); it; it = strtok_r(NULL, "\t", &save)) l_set(&p->choices, it, it, 0, 0);
             free(items);
         }
     }
+    for (int i = 0; i < n; i++)
+        for (int k = 0; k < n && *ps[i].parent; k++) if (k != i && !strcmp(ps[k].id, ps[i].parent)) ps[i].up = &ps[k];
     for (int pass = 0; pass < 2; pass++)       /* a child of a database parameter once the parent's choices are known */
-        for (int i = 0; i < n; i++) {
-            rparam *parent = NULL;
-            for (int k = 0; k < n && *ps[i].parent; k++) if (k != i && !strcmp(ps[k].id, ps[i].parent)) parent = &ps[k];
-            if (ps[i].sourceType == 0 && pass == (parent && parent->sourceType == 0)) rp_rows(j, &ps[i], parent);
-        }
+        for (int i = 0; i < n; i++)
+            if (ps[i].sourceType == 0 && pass == (ps[i].up && ps[i].up->sourceType == 0)) rp_rows(j, &ps[i], ps[i].up);
     static unsigned counter;
     char printId[64];
     snprintf(printId, sizeof printId, "%d:%u", (int)(j - jobs), __atomic_add_fetch(&counter, 1, __ATOMIC_SEQ_CST));
@@ -3337,7 +3334,7 @@ static int smtp_cmd(FILE *io, char expect, const char *fmt, const char *arg)
     fflush(io);
     return smtp_reply(io, expect);
 }
-/* the addresses of a recipient list, each handed to add (RCPT TO) */
+/* the addresses of a recipient list (NULL: none), each sent as RCPT TO */
 static int smtp_recipients(FILE *io, const char *list)
 {
     char *copy = sdup(list), *save = NULL;
@@ -3414,7 +3411,7 @@ static int mail_send(mail_option get, void *ctx, const char *extraAttachment)
     }
     FILE *io = fd >= 0 ? fdopen(fd, "r+") : NULL;
     if (r == LL_OK && !(io && smtp_reply(io, '2') && smtp_cmd(io, '2', "HELO %s", "localhost") && smtp_cmd(io, '2', "MAIL FROM:<%s>", from ? from : "")
-                          && smtp_recipients(io, rcpt[0] ? rcpt[0] : "") && smtp_recipients(io, rcpt[1] ? rcpt[1] : "") && smtp_recipients(io, rcpt[2] ? rcpt[2] : "")
+                          && smtp_recipients(io, rcpt[0]) && smtp_recipients(io, rcpt[1]) && smtp_recipients(io, rcpt[2])
                           && smtp_cmd(io, '3', "%s", "DATA") && smtp_cmd(io, '2', "%s.", msg.p) && smtp_cmd(io, '2', "%s", "QUIT")))
         r = LL_ERR_MAIL;
     TRACE("mail to %s over %s:%s -> %d", rcpt[0] ? rcpt[0] : "", server ? server : "", port ? port : "25", r);
@@ -3475,7 +3472,7 @@ static void viewer_open(void *wnd, const char *file)
 {
     pthread_mutex_lock(&viewersLock);
     viewer *v = viewer_of(wnd);
-    if (v) { free(v->file); v->file = file && file_exists(file) ? sdup(file) : NULL; v->page = 0; }
+    if (v) { free(v->file); v->file = file_exists(file) ? sdup(file) : NULL; v->page = 0; }
     pthread_mutex_unlock(&viewersLock);
 }
 /* Each library name the declarations use is a copy of this library with state of its own; the

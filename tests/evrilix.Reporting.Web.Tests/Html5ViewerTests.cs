@@ -2,7 +2,6 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
-using evrilix.Reporting.Dom;
 using evrilix.Reporting.Web;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -31,16 +30,7 @@ namespace evrilix.Reporting.Web.Tests
         {
             _folder = TestReport.NewFolder();
             _report = TestReport.Create(_folder);
-            // The report lists the data source: a table of its Customer rows.
-            using (ListLabel ll = TestReport.NewListLabel(_report))
-            using (var project = new ProjectList(ll))
-            {
-                project.Open(_report, LlDomFileMode.Open, LlDomAccessMode.ReadWrite);
-                var container = new ObjectReportContainer(project.Objects) { Name = "Customers" };
-                var table = new SubItemTable(container.SubItems) { TableId = "Customer" };
-                new TableFieldText(new TableLineData(table.Lines.Data).Fields) { Contents = "Customer.Name" };
-                project.Save();
-            }
+            TestReport.AddCustomerTable(_report);
             var builder = WebApplication.CreateBuilder();
             builder.WebHost.UseUrls("http://127.0.0.1:0");
             builder.Services.AddControllersWithViews().AddApplicationPart(typeof(Html5ViewerConfig).Assembly);

@@ -44,5 +44,18 @@ namespace evrilix.Reporting.Web.Tests
             }
             return report;
         }
+
+        /// <summary>Adds a table of the data source's Customer rows (Customer.Name) to the report.</summary>
+        public static void AddCustomerTable(string report)
+        {
+            using (ListLabel ll = NewListLabel(report))
+            using (var project = new ProjectList(ll))
+            {
+                project.Open(report, LlDomFileMode.Open, LlDomAccessMode.ReadWrite);
+                var table = new SubItemTable(new ObjectReportContainer(project.Objects) { Name = "Customers" }.SubItems) { TableId = "Customer" };
+                new TableFieldText(new TableLineData(table.Lines.Data).Fields) { Contents = "Customer.Name" };
+                project.Save();
+            }
+        }
     }
 }

@@ -5,7 +5,6 @@ using System.Net.Http;
 using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
-using evrilix.Reporting.Dom;
 using evrilix.Reporting.Web.WebReportDesigner;
 using evrilix.Reporting.Web.WebReportViewer;
 using Microsoft.AspNetCore.Builder;
@@ -162,15 +161,7 @@ namespace evrilix.Reporting.Web.Tests
         {
             string report = TestReport.Create(TestReport.NewFolder());
             TestViewerController.Report = report;
-            // The report lists the data source: a table of its Customer rows.
-            using (ListLabel ll = TestReport.NewListLabel(report))
-            using (var project = new ProjectList(ll))
-            {
-                project.Open(report, LlDomFileMode.Open, LlDomAccessMode.ReadWrite);
-                var table = new SubItemTable(new ObjectReportContainer(project.Objects).SubItems) { TableId = "Customer" };
-                new TableFieldText(new TableLineData(table.Lines.Data).Fields) { Contents = "Customer.Name" };
-                project.Save();
-            }
+            TestReport.AddCustomerTable(report);
             var bound = new BoundArguments();
             await using var app = await TestHost.StartAsync(bound);
             using var client = new HttpClient { BaseAddress = new System.Uri(app.Urls.First()) };

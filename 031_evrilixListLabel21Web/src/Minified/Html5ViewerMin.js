@@ -70,7 +70,7 @@ function llExport(format) {
   if (llMobile()) {
     jQuery('#panelTitle').removeAttr('data-position');
     window.addEventListener('load', function () { jQuery('#report-params-panel').panel('open'); });
-  } else { llShow('drill-down-popup', false); }
+  }
   on('prevPage', function () { if (llCurrentPage > 1) { llShowPage(llCurrentPage - 1); } });
   on('nextPage', function () { if (llPageCount < 0 || llCurrentPage < llPageCount) { llShowPage(llCurrentPage + 1); } });
   on('drill-down-back', function () { llShowPage(llCurrentPage, true); });

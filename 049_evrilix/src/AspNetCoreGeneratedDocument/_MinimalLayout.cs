@@ -6,7 +6,6 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.Razor.Internal;
     using Microsoft.AspNetCore.Mvc.Rendering;
-    using Microsoft.AspNetCore.Mvc.ViewFeatures;
     using evrilix.Reporting.AdhocDesign.Web;
     using evrilix.Reporting.AdhocDesign.Web.ViewModels;
     using evrilix.Reporting.AdhocDesign.Web.Views;
@@ -80,16 +79,7 @@ namespace AspNetCoreGeneratedDocument
         }
 
         [RazorInject]
-        public IModelExpressionProvider ModelExpressionProvider { get; private set; }
-
-        [RazorInject]
         public IUrlHelper Url { get; private set; }
-
-        [RazorInject]
-        public IViewComponentHelper Component { get; private set; }
-
-        [RazorInject]
-        public IJsonHelper Json { get; private set; }
 
         [RazorInject]
         public IHtmlHelper<AdhocDesignerModel> Html { get; private set; }

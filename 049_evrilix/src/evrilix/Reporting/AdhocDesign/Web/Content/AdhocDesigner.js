@@ -52,7 +52,6 @@ evrilix.ListLabel = { AdhocDesign: {} };
 
     var Host = ns.DefaultHostCommunicator = function (controllerBaseUrl, embeddedResourceUrlTemplate, sessionId) {
         this.ControllerBaseUrl = controllerBaseUrl;
-        this.EmbeddedResourceUrlTemplate = embeddedResourceUrlTemplate;
         this.SessionId = sessionId;
     };
 
@@ -62,7 +61,6 @@ evrilix.ListLabel = { AdhocDesign: {} };
 
     Host.prototype = {
         ActionUrl: function (action) { return this.ControllerBaseUrl + action + "/" + encodeURIComponent(this.SessionId); },
-        EmbeddedResourceUrl: function (file) { return this.EmbeddedResourceUrlTemplate.replace("{0}", file); },
         Get: function (action, data) { return JsonResponseBase.Read($.ajax({ url: this.ActionUrl(action), type: "GET", data: data })); },
         Post: function (action, data) { return JsonResponseBase.Read($.ajax({ url: this.ActionUrl(action), type: "POST", data: data })); },
 
