@@ -354,7 +354,7 @@ namespace evrilix.CSharpScript.Engine
                 // processed script, so the user's class members land inside the generated proxy
                 // class. The pattern must match how CodeDOM prints an empty public static void
                 // method with "C" bracing.
-                generatedCode = System.Text.RegularExpressions.Regex.Replace(generatedNamespaces.ToString(), @"public\s+static\s+void\s+"+ Constants.PARSER.DUMMYMETHODNAME + @"\s*\(\s*\)\s*\{\s*\}", codeProcessed);
+                generatedCode = System.Text.RegularExpressions.Regex.Replace(generatedNamespaces.ToString(), @"public\s+static\s+void\s+"+ Constants.PARSER.DUMMYMETHODNAME + @"\s*\(\s*\)\s*\{\s*\}", m => codeProcessed);
                 Logger.WriteLine("Script code injected into codedom-generated framework");
             }
             else
