@@ -514,10 +514,10 @@ namespace evrilix.cRM.COM
             var oArgs = new object[] {
             viewName };
 
-            // A null result makes the View constructor receive null. OpenNewViewByName below
-            // checks for it instead.
-            return new View(project.GetType().InvokeMember("OpenActiveViewByName", System.Reflection.BindingFlags.InvokeMethod,
-                 null, project, oArgs));
+            // A null result is returned as null, as OpenNewViewByName below does.
+            object objRes = project.GetType().InvokeMember("OpenActiveViewByName", System.Reflection.BindingFlags.InvokeMethod,
+                 null, project, oArgs);
+            return objRes != null ? new View(objRes) : null;
         }
 
 
