@@ -46,13 +46,14 @@ namespace evrilix.cRM.COM
         /// <returns>cRMApplication</returns>
         public cRMApplication(EApplicationStartType eStartFlag)
         {
-            // Only NoName attaches and only CreateAlwaysNewInstance creates. Every other value,
-            // including GetRunningInstace, reaches the default branch and throws.
+            // NoName and GetRunningInstace attach and only CreateAlwaysNewInstance creates. Every
+            // other value reaches the default branch and throws.
             try
             {
                 switch (eStartFlag)
                 {
                     case EApplicationStartType.NoName:
+                    case EApplicationStartType.GetRunningInstace:
                         // Marshal.GetActiveObject throws a COMException when no instance is
                         // registered as running. The catch below turns that into a null
                         // application.
