@@ -703,9 +703,9 @@ namespace evrilix.Reporting.DataProviders {
 
 							foreach (ITableColumn c in _columns)
 							{
-								if (ReferenceEquals(_provider.NameTable.Get(c.ColumnName), nameTableColumnName))
+								if (nameTableColumnName != null ? ReferenceEquals(_provider.NameTable.Get(c.ColumnName), nameTableColumnName) : c.ColumnName == columnName)
 								{
-									lastReference = nameTableColumnName;
+									lastReference = c;
 									lastColumn = c;
 									break;
 								}
