@@ -33,9 +33,9 @@ namespace evrilix.ListLabel15.Dom
             if (!Helper.ObjectsAreOfEqualType(this, source))
                 throw new LL_InvalidOperation_Exception("CopyFrom can only be used with equal types.");
 
-            // Items are paired by position for source.Count entries. Items here beyond that count
+            // Items are paired by position for the smaller of the two counts. Items here beyond that count
             // are left untouched.
-            int count = source.Count;
+            int count = source.Count < this.Count ? source.Count : this.Count;
             for (int i = 0; i < count; i++)
             {
                 DomItem item = this.GetItem(i);
