@@ -88,12 +88,14 @@ namespace evrilix.ListLabel15.Dom
 		}
 
 		/// <summary>
-		/// Emits one prefix.Add("formula") call for each formula, in the current list order.
+		/// Emits one prefix.Add("formula") call for each formula, in reverse list order, so that
+		/// replaying the calls rebuilds the current list order.
 		/// </summary>
 		internal override void GenerateCode(CodeMemberMethod method, string prefix, ref Hashtable objectNames)
 		{
-			foreach (string formula in this)
+			for (int i = Count - 1; i >= 0; i--)
 			{
+				string formula = this[i];
 				CodeExpression[] parms = new CodeExpression[] { new CodePrimitiveExpression(formula) };
 				CodeMethodInvokeExpression invoke = new CodeMethodInvokeExpression(new CodeTypeReferenceExpression(prefix), "Add", parms);
 				method.Statements.Add(invoke);
@@ -111,10 +113,9 @@ namespace evrilix.ListLabel15.Dom
 			// not removed.
 			Clear();
 			CollectionFormulas c = source as CollectionFormulas;
-			for (int i = 0; i < c.Count; i++)
+			for (int i = c.Count - 1; i >= 0; i--)
 			{
-				// Each Add inserts at index 0, so the copied formulas end up in the reverse of the
-				// source order.
+				// Each Add inserts at index 0, so the source is walked backwards to keep its order.
 				Add(c[i]);
 			}
 		}
