@@ -105,9 +105,9 @@ namespace evrilix.ListLabel15.Dom
                                 obj = new ObjectHtml(this.DomItem[i]);
                                 break;
                             case "OLECONT":
-                                // An OLECONT object is given the probe's Name, while every other
-                                // extension is given its LLX type string.
-                                obj = new ExtensionObject(obj.Name, this.DomItem[i]);
+                                // An OLECONT object, like every other extension, is given its LLX
+                                // type string.
+                                obj = new ExtensionObject(obj.ObjectTypeLLX, this.DomItem[i]);
                                 break;
                             default:
                                 obj = new ExtensionObject(obj.ObjectTypeLLX, this.DomItem[i]);
