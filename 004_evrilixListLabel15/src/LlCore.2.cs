@@ -34,10 +34,10 @@ namespace evrilix.Reporting
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
             }
-            // Any nonzero result ends an active print job before the exception is raised, so a
-            // failed progress update never leaves the engine mid-print. The check comes before
-            // CheckReturn because CheckReturn is what throws.
-            if ((num != 0) && m_bPrintingActive)
+            // Only the result -99 ends an active print job before the exception is raised; other
+            // nonzero results are passed to CheckReturn with printing still active. The check
+            // comes before CheckReturn because CheckReturn is what throws.
+            if ((num == -99) && m_bPrintingActive)
             {
                 LlPrintEnd(0);
             }
