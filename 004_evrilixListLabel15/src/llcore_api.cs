@@ -1143,7 +1143,7 @@ namespace evrilix.ListLabel15
         [DllImport("cxll15.dll", EntryPoint = "LlSetDlgboxMode", ExactSpelling = true, CharSet = CharSet.Unicode)]
         private static extern void _LlSetDlgboxMode64(int nMode);
 
-        [DllImport("cxll15.dll", EntryPoint = "_LlGetDlgboxMode", ExactSpelling = true, CharSet = CharSet.Unicode)]
+        [DllImport("cxll15.dll", EntryPoint = "LlGetDlgboxMode", ExactSpelling = true, CharSet = CharSet.Unicode)]
         private static extern int _LlGetDlgboxMode64();
 
         [DllImport("cxll15.dll", EntryPoint = "LlExprParseW", ExactSpelling = true, CharSet = CharSet.Unicode)]
