@@ -107,7 +107,7 @@ namespace evrilix.ListLabel16.DataProviders
 		{
 			// There is no disposed flag, so when the flag is set a second Dispose call disposes
 			// the manager again.
-			if (disposing && _disposeDataViewManager)
+			if (disposing && _disposeDataViewManager && _dataViewManager != null)
 			{
 				_dataViewManager.Dispose();
 			}
