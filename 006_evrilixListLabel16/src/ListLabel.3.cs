@@ -233,7 +233,7 @@ namespace evrilix.ListLabel16
             InterCharSpacing = false;
             IncludeFontDescent = true;
             UseChartFields = false;
-			EnableCallbacks = true;
+			EnableCallbacks = enableCallbacks;
             CheckUsedIdentifiers = true;
             Dialog3DText = LlDialog3DText.Texts_2D;
             CompressStorage = false;
@@ -296,8 +296,7 @@ namespace evrilix.ListLabel16
 
 		protected static DateTime JulianToDate(double myDate)
 		{
-			String s = myDate.ToString("00000000");
-			DateTime d = new DateTime(Int32.Parse(s.Substring(4, 4)), Int32.Parse(s.Substring(2, 2)), Int32.Parse(s.Substring(0, 2)));
+			DateTime d = new DateTime(1899, 12, 30, 0, 0, 0).AddDays(myDate);
 			return d;
 		}
 
