@@ -104,11 +104,12 @@ namespace evrilix.ListLabel16
                 }
             }
 
-            // AsFields and None advance the master enumerator here, because AsVariables has
-            // already done so above.
+            // Non-DataSet sources, AsFields and None advance the master enumerator here, because
+            // AsVariables on a DataSet has already done so above.
             if (!e.IsDesignMode)
             {
-                if (this.AutoMasterMode == LlAutoMasterMode.AsFields ||
+                if (!(this.DataSource is DataSet) ||
+                    this.AutoMasterMode == LlAutoMasterMode.AsFields ||
                     this.AutoMasterMode == LlAutoMasterMode.None) // i.e. no detail run
                 {
                     e.IsLastRecord = !this.m_MasterSourceEnumerator.MoveNext();
@@ -419,7 +420,7 @@ namespace evrilix.ListLabel16
             // Drill-down parameters are enabled only when the provider's first table supports
             // filtering.
             IDataProvider dataProvider = this.GetDataProvider();
-            if (dataProvider != null && dataProvider.Tables.Count > 0 && dataProvider.Tables[0].SupportsFiltering)
+            if (core != null && dataProvider != null && dataProvider.Tables.Count > 0 && dataProvider.Tables[0].SupportsFiltering)
             {
                 core.LlSetOption(LlOption.DrillDownParameter, 1); //#3258
             }
