@@ -362,11 +362,11 @@ namespace evrilix.ListLabel16
                 if (table.MoveNext() == false)
                     break;
 
-                if (autoDefineRowCount)
+                if (autoDefineRowCount && rowCount > 0)
                 {
                     // This is the share of master rows done. For example, 3 of 12 gives 25.
-                    // rowCount stays 0 when the master table cannot count, which gives Infinity
-                    // and makes Convert.ToInt32 throw.
+                    // rowCount stays 0 when the master table cannot count, and then no
+                    // percentage is reported.
                     int progressPercentage = Convert.ToInt32((double)currentRow / (double)rowCount * 100);
                     if (m_NotifyProgress != null)
                     {
@@ -629,7 +629,7 @@ namespace evrilix.ListLabel16
             {
                 Core.LlSelectFileDlgTitleEx(Core.GetActiveWindow(), designerTitle, projectType, ref fileName);
                 if (m_SaveFilename != null)
-                    this.OnSaveFilename(new SaveFilenameEventArgs(projectFile));
+                    this.OnSaveFilename(new SaveFilenameEventArgs(fileName));
             }
 
             // The AutoSave flag is cleared before the designer is opened.
@@ -774,7 +774,7 @@ namespace evrilix.ListLabel16
                             {
                                 // Key columns are separated by tabs, and each one gets its table
                                 // name as a prefix. For example, "A\tB" in table T becomes
-                                // "T.A\tT.B". This prefixing differs from DefineChildTables below.
+                                // "T.A\tT.B". DefineChildTables below prefixes the same way.
                                 var FixOrigChildColumnName = relation.ChildTableName + "." + relation.ChildColumnName.Replace("\t", "\t" + relation.ChildTableName + ".");
                                 var FixOrigParentColumnName = relation.ParentTableName + "." + relation.ParentColumnName.Replace("\t", "\t" + relation.ParentTableName + ".");
                                 Core.LlDbAddTableRelation(relation.ChildTableName,
@@ -893,9 +893,9 @@ namespace evrilix.ListLabel16
                 OnAutoDefineTableSortOrder(e);
                 if (!e.Suppress)
                 {
-                    // sortSplit[2] exists only when there are at least two '|'. A single '|'
-                    // throws IndexOutOfRangeException here.
-                    var fixdedAdditionalSort = hasDescription ? sortSplit[2] : string.Empty;
+                    // sortSplit[2] exists only when there are at least two '|'. With a single '|'
+                    // no additional sort is passed.
+                    var fixdedAdditionalSort = sortSplit.Length > 2 ? sortSplit[2] : string.Empty;
                     Core.LlDbAddTableSortOrder(table.TableName,
                                                     hasDescription ? sortSplit[1] : sortSplit[0],
                                                     fixdedAdditionalSort);
@@ -934,7 +934,7 @@ namespace evrilix.ListLabel16
                     if (childTable == null)
                         LLException.CheckReturn(-55);
 
-                    IEnumerator<ITableRow> enumerator = childTable.Rows.GetEnumerator();
+                    using (IEnumerator<ITableRow> enumerator = childTable.Rows.GetEnumerator())
                     if (enumerator.MoveNext())
                         this.DefineData(dataSource, enumerator.Current, 1);
                     else
@@ -947,10 +947,10 @@ namespace evrilix.ListLabel16
                     OnAutoDefineTableRelation(e2);
                     if (!e2.Suppress)
                     {
-                        // Here only the columns after a tab get the table prefix. The first column
-                        // is passed as it stands.
-                        var FixOrigChildColumnName = relation.ChildColumnName.Replace("\t", "\t" + relation.ChildTableName + ".");
-                        var FixOrigParentColumnName = relation.ParentColumnName.Replace("\t", "\t" + relation.ParentTableName + ".");
+                        // Every key column, the first one included, gets its table name as a
+                        // prefix.
+                        var FixOrigChildColumnName = relation.ChildTableName + "." + relation.ChildColumnName.Replace("\t", "\t" + relation.ChildTableName + ".");
+                        var FixOrigParentColumnName = relation.ParentTableName + "." + relation.ParentColumnName.Replace("\t", "\t" + relation.ParentTableName + ".");
                         Core.LlDbAddTableRelation(relation.ChildTableName,
                                                         relation.ParentTableName,
                                                         relation.RelationName,
