@@ -75,6 +75,7 @@ namespace evrilix.ListLabel16
                 this.m_ParentComponent.Core.LlRTFDeleteObject(this.m_Handle);
                 this.m_Handle = IntPtr.Zero;
             }
+            base.Dispose(disposing);
         }
 
         /// <summary>
@@ -90,7 +91,7 @@ namespace evrilix.ListLabel16
                 this.m_Initializing = false;
                 this.m_Handle = m_ParentComponent.Core.LlRTFCreateObject();
                 this.Content = this.m_BufferedContent;
-                if (this.m_ParentComponent.DataSource != null)
+                if (this.m_ParentComponent.DataSource is DataSet)
                 {
                     DataSet ds = this.m_ParentComponent.DataSource as DataSet;
 
