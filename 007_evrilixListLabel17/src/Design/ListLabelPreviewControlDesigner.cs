@@ -36,7 +36,7 @@ namespace evrilix.ListLabel17.Design
 			: base(component)
 		{
 			// Null when the designed component is not a ListLabelPreviewControl. The properties
-			// below assign to the control directly rather than through a PropertyDescriptor.
+			// below assign to the control through a PropertyDescriptor.
 			this.classLib = component as ListLabelPreviewControl;
 		}
 
@@ -64,7 +64,7 @@ namespace evrilix.ListLabel17.Design
 			}
 			set
 			{
-				this.classLib.ShowThumbnails = value;
+				System.ComponentModel.TypeDescriptor.GetProperties(this.classLib)["ShowThumbnails"].SetValue(this.classLib, value);
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace evrilix.ListLabel17.Design
 			}
 			set
 			{
-				this.classLib.ShowToolbar = value;
+				System.ComponentModel.TypeDescriptor.GetProperties(this.classLib)["ShowToolbar"].SetValue(this.classLib, value);
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace evrilix.ListLabel17.Design
 			}
 			set
 			{
-				this.classLib.FileName = value;
+				System.ComponentModel.TypeDescriptor.GetProperties(this.classLib)["FileName"].SetValue(this.classLib, value);
 			}
 		}
 
