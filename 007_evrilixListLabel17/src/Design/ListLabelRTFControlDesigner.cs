@@ -39,8 +39,8 @@ namespace evrilix.ListLabel17.Design
 		public ListLabelRTFControlActionList(System.ComponentModel.IComponent component)
 			: base(component)
 		{
-			// Null when the component is not a ListLabelRTFControl; values are assigned to the
-			// control directly.
+			// Null when the component is not a ListLabelRTFControl; values are set on the
+			// control through its property descriptors.
 			this.classLib = component as ListLabelRTFControl;
 		}
 
@@ -68,7 +68,7 @@ namespace evrilix.ListLabel17.Design
 			}
 			set
 			{
-				this.classLib.ParentComponent = value;
+				TypeDescriptor.GetProperties(this.classLib)["ParentComponent"].SetValue(this.classLib, value);
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace evrilix.ListLabel17.Design
 			}
 			set
 			{
-				this.classLib.TextMode = value;
+				TypeDescriptor.GetProperties(this.classLib)["TextMode"].SetValue(this.classLib, value);
 			}
 		}
 		#endregion
