@@ -42,6 +42,12 @@ namespace evrilix.Reporting.DesignerExtensions
 			get
 			{
 				object o = base.DefaultValue;
+				string s = o as string;
+				if (s != null && s.StartsWith("RGB(") && s.EndsWith(")"))
+				{
+					string[] parts = s.Substring(4, s.Length - 5).Split(',');
+					return Color.FromArgb(int.Parse(parts[0].Trim()), int.Parse(parts[1].Trim()), int.Parse(parts[2].Trim()));
+				}
 				if (o != null)
 					return ColorFromColorref(Convert.ToInt32(o));
 				else
