@@ -36,7 +36,7 @@ namespace evrilix.Reporting.DesignerExtensions {
 		/// <summary>
 		/// Clones the enumeration.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.Error)]
+		[return: MarshalAs(UnmanagedType.Interface)]
 		IDesignerObjectEnumeration Clone();
 	}
 
