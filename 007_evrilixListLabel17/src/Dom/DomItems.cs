@@ -147,7 +147,9 @@ namespace evrilix.ListLabel17.Dom
 
                 while (src[row, column] != null)
                 {
-                    this[row, column].CopyFrom(src[row, column]);
+                    CrosstabCellContent target = this[row, column];
+                    if (target != null)
+                        target.CopyFrom(src[row, column]);
                     row++;
                 }
                 row = 0;
