@@ -56,7 +56,7 @@ namespace evrilix.ListLabel17
 
                 // Only the first row is needed to declare the structure. An empty table falls back
                 // to its schema row, which is disposed here if it is disposable.
-                var tableRows = childTable.Rows.GetEnumerator();
+                using (var tableRows = childTable.Rows.GetEnumerator())
                 if (tableRows.MoveNext())
                     DefineData(dataSource, tableRows.Current, 1);
                 else
