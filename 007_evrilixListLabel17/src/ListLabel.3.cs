@@ -19,7 +19,7 @@ namespace evrilix.ListLabel17
 	/// those events, so the hidden ones must be raised with the same care as the visible ones. The
 	/// interfaces in the base list are implemented in other parts of this class.
 	/// </summary>
-	partial public class ListLabel : Component, IDesignerFunctionEnumeration, IDesignerObjectEnumeration
+	public partial class ListLabel : Component, IDesignerFunctionEnumeration, IDesignerObjectEnumeration
 	{
 
 		/// <summary>Handler for ShowHelp events.</summary>
