@@ -493,11 +493,11 @@ namespace evrilix.ListLabel17
 				}
 			}
 
-			// For AsFields and None, the master is advanced here. In AsVariables mode it was
-			// already advanced inside the switch.
+			// For AsFields and None, and for sources that are not a DataSet, the master is advanced
+			// here. In AsVariables mode with a DataSet it was already advanced inside the switch.
 			if (!e.IsDesignMode)
 			{
-				if(AutoMasterMode == LlAutoMasterMode.AsFields || AutoMasterMode == LlAutoMasterMode.None)
+				if(!(this.DataSource is System.Data.DataSet) || AutoMasterMode == LlAutoMasterMode.AsFields || AutoMasterMode == LlAutoMasterMode.None)
 					e.IsLastRecord = !this.m_MasterSourceEnumerator.MoveNext();
 			}
 
