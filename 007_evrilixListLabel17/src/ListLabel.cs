@@ -314,6 +314,7 @@ namespace evrilix.ListLabel17
 					//If the master set does not have any row it will not return
 					//any results in some cases therefore throwing an exception
 					// otherwise we are stuck in an empty while loop
+					masterRowsEnumerator.Dispose();
 					throw new LL_NoData_Exception("Database contains no data or is not accessible.");
 				}
 
@@ -417,7 +418,7 @@ namespace evrilix.ListLabel17
 				if (!masterRowsEnumerator.MoveNext())
 					break;
 
-				if (getProgress)
+				if (getProgress && allTablePagesCount > 0)
 				{
 					// Progress counts master rows, not printed pages. Example: 3 of 12 master rows
 					// done gives round(3.0/12*100) = 25.
@@ -724,7 +725,7 @@ namespace evrilix.ListLabel17
 			if (showFileSelect) {
                 Core.LlSelectFileDlgTitleEx(Core.GetActiveWindow(), designerTitle, projectType, ref _projectFile);
 				if (this._saveFilenameHandler != null) {
-					this.OnSaveFilename(new SaveFilenameEventArgs(projectFile));
+					this.OnSaveFilename(new SaveFilenameEventArgs(_projectFile));
 				}
 			}
 
@@ -992,7 +993,7 @@ namespace evrilix.ListLabel17
 				// are already in place.
 				if (args.Suppress) continue;
 
-				var expression = hasName ? splittedSortOrder[2] : string.Empty;
+				var expression = splittedSortOrder.Length > 2 ? splittedSortOrder[2] : string.Empty;
 				Core.LlDbAddTableSortOrder(table.TableName, hasName
                     ? splittedSortOrder[1]
                     : splittedSortOrder[0], expression);
