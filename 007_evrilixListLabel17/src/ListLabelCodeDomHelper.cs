@@ -146,9 +146,9 @@ namespace evrilix.ListLabel17
             {
                 try
                 {
-                    // A value whose string form is not numeric throws FormatException, which is
+                    // A value that cannot be converted to a number throws FormatException, which is
                     // swallowed, and the value is still written.
-                    int i = Convert.ToInt32(value.ToString());
+                    int i = Convert.ToInt32(value);
                     if ((i & (int)evrilix.ListLabel17.LlProjectParameterFlag.NoDesignerStream) == (int)evrilix.ListLabel17.LlProjectParameterFlag.NoDesignerStream)
                         return false;
                 }
