@@ -27,8 +27,11 @@ namespace evrilix.ListLabel17
                 fileName = Path.ChangeExtension (fileName, extension);
             }
             BinaryReader reader = new BinaryReader (stream);
+            stream.Position = 0;
             byte[] buffer = new byte [stream.Length];                                           // read into buffer, too small for big streams!
-            reader.Read (buffer, 0, buffer.Length);
+            int read = 0, n;
+            while (read < buffer.Length && (n = reader.Read (buffer, read, buffer.Length - read)) > 0)
+                read += n;
 
             FileStream fs = null;
             try
@@ -39,7 +42,7 @@ namespace evrilix.ListLabel17
                     // The writer now owns fs and disposes it. The finally block disposes fs only
                     // if the writer was never created.
                     fs = null;
-                    writer.Write(buffer);
+                    writer.Write(buffer, 0, read);
                 }
             }
             finally
