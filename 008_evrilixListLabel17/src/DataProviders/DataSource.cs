@@ -50,6 +50,7 @@ namespace evrilix.ListLabel17.DataProviders
 			set
 			{
 				_provider = null;
+				_initialized = false;
 				_dataSource = value;
 			}
 		}
