@@ -65,8 +65,7 @@ namespace evrilix.ListLabel18.DesignerExtensions
 	    [return: MarshalAs(UnmanagedType.Error)]
         void Reset();
 
-	    [PreserveSig]
-	    [return: MarshalAs(UnmanagedType.Error)]
+	    [return: MarshalAs(UnmanagedType.Interface)]
         IPropertyEnumeration Clone();
 	}
 }
