@@ -270,8 +270,8 @@ namespace evrilix.ListLabel18
             if (!String.IsNullOrEmpty(DataMember))
             {
                 masterTable = dataSource.GetTable(DataMember);
-                // rows stays 0 when the table cannot count, and master progress is then computed
-                // only if withdataTable holds.
+                // rows stays 0 when the table cannot count, and master progress is then not
+                // computed.
                 if (masterTable.SupportsCount)
                 {
                     rows = masterTable.Count;
@@ -513,10 +513,9 @@ namespace evrilix.ListLabel18
                 }
 
                 //hier den Progress setzen
-                if (withdataTable)
+                if (withdataTable && rows > 0)
                 {
-                    // Divides by rows. When rows is 0, the double division gives NaN or infinity
-                    // and Convert.ToInt32 throws OverflowException.
+                    // Divides by rows, which is above 0 here.
                     int percentage = Convert.ToInt32(((double)processedRows / (double)rows) * (double)100);
 
                     if (bg != null)
@@ -888,10 +887,9 @@ namespace evrilix.ListLabel18
             {
                 Core.LlSelectFileDlgTitleEx(Core.GetActiveWindow(), designerTitle, projectType, ref fileToEdit);
 
-                // bf is tested but the event receives projectFile, not fileToEdit from the dialog.
                 if (bf != null)
                 {
-                    SaveFilenameEventArgs e = new SaveFilenameEventArgs(projectFile);
+                    SaveFilenameEventArgs e = new SaveFilenameEventArgs(fileToEdit);
                     OnSaveFilename(e);
                 }
             }
@@ -1190,7 +1188,7 @@ namespace evrilix.ListLabel18
                     continue;
                 }
                 // Example: "Name|ID1|G" gives name "Name", sort id "ID1" and group header type
-                // "G". A pipe form with only two parts makes sortOrderFields[2] throw.
+                // "G". A pipe form with only two parts has no group header type.
                 string[] sortOrderFields = sortOrder.Split('|');   // Feldname|SortID|GroupID
                 bool groupField = sortOrderFields.GetUpperBound(0) > 0;
 
@@ -1239,7 +1237,7 @@ namespace evrilix.ListLabel18
                     Core.LlLocAddDictionaryEntry(0, sortOrderFields[1], sortName, LlDictionaryType.SortOrder);
                 }
 
-                String groupHeaderType = groupField ? sortOrderFields[2] : string.Empty;
+                String groupHeaderType = sortOrderFields.Length > 2 ? sortOrderFields[2] : string.Empty;
 
                 // The pipe form registers its sort id, and the other forms register the expression
                 // itself.
