@@ -296,18 +296,21 @@ namespace evrilix.ListLabel18
         internal void DisposeAllClonesForCurrentThread()
         {
             int currentThreadID = Thread.CurrentThread.ManagedThreadId;
-            if (!_clones.ContainsKey(currentThreadID))
+            lock (_clones)
             {
-                return;
-            }
+                if (!_clones.ContainsKey(currentThreadID))
+                {
+                    return;
+                }
 
-            var bucket = _clones[currentThreadID];
-            foreach (var clone in bucket)
-            {
-                clone.Dispose();
-            }
+                var bucket = _clones[currentThreadID];
+                foreach (var clone in bucket)
+                {
+                    clone.Dispose();
+                }
 
-            this._clones.Remove(currentThreadID);
+                this._clones.Remove(currentThreadID);
+            }
         }
 
         /// <summary>
@@ -345,15 +348,18 @@ namespace evrilix.ListLabel18
             // _clone list ( Dict of memberThreadIDs and DesignerObject) must be clean-up in seperate method
             // for each handled thread. Or it is an occupied capacity in the _clone list.
             thisClone._clones = new Dictionary<int, List<DesignerObject>>();
-            if (this._clones.ContainsKey(Thread.CurrentThread.ManagedThreadId))
+            lock (this._clones)
             {
-                this._clones[Thread.CurrentThread.ManagedThreadId].Add(thisClone);
-            }
-            else
-            {
-                var bucket = new List<DesignerObject>();
-                bucket.Add(thisClone);
-                this._clones.Add(Thread.CurrentThread.ManagedThreadId, bucket);
+                if (this._clones.ContainsKey(Thread.CurrentThread.ManagedThreadId))
+                {
+                    this._clones[Thread.CurrentThread.ManagedThreadId].Add(thisClone);
+                }
+                else
+                {
+                    var bucket = new List<DesignerObject>();
+                    bucket.Add(thisClone);
+                    this._clones.Add(Thread.CurrentThread.ManagedThreadId, bucket);
+                }
             }
 
             return 0;
@@ -571,9 +577,18 @@ namespace evrilix.ListLabel18
             return 0;
         }
 
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
+        private class LOGFONT
+        {
+            public int lfHeight, lfWidth, lfEscapement, lfOrientation, lfWeight;
+            public byte lfItalic, lfUnderline, lfStrikeOut, lfCharSet, lfOutPrecision, lfClipPrecision, lfQuality, lfPitchAndFamily;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+            public string lfFaceName;
+        }
+
         int DesignerExtensions.IDesignerObject.SetFont(IntPtr pLF, int nSize, IntPtr rgbColor)
         {
-            Font = Font.FromLogFont(pLF);
+            Font = Font.FromLogFont(Marshal.PtrToStructure(pLF, typeof(LOGFONT)));
             return 0;
         }
         /// <summary>
