@@ -123,7 +123,18 @@ namespace evrilix.ListLabel19
 		public ReadOnlyCollection<string> GetUsedIdentifiers(string expression, bool orginalName)
 		{
 			IntPtr _expressionHandle = _LL.Core.LlExprParse(expression, true);
-			List<string> variables = _LL.Core.LlExprGetUsedVarsExt(_expressionHandle, orginalName);
+			List<string> variables;
+			try
+			{
+				variables = _LL.Core.LlExprGetUsedVarsExt(_expressionHandle, orginalName);
+			}
+			finally
+			{
+				if (_expressionHandle != IntPtr.Zero)
+				{
+					_LL.Core.LlExprFree(_expressionHandle);
+				}
+			}
 			List<string> docVariables = new List<string>();
 
 			// Removes duplicates and keeps first-occurrence order. Contains makes this quadratic
