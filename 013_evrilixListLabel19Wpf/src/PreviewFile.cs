@@ -88,7 +88,7 @@ namespace evrilix.ListLabel19.Wpf
             switch (type)
             {
                 case "emf":
-                    type = "PICTURE_TIFF";
+                    type = "PICTURE_EMF";
                     perPage = true;
                     break;
                 case "jpg":
