@@ -47,7 +47,8 @@ namespace evrilix.ListLabel20.DataProviders
                 table.SupportGetParentRow = this.SupportsGetParentRow;
                 using (var rows = table.Rows.GetEnumerator())
                 {
-                    rows.MoveNext();
+                    if (!rows.MoveNext())
+                        return null;
                     return rows.Current;
                 }
             }
