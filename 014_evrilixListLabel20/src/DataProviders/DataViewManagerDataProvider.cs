@@ -66,7 +66,7 @@ namespace evrilix.ListLabel20.DataProviders
 
         private void Dispose(bool disposing)
         {
-            if (disposing && _disposeDataViewManager)
+            if (disposing && _disposeDataViewManager && _dataViewManager != null)
             {
                 _dataViewManager.Dispose();
             }
