@@ -87,7 +87,7 @@ namespace evrilix.ListLabel20.DataProviders
             if (string.IsNullOrEmpty(filter))
             {
                 if (settings != null) settings.RowFilter = _originalRowFilter;
-                else _dataView.RowFilter = _originalRowFilter;
+                _dataView.RowFilter = _originalRowFilter;
 
                 return;
             }
@@ -207,7 +207,7 @@ namespace evrilix.ListLabel20.DataProviders
             if (string.IsNullOrEmpty(filter))
             {
                 if (settings != null) settings.RowFilter = _originalRowFilter;
-                else _dataView.RowFilter = _originalRowFilter;
+                _dataView.RowFilter = _originalRowFilter;
 
                 return;
             }
@@ -285,8 +285,8 @@ namespace evrilix.ListLabel20.DataProviders
                 case LlExpressionPart.Text:
                     if (arguments[0] != null)
                     {
-                        // Text is wrapped in single quotes as given; abc gives 'abc'.
-                        return string.Format("'{0}'", arguments[0]);
+                        // Text is wrapped in single quotes with inner quotes doubled; abc gives 'abc'.
+                        return string.Format("'{0}'", arguments[0].ToString().Replace("'", "''"));
                     }
                     else
                     {
@@ -296,7 +296,7 @@ namespace evrilix.ListLabel20.DataProviders
                 case LlExpressionPart.Number:
                     if (arguments[0] != null)
                     {
-                        return arguments[0].ToString();
+                        return Convert.ToString(arguments[0], System.Globalization.CultureInfo.InvariantCulture);
                     }
                     else
                     {
@@ -429,13 +429,13 @@ namespace evrilix.ListLabel20.DataProviders
                                     // Engine positions start at 0 and SUBSTRING at 1, hence the
                                     // +1. For example, start 2 and length 3 give SUBSTRING(x,3,3).
                                     // A negative start gives null, and a call without a length
-                                    // gives an empty string.
+                                    // takes the rest of the text.
                                     long startPos = Convert.ToInt64(arguments[1]);
                                     if (startPos < 0) return null;
                                     if (argumentCount == 3)
                                         return string.Format("(SUBSTRING({0},{1},{2}))", arguments[0], startPos + 1, arguments[2]);
                                     else
-                                        return string.Empty;
+                                        return string.Format("(SUBSTRING({0},{1},LEN({0})))", arguments[0], startPos + 1);
                                 }
 
                             case "LEFT$":
