@@ -77,6 +77,21 @@ namespace evrilix.ListLabel20.DataProviders
                     throw;
                 }
             }
+            else
+            {
+                // A connection that was already open belongs to the caller and stays open when
+                // the reader closes.
+                _command = command;
+                try
+                {
+                    _reader = command.ExecuteReader();
+                }
+                catch (Exception ex)
+                {
+                    LlCore.LogExceptionDetails(ex);
+                    throw;
+                }
+            }
         }
 
         #region IEnumerator<ITableRow> Members
