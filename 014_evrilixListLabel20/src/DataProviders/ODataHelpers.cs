@@ -345,7 +345,7 @@ namespace evrilix.Reporting.DataProviders
             int hours = m.Groups[2].Success ? Convert.ToInt32(m.Groups[2].Value) : 0;
             int minutes = m.Groups[3].Success ? Convert.ToInt32(m.Groups[3].Value) : 0;
             int seconds = m.Groups[4].Success ? Convert.ToInt32(m.Groups[4].Value) : 0;
-            int ms = m.Groups[5].Success ? Convert.ToInt32(m.Groups[5].Value) : 0;
+            int ms = m.Groups[5].Success ? Convert.ToInt32(m.Groups[5].Value.PadRight(3, '0').Substring(0, 3)) : 0;
             // The TimeSpan constructor carries overflow, so 90 minutes become 01:30:00; a total
             // outside the TimeSpan range throws.
             return new TimeSpan(days, hours, minutes, seconds, ms);
