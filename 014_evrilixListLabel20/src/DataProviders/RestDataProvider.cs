@@ -53,8 +53,8 @@ namespace evrilix.ListLabel20.DataProviders
         {
             if (_initialized)
                 return;
-            // Set before the download, so Init runs at most once per instance whether or not the
-            // load succeeds.
+            // Set before the download and cleared again if the load fails, so a later access
+            // retries.
             _initialized = true;
             TimeoutWebClient wc = new TimeoutWebClient(ConnectionTimeout);
             wc.Encoding = System.Text.Encoding.UTF8;
@@ -87,6 +87,7 @@ namespace evrilix.ListLabel20.DataProviders
             {
                 // Only the message and the caught exception's inner exception are kept; the caught
                 // exception's own type and stack trace are not carried along.
+                _initialized = false;
                 throw new LL_Exception_Exception(ex.Message, ex.InnerException);
             }
         }
