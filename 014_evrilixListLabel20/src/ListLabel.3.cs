@@ -294,11 +294,11 @@ namespace evrilix.ListLabel20
 					Core.LlSelectFileDlgTitleEx(this.Core.GetActiveWindow(), designerTitle, projectType, ref projectFileDesigner);
 				}
 
-				// The event gets the projectFile the caller passed in, not the name picked in the
-				// file dialog, and the flag tells it the name is not being saved.
+				// The event gets the name picked in the file dialog, or the caller's projectFile
+				// when no dialog was shown, and the flag tells it the name is not being saved.
 				if (ho != null)
 				{
-					this.OnSaveFilename(new SaveFilenameEventArgs(projectFile, false));
+					this.OnSaveFilename(new SaveFilenameEventArgs(projectFileDesigner, false));
 				}
 			}
 
