@@ -333,7 +333,7 @@ namespace evrilix.ListLabel20
             UseChartFields = false;
 
             // Designer properties
-            EnableCallbacks = true;
+            EnableCallbacks = enableCallbacks;
             CheckUsedIdentifiers = true;
             Dialog3DText = LlDialog3DText.Texts_2D;
             CompressStorage = false;
@@ -501,14 +501,12 @@ namespace evrilix.ListLabel20
         }
 
         /// <summary>
-        /// Reads the value's digits as DDMMYYYY after padding to eight digits. Example: 1012020
-        /// becomes "01012020", which is 1 January 2020.
+        /// The reverse of DateToJulian: days since 1899-12-30, the fraction being the time of day.
+        /// Example: 2.5 gives 1900-01-01 12:00.
         /// </summary>
         protected static DateTime JulianToDate(double myDate)
         {
-            // The "00000000" format rounds any fractional part before the digits are split.
-            string myStr = myDate.ToString("00000000");
-            DateTime OutDate = new DateTime(Int32.Parse(myStr.Substring(4, 4)), Int32.Parse(myStr.Substring(2, 2)), Int32.Parse(myStr.Substring(0, 2)));
+            DateTime OutDate = new DateTime(1899, 12, 30, 0, 0, 0).AddDays(myDate);
             return OutDate;
         }
 
