@@ -516,7 +516,7 @@ namespace evrilix.ListLabel20
 				{
 					break;
 				}
-				if (flag4)
+				if (flag4 && num > 0)
 				{
 					// With one master row per pass, progress is the share of master rows done. For
 					// example, 5 of 20 rows gives 25. The count comes from the DataMember table,
@@ -872,9 +872,9 @@ namespace evrilix.ListLabel20
 				}
 				if (_saveFilenameHandler != null)
 				{
-					// The handler gets the projectFile argument, not a name picked in the file
-					// dialog.
-					OnSaveFilename(new SaveFilenameEventArgs(projectFile, false));
+					// The handler gets the name picked in the file dialog, or the projectFile
+					// argument when no dialog was shown.
+					OnSaveFilename(new SaveFilenameEventArgs(text2, false));
 				}
 			}
 			// The assistant flag is removed before the designer opens.
