@@ -97,8 +97,10 @@ namespace evrilix.ListLabel20.DataProviders
                 {
                     // This object owns the connection the subclass assigned and the inner
                     // provider, and disposes both.
-                    this.Connection.Dispose();
-                    _provider.Dispose();
+                    if (this.Connection != null)
+                        this.Connection.Dispose();
+                    if (_provider != null)
+                        _provider.Dispose();
                 }
 
                 // Note disposing has been done.
