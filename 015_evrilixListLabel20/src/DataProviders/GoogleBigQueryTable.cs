@@ -122,8 +122,13 @@ namespace evrilix.ListLabel20.DataProviders
 			get { throw new NotImplementedException(); }
 		}
 
+		private static bool IsJobComplete(JsonData result)
+		{
+			return !result.ContainsKey("jobComplete") || string.Equals(result["jobComplete"].ToString(), "true", StringComparison.OrdinalIgnoreCase);
+		}
+
 		/// <summary>
-		/// This yields the first query response, then one result per page until no pageToken is
+		/// This yields the first complete query response, then one result per further page until no pageToken is
 		/// returned. Each page is requested only when the caller asks for more results.
 		/// </summary>
 		public static IEnumerable<JsonData> GetContentAsJson(string query, GoogleBigQueryDataProvider provider, string tableName, bool init)
@@ -140,10 +145,11 @@ namespace evrilix.ListLabel20.DataProviders
 			// set batch size to 1 if we want to check the column count
 			string requestedRows = (init) ? "1" : provider.RowsPerDataRequest.ToString();
 			string pageToken = string.Empty;
+			bool complete = true;
 			// if its an init request always start a new job
 			if (init || (!(provider.JobIDs.ContainsKey(tableName)))) {
 				string url = string.Format("https://www.googleapis.com/bigquery/v2/projects/{0}/queries?access_token={1}", provider.ProjectId, provider.AuthToken);
-				string data = "{'maxResults':" + requestedRows + ", 'query': '" + query + "'}";
+				string data = "{'maxResults':" + requestedRows + ", 'query': '" + query.Replace("\\", "\\\\").Replace("'", "\\'") + "'}";
 				string response;
 				try
 				{
@@ -154,11 +160,16 @@ namespace evrilix.ListLabel20.DataProviders
 					throw GoogleDataProviderHelper.GetLlExceptionForWebException(e, true);
 				}
 				JsonData qResult = JsonMapper.ToObject(response);
-				provider.JobIDs.Add(tableName, qResult["jobReference"]["jobId"].ToString());
+				provider.JobIDs[tableName] = qResult["jobReference"]["jobId"].ToString();
+				complete = IsJobComplete(qResult);
 				if (qResult.ContainsKey("pageToken")) {
 					pageToken = qResult["pageToken"].ToString();
 				}
-				yield return qResult;
+				if (complete) {
+					yield return qResult;
+					if (string.IsNullOrEmpty(pageToken))
+						yield break;
+				}
 			}
 
 			// request results...
@@ -183,13 +194,15 @@ namespace evrilix.ListLabel20.DataProviders
 					throw GoogleDataProviderHelper.GetLlExceptionForWebException(e, true);
 				}
 				JsonData qResult = JsonMapper.ToObject(response);
+				complete = IsJobComplete(qResult);
 				if (qResult.ContainsKey("pageToken")) {
 					pageToken = qResult["pageToken"].ToString();
 				} else {
 					pageToken = string.Empty;
 				}
-				yield return qResult;
-			} while (!(string.IsNullOrEmpty(pageToken)));
+				if (complete)
+					yield return qResult;
+			} while (!complete || !(string.IsNullOrEmpty(pageToken)));
 		}
 	}
 
@@ -220,8 +233,8 @@ namespace evrilix.ListLabel20.DataProviders
 		public GoogleBigQueryColumn(string columnName, string dataType, object content)
 		{
 			ColumnName = columnName;
-			// Content is always kept as a string, whatever DataType says.
-			Content = content.ToString();
+			// Content is always kept as a string (null for a NULL cell), whatever DataType says.
+			Content = content == null ? null : content.ToString();
 
 			switch (dataType.ToLowerInvariant())
 			{
