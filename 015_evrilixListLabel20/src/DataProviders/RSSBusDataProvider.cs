@@ -265,7 +265,10 @@ namespace evrilix.Reporting.DataProviders
                 // The connection is never serialized; it is rebuilt from the enum's Description
                 // string and the stored connection string.
                 Connection = CreateDbConnection(DbCommandSetDataProviderHelper.StringValueOf(ProviderInvariantName), info.GetString("ConnectionString"));
-                Connection.ConnectionString = info.GetString("ConnectionString");
+                if (Connection != null)
+                {
+                    Connection.ConnectionString = info.GetString("ConnectionString");
+                }
                 TableNames = (ReadOnlyCollection<string>)info.GetValue("TableNames", typeof(ReadOnlyCollection<string>));
                 SupportedElementTypes = (DbConnectionElementTypes)info.GetInt32("SupportedElementTypes");
                 Provider.CancelBeforeClose = false;
