@@ -37,7 +37,10 @@ namespace evrilix.ListLabel20
         public void Read(byte[] pv, int cb, IntPtr pcbRead)
         {
             int pcb = base.Read(pv, 0, cb);
-            Marshal.WriteInt32(pcbRead, pcb);
+            if (pcbRead != IntPtr.Zero)
+            {
+                Marshal.WriteInt32(pcbRead, pcb);
+            }
         }
 
         public void Revert()
@@ -49,7 +52,10 @@ namespace evrilix.ListLabel20
         {
             // Assumes IStream origins 0, 1 and 2 equal SeekOrigin Begin, Current and End.
             long pos = base.Seek(dlibMove, (SeekOrigin)dwOrigin);
-            Marshal.WriteInt64(plibNewPosition, pos);
+            if (plibNewPosition != IntPtr.Zero)
+            {
+                Marshal.WriteInt64(plibNewPosition, pos);
+            }
         }
 
         public void SetSize(long libNewSize)
@@ -72,7 +78,10 @@ namespace evrilix.ListLabel20
         public void Write(byte[] pv, int cb, IntPtr pcbWritten)
         {
             base.Write(pv, 0, cb);
-            Marshal.WriteInt32(pcbWritten, cb);
+            if (pcbWritten != IntPtr.Zero)
+            {
+                Marshal.WriteInt32(pcbWritten, cb);
+            }
         }
     }
 }
