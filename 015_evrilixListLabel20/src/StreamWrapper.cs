@@ -50,7 +50,8 @@ namespace evrilix.ListLabel20
             // The count actually read can be smaller than cb near the end of the stream. The
             // native caller must use the count written to pcbRead.
             int pcb = _originalStream.Read(pv, 0, cb);
-            Marshal.WriteInt32(pcbRead, pcb);
+            if (pcbRead != IntPtr.Zero)
+                Marshal.WriteInt32(pcbRead, pcb);
         }
 
         public void Revert()
@@ -63,7 +64,8 @@ namespace evrilix.ListLabel20
             // The cast relies on IStream origins 0, 1 and 2 matching SeekOrigin Begin, Current and
             // End.
             long pos = _originalStream.Seek(dlibMove, (SeekOrigin)dwOrigin);
-            Marshal.WriteInt64(plibNewPosition, pos);
+            if (plibNewPosition != IntPtr.Zero)
+                Marshal.WriteInt64(plibNewPosition, pos);
         }
 
         public void SetSize(long libNewSize)
@@ -86,7 +88,8 @@ namespace evrilix.ListLabel20
         {
             _originalStream.Write(pv, 0, cb);
             // Stream.Write gives no partial count, so the full cb is reported as written.
-            Marshal.WriteInt32(pcbWritten, cb);
+            if (pcbWritten != IntPtr.Zero)
+                Marshal.WriteInt32(pcbWritten, cb);
         }
     }
 }
