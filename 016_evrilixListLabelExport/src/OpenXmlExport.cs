@@ -72,7 +72,7 @@ namespace evrilix.ListLabel.Export
         #endregion
         #region Plugin
 
-        [return: MarshalAs(UnmanagedType.Bool)]
+        [return: MarshalAs(UnmanagedType.I8)]
         public static Int64 JobOpen([MarshalAs(UnmanagedType.Bool)]bool debug)
         {
             lock (_lockForConfigs)
@@ -297,8 +297,8 @@ namespace evrilix.ListLabel.Export
 
                         totalLine = _configs[job].Cells.Count;
 
-                        // Column spans are computed after Document.Save, by appending GridSpan to
-                        // cells that are already built. Every distinct left and right edge seen in
+                        // Column spans are computed after Document.Save, by setting GridSpan (in
+                        // schema order) on cells that are already built. Every distinct left and right edge seen in
                         // a container forms the column grid. For example, edges 0, 20, 50 and 80
                         // give three columns, and a cell running from 0 to 50 spans two of them.
                         foreach (string tableID in _configs[job].Cells.Keys)
@@ -331,7 +331,7 @@ namespace evrilix.ListLabel.Export
                                                                                         "Reihe->" + row.ToString() + '\t' + "Zelle ->" + atCell.ToString() + "\tSpan->" + span.ToString());
 
                                         GridSpan gridSpan = new GridSpan() { Val = span };
-                                        kvp.Key.TableCell.TableCellProperties.Append(gridSpan);
+                                        kvp.Key.TableCell.TableCellProperties.GridSpan = gridSpan;
                                     }
                                 }
                                 lineInnerIndex++;
@@ -1218,6 +1218,7 @@ namespace evrilix.ListLabel.Export
                         // For example, 10 pt text with 2 pt extra gives 12.
                         text.LineSpacingInPoints = d.fontSize + d.lineSpacingInPt;
                         string[] contentParts = d.content.Split(new char[] { '\n' });
+                        bool cellPropertiesSet = false;
                         foreach (string s in contentParts)
                         {
                             // Empty lines from the split are dropped. The literal "dummy" is
@@ -1239,9 +1240,9 @@ namespace evrilix.ListLabel.Export
                                 _configs[job].ExportTraceListener.WriteLine("Content -> " + s);
 
                                 // A vertical alignment of -1 leaves alignment unset. The alignment
-                                // and rotation elements are appended once for each non-empty line,
-                                // so a multi-line text adds them more than once.
-                                if (d.verticalAlignment != -1)
+                                // and rotation elements are appended only once, with the first
+                                // non-empty line.
+                                if (d.verticalAlignment != -1 && !cellPropertiesSet)
                                 {
                                     TableCellVerticalAlignment valign = new TableCellVerticalAlignment();
                                     switch (d.verticalAlignment)
@@ -1260,13 +1261,14 @@ namespace evrilix.ListLabel.Export
                                 }
 
                                 // Rotation
-                                switch (d.rotation)
+                                switch (cellPropertiesSet ? 0 : d.rotation)
                                 {
                                     case 90:
                                         _configs[job].ExportTraceListener.WriteLine("Rotation -> 90");
-                                        _configs[job].LastTableCell.TableCellProperties.Append(new TextDirection { Val = TextDirectionValues.BottomToTopLeftToRight });
+                                        _configs[job].LastTableCell.TableCellProperties.TextDirection = new TextDirection { Val = TextDirectionValues.BottomToTopLeftToRight };
                                         break;
                                 }
+                                cellPropertiesSet = true;
                                 text.Paragraphs.Add(paragraph);
                             }
                         }
