@@ -126,8 +126,14 @@ namespace evrilix.ListLabel20.Web
       string str2 = strArray[2];
       string[] strArray3 = str2.Split('.');
       str2 = strArray3[0];
-      // This throws if the cache entry for the key has expired or is missing.
-      string key = context.Cache[str1].ToString();
+      // A missing or expired cache entry for the key gives a 404.
+      object cachedKey = context.Cache[str1];
+      if (cachedKey == null)
+      {
+        context.Response.StatusCode = 404;
+        return;
+      }
+      string key = cachedKey.ToString();
       Bitmap bitmap;
       int num1;
       if (!int.TryParse(str2, out num1))
@@ -210,18 +216,25 @@ namespace evrilix.ListLabel20.Web
 
           if (bReflection == false)
           {
-            if (flag1)
-              ResizeImage(bitmap, thumbSize.Width, thumbSize.Height, bLowQuality).Save(memoryStream, ImageFormat.Png);
-            else
-              ResizeImage(bitmap, thumbSize.Width, thumbSize.Height, bLowQuality).Save(filename, ImageFormat.Png); //Png (reflection is no thumbnail)
+            using (Bitmap resized = ResizeImage(bitmap, thumbSize.Width, thumbSize.Height, bLowQuality))
+            {
+              if (flag1)
+                resized.Save(memoryStream, ImageFormat.Png);
+              else
+                resized.Save(filename, ImageFormat.Png); //Png (reflection is no thumbnail)
+            }
           }
           else
           {
             Color backgroundColor = (Color)context.Cache["BgColor"];
-            if (flag1)
-              DrawReflection(ResizeImage(bitmap, thumbSize.Width, thumbSize.Height, bLowQuality), backgroundColor, 70).Save(memoryStream, bPNG ? ImageFormat.Png : ImageFormat.Jpeg);
-            else
-              DrawReflection(ResizeImage(bitmap, thumbSize.Width, thumbSize.Height, bLowQuality), backgroundColor, 70).Save(filename, bPNG ? ImageFormat.Png : ImageFormat.Jpeg);
+            using (Bitmap resized = ResizeImage(bitmap, thumbSize.Width, thumbSize.Height, bLowQuality))
+            using (Image reflected = DrawReflection(resized, backgroundColor, 70))
+            {
+              if (flag1)
+                reflected.Save(memoryStream, bPNG ? ImageFormat.Png : ImageFormat.Jpeg);
+              else
+                reflected.Save(filename, bPNG ? ImageFormat.Png : ImageFormat.Jpeg);
+            }
           }
 
           bitmap.Dispose();
