@@ -71,7 +71,7 @@ namespace evrilix.ListLabel20.Web
                     }
                     else
                     {
-                        if (fileExtension == "lldescfg")
+                        if (fileExtension == ".lldescfg")
                             context.Response.ContentType = "application/lldes";
 
                         string tempDirectory = (string)context.Application["TempDirectory"];
