@@ -148,7 +148,7 @@ namespace evrilix.ListLabel20.Web
       // Older Internet Explorer reports a browser name containing "IE", but IE 11 does not, so it
       // is also matched by its Trident 7 / rv:11 user agent. Both get the ActiveX object; every
       // other browser gets the plugin embed tag.
-      if (this.Page.Request.Browser.Browser.ToUpper().IndexOf("IE") >= 0 || System.Text.RegularExpressions.Regex.IsMatch(this.Page.Request.UserAgent, "Trident/7.*rv:11"))
+      if (this.Page.Request.Browser.Browser.ToUpper().IndexOf("IE") >= 0 || System.Text.RegularExpressions.Regex.IsMatch(this.Page.Request.UserAgent ?? string.Empty, "Trident/7.*rv:11"))
       {
         result += "<object \n";
         result += " id=\"" + this.ID + "\"\n";
