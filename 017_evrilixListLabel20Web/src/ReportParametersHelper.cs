@@ -127,7 +127,7 @@ namespace evrilix.ListLabel20.Web
                             }
                             else
                             {
-                                (currentDepends as Dictionary<string, System.Collections.IEnumerable>).Clear();
+                                currentDepends = new Dictionary<string, System.Collections.IEnumerable>();
                                 foreach (var item in filteredDepends as Dictionary<string, System.Collections.IEnumerable>)
                                 {
                                     var temp = item.Value as Dictionary<string, System.Collections.IEnumerable>;
@@ -216,8 +216,12 @@ namespace evrilix.ListLabel20.Web
                             {
                                 if (rpToRefresh.SourceType==ReportParameterSourceType.Date)
                                 {
-                                    var dateVal=(DateTime)LlCore.GetVariantFromProfContents(rpToRefresh.Selection[0]);
-                                    value = dateVal.ToString(datePattern, CultureInfo.InvariantCulture);
+                                    var selectedVal = LlCore.GetVariantFromProfContents(rpToRefresh.Selection[0]);
+                                    if (selectedVal != DBNull.Value)
+                                    {
+                                        var dateVal=(DateTime)selectedVal;
+                                        value = dateVal.ToString(datePattern, CultureInfo.InvariantCulture);
+                                    }
                                 }
                                 else
                                 {
