@@ -16,14 +16,14 @@ namespace evrilix.ListLabel21
 
         public bool HasRelationsForTable(string tableName)
         {
-            bool retval = true;
+            bool retval = false;
             foreach (string r in _relations)
             {
                 // StartsWith here uses current-culture comparison; a null tableName throws
                 // ArgumentNullException, while an empty one matches the first relation.
                 if (r.StartsWith(tableName))
                 {
-                    retval = false;
+                    retval = true;
                     break;
                 }
             }
