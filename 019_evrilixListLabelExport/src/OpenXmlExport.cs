@@ -332,14 +332,14 @@ namespace evrilix.ListLabel.Export
                                     int x2 = xIndex.IndexOf(item.Value.Value);
                                     cellSpan = x2 - x1;
 
-                                    // A span of 1 is a single grid column, so GridSpan is only
-                                    // appended when a cell covers more than one column.
+                                    // A span of 1 is a single grid column, so GridSpan is only set,
+                                    // in schema order, when a cell covers more than one column.
                                     if (cellSpan > 1)
                                     {
                                         _configs[job].ExportTraceListener.WriteLine(@"ReportContainerID: " + containerK.ToString() + @" Zellen  gesamt:" +
                               _configs[job].Cells[containerK][k].Count + @" Reihe->" + k + @"	Zelle ->" + j + @"	Span->" + cellSpan);
                                         GridSpan gs = new GridSpan { Val = cellSpan };
-                                        item.Key.TableCell.TableCellProperties.Append(gs);
+                                        item.Key.TableCell.TableCellProperties.GridSpan = gs;
                                     }
                                 }
                                 countList2++;
@@ -1026,14 +1026,14 @@ namespace evrilix.ListLabel.Export
                         }
 
                         // Merge state belongs to the job, not to a table or column. After
-                        // ResetMerge, the first merged cell gets an explicit Continue value. Every
+                        // ResetMerge, the first merged cell gets an explicit Restart value. Every
                         // later merged cell gets an empty VerticalMerge until ResetMerge is called
                         // again.
                         if (currProps.verticalMerge)
                         {
                             if (!_configs[job].MergeStarted)
                             {
-                                _configs[job].LastTableCell.VerticalMerge = new VerticalMerge() { Val = MergedCellValues.Continue };
+                                _configs[job].LastTableCell.VerticalMerge = new VerticalMerge() { Val = MergedCellValues.Restart };
                                 _configs[job].MergeStarted = true;
                             }
                             else
@@ -1154,7 +1154,7 @@ namespace evrilix.ListLabel.Export
                             para.TextAlignment = currProps.horizontalAlignment;
 
                             // -1 means no vertical alignment. 0 is center, 1 top and 2 bottom.
-                            if (currProps.verticalAlignment != -1)
+                            if (currProps.verticalAlignment != -1 && i == 0)
                             {
                                 TableCellVerticalAlignment tcVertAlign = new TableCellVerticalAlignment();
                                 switch (currProps.verticalAlignment)
@@ -1174,11 +1174,11 @@ namespace evrilix.ListLabel.Export
                             // Only a rotation of 90 is handled, mapped to the
                             // TopToBottomRightToLeft text direction. Other angles leave the
                             // direction unchanged.
-                            switch (currProps.rotation)
+                            switch (i == 0 ? currProps.rotation : 0)
                             {
                                 case 90:
                                     _configs[job].ExportTraceListener.WriteLine(@"Rotation -> 90");
-                                    _configs[job].LastTableCell.TableCellProperties.Append(new TextDirection { Val = TextDirectionValues.TopToBottomRightToLeft });
+                                    _configs[job].LastTableCell.TableCellProperties.TextDirection = new TextDirection { Val = TextDirectionValues.TopToBottomRightToLeft };
                                     break;
                             }
                             paras.Paragraphs.Add(para);
