@@ -208,7 +208,7 @@ namespace evrilix.ListLabel.Export
                     };
 
                 properties.Append(item);
-                p.Append(properties);
+                p.PrependChild(properties);
                 element.AppendChild(p);
             }
             else
