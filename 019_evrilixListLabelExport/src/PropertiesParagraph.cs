@@ -68,7 +68,10 @@ namespace evrilix.ListLabel.Export
             if (SpacingBetweenLines != -1)
             {
                 //Paragraph specific spacing between lines, in point to DXA
-                ParagraphProperties paragraphStyle = new ParagraphProperties();
+                ParagraphProperties paragraphStyle = element.GetFirstChild<ParagraphProperties>();
+                bool addParagraphStyle = paragraphStyle == null;
+                if (addParagraphStyle)
+                    paragraphStyle = new ParagraphProperties();
                 // Points are turned into twips and rounded to an even whole number; 12.3pt gives
                 // 246 twips.
                 SpacingBetweenLines spacingBetweenLines = new SpacingBetweenLines()
@@ -78,9 +81,10 @@ namespace evrilix.ListLabel.Export
                     Line = UnitConverter.RoundValueAndSetCorrectDecimalDelimiter(UnitConverter.PointToTWIPS(SpacingBetweenLines)), //as of Version 2.2 of the schema, the value of LineRule is used to seperate the settings for Line spacing.
                     LineRule = LineSpacingRuleValues.Exact //EXACTly with LineRule, otherwise the declaration of the exact LineSpacing has no effect.
                 };
-                paragraphStyle.Append(spacingBetweenLines);
+                paragraphStyle.SpacingBetweenLines = spacingBetweenLines;
                 //Append PragraphMode to Element
-                element.Append(paragraphStyle);
+                if (addParagraphStyle)
+                    element.Append(paragraphStyle);
             }
 
             Run run = new Run();
@@ -314,7 +318,7 @@ namespace evrilix.ListLabel.Export
             // The same name is set for ASCII, high-ANSI and complex-script text so every character
             // range uses one font; an empty name writes empty attributes.
             RunFonts runFonts1 = new RunFonts() { Ascii = this.FontName, HighAnsi = this.FontName, ComplexScript = this.FontName };
-            rPr1.Append(runFonts1);
+            rPr1.RunFonts = runFonts1;
 
             return rPr1;
         }
