@@ -165,7 +165,7 @@ namespace evrilix.ListLabel.Export
                     _table.Serialize(textBoxContent);
                 }
                 //Only used for hidden text boxes. Can be inserted in textareas but will generate a warning when opened in word 
-                else if (_altChunk != null)
+                else if (_altChunk != null && _altChunk.Id != null && _altChunk.Id.HasValue)
                 {
                     textBoxContent.Append(_altChunk);
                 }
@@ -217,8 +217,8 @@ namespace evrilix.ListLabel.Export
             FloatingTableMode = true;
             this.PropertyFont = new PropertyFont();
             this.Paragraphs = new PropertiesParagraphs();
-            // The alt chunk is created empty, so the serialize branch that appends it sees a
-            // non-null object by default.
+            // The alt chunk is created empty; the serialize branch appends it only once its
+            // relationship id is set.
             _altChunk = new AltChunk();
         }
 
