@@ -206,15 +206,17 @@ namespace evrilix.ListLabel22 {
 
 		internal void DisposeAllClonesForCurrentThread() {
 			int thread = Thread.CurrentThread.ManagedThreadId;
-			if (!_clones.ContainsKey(thread))
-				return;
-			List<DesignerObject> listOfClones = _clones[thread];
-			while (listOfClones.Count > 0) {
-				DesignerObject clone = listOfClones[0];
-				clone.Dispose();
-				listOfClones.Remove(clone);
+			lock (_clones) {
+				if (!_clones.ContainsKey(thread))
+					return;
+				List<DesignerObject> listOfClones = _clones[thread];
+				while (listOfClones.Count > 0) {
+					DesignerObject clone = listOfClones[0];
+					clone.Dispose();
+					listOfClones.Remove(clone);
+				}
+				_clones.Remove(thread);
 			}
-			_clones.Remove(thread);
 		}
 
 		int DesignerExtensions.IDesignerObject.Clone([MarshalAs(UnmanagedType.IUnknown)] out object ppNewObj) {
@@ -242,12 +244,14 @@ namespace evrilix.ListLabel22 {
 			clone._clones = new Dictionary<int, List<DesignerObject>>();
 
 			// Do not add notifications... just save all the clones
-			if (_clones.ContainsKey(Thread.CurrentThread.ManagedThreadId))
-				_clones[Thread.CurrentThread.ManagedThreadId].Add(clone);
-			else {
-				var listOfClones = new List<DesignerObject>();
-				listOfClones.Add(clone);
-				_clones.Add(Thread.CurrentThread.ManagedThreadId, listOfClones);
+			lock (_clones) {
+				if (_clones.ContainsKey(Thread.CurrentThread.ManagedThreadId))
+					_clones[Thread.CurrentThread.ManagedThreadId].Add(clone);
+				else {
+					var listOfClones = new List<DesignerObject>();
+					listOfClones.Add(clone);
+					_clones.Add(Thread.CurrentThread.ManagedThreadId, listOfClones);
+				}
 			}
 
 			return 0;//LL_OBJECT_S_OK;
@@ -381,8 +385,16 @@ namespace evrilix.ListLabel22 {
 			return 0;
 		}
 
+		[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
+		private class LOGFONT {
+			public int lfHeight, lfWidth, lfEscapement, lfOrientation, lfWeight;
+			public byte lfItalic, lfUnderline, lfStrikeOut, lfCharSet, lfOutPrecision, lfClipPrecision, lfQuality, lfPitchAndFamily;
+			[MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+			public string lfFaceName;
+		}
+
 		int DesignerExtensions.IDesignerObject.SetFont(IntPtr pLF, int nSize, IntPtr rgbColor) {
-			Font = Font.FromLogFont(pLF);
+			Font = Font.FromLogFont(Marshal.PtrToStructure(pLF, typeof(LOGFONT)));
 			return 0;
 		}
 
