@@ -21,8 +21,8 @@ namespace evrilix.ListLabel22
 	public partial class ListLabel : Component, IDesignerFunctionEnumeration, IDesignerObjectEnumeration, IDisposable
 	{
 		/// <summary>
-		/// Walks the native field enumeration from the first entry to a zero handle. The loop body
-		/// runs once before the handle is tested, so the first handle is used even when it is zero.
+		/// Walks the native field enumeration from the first entry to a zero handle. A zero first
+		/// handle means there are no fields, and nothing is added.
 		/// </summary>
 		private void FillValuesFromFields(LlFieldType fieldType, IList values)
 		{
@@ -31,6 +31,8 @@ namespace evrilix.ListLabel22
 			LlFieldType type = LlFieldType.Unknown;
 
 			IntPtr pos = Core.LlEnumGetFirstField(fieldType);
+			if (pos == IntPtr.Zero)
+				return;
 
 			do
 			{
@@ -558,7 +560,7 @@ namespace evrilix.ListLabel22
 					}
 				}
 
-				var sortFieldDisplayName = hasDisplayName ? sortDefinitionSplit[2] : string.Empty;
+				var sortFieldDisplayName = sortDefinitionSplit.Length > 2 ? sortDefinitionSplit[2] : string.Empty;
 				Core.LlDbAddTableSortOrder(table.TableName, hasDisplayName ? sortDefinitionSplit[1] : sortDefinitionSplit[0], sortFieldDisplayName);
 			}
 		}
