@@ -451,9 +451,9 @@ namespace evrilix.ListLabel22
 
                 if (SaveFilename != null)
                 {
-                    // The event receives the original projectFile, not the file chosen in the
-                    // dialog.
-                    OnSaveFilename(new SaveFilenameEventArgs(projectFile, false));
+                    // The event receives the file the designer opens, which may be the file chosen
+                    // in the dialog.
+                    OnSaveFilename(new SaveFilenameEventArgs(fileName, false));
                 }
             }
 
