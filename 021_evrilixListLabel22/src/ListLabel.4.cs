@@ -423,7 +423,7 @@ namespace evrilix.ListLabel22 {
             InterCharSpacing = false;
             IncludeFontDescent = true;
             UseChartFields = false;
-            EnableCallbacks = true;
+            EnableCallbacks = enableCallbacks;
             CheckUsedIdentifiers = true;
             Dialog3DText = LlDialog3DText.Texts_2D;
             CompressStorage = false;
@@ -468,6 +468,10 @@ namespace evrilix.ListLabel22 {
                         o.Dispose();
                     }
 
+                    if (_worker != null) {
+                        _worker.WaitForPrintFinished();
+                    }
+
                     _logger.Debug(LogCategory.Net, "ListLabel.Dispose(): Disposing core object and closing job");
                     if (_core != null) {
                         _core.Dispose();
@@ -490,7 +494,6 @@ namespace evrilix.ListLabel22 {
 
                     // _worker is null for instances built from a job handle, which never run Init.
                     if (_worker != null) {
-                        _worker.WaitForPrintFinished();
                         _worker.Dispose();
                     }
                     // This buffer must be allocated from the COM task allocator, since it is freed
@@ -622,14 +625,11 @@ namespace evrilix.ListLabel22 {
         }
 
         /// <summary>
-        /// Despite the name, this reads the number as eight digits in the form ddMMyyyy. For
-        /// example, 25122023.0 formats as "25122023" and gives year 2023, month 12, day 25. The
-        /// format rounds any fraction, and a value whose digits don't form a valid day, month and
-        /// year throws from Int32.Parse or the DateTime constructor.
+        /// The reverse of DateToJulian: the days counted from 1899-12-30, the fraction being the
+        /// time of day.
         /// </summary>
         protected static System.DateTime JulianToDate(double myDate) {
-            string myDateString = myDate.ToString("00000000");
-            return new System.DateTime(Int32.Parse(myDateString.Substring(4, 4)), Int32.Parse(myDateString.Substring(2, 2)), Int32.Parse(myDateString.Substring(0, 2)));
+            return new System.DateTime(1899, 12, 30, 0, 0, 0).AddDays(myDate);
         }
 
         /// <summary>
