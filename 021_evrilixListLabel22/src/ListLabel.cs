@@ -205,10 +205,11 @@ namespace evrilix.ListLabel22
 			// argument once the file selection dialog has run.
 			projectFile = Core.FileNamePendingPrint;
 
+            // prepare special master start/end settings
+            IEnumerator<ITableRow> masterSourceEnumerator = null;
+
 		    try
 		    {
-                // prepare special master start/end settings
-                IEnumerator<ITableRow> masterSourceEnumerator = null;
                 // Master records are defined as variables only when AutoMasterMode asks for it and
                 // a DataMember names the master table; the else branch below turns it off when
                 // there is no DataMember.
@@ -224,8 +225,8 @@ namespace evrilix.ListLabel22
                     // get count if supported
 			        if (masterSource.SupportsCount)
 			        {
-			            // If the table cannot count, recordSetCount stays 0, and the box check
-			            // below falls back to a marquee.
+			            // If the table cannot count, recordSetCount stays 0, and no progress is
+			            // set for the master rows below.
 			            recordSetCount = masterSource.Count;
 			        }
 			    }
@@ -544,7 +545,7 @@ namespace evrilix.ListLabel22
 
 			            if (masterSourceEnumerator.MoveNext())
 			            {
-			                if (showBox)
+			                if (showBox && recordSetCount > 0)
 			                {
 			                    // set progress in user box
 			                    int progress = Convert.ToInt32((double)recordIndex / (double)recordSetCount * 100);
@@ -610,6 +611,7 @@ namespace evrilix.ListLabel22
 		        if (masterSourceEnumerator != null)
 		        {
 		            masterSourceEnumerator.Dispose();
+		            masterSourceEnumerator = null;
 		        }
 
 
@@ -684,6 +686,10 @@ namespace evrilix.ListLabel22
 		    }
 		    finally
 		    {
+                if (masterSourceEnumerator != null)
+                {
+                    masterSourceEnumerator.Dispose();
+                }
                 DisposableTable.TryDispose(ref masterSource);
 		    }
 		}
@@ -994,7 +1000,7 @@ namespace evrilix.ListLabel22
 			string fileName = projectFile;
 
             // The file dialog and SaveFilename event are skipped in web designer mode; the event
-            // gets the passed project file, not the name picked in the dialog.
+            // gets the name picked in the dialog, or the passed project file.
             if (!WebDesignerMode)
             {
                 if (showFileSelect)
@@ -1003,7 +1009,7 @@ namespace evrilix.ListLabel22
                 }
                 if (SaveFilename != null)
                 {
-                    OnSaveFilename(new SaveFilenameEventArgs(projectFile, false));
+                    OnSaveFilename(new SaveFilenameEventArgs(fileName, false));
                 }
             }
 
