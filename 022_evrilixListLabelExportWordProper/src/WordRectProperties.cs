@@ -51,9 +51,9 @@ namespace evrilix.ListLabel.Export.Word.Properties
                 sp.Append(PropertyFill.CreateFill(FillTypeValues.GradientHorizontal));
 
             var outline = new DocumentFormat.OpenXml.Drawing.Outline();
-            // Convert.ToInt32 rounds half to even, so the default 0.75 becomes 1, 0.5 becomes 0
-            // and 2.5 becomes 2.
-            outline.Width = System.Convert.ToInt32(StrokeWeight);
+            // The weight in points is converted to EMU (12700 per point); Convert.ToInt32 rounds
+            // half to even.
+            outline.Width = System.Convert.ToInt32(StrokeWeight * 12700);
 
             // The test uses the unrounded StrokeWeight; zero or negative weights get NoFill, so no
             // outline is drawn.
