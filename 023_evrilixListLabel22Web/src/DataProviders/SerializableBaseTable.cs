@@ -223,6 +223,7 @@ namespace evrilix.ListLabel22.Web.DataProviders
             _supportsFiltering = supportsFiltering;
             _count = count;
             _tableName = tableName;
+            _schemaRow = schemaRow;
             _sortDescriptions = sortDescriptions;
         }
 
