@@ -495,7 +495,6 @@ namespace evrilix.ListLabel22.Web.WebDesigner.Client
                 _ListLabel.DesignerWorkspace.ProhibitedActions.Add(LlDesignerAction.AddLblToProject);
                 _ListLabel.DesignerWorkspace.ProhibitedActions.Add(LlDesignerAction.SaveProjectAndLblUnderDifferentName);
                 _ListLabel.DesignerWorkspace.ProhibitedActions.Add(LlDesignerAction.ProjectSaveAll);
-                _ListLabel.DesignerWorkspace.ProhibitedActions.Add(LlDesignerAction.Save);
             }
             // Hide Barcode Import and Filter Designer
             _ListLabel.DesignerWorkspace.ProhibitedActions.Add(LlDesignerAction.ImportBarcodeObjectType);
