@@ -228,7 +228,8 @@ namespace evrilix.Reporting.DataProviders
                 reportParameter.Prompt = "\"" + datasourceParameter.Name + "\"";
                 reportParameter.AllowNull = bool.FalseString;
                 reportParameter.AllowBlank = bool.FalseString;
-                reportParameter.DefaultValues.Data = datasourceParameter.DefaultValueIsFormula
+                reportParameter.DefaultValues.Data = datasourceParameter.DefaultValueIsFormula ||
+                                                     string.IsNullOrEmpty(datasourceParameter.DefaultValue)
                     ? datasourceParameter.DefaultValue
                     : this.ValueToFormula(datasourceParameter.DefaultValue, datasourceParameter.Format);
                 reportParameter.ControlType = LlDomControlType.Text;
@@ -271,9 +272,11 @@ namespace evrilix.Reporting.DataProviders
                         // a field name. For example, "Customers.Name" with table "Customers" gives
                         // field "Name".
                         ITable parameterSourceTable =
-                            availableTables.FirstOrDefault(t =>
+                            availableTables.Where(t =>
                                 datasourceParameter.ChoicesField.StartsWith(t
-                                    .TableName));
+                                    .TableName))
+                                .OrderByDescending(t => t.TableName.Length)
+                                .FirstOrDefault();
                         if (parameterSourceTable != null)
                         {
                             reportParameter.Source.TableId = parameterSourceTable.TableName;
