@@ -167,7 +167,7 @@ namespace evrilix.ListLabel25.DataProviders
                 if (uri.Scheme == "file")
                 {
                 	NetworkFileProvider networkFileProvider = new NetworkFileProvider();
-                    networkFileProvider.UserName = _domain != null ? string.Format(_domain + "\\" + _username) : _username;
+                    networkFileProvider.UserName = !String.IsNullOrEmpty(_domain) ? _domain + "\\" + _username : _username;
                     networkFileProvider.Password = _password;
                     content = networkFileProvider.ReadAsString(uri.LocalPath).Trim();
                 }
