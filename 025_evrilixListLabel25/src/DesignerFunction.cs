@@ -158,7 +158,7 @@ namespace evrilix.Reporting
 
 		/// <summary>
 		/// Deletes every temporary image file created by Execute. An exception ends the loop, so
-		/// files after a failing one remain. The dictionary entries are kept.
+		/// files after a failing one remain. The dictionary entries are always removed.
 		/// </summary>
 		public void CleanUp()
 			{
@@ -172,6 +172,10 @@ namespace evrilix.Reporting
 			catch(Exception ex)
 				{
 				LoggingHelper.LogExceptionDetails(ex, null);
+				}
+			finally
+				{
+				_funcBitmapResultCache.Clear();
 				}
 			}
 
