@@ -58,8 +58,8 @@ namespace evrilix.ListLabel25
 		/// <returns>An equivalent, converted gregorian date.</returns>
         protected static DateTime JulianToDate(double myDate)
         {
-            string datenumber = myDate.ToString("00000000");
-            return new DateTime(int.Parse(datenumber.Substring(4, 4)), int.Parse(datenumber.Substring(2, 2)), int.Parse(datenumber.Substring(0, 2)));
+            DateTime myBaseDate = new DateTime(1899, 12, 30, 0, 0, 0);
+            return myBaseDate.AddDays(myDate);
         }
 
         /// <summary>
