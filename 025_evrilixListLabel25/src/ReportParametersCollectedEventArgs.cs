@@ -121,7 +121,7 @@ namespace evrilix.Reporting
                             newRpWithData.Selection.Add(selectionIterator.Current.InnerXml);
                         }
                         // Necessary for data input over the shell dialog
-                        XPathNavigator dcRPVisibleInPreviewPane = xpathnav.SelectSingleNode("//item[@name='VisibleInPreviewPane']");
+                        XPathNavigator dcRPVisibleInPreviewPane = nodesIt.Current.SelectSingleNode(".//item[@name='VisibleInPreviewPane']");
                         newRpWithData.VisibleInPreviewPane = Convert.ToBoolean(dcRPVisibleInPreviewPane.Value);
                         this.ReportParameters.Add(newRpWithData);
                     }
