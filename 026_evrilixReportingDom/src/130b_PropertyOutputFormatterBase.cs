@@ -92,17 +92,20 @@ namespace evrilix.Reporting.Dom
                     // "CURRENCY.CurrencySymbol".
                     string propName = this.FormatterType + "." + prop.Name;
 
-                    if (this.PropertyExists(propName) || ObjectExists(propName))
+                    if (base.PropertyExists(propName) || ObjectExists(propName))
                     {
                         if (prop.CanWrite && prop.CanRead)
                         {
                             try
                             {
-                                if (this.PropertyExists(propName))
+                                if (base.PropertyExists(propName))
                                 {
                                     // Only values that differ from their defaults are written out,
-                                    // which keeps the generated code short.
-                                    if (!this.PropertyHasDefaultValue(propName))
+                                    // which keeps the generated code short. PropertyHasDefaultValue
+                                    // would ask the override above, which knows no prefixed names, so
+                                    // the default is compared here on the stored property.
+                                    DomItem defaults = this.ObjectExists(propName) ? this.GetObject(propName) as DomItem : null;
+                                    if (defaults == null || !defaults.PropertyExists("DefaultValue") || defaults.GetProperty("DefaultValue") != this.GetProperty(propName))
                                     {
                                         object value = prop.GetValue(this, null);
                                         ListLabelCodeDomHelper.WriteValue(method, prop, value, currentObject);
