@@ -153,8 +153,10 @@ namespace evrilix.Reporting.Dom
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool ObjectExists(string objectName)
         {
-            // This has no ghost branch, so it always queries the engine with the current handle,
-            // even when the handle is zero.
+            // Detached items look the name up in the ghost object map; attached items query the engine.
+            if (this.IsGhostMode)
+                return this.GhostModeObjectMap.ContainsKey(objectName);
+
             return LlCore.ObjectExists(this.domHandle, objectName);
         }
 
