@@ -189,8 +189,8 @@ namespace evrilix.Reporting.DataProviders
 
     public object ExecuteNativeAggregateFunction(ExecuteNativeAggregateFunctionArguments args)
     {
-      // Aggregate support and execution need only the schema registration, not a full data load.
-      Init(true);
+      // Executing an aggregate needs the full data, not just the schema.
+      Init(false);
 
       return (_commandSetTable as ISupportNativeAggregateFunctions).ExecuteNativeAggregateFunction(args);
     }
