@@ -20,19 +20,20 @@ namespace evrilix.Reporting.DataProviders
                 {
                     case "String":
                         {
-                            // Null or empty strings become a pair of quotes; other strings gain
-                            // only the missing leading or trailing quote, so already quoted text
-                            // is not quoted twice.
+                            // Null or empty strings become a pair of quotes; other strings lose
+                            // one enclosing quote at each end, so already quoted text is not
+                            // quoted twice, and are escaped and quoted again.
                             string value = _value?.ToString();
                             if (string.IsNullOrEmpty(value))
                                 return $"\"{_value}\"";
 
-                            if (!value.StartsWith("\""))
-                                value = "\"" + value;
-                            if (!value.EndsWith("\""))
-                                value += "\"";
+                            if (value.StartsWith("\""))
+                                value = value.Substring(1);
+                            if (value.EndsWith("\""))
+                                value = value.Substring(0, value.Length - 1);
+                            value = value.Replace("\\", "\\\\").Replace("\"", "\\\"");
 
-                            return value;
+                            return "\"" + value + "\"";
                         }
 
                     case "Float":
