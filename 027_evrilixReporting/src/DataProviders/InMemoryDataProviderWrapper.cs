@@ -74,12 +74,12 @@ namespace evrilix.Reporting.DataProviders
         }
 
         /// <summary>
-        /// Returns a new wrapper copy per call; _tables is null until Tables has been read at least
-        /// once.
+        /// Returns a new wrapper copy per call; the table list is built on first use if Tables has
+        /// not been read yet.
         /// </summary>
         ITable IDataProvider.GetTable(string tableName)
         {
-            foreach (var table in _tables)
+            foreach (var table in ((IDataProvider)this).Tables)
             {
                 if ((table as InMemoryTableWrapper).PhysicalTableName == tableName)
                     return new InMemoryTableWrapper(table as InMemoryTableWrapper);
@@ -153,7 +153,7 @@ namespace evrilix.Reporting.DataProviders
         {
             _usedIdentifierHelper = new UsedIdentifierHelper(identifiers);
 
-            foreach(var table in _tables)
+            foreach(var table in ((IDataProvider)this).Tables)
             {
                 var usedIdentifiers = _usedIdentifierHelper.GetIdentifiersForTable(this, table.TableName, separateAliasCheck: false);
 
