@@ -124,7 +124,7 @@ namespace evrilix.Reporting.DataProviders {
                 if (serverLocation.Scheme == "file") {
                     // The remote URL is a local file
                     var fileProvider = new NetworkFileProvider {
-                        UserName = _domain != null ? string.Format(_domain + "\\" + _username) : _username,
+                        UserName = !string.IsNullOrEmpty(_domain) ? _domain + "\\" + _username : _username,
                         Password = _password
                     };
                     fileContent = fileProvider.ReadAsString(serverLocation.LocalPath).Trim();
@@ -150,7 +150,7 @@ namespace evrilix.Reporting.DataProviders {
                 // If OAuth is used, we obtain an OAuth Access Token BEFORE invoking the remote service
                 // for performance reasons.
                 if (hasOAuth)
-                    client.Headers.Add(HttpRequestHeader.Authorization, "Bearer " + GetAccessToken(client));
+                    client.Headers[HttpRequestHeader.Authorization] = "Bearer " + GetAccessToken(client);
 
                 // A 401 with OAuth gets exactly one retry, after forcing a token refresh; a second
                 // failure propagates. Any other status, or no OAuth, rethrows at once.
