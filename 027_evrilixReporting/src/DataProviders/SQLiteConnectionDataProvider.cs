@@ -96,6 +96,10 @@ namespace evrilix.Reporting.DataProviders
             {
                 SupportedElementTypes = (DbConnectionElementTypes)info.GetInt32("SupportedElementTypes");
             }
+            else
+            {
+                SupportedElementTypes = DbConnectionElementTypes.Table | DbConnectionElementTypes.View;
+            }
         }
 
         /// <summary>
