@@ -173,7 +173,7 @@ namespace evrilix.Reporting.DataProviders.SqlTokenizer
         // since we can create a deep clone in that instance.
         protected ITokenizedSqlQuery CloneOptionalMembersFrom(ITokenizedSqlQuery source)
         {
-            // LimitOverride is not copied, so a clone starts without a limit override.
+            LimitOverride = source.LimitOverride;
             SelectOverride = source.SelectOverride;
             AndWhere = source.AndWhere; // WU10644-14 : This is important since due to decoupled execution (un-named), it wasn't applied during initial filtering and thus applied twice on subsequent filtering. 
             OrderByOverride = source.OrderByOverride;
