@@ -150,7 +150,7 @@ namespace evrilix.Reporting.Design
                                     foreach (System.Data.DataTable dataTable in tableCollection)
                                     {
                                         // Try to find the correct type for the adapter for a particular table
-                                        Type tableAdapterObjectType = Type.GetType(String.Format("{0}.{1}DataSetTableAdapters.{2}TableAdapter", nameSpace, dataSourceName, dataTable.TableName.Replace(" ", "_")));
+                                        Type tableAdapterObjectType = dataSourceType.Assembly.GetType(String.Format("{0}.{1}DataSetTableAdapters.{2}TableAdapter", nameSpace, dataSourceName, dataTable.TableName.Replace(" ", "_")));
                                         var adapter = new object();
                                         bool foundInstanceExists = false;
                                         foreach (var componentSub in dataSource.Container.Components)
