@@ -46,24 +46,29 @@ namespace evrilix.Reporting.Design
 		public bool ShowThumbnails
 		{
 			get { return classLib.ShowThumbnails; }
-			set { classLib.ShowThumbnails = value; }
+			set { SetProperty("ShowThumbnails", value); }
 		}
 		public bool ShowToolbar
 		{
 			get { return classLib.ShowToolbar; }
-			set { classLib.ShowToolbar = value; }
+			set { SetProperty("ShowToolbar", value); }
+		}
+		private void SetProperty(string propertyName, object value)
+		{
+			System.ComponentModel.PropertyDescriptor property = System.ComponentModel.TypeDescriptor.GetProperties(classLib)[propertyName];
+			property.SetValue(classLib, value);
 		}
 		/// <summary>
-		/// The editor attribute gives the panel a file picker; setting the value writes straight to
-		/// the control without going through a property descriptor.
+		/// The editor attribute gives the panel a file picker; setting the value goes through the
+		/// control's property descriptor.
 		/// </summary>
 		[System.ComponentModel.Editor(typeof(DesignerFileEditorPreview), typeof(System.Drawing.Design.UITypeEditor))]
 		[System.ComponentModel.AttributeProvider(typeof(string))]
 		public string FileName
 		{
-			// Assigned directly on the control rather than through a property descriptor, so the
-			// designer may not record this change for undo or code serialization.
-			set { classLib.FileName = value; }
+			// Assigned through a property descriptor, so the designer records this change for undo
+			// and code serialization.
+			set { SetProperty("FileName", value); }
 			get { return classLib.FileName; }
 		}
 	}
