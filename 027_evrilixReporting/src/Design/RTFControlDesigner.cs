@@ -25,13 +25,13 @@ namespace evrilix.Reporting.Design
 		public ListLabel ParentComponent
 		{
 			get { return classLib.ParentComponent; }
-            set { classLib.ParentComponent = value; }
+            set { System.ComponentModel.TypeDescriptor.GetProperties(classLib)["ParentComponent"].SetValue(classLib, value); }
 		}
 
 		public LlRTFTextMode TextMode
 		{
 			get { return classLib.TextMode; }
-			set { classLib.TextMode = value; }
+			set { System.ComponentModel.TypeDescriptor.GetProperties(classLib)["TextMode"].SetValue(classLib, value); }
 		}
 	}
 }
