@@ -97,12 +97,12 @@ namespace evrilix.Reporting.Dom
 
         protected void Initialize(CollectionCollectionVariableCollectionItems collectionCollectionVarCollectionItems, int index)
         {
-            // Unlike the other Initialize methods, the index is decremented, so passing Count
-            // inserts at Count - 1, i.e. before the last entry.
-            DomItem domItem = collectionCollectionVarCollectionItems.NewItem(index - 1, "");
+            // As in the other Initialize methods, the index is used as is, so passing Count
+            // appends after the last entry.
+            DomItem domItem = collectionCollectionVarCollectionItems.NewItem(index, "");
             this.domHandle = domItem.Handle;
             this.SetParentComponent(domItem.Parent);
-            collectionCollectionVarCollectionItems.Insert(index - 1, this);
+            collectionCollectionVarCollectionItems.Insert(index, this);
         }
         internal CollectionVariableCollectionItem(CollectionCollectionVariableCollectionItems collectionCollectionVarCollectionItems, CollectionVariable parent) : base(collectionCollectionVarCollectionItems.DomItem, IntPtr.Zero)
         {
