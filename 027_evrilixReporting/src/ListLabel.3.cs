@@ -553,9 +553,9 @@ namespace evrilix.Reporting
                     this.Core.LlSelectFileDlgTitleEx(this.Core.GetActiveWindow(), designerTitle, projectType, ref sNewName);
                 }
 
-                // The handler receives the passed project file, not the name chosen in the dialog.
+                // The handler receives the name chosen in the dialog, or the passed project file.
                 if (this.SaveFilename != null)
-                    this.OnSaveFilename(new SaveFilenameEventArgs(projectFile, false));
+                    this.OnSaveFilename(new SaveFilenameEventArgs(sNewName, false));
             }
 
             DisposableTable entryTable = null;
