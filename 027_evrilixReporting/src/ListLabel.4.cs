@@ -151,7 +151,7 @@ namespace evrilix.Reporting
          InterCharSpacing = false;
          IncludeFontDescent = true;
          UseChartFields = false;
-         EnableCallbacks = true;
+         EnableCallbacks = enableCallbacks;
          CheckUsedIdentifiers = true;
          Dialog3DText = LlDialog3DText.Texts_2D;
          CompressStorage = false;
@@ -256,6 +256,12 @@ namespace evrilix.Reporting
                {
                   child.Dispose();
                }
+               if (_worker != null)
+               {
+                  // This waits for any pending print before the worker is disposed.
+                  _worker.WaitForPrintFinished();
+                  _worker.Dispose();
+               }
                Logger.Debug(LogCategory.Net, $"ListLabel.Dispose(): Disposing core object and closing job");
                if (_core != null)
                {
@@ -282,12 +288,6 @@ namespace evrilix.Reporting
                   }
                }
 
-               if (_worker != null)
-               {
-                  // This waits for any pending print before the worker is disposed.
-                  _worker.WaitForPrintFinished();
-                  _worker.Dispose();
-               }
                if (_varHelpText != IntPtr.Zero)
                {
                   Marshal.FreeCoTaskMem(_varHelpText);
@@ -507,8 +507,7 @@ namespace evrilix.Reporting
       /// <returns>Converted date value.</returns>
       protected static DateTime JulianToDate(double myDate)
       {
-         string myString = myDate.ToString("00000000");
-         return new DateTime(int.Parse(myString.Substring(4, 4)), int.Parse(myString.Substring(2, 2)), int.Parse(myString.Substring(0, 2)));
+         return new DateTime(1899, 12, 30, 0, 0, 0).AddDays(myDate);
       }
 
       /// <exclude/>
