@@ -726,6 +726,7 @@ namespace evrilix.Reporting {
 			// Core.Options carries the export job while Print runs. SetExportOptions and the
 			// stream overload of Print read it, and it is cleared after the export.
 			Core.Options = options;
+			try {
 
 
 			LlProject projectType = LlProject.Unknown;
@@ -748,7 +749,10 @@ namespace evrilix.Reporting {
 				StreamSerializationHelper.FileToStream(exportConfiguration.Path, exportConfiguration.ExportStream, true, true);
 			}
 
-			Core.Options = null;
+			}
+			finally {
+				Core.Options = null;
+			}
 		}
 
 		private LlProject CheckAndCorrectUnknownProjectType(LlProject projectType, string projectFileOrRepoID) {
@@ -839,7 +843,7 @@ namespace evrilix.Reporting {
 				if (AutoProjectStream == null) {
 					Print(projectType, AutoProjectFile, AutoShowSelectFile);
 				} else {
-					Print(projectType, AutoProjectStream);
+					Print(projectType, AutoProjectStream, AutoPrinterSettingsStream);
 				}
 			} else {
 				// Without a data source the file select dialog is always shown, starting with no
