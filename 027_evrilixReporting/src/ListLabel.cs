@@ -187,9 +187,9 @@ namespace evrilix.Reporting
             // Print
             //
             DisposableTable disposableDataAdapter = null;
+            IEnumerator<ITableRow> enumerator = null;
             try
             {
-                IEnumerator<ITableRow> enumerator = null;
                 // Master mode needs a named DataMember table. Each of its rows is defined as
                 // variables, and the detail tables are printed once per row.
                 bool masterMode = AutoMasterMode == LlAutoMasterMode.AsVariables;
@@ -505,7 +505,7 @@ namespace evrilix.Reporting
                         break;
 
                     //Show box
-                    if (supportsCountOfMainTable)
+                    if (supportsCountOfMainTable && records > 0)
                     {
                         // Overall progress counts finished master rows against the main table's
                         // count. Example: after 3 of 12 master rows the box shows 25.
@@ -559,6 +559,7 @@ namespace evrilix.Reporting
                 if (enumerator != null)
                 {
                     enumerator.Dispose();
+                    enumerator = null;
                 }
 
                 // get file name for pview display
@@ -598,6 +599,10 @@ namespace evrilix.Reporting
             }
             finally
             {
+                if (enumerator != null)
+                {
+                    enumerator.Dispose();
+                }
                 DisposableTable.TryDispose(ref disposableDataAdapter);
             }
         }
@@ -946,7 +951,7 @@ namespace evrilix.Reporting
 
                 if (SaveFilename != null)
                 {
-                    OnSaveFilename(new SaveFilenameEventArgs(projectFile, false));
+                    OnSaveFilename(new SaveFilenameEventArgs(activeProjectFile, false));
                 }
             }
 
