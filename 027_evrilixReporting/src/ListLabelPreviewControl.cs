@@ -232,7 +232,7 @@ namespace evrilix.Reporting
             _toolbarBackColor = Color.Empty;
             _thumbnailBackColor = Color.Empty;
 
-            m_bAllowRbuttonUsage = true;
+            m_bAllowRbuttonUsage = false;
 
             m_CloseMode = LlPreviewControlCloseMode.KeepFile;
 
