@@ -14,7 +14,7 @@ namespace evrilix.Reporting.Repository
     {
         private readonly IRepository _repo;
         /// <summary>
-        /// Separate flag because null is a valid value; setting null still turns on the existence
+        /// Separate flag because null is a valid value; setting null turns off the existence
         /// check for the item.
         /// </summary>
         private bool _itemToOpenWasSpecified;
@@ -43,7 +43,7 @@ namespace evrilix.Reporting.Repository
             set
             {
                 _itemToOpenInDesigner = value;
-                _itemToOpenWasSpecified = true;
+                _itemToOpenWasSpecified = value != null;
             }
         }
 
