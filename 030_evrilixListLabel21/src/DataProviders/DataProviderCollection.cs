@@ -266,10 +266,10 @@ namespace evrilix.Reporting.DataProviders
 				if (!(prov.SupportsAnyBaseTable))
 				{
 					// A provider without its own base table list contributes the name of its first
-					// table.
+					// table, if it has one.
 					if (prov is ISupplyBaseTables)
 						baseList.AddRange((prov as ISupplyBaseTables).GetBaseTableList());
-					else
+					else if (prov.Tables.Count > 0)
 						baseList.Add(prov.Tables[0].TableName);
 				}
 			}
