@@ -401,7 +401,7 @@ namespace evrilix.Reporting.DataProviders
                 string physicalSchema = null;
 
 
-                string identifierPattern = GetIdentifierPattern(identifierDelimiterFormat);
+                string identifierPattern = GetIdentifierPattern(string.IsNullOrEmpty(identifierDelimiterFormat) ? "{0}" : identifierDelimiterFormat);
 
 
                 query = TokenizeSql(command.CommandText, identifierPattern);
@@ -702,13 +702,13 @@ namespace evrilix.Reporting.DataProviders
                 {
                     throw new ListLabelException("Parent table schema must be neither null nor empty");
                 }
-                rel.ParentTableName = parentTableSchema + "." + parentTableName;
+                rel.ParentTableName = rel.ParentTableSchema + "." + parentTableName;
 
                 if (string.IsNullOrEmpty(childTableSchema) && string.IsNullOrEmpty(rel.ChildTableSchema))
                 {
                     throw new ListLabelException("Child table schema must be neither null nor empty");
                 }
-                rel.ChildTableName = childTableSchema + "." + childTableName;
+                rel.ChildTableName = rel.ChildTableSchema + "." + childTableName;
 
             }
 
