@@ -114,7 +114,7 @@ namespace evrilix.Reporting.DataProviders {
 
             for (int i = 0; i < aliasArray.Length; i++) {
                 string s;
-                if (udAliases.TryGetValue( aliasArray[i], out s )) {
+                if (udAliases != null && udAliases.TryGetValue( aliasArray[i], out s )) {
                     aliasArray[i] = s;
                 }
             }
@@ -427,6 +427,10 @@ namespace evrilix.Reporting.DataProviders {
                                     }
 
                                     tablePath += ") ";
+
+                                    if (_commandSet.UseMsAccessSqlSyntax) {
+                                        tablePath += ")";
+                                    }
                                 }
                             }
 
