@@ -256,6 +256,7 @@ namespace evrilix.Reporting.DataProviders
 			{
 				_toExpand = _selectIdentifiers = null;
 				_usedIdentifiers = null;
+				_rawUsedIdentifiers = null;
 				return;
 			}
 
@@ -425,6 +426,7 @@ namespace evrilix.Reporting.DataProviders
             try
 			{
                 string url = null;
+                string queryCacheKey = null;
                 var streamColumns = GetStreamColumns(columns);
                 string metadataTag = _provider.OdataVersion < 4 ? "odata.nextLink" : "@odata.nextLink";
 
@@ -448,8 +450,8 @@ namespace evrilix.Reporting.DataProviders
                                 return cachedRows;
                             }
 
-                            //Add the row list of the requested table to the query cache
-                            _provider.QueryCache.Add(urlTmp, rows);
+                            //The row list of the requested table is added to the query cache once it is filled
+                            queryCacheKey = urlTmp;
                         }
                         else
                         {
@@ -544,6 +546,11 @@ namespace evrilix.Reporting.DataProviders
 						}
 					}
                 } while (url != null);
+
+                if (queryCacheKey != null)
+                {
+                    _provider.QueryCache.Add(queryCacheKey, rows);
+                }
 
                 _sortOrderDescription = _whereFilterAdvanced = null;
 
@@ -934,6 +941,7 @@ namespace evrilix.Reporting.DataProviders
                 if (streamColumnChilds.Length > 1)
                 {
                     bool existent = true;
+                    jsDataTmp = jsData;
                     for (int tmpCol = 0; tmpCol < streamColumnChilds.Length - 1; tmpCol++)
                     {
                         prevColName = streamColumnChilds[tmpCol];
@@ -1111,7 +1119,7 @@ namespace evrilix.Reporting.DataProviders
 		            {
                         return string.Format("guid'{0}'", (string)arguments[0]);
 		            }
-                    return String.Format("'{0}'", arguments[0].ToString().Replace("'", "''"));
+                    return String.Format("'{0}'", Uri.EscapeDataString(arguments[0].ToString().Replace("'", "''")));
 		        case LlExpressionPart.Number:
 		            return (arguments[0] as IConvertible).ToString(CultureInfo.InvariantCulture);
 		        case LlExpressionPart.Date:
