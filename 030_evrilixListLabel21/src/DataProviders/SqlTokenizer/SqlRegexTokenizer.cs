@@ -78,7 +78,7 @@ namespace evrilix.Reporting.DataProviders.SqlTokenizer
 				query = queryMatch.Result("$3");
 			} else { join = String.Empty; }
 			//Until here would be the select part.
-			string queryUntilWhere = queryToParse.Substring(0, queryToParse.Length - query.Length);
+			string queryUntilWhere = queryToParse.Substring(0, queryToParse.TrimEnd().Length - query.Length);
 			string wherePattern = @"WHERE (.+?)\s?(GROUP BY.*| HAVING.*| ORDER BY.*|$)";
 			queryMatch = Regex.Match(query, wherePattern, RegexOptions.IgnoreCase);
 			if (queryMatch.Success)
@@ -109,7 +109,7 @@ namespace evrilix.Reporting.DataProviders.SqlTokenizer
 				orderBy = queryMatch.Result("$1");
 				// The last "order by " is used, so an earlier occurrence inside a subquery or
 				// string does not split the query there.
-				queryUntilOrderBy = queryToParse.Substring(0, queryToParse.LastIndexOf("order by ", StringComparison.OrdinalIgnoreCase));
+				queryUntilOrderBy = queryToParse.Substring(0, queryToParse.Replace('\r', ' ').Replace('\n', ' ').LastIndexOf("order by ", StringComparison.OrdinalIgnoreCase));
 			}
 			else
 			{
