@@ -337,6 +337,7 @@ namespace evrilix.Reporting.DataProviders
                 this._initialized = true;
 
                 // A supplied Document takes precedence over Uri. With neither, Init throws.
+                try {
                 if (this.Document == null) {
                     if (!string.IsNullOrEmpty(this.Uri)) {
                         XmlReaderSettings settings = new XmlReaderSettings();
@@ -351,6 +352,11 @@ namespace evrilix.Reporting.DataProviders
                     else {
                         throw new LL_NoData_Exception("Pass either a valid uri or a valid document");
                     }
+                }
+                }
+                catch {
+                    this._initialized = false;
+                    throw;
                 }
 
                 XPathNavigator navigator = this.Document.CreateNavigator();
@@ -436,9 +442,9 @@ namespace evrilix.Reporting.DataProviders
                 if (parentTable == null && !noParentItem && FlattenStructure) {
                     XPathNavigator clone = parentItem.Clone();
                     while (clone.MoveToParent() && parentTable == null) {
-                        parentTable = ((IDataProvider)this).GetTable(clone.Name) as XmlTable;
+                        parentTable = ((IDataProvider)this).GetTable(GetLLSafeEntry(clone.Name)) as XmlTable;
                         if (parentTable != null) {
-                            parentTableName = clone.Name;
+                            parentTableName = GetLLSafeEntry(clone.Name);
                             break;
                         }
                     }
@@ -482,7 +488,7 @@ namespace evrilix.Reporting.DataProviders
 
             // Once any occurrence of a name has been classified as a collection, every occurrence
             // of that name stays non-flat.
-            if (this._nonFlatItems.Contains(item.Name))
+            if (this._nonFlatItems.Contains(GetLLSafeEntry(item.Name)))
                 return false;
 
             // Text and comment nodes count as flattable, so they never prevent their parent from
