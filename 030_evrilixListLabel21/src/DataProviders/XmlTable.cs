@@ -121,7 +121,7 @@ namespace evrilix.Reporting.DataProviders
 
             // there was a filter applied, so split the filter content...
             string filterApplied = filter.Split('=')[1];                            // Filter: "tableid='" + iDiCnt + "." + iDokCnt + "'"
-            string[] filterValues = filterApplied.Split('.');
+            string[] filterValues = filterApplied.Trim('\'').Split('.');
 
             // correct the table name ( __LISTE.__POSITION            )
             ArrayList parentTables = new ArrayList();
@@ -294,6 +294,17 @@ namespace evrilix.Reporting.DataProviders
         }
 
         /// <summary>
+        /// Quotes a text value as an XPath 1.0 string literal, using concat() when both quote kinds occur.
+        /// </summary>
+        private static String XPathQuote(String value) {
+            if (!value.Contains("'"))
+                return "'" + value + "'";
+            if (!value.Contains("\""))
+                return "\"" + value + "\"";
+            return "concat('" + value.Replace("'", "', \"'\", '") + "')";
+        }
+
+        /// <summary>
         /// Arguments arrive already translated. Returning null marks that part as not supported.
         /// </summary>
         public object TranslateFilterSyntax(LlExpressionPart part, ref object name, int argumentCount, object[] arguments) {
@@ -311,7 +322,7 @@ namespace evrilix.Reporting.DataProviders
                     return null;
                 case LlExpressionPart.Text:
                     if (arguments[0] != null)
-                        return string.Format("'{0}'", arguments[0].ToString().Replace("'", "''"));
+                        return XPathQuote(arguments[0].ToString());
                     return null;
                 case LlExpressionPart.Number:
                     // The invariant culture guarantees '.' as the decimal separator, e.g. 1.5 and
