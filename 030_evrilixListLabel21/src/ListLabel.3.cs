@@ -314,7 +314,7 @@ namespace evrilix.ListLabel21 {
 					Core.LlSelectFileDlgTitleEx(Core.GetActiveWindow(), designerTitle, projectType, ref selectedFile);
 				}
 				if (SaveFilename != null) {
-					OnSaveFilename(new SaveFilenameEventArgs(projectFile, false));
+					OnSaveFilename(new SaveFilenameEventArgs(selectedFile, false));
 				}
 			}
 
