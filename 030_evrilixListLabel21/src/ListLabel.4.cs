@@ -357,9 +357,8 @@ namespace evrilix.ListLabel21
             InterCharSpacing = false;
             IncludeFontDescent = true;
             UseChartFields = false;
-            // This sets EnableCallbacks back to true after the callback registration above,
-            // whatever the caller passed in.
-            EnableCallbacks = true;
+            // This keeps EnableCallbacks at the value the caller passed in.
+            EnableCallbacks = enableCallbacks;
             CheckUsedIdentifiers = true;
             Dialog3DText = LlDialog3DText.Texts_2D;
             CompressStorage = false;
@@ -416,6 +415,14 @@ namespace evrilix.ListLabel21
                         d.Dispose();
                     }
 
+                    // The worker waits for any running print to finish before it is disposed, so a
+                    // print thread never outlives its worker.
+                    if (_worker != null)
+                    {
+                        _worker.WaitForPrintFinished();
+                        _worker.Dispose();
+                    }
+
                     LlCore.LlDebugOutput(0, ".NET: ListLabel.Dispose(): Disposing core object and closing job");
                     // Temporary files are deleted only after the core is disposed, so the job no
                     // longer holds them.
@@ -433,14 +440,6 @@ namespace evrilix.ListLabel21
                         {
                             // In case of I/O error (e.g. lock sharing violation) we will gracefully ignore it
                         }
-                    }
-
-                    // The worker waits for any running print to finish before it is disposed, so a
-                    // print thread never outlives its worker.
-                    if (_worker != null)
-                    {
-                        _worker.WaitForPrintFinished();
-                        _worker.Dispose();
                     }
 
                     // Cleanup user help text from GetVarHelpText
@@ -555,13 +554,12 @@ namespace evrilix.ListLabel21
 
 
         /// <summary>
-        /// The value is formatted as eight digits and split as DDMMYYYY, so 25122020 becomes day
-        /// 25, month 12, year 2020.
+        /// The reverse of DateToJulian: days are counted from 30.12.1899, the fraction being the
+        /// time of day, so 2.5 gives 1900-01-01 12:00.
         /// </summary>
         protected static DateTime JulianToDate(double myDate)
         {
-            string strDate = myDate.ToString("00000000");
-            return new DateTime(int.Parse(strDate.Substring(4, 4)), int.Parse(strDate.Substring(2, 2)), int.Parse(strDate.Substring(0, 2)));
+            return new DateTime(1899, 12, 30, 0, 0, 0).AddDays(myDate);
         }
 
         /// <summary>
