@@ -450,6 +450,8 @@ namespace evrilix.ListLabel21
             }
             finally
             {
+                Core.Options = null;
+
                 // The result file is deleted only when it was copied into ExportStream. Without a
                 // stream it stays at Path.
                 if (exportConfiguration != null && exportConfiguration.ExportStream != null)
@@ -554,7 +556,7 @@ namespace evrilix.ListLabel21
                 if (this.AutoProjectStream == null)
                     Print(projectType, this.AutoProjectFile, AutoShowSelectFile);
                 else
-                    Print(projectType, AutoProjectStream);
+                    Print(projectType, AutoProjectStream, AutoPrinterSettingsStream);
             }
             else
             {
