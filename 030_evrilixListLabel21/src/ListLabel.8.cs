@@ -877,7 +877,7 @@ namespace evrilix.ListLabel21
                     }
 
                     //Special mode for IEnumerable datasources - create a DataSet containing all objects in it
-                    if (DataSource.GetType().IsGenericType)
+                    if (DataSource != null && DataSource.GetType().IsGenericType)
                     {
                         if (DataSource.GetType().GetGenericTypeDefinition().Equals(typeof(List<>)) || DataSource is System.Collections.IEnumerable)
                         {
