@@ -259,6 +259,7 @@ namespace evrilix.ListLabel21
 				}
 				else
 				{
+					masterTableEnumerator.Dispose();
 					throw new LL_NoData_Exception("Database contains no data or is not accessible.");
 				}
 			}
@@ -386,7 +387,7 @@ namespace evrilix.ListLabel21
 					break;
 				}
 
-				if (hasRecordCounts)
+				if (hasRecordCounts && recordCount > 0)
 				{
 					// The percentage counts master records already printed against the master
 					// table's count, e.g. 5 of 20 records gives 25.
@@ -743,7 +744,7 @@ namespace evrilix.ListLabel21
 					Core.LlSelectFileDlgTitleEx(Core.GetActiveWindow(), designerTitle, projectType, ref projectFileName);
 
 				if (SaveFilename != null)
-					OnSaveFilename(new SaveFilenameEventArgs(projectFile, false));
+					OnSaveFilename(new SaveFilenameEventArgs(projectFileName, false));
 			}
 
 			// The display-variable check flag is removed before the designer opens.
@@ -948,11 +949,10 @@ namespace evrilix.ListLabel21
 			IntPtr hData = IntPtr.Zero;
 			LlFieldType type = LlFieldType.Unknown;
 
-			// This assumes that the first handle is valid. The entry is read before the loop
-			// checks it for zero.
+			// The loop checks each handle for zero before the entry is read.
 			IntPtr handle = Core.LlEnumGetFirstField(fieldType);
 
-			do
+			while (handle != IntPtr.Zero)
 			{
 				Core.LlEnumGetEntry(handle, ref name, ref value, ref hData, ref type);
 				// Field names that contain "@" are system fields and are left out of the
@@ -964,7 +964,7 @@ namespace evrilix.ListLabel21
 				}
 
 				handle = Core.LlEnumGetNextEntry(handle, fieldType);
-			} while (handle != IntPtr.Zero);
+			}
 		}
 
 		private void designerFunction_ParameterAutoCompleteNumeric(object sender, ParameterAutoCompleteEventArgs e)
