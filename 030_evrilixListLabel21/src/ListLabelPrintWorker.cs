@@ -20,8 +20,7 @@ namespace evrilix.Reporting {
     internal int SingleThreadId {
       get {
         if(!_mySingleThreadId.HasValue) {
-          Interlocked.Decrement(ref _lastSingleThreadId);
-          _mySingleThreadId = _lastSingleThreadId;
+          _mySingleThreadId = Interlocked.Decrement(ref _lastSingleThreadId);
           _parent.RunningPrintJobsInSingleThreadedMode.Push(_mySingleThreadId.Value);
         }
         return _mySingleThreadId.Value;
@@ -168,6 +167,7 @@ namespace evrilix.Reporting {
   	    // Und sorge dafür, daß die Preview so im "Design-Modus" geöffnet wird.
 	      NativeMethods.SetEvent(options.EventHandle);
 
+			  _waitForPrintFinished.Reset();
 			  // Signalled only after the core, options and job handle are in place.
 			  _threadStarted.Set();
 
