@@ -164,7 +164,7 @@ namespace evrilix.Reporting
                 for (int i = 0; i < reader.FieldCount; i++)
                 {
                     // Reads the reader's current row, so it must already be positioned by Read.
-                    _Items.Add(reader.GetName(i), reader.GetValue(i));
+                    _Items[reader.GetName(i)] = reader.GetValue(i);
                 }
             }
             else
