@@ -27,6 +27,7 @@ namespace evrilix.ListLabel21
 
         private string _translatedFilter = null;
         private object[] _translatedFilterParameters = null;
+        private string _translatedFilterBaseTable = null;
         private bool _hasUncacheableFilter = false;
 
         /// <summary>
@@ -72,7 +73,7 @@ namespace evrilix.ListLabel21
                 return null;
 
             // check if we have a cached statement
-            if (_translatedFilter != null)
+            if (_translatedFilter != null && _translatedFilterBaseTable == baseTableName)
             {
                 filterParameters = _translatedFilterParameters;
                 return _translatedFilter;
@@ -103,6 +104,7 @@ namespace evrilix.ListLabel21
                 {
                     _translatedFilter = (string)hostExpression;
                     _translatedFilterParameters = hostExpressionParameters as object[];
+                    _translatedFilterBaseTable = baseTableName;
                 }
                 else
                 {
