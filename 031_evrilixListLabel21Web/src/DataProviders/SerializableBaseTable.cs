@@ -208,6 +208,7 @@ namespace evrilix.ListLabel21.Web.DataProviders
       _tableName = tableName;
 
       _sortDescriptions = sortDescriptions;
+      _schemaRow = schemaRow;
     }
 
     //enumerator methods
