@@ -309,7 +309,7 @@ namespace evrilix.ListLabel21.Web
 			{
 				// The copy overwrites any existing file, so a temp name that is already taken
 				// cannot make this step fail.
-				File.Copy(_parentComponent.AutoProjectFile, _projectFileLocal, true);
+				File.Copy(path, _projectFileLocal, true);
 
 				if (!PluginCompatibility)
 				{
@@ -403,7 +403,7 @@ namespace evrilix.ListLabel21.Web
 				// If activeX compatibility is enabled and browser supports it use activeX so that embed tag is not
 				// rendered. IE (even higher version than 7) won't load NPApi (not even with patching registry) and
 				// so the embed tag will not show up.
-				bool useActiveX = HttpContext.Current.Request.Browser.ActiveXControls | Regex.IsMatch(HttpContext.Current.Request.UserAgent, @"Trident/7.*rv:11");
+				bool useActiveX = HttpContext.Current.Request.Browser.ActiveXControls | Regex.IsMatch(HttpContext.Current.Request.UserAgent ?? string.Empty, @"Trident/7.*rv:11");
 
 				output.WriteLine();
 				output.AddAttribute(HtmlTextWriterAttribute.Id, "DesignerControl");
@@ -470,9 +470,9 @@ namespace evrilix.ListLabel21.Web
 					output.WriteLine("<param name=\"UploadOnSave\" value=\"True\" />");
 
 					int projectType = -1;
-					// A project type from AutoProjectFile takes precedence over the ProjectType
-					// property. The same rule is applied in CreateCfgXML_DesignerControl.
-					if (!String.IsNullOrEmpty(_parentComponent.AutoProjectFile))
+					// A project type from AutoProjectFile applies only when AutoProjectFile is the
+					// file being used. The same rule is applied in CreateCfgXML_DesignerControl.
+					if (String.IsNullOrEmpty(ProjectFile) && !String.IsNullOrEmpty(_parentComponent.AutoProjectFile))
 						projectType = (int)_parentComponent.AutoProjectType;
 					else
 						projectType = (int)ProjectType;
@@ -513,7 +513,7 @@ namespace evrilix.ListLabel21.Web
 				}
 				catch (ListLabelException e)
 				{
-					var message = FormatErrorMessage(e.Message, e.StackTrace);
+					var message = FormatErrorMessage(e.Message, String.Empty);
 					output.WriteLine(message);
 				}
 			}
@@ -532,10 +532,10 @@ namespace evrilix.ListLabel21.Web
 		{
 			return "<table>" + 
 			      "<tr><td class='ui-icon-alert ui-alt-icon ui-btn-icon-left ui-nodisc-icon'></td><td>" +
-			            "<div>" + message + "</div>" +
+			            "<div>" + HttpUtility.HtmlEncode(message) + "</div>" +
 				        "<br />" +
 				        "<div class='stacktrace'>" +
-				            stackTrace +
+				            HttpUtility.HtmlEncode(stackTrace) +
 				        "</div>" +
 				 "</td></tr>" +
 				 "</table>";
@@ -549,8 +549,8 @@ namespace evrilix.ListLabel21.Web
 		private string CreateCfgXML_DesignerControl(Guid newID)
 		{
 			LlProject projectType = LlProject.List;
-			// Get project type from directly attached project file
-			if (!String.IsNullOrEmpty(_parentComponent.AutoProjectFile))
+			// Get project type from directly attached project file, when it is the file being used
+			if (String.IsNullOrEmpty(ProjectFile) && !String.IsNullOrEmpty(_parentComponent.AutoProjectFile))
 				projectType = _parentComponent.AutoProjectType;
 			else
 				projectType = ProjectType;
