@@ -563,7 +563,7 @@ namespace evrilix.Reporting.Web
         [NonAction]
         private HttpResponseMessage GetFormattedErrorMessage(Exception ex, Html5ViewerOptions viewerOptions)
         {
-            return GetFormattedErrorMessage(ex.Message, ex.StackTrace, viewerOptions);
+            return GetFormattedErrorMessage(HttpUtility.HtmlEncode(ex.Message), String.Empty, viewerOptions);
         }
 
         internal static string GetTranslatedString(string instanceId, uint stringRessourceID)
