@@ -68,7 +68,7 @@ namespace evrilix.Reporting.Web
 
 			// BaseUrl is static and is reset on every render, so the last render decides the value
 			// seen by all instances.
-			BaseUrl = Html5ViewerConfig.RoutePrefix;
+			string baseUrl = Html5ViewerConfig.RoutePrefix;
 
 			var urlHelper = new UrlHelper(httpContext.Request.RequestContext);
 			string contentBaseUrl = urlHelper.Content("~");
@@ -79,15 +79,16 @@ namespace evrilix.Reporting.Web
 			{
 				if (!contentBaseUrl.EndsWith("/"))
 					contentBaseUrl += "/";
-				BaseUrl = contentBaseUrl + Html5ViewerConfig.RoutePrefix;
+				baseUrl = contentBaseUrl + Html5ViewerConfig.RoutePrefix;
 			}
 
 			// The script treats routePrefix as an absolute path, so a leading slash is forced even
 			// when no virtual directory applies.
-			if (!BaseUrl.StartsWith("/"))
+			if (!baseUrl.StartsWith("/"))
 			{
-				BaseUrl = "/" + BaseUrl;
+				baseUrl = "/" + baseUrl;
 			}
+			BaseUrl = baseUrl;
 
 			// A request that already carries "llid" reuses that report instance and renders the
 			// full view; without it a new instance is created and the toolbar and parameter panel
@@ -154,13 +155,13 @@ namespace evrilix.Reporting.Web
 
 			KeyValuePair<string, string> llLanguage = Html5ViewerController.GetLanguage(reportInstance);
 
-			// Only the instance id is JavaScript-encoded; the other values are written into the
-			// quoted literals as they are.
+			// Only the instance id and the export message are JavaScript-encoded; the other values
+			// are written into the quoted literals as they are.
 			htmlBuilder.AppendFormat("var instanceId='{0}',", HttpUtility.JavaScriptStringEncode(reportInstance));
-			htmlBuilder.AppendFormat("routePrefix='{0}',", BaseUrl);
+			htmlBuilder.AppendFormat("routePrefix='{0}',", baseUrl);
 			htmlBuilder.AppendFormat("isMobileDevice={0},", isMobile.ToString().ToLowerInvariant());
 			htmlBuilder.AppendFormat("isFullView={0},", isFullView.ToString().ToLowerInvariant());
-			htmlBuilder.AppendFormat("llExportingMsg='{0}',", Html5ViewerController.GetTranslatedString(reportInstance, 3582));
+			htmlBuilder.AppendFormat("llExportingMsg='{0}',", HttpUtility.JavaScriptStringEncode(Html5ViewerController.GetTranslatedString(reportInstance, 3582)));
 			htmlBuilder.AppendFormat("llLanguageFormat='{0}',", llLanguage.Value);
 			htmlBuilder.AppendFormat("llLanguage='{0}';", llLanguage.Key);
 
