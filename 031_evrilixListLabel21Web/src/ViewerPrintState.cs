@@ -92,6 +92,7 @@ namespace evrilix.ListLabel21.Web
         private ListLabel _ll;
         private Thread _printingThread;
         private bool _exportingToFile;
+        private bool _exportStarted;
         private object _exportLocker = new object();
         private Stack<HistoryItem> _history = new Stack<HistoryItem>();
         private Dictionary<String, Object> _llState = new Dictionary<String, Object>();
@@ -559,11 +560,14 @@ namespace evrilix.ListLabel21.Web
             if (!IsPrinting)
             {
                 _exportFinishedWaitHandle.Reset();
+                _exportStarted = true;
                 _pageLinks.Clear();
                 ClearCurrentResults();
                 //Create master Thread to do nothing than export and handle errors, exception errors handled directly
                 Thread masterThread = new Thread(() =>
                 {
+                    try
+                    {
                     using (ListLabel export = GetNewInstance())
                     {
                         _ll = export;
@@ -585,6 +589,7 @@ namespace evrilix.ListLabel21.Web
                             // _exportFinishedWaitHandle is set.
                             LlHandle = export.Core.Handle;
                             export.Export(export_conf);
+                            _printingFinishedWaitHandle.Set();
                             // Opens TriggerPrint, then holds the instance until Dispose or the
                             // timeout.
                             _exportFinishedWaitHandle.Set();
@@ -608,6 +613,13 @@ namespace evrilix.ListLabel21.Web
                         }
                         _ll = null;
                     }
+                    }
+                    catch (Exception ex)
+                    {
+                        ErrorMessage = FormatErrorMessage(ex.Message, ex.StackTrace);
+                        _printingFinishedWaitHandle.Set();
+                        _exportFinishedWaitHandle.Set();
+                    }
                 })
                 {
                     Name = InstanceId
@@ -620,10 +632,10 @@ namespace evrilix.ListLabel21.Web
 
         public string FormatErrorMessage(string message, string stackTrace)
         {
-            String strErr = "<table><tr><td class='ui-icon-alert ui-alt-icon ui-btn-icon-left ui-nodisc-icon'></td><td><div>" + message + "</div>";
+            String strErr = "<table><tr><td class='ui-icon-alert ui-alt-icon ui-btn-icon-left ui-nodisc-icon'></td><td><div>" + System.Web.HttpUtility.HtmlEncode(message) + "</div>";
             // The stack trace is added only while the current instance has debug output enabled.
             if (_ll != null && _ll.Debug != LlDebug.None)
-                strErr += "<br /><div class='stacktrace'>" + stackTrace + "</div>";
+                strErr += "<br /><div class='stacktrace'>" + System.Web.HttpUtility.HtmlEncode(stackTrace) + "</div>";
             strErr += "</td></tr></table>";
             return strErr;
         }
@@ -893,19 +905,20 @@ namespace evrilix.ListLabel21.Web
 
                     if (_printingThread != null)
                         _printingThread.Join();
-                    _exportFinishedWaitHandle.WaitOne();
+                    if (_exportStarted)
+                        _exportFinishedWaitHandle.WaitOne();
 
+                    bool waitForFileExport;
                     lock (_exportLocker)
                     {
-                        if (_exportingToFile)
-                        {
-                            _closeMainListLabelWaitHandle.WaitOne();
-                        }
-                        else
+                        waitForFileExport = _exportingToFile;
+                        if (!waitForFileExport)
                         {
                             _closeMainListLabelWaitHandle.Set();
                         }
                     }
+                    if (waitForFileExport)
+                        _closeMainListLabelWaitHandle.WaitOne();
 
 
                     ClearCurrentResults();
