@@ -336,7 +336,10 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Client
                 if (exception.Response != null)
                 {
                     // Unlike Get, the error body is not read, so Result stays null.
-                    return new SelratecHttpResponse(((HttpWebResponse)exception.Response).StatusCode);
+                    using (HttpWebResponse errorResponse = (HttpWebResponse)exception.Response)
+                    {
+                        return new SelratecHttpResponse(errorResponse.StatusCode);
+                    }
                 }
                     return new SelratecHttpResponse(HttpStatusCode.Forbidden);
 
