@@ -70,8 +70,6 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Client
     [NonSerialized]
     private SelratecHttpClient _client;
 
-    [NonSerialized()]
-    private List<SerializableClientTableRow> _cachedRows = new List<SerializableClientTableRow>();
     private List<SupportsNativeAggregateResult> _supportedNativeAggregateFunctions;
 
     internal SelratecHttpClient Client
@@ -130,14 +128,14 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Client
     public IEnumerable<SerializableClientTableRow> GetRows()
     {
       string dataProviderGuid = Guid.NewGuid().ToString();
-      _cachedRows.Clear();
+      List<SerializableClientTableRow> cachedRows = new List<SerializableClientTableRow>();
 
       // Loop in case Server signals that more data is available.
       bool finished = false;
       while (!finished)
       {
         // A new page is fetched only once the previous one has been fully yielded.
-        if (_cachedRows.Count == 0)
+        if (cachedRows.Count == 0)
         {
           SelratecHttpResponse response = _client.Get("GetNextRowsForTable", _client.RequestId.ToString(), TableGuid, dataProviderGuid, SupportsPaging.ToString());
           if (response.Success)
@@ -156,7 +154,7 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Client
             }
             else
             {
-              _cachedRows = pageOfRows;
+              cachedRows = pageOfRows;
             }
           }
           else if (response.StatusCode == HttpStatusCode.InternalServerError)
@@ -164,14 +162,18 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Client
             // A server error comes back with its message as the JSON body.
             throw new LL_NoData_Exception(response.ReadFromJson<String>());
           }
+          else
+          {
+            finished = true;
+          }
         }
         if (!finished)
         {
-          foreach (SerializableClientTableRow row in _cachedRows)
+          foreach (SerializableClientTableRow row in cachedRows)
           {
             yield return row;
           }
-          _cachedRows.Clear();
+          cachedRows.Clear();
         }
       }
       // Runs only when the caller enumerates to the end, not when it stops early.
