@@ -11,13 +11,17 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Client {
     {
         public override ITable GetChildTable(ITableRelation relation)
         {
+            if (this.Client == null)
+                return null;
             var response = this.Client.Get("GetChildTableForRelation", this.Client.RequestId.ToString(), this.rowGuid, this.ParentTableGuid, relation.RelationName);
             SerializableClientTable table = null;
             if (response.Success)
             {
                 table = response.ReadFromJson<SerializableClientTable>();
-                table.Client = this.Client;
-                table.DataProviderGuid = this.DataProviderGuid;
+                if (table != null) {
+                    table.Client = this.Client;
+                    table.DataProviderGuid = this.DataProviderGuid;
+                }
             }
             return table;
         }
