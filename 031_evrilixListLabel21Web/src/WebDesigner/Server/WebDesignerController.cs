@@ -27,8 +27,9 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server {
         internal static event EventHandler<RequestDataProviderEventArgs> OnRequestDataProvider;
         internal static event EventHandler<CloseClientSessionEventArgs> OnCloseClientSession;
 
-        private Object _locker = new Object();
-        private Object _locker2 = new Object();
+        private static readonly Object _cacheLocker = new Object();
+        private Object _locker = _cacheLocker;
+        private Object _locker2 = _cacheLocker;
 
         private static List<SupportsPagingItem> _supportsPagingList = new List<SupportsPagingItem>();  
         private static List<ErrorObjectList> _errorObjectList = new List<ErrorObjectList>(); 
@@ -101,14 +102,16 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server {
         /// <returns>bool</returns>
         private bool AddObjectToCache(string requestId, string objectId, Object obj) {
             var localObj = new LlCacheObject(objectId, obj);
-            var list = GetObjectByIdFromCache<List<LlCacheObject>>(requestId);
-            if (list == null) {
-                list = new List<LlCacheObject>();
-                list.Add(localObj);
-                this.AddObjectListToCache(requestId, list);
-            } else {
-                list.Add(localObj);
-                this.AddObjectListToCache(requestId, list);
+            lock (this._locker) {
+                var list = GetObjectByIdFromCache<List<LlCacheObject>>(requestId);
+                if (list == null) {
+                    list = new List<LlCacheObject>();
+                    list.Add(localObj);
+                    this.AddObjectListToCache(requestId, list);
+                } else {
+                    list.Add(localObj);
+                    this.AddObjectListToCache(requestId, list);
+                }
             }
             return false;
         }
@@ -398,20 +401,24 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server {
             //give out parent table
             SerializableServerTable parentTable = null;
             var objList = this.GetObjectByIdFromCache<List<LlCacheObject>>(requestId);
-            foreach (LlCacheObject item in objList) {
-                if (item.StoredObject is SerializableServerTable && (item.StoredObject as SerializableServerTable).TableName == relation.ParentTableName) {
-                    parentTable = item.StoredObject as SerializableServerTable;
-                    break;
+            lock (this._locker) {
+                foreach (LlCacheObject item in objList) {
+                    if (item.StoredObject is SerializableServerTable && (item.StoredObject as SerializableServerTable).TableName == relation.ParentTableName) {
+                        parentTable = item.StoredObject as SerializableServerTable;
+                        break;
+                    }
                 }
             }
             SerializableServerTableRow parentRow = null;
             
             objList = this.GetObjectByIdFromCache<List<LlCacheObject>>(requestId);
             if (row == null) {
-                foreach (LlCacheObject item in objList) {
-                    if (item.StoredObject is SerializableServerTableRow && (item.StoredObject as SerializableServerTableRow).rowGuid == id) {
-                        row = item.StoredObject as SerializableServerTableRow;
-                        break;
+                lock (this._locker) {
+                    foreach (LlCacheObject item in objList) {
+                        if (item.StoredObject is SerializableServerTableRow && (item.StoredObject as SerializableServerTableRow).rowGuid == id) {
+                            row = item.StoredObject as SerializableServerTableRow;
+                            break;
+                        }
                     }
                 }
                 
@@ -596,9 +603,11 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server {
             if (list == null) {
                 return true;
             }
-            foreach (LlCacheObject obj in list) {
-                if (obj.StoredObject is IDisposable) {
-                    (obj.StoredObject as IDisposable).Dispose();
+            lock (this._locker) {
+                foreach (LlCacheObject obj in list) {
+                    if (obj.StoredObject is IDisposable) {
+                        (obj.StoredObject as IDisposable).Dispose();
+                    }
                 }
             }
             this.DefaultCache.Remove(requestId);
