@@ -27,6 +27,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 					var bytes = (content == null) ? null : content.ReadAsByteArrayAsync().Result;
 					var zlibbedContent = (bytes == null) ? new byte[0] : CompressGzip(bytes);
 					actContext.Response.Content = new ByteArrayContent(zlibbedContent);
+					if (content != null) actContext.Response.Content.Headers.ContentType = content.Headers.ContentType;
 					actContext.Response.Content.Headers.Add("Content-Encoding", "gzip");
 				}
 			}
