@@ -78,7 +78,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 					type = Type.GetType("System.TimeSpan");
 					break;
 				case SupportedType.IPAddress:
-					type = Type.GetType("System.Net.IPAddress");
+					type = typeof(System.Net.IPAddress);
 					break;
 				case SupportedType.Unknown:
 #if NETFRAMEWORK
