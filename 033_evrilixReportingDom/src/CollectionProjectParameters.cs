@@ -109,9 +109,13 @@ namespace evrilix.Reporting.Dom
                         break;
 
                     default:
-                        // Every other source parameter must already exist by name in this
+                        // Every other source parameter is copied only when it exists by name in this
                         // collection, since the indexer returns null for unknown names.
-                        this[item.Name].Contents = item.Contents;
+                        ProjectParameter target = this[item.Name];
+                        if (target != null)
+                        {
+                            target.Contents = item.Contents;
+                        }
                         break;
                 }
             }
