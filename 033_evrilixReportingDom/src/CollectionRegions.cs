@@ -81,15 +81,16 @@ namespace evrilix.Reporting.Dom
                 Clear();
             }
 
-            // Creates Count - 1 new regions, since one region already remains; for example a
-            // source of 4 adds 3 to the kept one.
-            for (int i = 0; i < source.Count - 1; i++)
+            // Creates new regions for those not already present; for example a source of 4 adds
+            // 3 to a kept one, or 4 when the collection was empty.
+            int existing = Count;
+            for (int i = 0; i < source.Count - existing; i++)
             {
                 NewItem(i, source.GetItem(i).InternalObjectType);
             }
 
-            // A single source region needs no rebuild because no new items were created.
-            if (source.Count != 1)
+            // A single source region needs no rebuild when one region was kept and no new items were created.
+            if (source.Count != 1 || existing == 0)
             {
                 InitializeList();
             }
