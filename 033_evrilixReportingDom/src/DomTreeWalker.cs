@@ -25,8 +25,8 @@ namespace evrilix.Reporting.Dom
         static List<Type> _topLevelTypesForAggregates;
 
         /// <summary>
-        /// Tracks the last top-level aggregate passed on the way down; it is not restored when
-        /// recursion returns, so a later sibling can leave it pointing at a different branch.
+        /// Tracks the last top-level aggregate passed on the way down; it is restored when a
+        /// branch returns without a match.
         /// </summary>
         DomItem _currentTopLevelItem;
 
@@ -42,6 +42,7 @@ namespace evrilix.Reporting.Dom
         public DomItem FindTopLevelItem(DomItem item, string internalId, Type enumType)
         {
             // Must run before the id check so an item that is itself top-level returns itself.
+            DomItem previousTopLevelItem = _currentTopLevelItem;
             if (IsTopLevelAggregateType(item))
             {
                 _currentTopLevelItem = item;
@@ -78,6 +79,7 @@ namespace evrilix.Reporting.Dom
                 }
             }
 
+            _currentTopLevelItem = previousTopLevelItem;
             return null;
         }
 
@@ -121,9 +123,17 @@ namespace evrilix.Reporting.Dom
                 {
                     if (propertyValue is DomArrayBase<PropertyValueAxisBase> array)
                     {
-                        // Only the first element is searched, and the cast matches only arrays of
+                        // Every element is searched, but the cast matches only arrays of
                         // PropertyValueAxisBase.
-                        return FindTopLevelItem(array[0], internalId, enumType) != null;
+                        foreach (DomItem element in ((System.Collections.IEnumerable)array).OfType<DomItem>())
+                        {
+                            if (FindTopLevelItem(element, internalId, enumType) != null)
+                            {
+                                return true;
+                            }
+                        }
+
+                        return false;
                     }
                 }
             }
@@ -154,8 +164,8 @@ namespace evrilix.Reporting.Dom
             if (propertyValue is DomItem item)
             {
                 // Checked here as well as inside FindTopLevelItem so a direct child match returns
-                // without a recursive call.
-                if (item.InternalId == internalId)
+                // without a recursive call; a top-level child is handled by the recursive call.
+                if (item.InternalId == internalId && !IsTopLevelAggregateType(item))
                 {
                     return true;
                 }
