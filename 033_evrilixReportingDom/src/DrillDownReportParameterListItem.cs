@@ -22,9 +22,9 @@ namespace evrilix.Reporting.Dom
         /// </summary>
         protected void Initialize(CollectionDrillDownReportParameter drillDownReportParameters, string name, string value, ReportParameterValueType type)
         {
-            // NewItem always gets index 0, while Insert below appends at Count. The native
-            // position and the managed position can therefore differ.
-            DomItem temp = drillDownReportParameters.NewItem(0, name);
+            // NewItem gets index Count, and Insert below also appends at Count, so the native
+            // position and the managed position match.
+            DomItem temp = drillDownReportParameters.NewItem(drillDownReportParameters.Count, name);
             this.domHandle = temp.Handle;
             // Assign the parentcomponent of the current item
             SetParentComponent(temp.GetParentComponent());
