@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.CodeDom;
 
@@ -41,7 +42,7 @@ namespace evrilix.Reporting.Dom
         /// <param name="objectCollection">List of all extension objects. The new object gets inserted to this collection at the specified index.</param>
         /// <param name="index">The zero-based index at which <paramref name="objectCollection"/> should be inserted.</param>
         public ExtensionObject(string objectName, CollectionObjectBases objectCollection, int index)
-            : base("LLX:" + objectName, objectCollection, index)
+            : base(AddPrefix(objectName), objectCollection, index)
         {
         }
 
@@ -49,8 +50,13 @@ namespace evrilix.Reporting.Dom
         /// <param name="objectName"></param>
         /// <param name="item"></param>
         internal ExtensionObject(string objectName, DomItem item)
-            : base("LLX:" + objectName, item)
+            : base(AddPrefix(objectName), item)
         {
+        }
+
+        private static string AddPrefix(string objectName)
+        {
+            return objectName != null && objectName.StartsWith("LLX:", StringComparison.Ordinal) ? objectName : "LLX:" + objectName;
         }
     }
 }
