@@ -635,7 +635,7 @@ namespace evrilix.Reporting.Dom
                 throw new ListLabelException("CopyFrom can only be used with equal types.");
             }
 
-            for (int i = 0; i < source.Count; i++)
+            for (int i = 0; i < source.Count && i < Count; i++)
             {
                 this.GetItem(i).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
             }
@@ -925,11 +925,12 @@ namespace evrilix.Reporting.Dom
                     // for combined flags, and only the first name is kept.
                     string contentType = item.ContentType.GetType().ToString() + "."
                         + item.ContentType.ToString("F").Split(',')[0];
-                    leftExpression = new CodeFieldReferenceExpression(
-                        new CodeTypeReferenceExpression(prefix),
-                        string.Format(
-                            "AddNew(\"{0}\",\"{1}\",{2})",
-                            item.Name, item.Value, contentType));
+                    // Name and value are string literals of the chosen code provider, so quotes
+                    // and backslashes in them are escaped as that language needs.
+                    leftExpression = new CodeMethodInvokeExpression(
+                        new CodeTypeReferenceExpression(prefix), "AddNew",
+                        new CodePrimitiveExpression(item.Name), new CodePrimitiveExpression(item.Value),
+                        new CodeSnippetExpression(contentType));
                     method.Statements.Add(leftExpression);
                    
                 }
@@ -1057,14 +1058,15 @@ namespace evrilix.Reporting.Dom
         }
 
         /// <summary>
-        /// Emits one Add call per formula in list order. Because Add prepends, running the
-        /// generated code yields the items in reverse order.
+        /// Emits one Add call per formula from last to first. Because Add prepends, running the
+        /// generated code yields the items in list order.
         /// </summary>
         internal override void GenerateCode(CodeMemberMethod method, string prefix, ref System.Collections.Hashtable objectNames)
         {
             {
-                foreach (DomItem item in this)
+                for (int i = this.Count - 1; i >= 0; i--)
                 {
+                    DomItem item = this[i];
                     CodeExpression[] param = { new CodePrimitiveExpression(item.GetProperty("Contents"))};
                     var refMethod = new CodeMethodInvokeExpression(new CodeTypeReferenceExpression(prefix), @"Add", param);
                     method.Statements.Add((CodeExpression)refMethod);
