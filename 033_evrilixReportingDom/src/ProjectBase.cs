@@ -162,9 +162,10 @@ namespace evrilix.Reporting.Dom {
         return _objectCollection;
       }
       internal set {
-        // The setter replaces the DOM collection but leaves _objectCollection as it was, so
-        // Objects may keep returning the previous wrapper.
+        // The setter replaces the DOM collection and keeps the given one in _objectCollection, so
+        // Objects returns it on next access.
         ReplaceCollection<ObjectBase>("Objects", value);
+        _objectCollection = value;
       }
     }
 
@@ -338,7 +339,7 @@ namespace evrilix.Reporting.Dom {
     }
 
     ~ProjectBase() {
-      // Called from the finaliser with disposing false; Close still calls into the core here.
+      // Called from the finaliser with disposing false; Close is not called into the core here.
       Dispose(false);
     }
 
@@ -479,6 +480,7 @@ namespace evrilix.Reporting.Dom {
     public void Open(Stream projectStream, Stream printerSettingsStream, LlDomSettings domSettings) {
       // The streams are only stored here; the Open overload below passes them to the core instead
       // of the empty file name.
+      this.Close();
       this.StreamPropertyCache = new StreamPropertyCache() {
         ProjectStream = projectStream,
         PrinterSettingsStream = printerSettingsStream
@@ -586,10 +588,13 @@ namespace evrilix.Reporting.Dom {
 
     /// <summary>
     /// Dropping the cached wrappers makes the next property access rebuild them from the DOM. The
-    /// collection variable, report parameter and template-parameter caches are not cleared here.
+    /// collection variable, report parameter and template-parameter caches are cleared here too.
     /// </summary>
     public virtual void ResetInformation() {
       settingsProperty = null;
+      _collectionCollectionVariables = null;
+      _reportParametersCollection = null;
+      _reportParametersFromTemplatesCollection = null;
       _objectCollection = null;
       _userVariableCollection = null;
       _sumVariableCollection = null;
@@ -692,7 +697,9 @@ namespace evrilix.Reporting.Dom {
       // The flag makes Dispose idempotent, so a second call or the later finaliser does not close
       // again.
       if (!disposed) {
-        Close();
+        if (disposing) {
+          Close();
+        }
         disposed = true;
       }
     }
