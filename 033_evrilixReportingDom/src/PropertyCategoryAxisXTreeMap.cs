@@ -83,9 +83,15 @@ namespace evrilix.Reporting.Dom
         {
             get 
             {
-                  // Passes false and, unlike the other axes, catches nothing, so a failure
-                  // surfaces as an exception.
-                  return new PropertyGridLines(GetObject("GridLines", false));
+                try
+                {
+                    // Reads as null when the engine has no such object.
+                    return new PropertyGridLines(GetObject("GridLines", true));
+                }
+                catch (ListLabelException)
+                {
+                    return null;
+                }
             }
             internal set { ReplaceObject("GridLines", value); }
         }
