@@ -282,6 +282,13 @@ objecttype);
             catch (ListLabelException)
             {
             }
+            catch (TargetInvocationException ex)
+            {
+                if (!(ex.InnerException is ListLabelException))
+                {
+                    throw;
+                }
+            }
 
 
             base.GenerateCode(method, name, objectNames);
