@@ -494,7 +494,7 @@ namespace evrilix.Reporting.Dom
 				// wrapper and indexes element 0.
 				var val = prop.GetValue(this, null);
 				// Only a DomItem can generate its own code, so other values are skipped.
-				if (typeof(DomItem).IsAssignableFrom(val.GetType()))
+				if (val != null && typeof(DomItem).IsAssignableFrom(val.GetType()))
 				{
 					if (val as DomItem is DomItem itemObj)
 					{
