@@ -29,11 +29,12 @@ namespace evrilix.Reporting.Dom
 			
 			try
 			{
-				// Probes down the first index until the indexer yields null or throws; only a
-				// thrown ListLabelException records maxRowLevel, so if the probe ends on null the
-				// bound stays 0.
+				// Probes down the first index until the indexer yields null or throws; either way
+				// maxRowLevel is recorded as one less than the position where the probe stopped.
 				while (this[columnLevel, rowLevel] != null) 
 					rowLevel++;
+				maxRowLevel = rowLevel - 1;
+				rowLevel = 0;
 			}
 			catch (ListLabelException LlEx)
 			{
@@ -49,6 +50,8 @@ namespace evrilix.Reporting.Dom
 				// so it measures what the first probe measured.
 				while (this[columnLevel, rowLevel] != null) 
 					columnLevel++;
+				maxColumnLevel = columnLevel - 1;
+				columnLevel = 0;
 			}
 			catch (ListLabelException LlEx)
 			{
@@ -62,6 +65,8 @@ namespace evrilix.Reporting.Dom
 				// 0 gives a bound of 0 and no sub-cell pass.
 				while (this[columnLevel, rowLevel, subColumnLevel] != null) 
 					subColumnLevel++;
+				maxSubColumnLevel = subColumnLevel - 1;
+				subColumnLevel = 1;
 			}
 			catch (ListLabelException LlEx)
 			{
@@ -179,10 +184,11 @@ namespace evrilix.Reporting.Dom
 			
 			try
 			{
-				// The bounds are measured on the source; this object must expose at least the same
-				// cells, or the copy loops reach cells that are not there.
+				// The bounds are measured on the source; cells this object does not have are skipped.
 				while (sourceCell[columnLevel, rowLevel] != null) 
 					rowLevel++;
+				maxRowLevel = rowLevel - 1;
+				rowLevel = 0;
 			}
 			catch (ListLabelException LlEx)
 			{
@@ -194,6 +200,8 @@ namespace evrilix.Reporting.Dom
 			{
 				while (sourceCell[columnLevel, rowLevel] != null) 
 					columnLevel++;
+				maxColumnLevel = columnLevel - 1;
+				columnLevel = 0;
 			}
 			catch (ListLabelException LlEx)
 			{
@@ -205,6 +213,8 @@ namespace evrilix.Reporting.Dom
 			{
 				while (sourceCell[columnLevel, rowLevel, subColumnLevel] != null) 
 					subColumnLevel++;
+				maxSubColumnLevel = subColumnLevel - 1;
+				subColumnLevel = 1;
 			}
 			catch (ListLabelException LlEx)
 			{
@@ -219,7 +229,7 @@ namespace evrilix.Reporting.Dom
 				{
 					for (int r = 0; r <= maxRowLevel; r++)
 					{
-						this[c, r].CopyFrom(sourceCell[c, r], ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+						this[c, r]?.CopyFrom(sourceCell[c, r], ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
 					}
 				}
 				// Recurses once with internalSubCells set to copy the sub cells after the base
@@ -238,7 +248,7 @@ namespace evrilix.Reporting.Dom
 						// first pass.
 						for (int s = 1; s <= maxSubColumnLevel; s++)
 						{
-							this[c, r, s].CopyFrom(sourceCell[c, r, s], ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
+							this[c, r, s]?.CopyFrom(sourceCell[c, r, s], ignoreCollections, overwriteInternalId, forceSaveInvalidFormula);
 						}
 					}
 				}
