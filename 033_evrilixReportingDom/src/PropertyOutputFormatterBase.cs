@@ -95,7 +95,7 @@ namespace evrilix.Reporting.Dom
             {
                 // Only properties that exist under the current formatter type are written;
                 // anything else belongs to another formatter kind.
-                if (!PropertyExists(FormatterType + "." + property.Name) && !ObjectExists(FormatterType + "." + property.Name))
+                if (!base.PropertyExists(FormatterType + "." + property.Name) && !ObjectExists(FormatterType + "." + property.Name))
                 {
                     continue;
                 }
@@ -111,9 +111,12 @@ namespace evrilix.Reporting.Dom
                 {
                     // A property found only through ObjectExists passes the filter above but
                     // writes nothing here.
-                    if (PropertyExists(FormatterType + "." + property.Name))
+                    if (base.PropertyExists(FormatterType + "." + property.Name))
                     {
-                        if (PropertyHasDefaultValue(FormatterType + "." + property.Name))
+                        // PropertyHasDefaultValue would ask the override above, which knows no prefixed
+                        // names, so the default value is compared here on the stored property.
+                        DomItem meta = ObjectExists(FormatterType + "." + property.Name) ? GetObject(FormatterType + "." + property.Name, false) : null;
+                        if (meta != null && meta.PropertyExists("DefaultValue") && meta.GetProperty("DefaultValue") == GetProperty(FormatterType + "." + property.Name))
                         {
                             continue;
                         }
