@@ -60,10 +60,9 @@ namespace evrilix.Reporting.Dom
         [JsonInclude]
         public PropertyDrawingContents Image
         {
-            // Read from "DesignQR.Image" while the setter replaces "Image", so the two paths
-            // differ by the prefix.
+            // Read from and stored under "DesignQR.Image", so both paths use the same prefixed name.
             get { return new PropertyDrawingContents(GetObject("DesignQR.Image", true)); }
-            internal set { ReplaceObject("Image", value); }
+            internal set { ReplaceObject("DesignQR.Image", value); }
         }
 
         /// <summary>
@@ -90,9 +89,9 @@ namespace evrilix.Reporting.Dom
         [JsonInclude]
         public PropertyReservedSpace ImageArea
         {
-            // Read from "DesignQR.ImageArea" while the setter replaces "ImageArea".
+            // Read from and stored under "DesignQR.ImageArea", so both paths use the same prefixed name.
             get { return new PropertyReservedSpace(GetObject("DesignQR.ImageArea", true)); }
-            internal set { ReplaceObject("ImageArea", value); }
+            internal set { ReplaceObject("DesignQR.ImageArea", value); }
         }
     }
 }
