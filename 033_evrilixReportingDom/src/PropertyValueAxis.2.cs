@@ -1344,6 +1344,18 @@ namespace evrilix.Reporting.Dom
             SetTabSeparatedString();
         }
 
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            SetTabSeparatedString();
+        }
+
+        protected override void SetItem(int index, string item)
+        {
+            base.SetItem(index, item);
+            SetTabSeparatedString();
+        }
+
         private void SetTabSeparatedString()
         {
             // The items are joined with the separator. For example, ["a","b"] with a tab gives
