@@ -31,12 +31,11 @@ namespace evrilix.Reporting.Dom
         protected void Initialize(CollectionRegions regionCollection, int index)
         {
             // clamp max index to max value
-            if (index >= regionCollection.Count)
-                index = regionCollection.Count - 1;
+            if (index > regionCollection.Count)
+                index = regionCollection.Count;
 
-            // Because of the clamp above, NewItem and Insert get Count-1 when appending. With
-            // Count 3, an append inserts at index 2, before the current last region, and never at
-            // the end. With an empty collection the index becomes -1.
+            // Because of the clamp above, NewItem and Insert get Count when appending, so the
+            // region is added after the current last region.
             DomItem temp = regionCollection.NewItem(index, "");
             this.domHandle = temp.Handle;
             // Assign the parentcomponent of the current item
@@ -53,7 +52,7 @@ namespace evrilix.Reporting.Dom
         public Region(CollectionRegions regionCollection)
             : base(regionCollection.DomItem, System.IntPtr.Zero)
         {
-            // Passes Count, which the clamp then reduces to Count-1.
+            // Passes Count, so the region is appended at the end.
             Initialize(regionCollection, regionCollection.Count);
         }
 
@@ -65,7 +64,7 @@ namespace evrilix.Reporting.Dom
         public Region(CollectionRegions regionCollection, int index)
             : base(regionCollection.DomItem, System.IntPtr.Zero)
         {
-            // Any index at or beyond Count is reduced to Count-1.
+            // Any index beyond Count is reduced to Count.
             Initialize(regionCollection, index);
         }
 
