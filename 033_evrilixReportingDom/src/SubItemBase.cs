@@ -161,7 +161,7 @@ namespace evrilix.Reporting.Dom
             }
             internal set
             {
-                this.ReplaceObject("XhtmlAnimation", value);
+                this.ReplaceObject("HTMLAnimation", value);
             }
         }
     }
