@@ -69,7 +69,7 @@ namespace evrilix.Reporting.Dom
                 try
                 {
                     // Reads the setting under the key "HTMLAnimation". The setter writes under
-                    // "XhtmlAnimation".
+                    // the same key.
                     return new PropertyXhtmlAnimation(GetObject("HTMLAnimation"));
                 }
                 catch (ListLabelException)
@@ -79,7 +79,7 @@ namespace evrilix.Reporting.Dom
             }
             internal set
             {
-                ReplaceObject("XhtmlAnimation", value);
+                ReplaceObject("HTMLAnimation", value);
             }
         }
 
