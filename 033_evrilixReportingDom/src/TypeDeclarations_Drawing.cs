@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 #pragma warning disable CS0108
@@ -121,8 +122,14 @@ namespace evrilix.Reporting.Dom
 						// value is written directly.
 						var autoPropertyCorrection = new ForceAutoPropertyCorrection(GetParentComponent().Core);
 						autoPropertyCorrection.Set();
-						SetProperty("Embedded", value);
-						autoPropertyCorrection.Reset();
+						try
+						{
+							SetProperty("Embedded", value);
+						}
+						finally
+						{
+							autoPropertyCorrection.Reset();
+						}
 					}
 					else
 						SetProperty("Embedded", value);
@@ -183,12 +190,19 @@ namespace evrilix.Reporting.Dom
 						autoPropertyCorrection = new ForceAutoPropertyCorrection(GetParentComponent().Core);
 						autoPropertyCorrection.Set();
 					}
-					SetProperty("FileName", value);
-					// Reset runs under the same condition as Set, so a null correction object is
-					// never reset as long as IsGhostMode does not change in between.
-					if (!IsGhostMode)
+					try
 					{
-						autoPropertyCorrection.Reset();
+						SetProperty("FileName", value);
+					}
+					finally
+					{
+						// Reset runs under the same condition as Set, also when the write throws,
+						// so a null correction object is never reset as long as IsGhostMode does
+						// not change in between.
+						if (!IsGhostMode)
+						{
+							autoPropertyCorrection.Reset();
+						}
 					}
 				}
 				catch (ListLabelException)
@@ -580,9 +594,9 @@ namespace evrilix.Reporting.Dom
 				// literal, so "Arial" becomes "\"Arial\"". Otherwise the bare family name is
 				// stored.
 				FaceName = boolMeansNoDefault ? newFont.FontFamily.Name : "\"" + newFont.FontFamily.Name + "\"";
-				// ToString uses the current culture, so a size of 10.5 points may be stored as
-				// "10,5" on some systems.
-				Size = newFont.SizeInPoints.ToString();
+				// ToString uses the invariant culture, so a size of 10.5 points is stored as
+				// "10.5" on all systems.
+				Size = newFont.SizeInPoints.ToString(CultureInfo.InvariantCulture);
 			}
 		}
 		#endregion
@@ -703,9 +717,9 @@ namespace evrilix.Reporting.Dom
 				// when "Default" exists and was switched off above.
 				FaceName = boolMeansNoDefault ? newFont.FontFamily.Name : "\"" + newFont.FontFamily.Name + "\"";
 
-				// The size is formatted with the current culture, so 10.5 points may become
-				// "10,5".
-				Size = newFont.SizeInPoints.ToString();
+				// The size is formatted with the invariant culture, so 10.5 points becomes
+				// "10.5".
+				Size = newFont.SizeInPoints.ToString(CultureInfo.InvariantCulture);
 			}
 		}
 		#endregion
