@@ -174,13 +174,19 @@ namespace evrilix.Reporting.Repository
 
             // The project type is read from the file itself, so the extension does not decide the
             // item type; the file must therefore be readable before the item is created.
-            string projectId = SetItemFromFile(ll, filePath, RepositoryItemType.FromLlProject(ll.Core.LlUtilsGetProjectType(filePath)).Value, folderId, repositoryItemId, null, userImportData);
-
-            // If SetItemFromFile throws, this restore step is skipped and option 400 stays at 0 on
-            // the passed ListLabel instance.
-            if (!recursive)
+            string projectId;
+            try
             {
-                ll.Core.LlSetOption(400, 1);
+                projectId = SetItemFromFile(ll, filePath, RepositoryItemType.FromLlProject(ll.Core.LlUtilsGetProjectType(filePath)).Value, folderId, repositoryItemId, null, userImportData);
+            }
+            finally
+            {
+                // This restore step also runs if SetItemFromFile throws, so option 400 does not
+                // stay at 0 on the passed ListLabel instance.
+                if (!recursive)
+                {
+                    ll.Core.LlSetOption(400, 1);
+                }
             }
 
             // Printer config and sketch are stored as children of the new project, so they can
