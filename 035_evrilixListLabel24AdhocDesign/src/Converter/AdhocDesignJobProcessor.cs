@@ -166,6 +166,7 @@ namespace evrilix.Reporting.AdhocDesign.Converter
             }
 
             var cancellationToken = _globalCancelTokenSource.Token;
+            Exception loopFailure = null;
 
             try
             {
@@ -245,13 +246,20 @@ namespace evrilix.Reporting.AdhocDesign.Converter
             {
                 return;
             }
+            catch (Exception ex)
+            {
+                // The session could not be used; refuse new work and report the error to waiting callers.
+                loopFailure = ex;
+                _globalCancelTokenSource.Cancel();
+            }
             finally
             {
                 // Releases callers still waiting on queued jobs that will never run; their Error
-                // stays null, so they return without an exception.
+                // is null unless the loop failed, so on shutdown they return without an exception.
                 AdhocProcessorJob job;
                 while (_adhocJobs.TryTake(out job))
                 {
+                    job.Error = loopFailure;
                     job.WaitHandle.Set();
                     job.Dispose();
                 }
