@@ -295,9 +295,9 @@ namespace evrilix.Reporting.AdhocDesign.Converter
                     p.DefaultValues.All = true;
                 }
                 p.AllowNull = filter.AllowNullValue.ToString();
-                // AllowBlank mirrors AllowNull for database sources, so a blank entry is offered
-                // only when nulls are allowed.
-                p.AllowBlank = p.AllowNull; //THIS IS NOT ADHOC DESIGNER BUG: If AllowBlank = true combined with Database type shows first a list with empty and if you select empty it fails with LL error-13000 svn #6845
+                // AllowBlank stays off for database sources, so no blank entry is offered in the
+                // value list.
+                p.AllowBlank = bool.FalseString; //THIS IS NOT ADHOC DESIGNER BUG: If AllowBlank = true combined with Database type shows first a list with empty and if you select empty it fails with LL error-13000 svn #6845
                 return this.GetComparisonWithNullHandling(fieldName, p, filter);
             }
             else
