@@ -20,7 +20,7 @@ namespace evrilix.Reporting.AdhocDesign.ObjectModel
         /// <value>
         /// The aggregate function.
         /// </value>
-        [EnumDataType(typeof(AggregateFunctions))]
+        [EnumDataType(typeof(ChartAggregateFunctions))]
         public ChartAggregateFunctions AggregateFunction { get; set; }
     }
 }
