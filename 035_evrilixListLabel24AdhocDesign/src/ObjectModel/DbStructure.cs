@@ -143,14 +143,18 @@ namespace evrilix.Reporting.AdhocDesign.ObjectModel
             }
 
             // Column loading runs outside the lock, so two callers may both extend the same table;
-            // the later replacement wins.
+            // the first replacement wins.
             convertedTable = this._parentAnalyzer.ExtendTableInfoWithColumns(table, this);
 
             lock (this._listLock)
             {
                 // Replaces the entry in place so later lookups get the loaded columns; if the
-                // table is no longer in the list, IndexOf returns -1 and the indexer throws.
-                this._tables[this._tables.IndexOf(table)] = convertedTable;
+                // table is no longer in the list, another caller has already replaced it.
+                var index = this._tables.IndexOf(table);
+                if (index >= 0)
+                {
+                    this._tables[index] = convertedTable;
+                }
             }
 
             return convertedTable;
