@@ -232,9 +232,8 @@ namespace evrilix.ListLabel16.Wpf
         private static void OnFileNameChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             ListLabelViewerControl c = (ListLabelViewerControl)d;
-            // The new value is a string, so ToString returns that same text. Setting FileName to
-            // null throws here before InitDocument runs.
-            string newValue = e.NewValue.ToString();
+            // The new value is a string and may be null; a null name clears the viewer.
+            string newValue = (string)e.NewValue;
 
             c.InitDocument(newValue);
 
@@ -569,15 +568,16 @@ namespace evrilix.ListLabel16.Wpf
             if (previewFile != null)
             {
                 previewFile.Close();
+                previewFile = null;
             }
             if (currentDocument != null)
             {
                 currentDocument.Close();
+                currentDocument = null;
             }
 
-            // An empty name or a missing file clears the thumbnails and the viewer, but the fields
-            // still point at the closed objects. Because of that, ContentRelatedCanExecute keeps
-            // the content commands enabled.
+            // An empty name or a missing file clears the thumbnails and the viewer, and the
+            // content commands become disabled because no document is open.
             if ((fileName == string.Empty) || (!File.Exists(fileName)))
             {
                 CleanUp();
