@@ -235,7 +235,7 @@ namespace evrilix.Reporting.Web
             Guid guid;
             bool reinitGuid = false;
 
-            if (this.Context.Cache["CurrentLLFile"] != null && this.Context.Cache["CurrentLLFile"].ToString() != this.FileUrl)
+            if (this.Context.Cache["CurrentLLFile"] == null || this.Context.Cache["CurrentLLFile"].ToString() != this.FileUrl)
             {
                 this.Context.Cache.Insert("CurrentLLFile", this.FileUrl, null, Cache.NoAbsoluteExpiration, new TimeSpan(0, 2, 0));
                 guid = Guid.NewGuid();
@@ -249,14 +249,17 @@ namespace evrilix.Reporting.Web
             else
             {
                 guid = Guid.NewGuid();
+                this.Context.Cache.Insert("CurrentLLFileID", guid);
                 reinitGuid = true;
             }
 
-            tempFile = Path.GetDirectoryName(this.TempDirectory) + "\\" + guid.ToString() + ".ll";
+            tempFile = Path.Combine(this.TempDirectory, guid.ToString() + ".ll");
             this.Context.Cache.Insert(guid.ToString(), tempFile);
 
-            if (reinitGuid)
+            if (reinitGuid || !File.Exists(tempFile))
                 this.DownloadLlFile(false);
+            else
+                previewFile = new PreviewFile(tempFile, true);
             
             bool useOption = true;
             // show popup image?
