@@ -40,10 +40,16 @@ namespace evrilix.ListLabel19.Web
 			string[] pageNoArray = sPageNumber.Split('.');
 			sPageNumber = pageNoArray[0];
 
-			// get the cached file name
-			string sAssemblyName = context.Cache[sKey].ToString();
-			// Cache entries for the key, "Width", "Height", "Reflection" and "Mode" must be
-			// present. A missing entry throws a NullReferenceException.
+			// get the cached file name; a missing or expired entry for the key gives a 404
+			object cachedName = context.Cache[sKey];
+			if (cachedName == null)
+			{
+				context.Response.StatusCode = 404;
+				return;
+			}
+			string sAssemblyName = cachedName.ToString();
+			// Cache entries for "Width", "Height", "Reflection" and "Mode" must be present.
+			// A missing entry throws a NullReferenceException.
 			int iPageNumber = Convert.ToInt32(sPageNumber);
 			// get the size of the control
 			Unit iWidth = (Unit)context.Cache["Width"];
@@ -126,12 +132,18 @@ namespace evrilix.ListLabel19.Web
 						{
 							// This branch saves PNG bytes, but the content type below follows
 							// bPng, which is false, so the response announces image/jpeg.
-							ResizeImage(imageResult, targetSize.Width, targetSize.Height, bLowQuality).Save(oMemStream, ImageFormat.Png);
+							using (Bitmap resized = ResizeImage(imageResult, targetSize.Width, targetSize.Height, bLowQuality))
+							{
+								resized.Save(oMemStream, ImageFormat.Png);
+							}
 						}
 						else
 						{
 							// no reflection but create and save image file in temp directory
-							ResizeImage(imageResult, targetSize.Width, targetSize.Height, bLowQuality).Save(sImageFilePath, ImageFormat.Png);
+							using (Bitmap resized = ResizeImage(imageResult, targetSize.Width, targetSize.Height, bLowQuality))
+							{
+								resized.Save(sImageFilePath, ImageFormat.Png);
+							}
 						}
 					}
 					else
@@ -143,12 +155,20 @@ namespace evrilix.ListLabel19.Web
 						{
 							// A reflectivity of 70 on a 0-255 scale adds about 27% of the image
 							// height beneath it.
-							DrawReflection(ResizeImage(imageResult, targetSize.Width, targetSize.Height, bLowQuality), bgColor, 70).Save(oMemStream, bPng ? ImageFormat.Png : ImageFormat.Jpeg);
+							using (Bitmap resized = ResizeImage(imageResult, targetSize.Width, targetSize.Height, bLowQuality))
+							using (System.Drawing.Image reflected = DrawReflection(resized, bgColor, 70))
+							{
+								reflected.Save(oMemStream, bPng ? ImageFormat.Png : ImageFormat.Jpeg);
+							}
 						}
 						else
 						{
 
-							DrawReflection(ResizeImage(imageResult, targetSize.Width, targetSize.Height, bLowQuality), bgColor, 70).Save(sImageFilePath, bPng ? ImageFormat.Png : ImageFormat.Jpeg);
+							using (Bitmap resized = ResizeImage(imageResult, targetSize.Width, targetSize.Height, bLowQuality))
+							using (System.Drawing.Image reflected = DrawReflection(resized, bgColor, 70))
+							{
+								reflected.Save(sImageFilePath, bPng ? ImageFormat.Png : ImageFormat.Jpeg);
+							}
 						}
 					}
 					#endregion
