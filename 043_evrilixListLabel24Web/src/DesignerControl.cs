@@ -219,7 +219,7 @@ namespace evrilix.ListLabel24.Web
 
       catch (ListLabelException ex)
       {
-        string formattedError = FormatErrorMessage(ex.Message, ex.StackTrace);
+        string formattedError = FormatErrorMessage(ex.Message, String.Empty);
         output.WriteLine(formattedError);
       }
 
@@ -234,9 +234,9 @@ namespace evrilix.ListLabel24.Web
 
     public static string FormatErrorMessage(string message, string stackTrace)
     {
-      // Message and stack trace are concatenated into HTML without encoding.
-      string error = @"<table><tr><td class='ui-icon-alert ui-alt-icon ui-btn-icon-left ui-nodisc-icon'></td><td><div>" + message + "</div>";
-      error += "<br /><div class='stacktrace'>" + stackTrace + "</div>";
+      // Message and stack trace are HTML-encoded before being concatenated into HTML.
+      string error = @"<table><tr><td class='ui-icon-alert ui-alt-icon ui-btn-icon-left ui-nodisc-icon'></td><td><div>" + HttpUtility.HtmlEncode(message) + "</div>";
+      error += "<br /><div class='stacktrace'>" + HttpUtility.HtmlEncode(stackTrace) + "</div>";
       error += "</td></tr></table>";
       return error;
     }
@@ -244,9 +244,9 @@ namespace evrilix.ListLabel24.Web
     private string CreateCfgXML_DesignerControl(WebdesignerInstance designerInstance, ListLabel parentComponent)
     {
       LlProject projectType;
-      // The project type follows the same precedence as the file: AutoProjectType applies whenever
-      // AutoProjectFile is set.
-      if (!String.IsNullOrEmpty(_parentComponent.AutoProjectFile))
+      // The project type follows the same precedence as the file: AutoProjectType applies only when
+      // AutoProjectFile is the file being used.
+      if (String.IsNullOrEmpty(this.ProjectFile) && !String.IsNullOrEmpty(_parentComponent.AutoProjectFile))
       {
         projectType = _parentComponent.AutoProjectType;
       }
