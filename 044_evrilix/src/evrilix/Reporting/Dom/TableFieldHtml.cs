@@ -163,7 +163,8 @@ namespace evrilix.Reporting.Dom
             attr_ExportAsPicture = "0";
             // This runs after the base constructor has stored the collection, because Collection
             // must be set before its XML origin can be read.
-            CurrentCollectionNode = Collection.XmlOrigin;
+            if (Collection != null)
+                CurrentCollectionNode = Collection.XmlOrigin;
         }
 
         /// <summary>
