@@ -29,6 +29,8 @@ namespace evrilix.Reporting.Dom
         }
         internal TableFieldPdf(DomItem parent) : base(parent)
         {
+            attr_Definition = new PropertyPdfDefinition();
+            attr_ExportAsPicture = "0";
         }
         #endregion Constructors
 
@@ -99,7 +101,8 @@ namespace evrilix.Reporting.Dom
             attr_ExportAsPicture = "0";
             // As in the HTML field, this needs the collection that the base constructor has
             // already stored.
-            CurrentCollectionNode = Collection.XmlOrigin;
+            if (Collection != null)
+                CurrentCollectionNode = Collection.XmlOrigin;
 
         }
 
