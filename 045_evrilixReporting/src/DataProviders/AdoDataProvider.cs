@@ -345,10 +345,9 @@ internal class DataViewWrapper : ITable, IAdvancedFiltering, ISupportNativeAggre
 
         if (string.IsNullOrEmpty(filter))
         {
+            _dataView.RowFilter = _originalRowFilter;
             if (sett != null)
                 sett.RowFilter = _originalRowFilter;
-            else
-                _dataView.RowFilter = _originalRowFilter;
         }
         else
         {
@@ -672,12 +671,12 @@ internal class DataViewWrapper : ITable, IAdvancedFiltering, ISupportNativeAggre
                                 {
                                     return null;
                                 }
-                                // With only two arguments there is no length, so an empty string
-                                // is returned instead of a SUBSTRING call.
+                                // With only two arguments there is no length, so the length of the
+                                // value is used to take the rest of the string.
                                 if (argumentCount == 3)
                                     return string.Format("(SUBSTRING({0},{1},{2}))", arguments[0], lngStart + 1, arguments[2]);
                                 else
-                                    return string.Empty;
+                                    return string.Format("(SUBSTRING({0},{1},LEN({0})))", arguments[0], lngStart + 1);
                             }
 
                         case "LEFT$":
