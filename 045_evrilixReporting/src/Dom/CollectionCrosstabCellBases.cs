@@ -26,14 +26,14 @@ public class CollectionCrosstabCellBases : DomCollectionBase<CrosstabCellBase>
     }
 
     /// <summary>
-    /// Copies item by item by position; assumes this collection already holds at least as many
-    /// items as the source, since nothing is added here.
+    /// Copies item by item by position, for the smaller of the two counts, since nothing is added
+    /// here.
     /// </summary>
     internal override void CopyFrom(DomCollectionBase<CrosstabCellBase> source, bool overwriteInternalId, bool forceSaveInvalidFormula = false, bool evaluateProperties = false)
     {
         if (!Helper.ObjectsAreOfEqualType(this, source))
             throw new ListLabelException("CopyFrom can only be used with equal types.");
-        for (int i = 0; i < source.Count; ++i)
+        for (int i = 0; i < source.Count && i < Count; ++i)
         {
             GetItem(i).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
         }
