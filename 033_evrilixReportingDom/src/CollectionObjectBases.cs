@@ -119,9 +119,9 @@ namespace evrilix.Reporting.Dom
                                 break;
 
                             case "OLECONT":
-                                // OLE containers keep the name of the generic item rather than the
-                                // LLX type string.
-                                item = new ExtensionObject(item.Name, this.DomItem[j]);
+                                // OLE containers, like every other extension, get the LLX type
+                                // string.
+                                item = new ExtensionObject(item.ObjectTypeLLX, this.DomItem[j]);
                                 break;
 
                             case "LLCheckbox":
