@@ -94,8 +94,8 @@ public class CollectionObjectBases : DomCollectionBase<ObjectBase>
                     break;
 
                 case "LLX":
-                    // OLECONT uses the object's Name as the extension type, other unknown LLX
-                    // kinds use their ObjectTypeLLX string.
+                    // OLECONT and other unknown LLX kinds use their ObjectTypeLLX string as the
+                    // extension type.
                     switch (objectBase.ObjectTypeLLX)
                     {
                         case "LlHTMLObject":
@@ -103,7 +103,7 @@ public class CollectionObjectBases : DomCollectionBase<ObjectBase>
                             break;
 
                         case "OLECONT":
-                            objectBase = new ExtensionObject(objectBase.Name, DomItem[i]);
+                            objectBase = new ExtensionObject(objectBase.ObjectTypeLLX, DomItem[i]);
                             break;
 
                         case "LLCheckbox":
