@@ -417,16 +417,18 @@ namespace evrilix.Reporting{
 			new Dictionary<int, List<DesignerObject>>();
 
 		internal void DisposeAllClonesForCurrentThread() {
-			if (!this._clones.ContainsKey(System.Threading.Thread.CurrentThread.ManagedThreadId)) {
-				return;
+			lock (this._clones) {
+				if (!this._clones.ContainsKey(System.Threading.Thread.CurrentThread.ManagedThreadId)) {
+					return;
+				}
+				var threadClones = this._clones[System.Threading.Thread.CurrentThread.ManagedThreadId];
+				while (threadClones.Count > 0) {
+					var clone = threadClones[0];
+					clone.Dispose();
+					threadClones.Remove(clone);
+				}
+				this._clones.Remove(System.Threading.Thread.CurrentThread.ManagedThreadId);
 			}
-			var threadClones = this._clones[System.Threading.Thread.CurrentThread.ManagedThreadId];
-			while (threadClones.Count > 0) {
-				var clone = threadClones[0];
-				clone.Dispose();
-				threadClones.Remove(clone);
-			}
-			this._clones.Remove(System.Threading.Thread.CurrentThread.ManagedThreadId);
 		}
 
 		int DesignerExtensions.IDesignerObject.SetLLJob(int hLLJob, int pLLBase) {
@@ -650,12 +652,14 @@ namespace evrilix.Reporting{
 			}
 			this.OnPostCloneDesignerObject(new PostCloneDesignerObjectEventArgs(clone));
 			clone._clones=new Dictionary<int, List<DesignerObject>>();
-			if (this._clones.ContainsKey(System.Threading.Thread.CurrentThread.ManagedThreadId)) {
-				this._clones[System.Threading.Thread.CurrentThread.ManagedThreadId].Add(clone);
-			} else {
-				var clonesOfThread = new List<DesignerObject>();
-				clonesOfThread.Add(clone);
-				this._clones.Add(System.Threading.Thread.CurrentThread.ManagedThreadId, clonesOfThread);
+			lock (this._clones) {
+				if (this._clones.ContainsKey(System.Threading.Thread.CurrentThread.ManagedThreadId)) {
+					this._clones[System.Threading.Thread.CurrentThread.ManagedThreadId].Add(clone);
+				} else {
+					var clonesOfThread = new List<DesignerObject>();
+					clonesOfThread.Add(clone);
+					this._clones.Add(System.Threading.Thread.CurrentThread.ManagedThreadId, clonesOfThread);
+				}
 			}
 			return 0;
 		}
@@ -778,7 +782,7 @@ namespace evrilix.Reporting{
 		}
 
 		int DesignerExtensions.IDesignerObject.SetFont(System.IntPtr pLF, int nSize, System.IntPtr rgbColor) {
-			this.Font =Font.FromLogFont(pLF);
+			this.Font =Font.FromLogFont(Marshal.PtrToStructure(pLF, typeof(LOGFONT)));
 			return 0;
 		}
 
