@@ -279,17 +279,20 @@ namespace evrilix.ListLabel17
             int currentThreadID = Thread.CurrentThread.ManagedThreadId;
             // list & label requires to dublicate the original designer object until the view is disposed and release the clones afterwards
 
-            if (!_clones.ContainsKey(currentThreadID))
+            lock (_clones)
             {
-                return;
-            }
+                if (!_clones.ContainsKey(currentThreadID))
+                {
+                    return;
+                }
 
-            List<DesignerObject> disposeList = (List<DesignerObject>)this._clones[currentThreadID];
-            foreach (DesignerObject clone in disposeList)
-            {
-                clone.Dispose();
+                List<DesignerObject> disposeList = (List<DesignerObject>)this._clones[currentThreadID];
+                foreach (DesignerObject clone in disposeList)
+                {
+                    clone.Dispose();
+                }
+                this._clones.Remove(currentThreadID);
             }
-            this._clones.Remove(currentThreadID);
 
         }
 
@@ -328,15 +331,18 @@ namespace evrilix.ListLabel17
             // reset current clones
             clone._clones = new Dictionary<int, List<DesignerObject>>();
 
-            if (this._clones.ContainsKey(Thread.CurrentThread.ManagedThreadId))
+            lock (this._clones)
             {
-                this._clones[Thread.CurrentThread.ManagedThreadId].Add(clone);
-            }
-            else
-            {
-                List<DesignerObject> clones = new List<DesignerObject>();
-                clones.Add(clone);
-                this._clones.Add(Thread.CurrentThread.ManagedThreadId, clones);
+                if (this._clones.ContainsKey(Thread.CurrentThread.ManagedThreadId))
+                {
+                    this._clones[Thread.CurrentThread.ManagedThreadId].Add(clone);
+                }
+                else
+                {
+                    List<DesignerObject> clones = new List<DesignerObject>();
+                    clones.Add(clone);
+                    this._clones.Add(Thread.CurrentThread.ManagedThreadId, clones);
+                }
             }
 
             return 0;
@@ -648,6 +654,15 @@ namespace evrilix.ListLabel17
 
         }
 
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
+        private class LOGFONT
+        {
+            public int lfHeight, lfWidth, lfEscapement, lfOrientation, lfWeight;
+            public byte lfItalic, lfUnderline, lfStrikeOut, lfCharSet, lfOutPrecision, lfClipPrecision, lfQuality, lfPitchAndFamily;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+            public string lfFaceName;
+        }
+
         /// <summary>
         /// Sets the font to use.
         /// </summary>
@@ -657,7 +672,7 @@ namespace evrilix.ListLabel17
         /// <returns>Allways 0</returns>
         int IDesignerObject.SetFont(System.IntPtr pLF, int nSize, System.IntPtr rgbColor)
         {
-            this.Font = Font.FromLogFont(pLF);
+            this.Font = Font.FromLogFont(Marshal.PtrToStructure(pLF, typeof(LOGFONT)));
             return 0;
         }
 
