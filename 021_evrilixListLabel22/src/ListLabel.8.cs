@@ -435,7 +435,7 @@ namespace evrilix.ListLabel22
 					}
 
 					// Generic List<> > wir lösen das auf
-					if ( DataSource.GetType().IsGenericType )
+					if ( DataSource != null && DataSource.GetType().IsGenericType )
 					{
 						// The first generic type argument is used as the element type when the
 						// list is turned into a DataSet. The original source is put back
@@ -908,9 +908,9 @@ namespace evrilix.ListLabel22
 			}
 			if ( !e.IsDesignMode )
 			{
-				// AsFields and the zero value advance the master record here. AsVariables advances
-				// inside its own case.
-				if ( AutoMasterMode == LlAutoMasterMode.AsFields || AutoMasterMode == 0)
+				// Non-DataSet sources, AsFields and the zero value advance the master record here.
+				// AsVariables on a DataSet advances inside its own case.
+				if ( !( DataSource is DataSet ) || AutoMasterMode == LlAutoMasterMode.AsFields || AutoMasterMode == 0)
 				{
 				e.IsLastRecord = !m_MasterSourceEnumerator.MoveNext();
 				}
