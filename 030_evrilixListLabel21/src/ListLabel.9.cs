@@ -367,9 +367,9 @@ namespace evrilix.Reporting
 
             if (e.IsDesignMode == false)
             {
-                // AsVariables advances inside its own branch. Advancing again here would skip a
-                // master record.
-                if (this.AutoMasterMode == LlAutoMasterMode.AsFields || this.AutoMasterMode == LlAutoMasterMode.None)
+                // AsVariables on a DataSet advances inside its own branch. Advancing again here
+                // would skip a master record.
+                if (this.DataSource is DataSet == false || this.AutoMasterMode == LlAutoMasterMode.AsFields || this.AutoMasterMode == LlAutoMasterMode.None)
                 {
                     e.IsLastRecord = (m_MasterSourceEnumerator.MoveNext() == false);
                 }
