@@ -397,7 +397,7 @@ namespace evrilix.Reporting
                     GetAndAddSortOrderTranslation(table, sort, sort, string.Empty);
                 }
 
-                string relation = separateName ? parts[2] : string.Empty;
+                string relation = parts.Length > 2 ? parts[2] : string.Empty;
 
                 try
                 {
