@@ -423,8 +423,8 @@ namespace evrilix.Reporting
                     continue;
 
 
-                // A description is either a plain name or "name|display|rich". With a translation,
-                // all three parts are read.
+                // A description is either a plain name or "name|display|rich", the rich part being
+                // optional.
                 string[] parts = sortDesc.Split('|');
                 bool translationProvided = parts.GetUpperBound(0) > 0;
                 string origSortOrderName = parts[0];
@@ -451,7 +451,7 @@ namespace evrilix.Reporting
                     GetAndAddSortOrderTranslation(table, origSortOrderDisplayName, origSortOrderDisplayName, string.Empty);
                 }
                 // Add the SortOrder to the current project
-                string richSortOrderName = translationProvided ? parts[2] : string.Empty;
+                string richSortOrderName = parts.Length > 2 ? parts[2] : string.Empty;
                 try
                 {
                     // An error from Core is logged, and the remaining sort orders are still added.
