@@ -333,7 +333,7 @@ namespace evrilix.ListLabel20
                             Core.LlLocAddDictionaryEntry(0, parts[1], itemDisplayName, LlDictionaryType.SortOrder);
                     }
 
-                    var accessPath = displayNamePresent ? parts[2] : string.Empty;
+                    var accessPath = parts.Length > 2 ? parts[2] : string.Empty;
                     Core.LlDbAddTableSortOrder(table.TableName, (displayNamePresent ? parts[1] : parts[0]), accessPath);
                 }
             }
