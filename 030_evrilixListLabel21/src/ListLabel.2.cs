@@ -463,9 +463,8 @@ namespace evrilix.ListLabel21
                 OnAutoDefineTableSortOrder(addieaTableSortOrder);
                 if (!addieaTableSortOrder.Suppress)
                 {
-                    // Three forms are accepted: "Expr ASC", "Expr DESC", or "Title|Name|Expr". Any
-                    // item containing '|' must have at least three parts, because splits[2] is
-                    // read below.
+                    // Three forms are accepted: "Expr ASC", "Expr DESC", or "Title|Name|Expr", whose
+                    // Expr part is optional.
                     string[] splits = item.Split('|');
                     bool isDescText = splits.GetUpperBound(0) > 0;
                     string fieldText = splits[0];
@@ -516,7 +515,7 @@ namespace evrilix.ListLabel21
                             Core.LlLocAddDictionaryEntry(0, splits[1], fieldText, LlDictionaryType.SortOrder);
                         }
                     }
-                    string expressionText = isDescText ? splits[2] : string.Empty; // optional
+                    string expressionText = splits.Length > 2 ? splits[2] : string.Empty; // optional
                     // The sort name is the plain item for ASC/DESC forms and the second part for
                     // piped forms. For the ASC/DESC forms, the expression is empty.
                     Core.LlDbAddTableSortOrder(table.TableName, isDescText ? splits[1] : splits[0], expressionText);
