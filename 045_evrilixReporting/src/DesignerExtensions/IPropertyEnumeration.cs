@@ -28,11 +28,10 @@ namespace evrilix.Reporting.DesignerExtensions
         int Reset();
 
         /// <summary>
-        /// Unlike the other members this returns an interface rather than an HRESULT, so the return
-        /// marshaling differs from its siblings.
+        /// Unlike the other members this does not preserve the signature: the native HRESULT becomes
+        /// an exception and the cloned interface is the return value.
         /// </summary>
-        [PreserveSig]
-        [return: MarshalAs(UnmanagedType.Error)]
+        [return: MarshalAs(UnmanagedType.Interface)]
         IPropertyEnumeration Clone();
     }
 }
