@@ -62,8 +62,7 @@ namespace evrilix.ListLabel17.DesignerExtensions
 		/// <summary>
 		/// Returns an independent enumerator, so advancing the clone leaves this one where it is.
 		/// </summary>
-		[PreserveSig]
-		[return: MarshalAs(UnmanagedType.Error)]
+		[return: MarshalAs(UnmanagedType.Interface)]
 		IPropertyEnumeration Clone();
 	}
 }
