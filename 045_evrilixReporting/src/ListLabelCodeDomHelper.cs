@@ -163,7 +163,7 @@ internal static class ListLabelCodeDomHelper
             try
             {
                 // No exported because this value depends on Document_Name which will be exported when the report is loaded
-                if ((Convert.ToInt32(value.ToString()) & 4) == 4)
+                if ((Convert.ToInt32(value) & 4) == 4)
                 {
                     return false;
                 }
