@@ -102,13 +102,13 @@ namespace evrilix.ListLabel16.DataProviders
 			// start with the same filter.
 			DataViewSetting settings = _dataView.DataViewManager.DataViewSettings[_dataView.Table.TableName];
 
-			// An empty filter restores the saved value only in the manager's setting; the
-			// RowFilter already set on this view stays in place.
+			// An empty filter restores the saved value in the manager's setting and on this view.
 			if (string.IsNullOrEmpty(filter))
 			{
 				// Every non-empty call overwrites the saved value, so this restores the filter in
 				// force just before the latest call, not the first one.
 				settings.RowFilter = _savedRowFilter;
+				_dataView.RowFilter = _savedRowFilter;
 			}
 			else
 			{
