@@ -344,7 +344,7 @@ namespace evrilix.Reporting.DataProviders
                     return arguments[0] == null ? "null" : (arguments[0] as IConvertible).ToString(CultureInfo.InvariantCulture);
 
                 case LlExpressionPart.Number:
-                    return arguments[0] == null ? "null" : arguments[0];
+                    return arguments[0] == null ? "null" : (arguments[0] as IConvertible).ToString(CultureInfo.InvariantCulture);
 
                 case LlExpressionPart.UnaryOperatorSign:
                     return string.Format("(-({0}))", arguments[0]);
