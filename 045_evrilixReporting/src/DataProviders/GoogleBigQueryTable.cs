@@ -116,6 +116,11 @@ internal class GoogleBigQueryTable(string tableName, string query, GoogleBigQuer
     get { throw new NotImplementedException(); }
   }
 
+  private static bool IsJobComplete(JsonData result)
+  {
+    return !result.ContainsKey("jobComplete") || string.Equals(result["jobComplete"].ToString(), "true", StringComparison.OrdinalIgnoreCase);
+  }
+
   public static IEnumerable<JsonData> GetContentAsJson(string query, GoogleBigQueryDataProvider provider, string tableName, bool init)
   {
     // The access token is refreshed once the check time has passed; each token is reused for 59
@@ -129,14 +134,14 @@ internal class GoogleBigQueryTable(string tableName, string query, GoogleBigQuer
     // A schema fetch asks for one row; a data fetch uses the configured page size.
     string maxResults = init ? "1" : provider.RowsPerDataRequest.ToString();
     string pageToken = string.Empty;
+    bool complete = true;
 
     // A new job is posted when fetching the schema, or when no job exists for this table yet.
     if (init || !provider.JobIDs.ContainsKey(tableName))
     {
       string jobRequestUrl = $"https://www.googleapis.com/bigquery/v2/projects/{provider.ProjectId}/queries?access_token={provider.AuthToken}";
-      // The query text is inserted between single quotes as is, so a quote inside the query
-      // changes the request body.
-      string jobRequestData = "{'maxResults':" + maxResults + ", 'query': '" + query + "'}";
+      // Backslashes and single quotes in the query text are escaped for the quoted value.
+      string jobRequestData = "{'maxResults':" + maxResults + ", 'query': '" + query.Replace("\\", "\\\\").Replace("'", "\\'") + "'}";
 
       string jsonResult;
       try
@@ -149,20 +154,27 @@ internal class GoogleBigQueryTable(string tableName, string query, GoogleBigQuer
       }
 
       JsonData json = JsonMapper.ToObject(jsonResult);
-      // Add throws if the table already has a job id, for example on a second schema fetch.
-      provider.JobIDs.Add(tableName, json["jobReference"]["jobId"].ToString());
+      // A later job for the same table, for example a second schema fetch, replaces the job id.
+      provider.JobIDs[tableName] = json["jobReference"]["jobId"].ToString();
+      complete = IsJobComplete(json);
       if (json.ContainsKey("pageToken"))
         pageToken = json["pageToken"].ToString();
-      // The job response already holds the first page of rows, so it is yielded before any paging.
-      yield return json;
+      // A complete job response already holds the first page of rows, so it is yielded before any
+      // paging; without a pageToken it was the only page.
+      if (complete)
+      {
+        yield return json;
+        if (string.IsNullOrEmpty(pageToken))
+          yield break;
+      }
     }
 
     // Paging goes through the stored job id, so data requests never submit the query again.
     string jobId = provider.JobIDs[tableName];
     string dataUrl = $"https://www.googleapis.com/bigquery/v2/projects/{provider.ProjectId}/queries/{jobId}?access_token={provider.AuthToken}&maxResults={maxResults}";
 
-    // Runs at least once, even after the first page was yielded, and stops when a response has no
-    // pageToken.
+    // A response whose job is not complete yet is not yielded and the results are asked for
+    // again; it stops when a complete response has no pageToken.
     do
     {
       TimeoutHttpClient webClient = new(10, null) { Encoding = Encoding.UTF8 };
@@ -181,13 +193,15 @@ internal class GoogleBigQueryTable(string tableName, string query, GoogleBigQuer
       }
 
       JsonData data = JsonMapper.ToObject(json);
+      complete = IsJobComplete(data);
       if (data.ContainsKey("pageToken"))
         pageToken = data["pageToken"].ToString();
       else
         pageToken = string.Empty;
-      yield return data;
+      if (complete)
+        yield return data;
     }
-    while (!string.IsNullOrEmpty(pageToken));
+    while (!complete || !string.IsNullOrEmpty(pageToken));
   }
 
 }
