@@ -42,7 +42,8 @@ namespace evrilix.Reporting
         public void Read(byte[] pv, int cb, IntPtr pcbRead)
         {
             int count = base.Read(pv, 0, cb);
-            Marshal.WriteInt32(pcbRead, count);
+            if (pcbRead != IntPtr.Zero)
+                Marshal.WriteInt32(pcbRead, count);
         }
 
         public void Revert()
@@ -54,7 +55,8 @@ namespace evrilix.Reporting
         {
             // Origin values map one-to-one, as in StreamWrapper.
             long position = base.Seek(dlibMove, (SeekOrigin)dwOrigin);
-            Marshal.WriteInt64(plibNewPosition, position);
+            if (plibNewPosition != IntPtr.Zero)
+                Marshal.WriteInt64(plibNewPosition, position);
         }
 
         /// <summary>
@@ -80,7 +82,8 @@ namespace evrilix.Reporting
         {
             base.Write(pv, 0, cb);
             // MemoryStream grows as needed, so all cb bytes are reported as written.
-            Marshal.WriteInt32(pcbWritten, cb);
+            if (pcbWritten != IntPtr.Zero)
+                Marshal.WriteInt32(pcbWritten, cb);
         }
     }
 }
