@@ -52,7 +52,8 @@ namespace evrilix.Reporting
         {
             // May read fewer than cb bytes, and zero at the end of the stream.
             var count = this._originalStream.Read(pv, 0, cb);
-            Marshal.WriteInt32(pcbRead, count);
+            if (pcbRead != IntPtr.Zero)
+                Marshal.WriteInt32(pcbRead, count);
         }
 
         public void Revert()
@@ -65,7 +66,8 @@ namespace evrilix.Reporting
             // STREAM_SEEK_SET, CUR and END are 0, 1 and 2, the same values as SeekOrigin Begin,
             // Current and End.
             var position = this._originalStream.Seek(dlibMove, (SeekOrigin)dwOrigin);
-            Marshal.WriteInt64(plibNewPosition, position);
+            if (plibNewPosition != IntPtr.Zero)
+                Marshal.WriteInt64(plibNewPosition, position);
         }
 
         public void SetSize(long libNewSize)
@@ -88,7 +90,8 @@ namespace evrilix.Reporting
         {
             this._originalStream.Write(pv, 0, cb);
             // Stream.Write writes all bytes or throws, so cb is reported as written.
-            Marshal.WriteInt32(pcbWritten, cb);
+            if (pcbWritten != IntPtr.Zero)
+                Marshal.WriteInt32(pcbWritten, cb);
         }
     }
 }
