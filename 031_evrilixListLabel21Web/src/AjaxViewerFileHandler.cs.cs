@@ -156,7 +156,14 @@ namespace evrilix.Reporting.Web
 
             string renderPage = files[2].Split('.')[0];
 
-             string filename = context.Cache[uniquePreviewKey].ToString();
+            // A missing or expired cache entry for the key gives a 404.
+            object cachedFilename = context.Cache[uniquePreviewKey];
+            if (cachedFilename == null)
+            {
+                context.Response.StatusCode = 404;
+                return;
+            }
+            string filename = cachedFilename.ToString();
 
             Bitmap image;
 
@@ -240,13 +247,13 @@ namespace evrilix.Reporting.Web
                     {
                         if (bRenderImage)
                         {
-                            Image imageStreamOut = ResizeImage(image, thumbSize.Width, thumbSize.Height, bSmooth);
-                            imageStreamOut.Save(ms, ImageFormat.Png);
+                            using (Image imageStreamOut = ResizeImage(image, thumbSize.Width, thumbSize.Height, bSmooth))
+                                imageStreamOut.Save(ms, ImageFormat.Png);
                         }
                         else
                         {
-                            Image imageStreamOut = ResizeImage(image, thumbSize.Width, thumbSize.Height, bSmooth);
-                            imageStreamOut.Save(tempFile, ImageFormat.Png);
+                            using (Image imageStreamOut = ResizeImage(image, thumbSize.Width, thumbSize.Height, bSmooth))
+                                imageStreamOut.Save(tempFile, ImageFormat.Png);
                         }
                     }
                     else
@@ -256,13 +263,15 @@ namespace evrilix.Reporting.Web
                         // transparance currently not supported
                         if (bRenderImage)
                         {
-                            Image image2 = DrawReflection(ResizeImage(image, thumbSize.Width, thumbSize.Height, bSmooth), bgColor, 70);
-                            image2.Save(ms, bAlphaChannel ? ImageFormat.Png : ImageFormat.Jpeg);
+                            using (Image resized = ResizeImage(image, thumbSize.Width, thumbSize.Height, bSmooth))
+                            using (Image image2 = DrawReflection(resized, bgColor, 70))
+                                image2.Save(ms, bAlphaChannel ? ImageFormat.Png : ImageFormat.Jpeg);
                         }
                         else
                         {
-                            Image image2 = DrawReflection(ResizeImage(image, thumbSize.Width, thumbSize.Height, bSmooth), bgColor, 70);
-                            image2.Save(tempFile, bAlphaChannel ? ImageFormat.Png : ImageFormat.Jpeg);
+                            using (Image resized = ResizeImage(image, thumbSize.Width, thumbSize.Height, bSmooth))
+                            using (Image image2 = DrawReflection(resized, bgColor, 70))
+                                image2.Save(tempFile, bAlphaChannel ? ImageFormat.Png : ImageFormat.Jpeg);
                         }
                     }
                     image.Dispose();
