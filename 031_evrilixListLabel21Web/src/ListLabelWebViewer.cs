@@ -128,7 +128,7 @@ namespace evrilix.Reporting.Web
             string html = String.Empty;
             // IE is detected by name, and IE 11 by its Trident/rv:11 user agent because it no
             // longer reports itself as IE.
-            if (this.Page.Request.Browser.Browser.ToUpper().IndexOf("IE") >= 0 || Regex.IsMatch(this.Page.Request.UserAgent, @"Trident/7.*rv:11"))
+            if (this.Page.Request.Browser.Browser.ToUpper().IndexOf("IE") >= 0 || Regex.IsMatch(this.Page.Request.UserAgent ?? string.Empty, @"Trident/7.*rv:11"))
             {
                 html += "<object \n";
                 html += " id=\"" + this.ID + "\"\n";
