@@ -133,7 +133,7 @@ namespace evrilix.ListLabel19.Web
 
 			// Internet Explorer gets the plugin object; Trident 7 with rv:11 is matched on the
 			// user agent as well, since that browser may not report "IE" in its name.
-			if (Page.Request.Browser.Browser.ToUpper().IndexOf("IE") >= 0 || System.Text.RegularExpressions.Regex.IsMatch(Page.Request.UserAgent, @"Trident/7.*rv:11"))
+			if (Page.Request.Browser.Browser.ToUpper().IndexOf("IE") >= 0 || System.Text.RegularExpressions.Regex.IsMatch(Page.Request.UserAgent ?? string.Empty, @"Trident/7.*rv:11"))
 			{
 				// Property values are concatenated into the markup without HTML encoding. A quote
 				// in FileURL, ID or CssClass ends the attribute early.
