@@ -17,7 +17,7 @@ namespace evrilix.ListLabel21.Web
         {
             // Internet Explorer 11 reports no ActiveX support through browser capabilities, so its
             // Trident/rv:11 user agent is matched separately to still get the object tag.
-            if (html.ViewContext.HttpContext.Request.Browser.ActiveXControls | Regex.IsMatch(html.ViewContext.HttpContext.Request.UserAgent, @"Trident/7.*rv:11"))
+            if (html.ViewContext.HttpContext.Request.Browser.ActiveXControls | Regex.IsMatch(html.ViewContext.HttpContext.Request.UserAgent ?? string.Empty, @"Trident/7.*rv:11"))
             {
                 // preparing IE tag
                 TagBuilder objTag = new TagBuilder("object");
