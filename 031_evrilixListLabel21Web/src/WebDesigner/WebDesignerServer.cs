@@ -95,7 +95,7 @@ namespace evrilix.ListLabel21.Web.WebDesigner
 
                 if (designerOptions.PluginCompatibility)
                 {
-                    if (html.ViewContext.HttpContext.Request.Browser.ActiveXControls | Regex.IsMatch(html.ViewContext.HttpContext.Request.UserAgent, "Trident/7.*rv:11"))
+                    if (html.ViewContext.HttpContext.Request.Browser.ActiveXControls | Regex.IsMatch(html.ViewContext.HttpContext.Request.UserAgent ?? string.Empty, "Trident/7.*rv:11"))
                     {
                         var builder = new TagBuilder("object");
                         builder.GenerateId("DesignerControl");
@@ -170,7 +170,7 @@ namespace evrilix.ListLabel21.Web.WebDesigner
                     }
                     catch (ListLabelException ex)
                     {
-                        return MvcHtmlString.Create(FormatErrorMessage(ex.Message,ex.StackTrace));
+                        return MvcHtmlString.Create(FormatErrorMessage(ex.Message,String.Empty));
                     }
                 }
             }
@@ -183,9 +183,9 @@ namespace evrilix.ListLabel21.Web.WebDesigner
                       "<tr>" +
                       "<td class='ui-icon-alert ui-alt-icon ui-btn-icon-left ui-nodisc-icon'></td>" +
                       "<td>" +
-                      "<div>" + message + "</div>");
+                      "<div>" + HttpUtility.HtmlEncode(message) + "</div>");
             sb.Append("<br />" +
-                      "<div class='stacktrace'>" + stackTrace + "</div>");
+                      "<div class='stacktrace'>" + HttpUtility.HtmlEncode(stackTrace) + "</div>");
             sb.Append("</td>" +
                       "</tr>" +
                       "</table>");
