@@ -343,8 +343,11 @@ public class DefaultReportParameterRenderer : IReportParameterRenderer
 							{
 								// Selection holds values in profile-contents form. These are
 								// converted back to typed values before formatting with the
-								// invariant culture, so the pattern alone controls the output.
-								first = ((DateTime)LlCore.GetVariantFromProfContents(rpToRefresh.Selection[0])).ToString(DatePattern, CultureInfo.InvariantCulture);
+								// invariant culture, so the pattern alone controls the output. A null
+								// date parameter is stored as DBNull and leaves the text empty.
+								object val = LlCore.GetVariantFromProfContents(rpToRefresh.Selection[0]);
+								if (val != DBNull.Value)
+									first = ((DateTime)val).ToString(DatePattern, CultureInfo.InvariantCulture);
 							}
 							else
 							{
