@@ -232,11 +232,10 @@ namespace evrilix.ListLabel21.Web.Html5Viewer
                                 else
                                 {
                                     //the next level is non-lean nodes
-                                    (currentDepends as Dictionary<string, IEnumerable>).Clear();
-                                    // currentDepends is cleared and then refilled from
-                                    // newTargetKeys, a separate dictionary, so the source is not
-                                    // lost. Clear mutates the shared dependency map, however, and
-                                    // Add throws if two selected parents share a sub-key.
+                                    currentDepends = new Dictionary<string, IEnumerable>();
+                                    // currentDepends is a new dictionary filled from
+                                    // newTargetKeys, so the shared dependency map is left as it
+                                    // is. Add throws if two selected parents share a sub-key.
                                     foreach (var main in (newTargetKeys as Dictionary<string, IEnumerable>))
                                     {
                                         foreach (var sub in (main.Value as Dictionary<string, IEnumerable>))
@@ -337,10 +336,11 @@ namespace evrilix.ListLabel21.Web.Html5Viewer
                                 if (rpToRefresh.SourceType == ReportParameterSourceType.Date)
                                 {
                                     // The stored selection is expected to convert to a DateTime
-                                    // here. A DBNull value fails the cast, unlike the null check
-                                    // in the date picker branch.
-                                    DateTime asDate = (DateTime)LlCore.GetVariantFromProfContents(rpToRefresh.Selection[0]);
-                                    inputValue = asDate.ToString(this.DatePattern, System.Globalization.CultureInfo.InvariantCulture);
+                                    // here. A DBNull value leaves the text empty, as in the date
+                                    // picker branch.
+                                    object selected = LlCore.GetVariantFromProfContents(rpToRefresh.Selection[0]);
+                                    if (selected != DBNull.Value)
+                                        inputValue = ((DateTime)selected).ToString(this.DatePattern, System.Globalization.CultureInfo.InvariantCulture);
                                 }
                                 else
                                     inputValue = LlCore.GetVariantFromProfContents(rpToRefresh.Selection[0]).ToString();
