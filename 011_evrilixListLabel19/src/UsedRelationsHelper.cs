@@ -24,19 +24,19 @@ namespace evrilix.Reporting
 		/// Checks if the given basetable has any relations in this report.
 		/// </summary>
 		/// <param name="tableName">The base table name</param>
-		/// <returns>False if the basetable has any relations otherwise true.</returns>
+		/// <returns>True if the basetable has any relations otherwise false.</returns>
 		public bool HasRelationsForTable(string tableName)
 		{
-			// Returns true when no relation name starts with tableName, and false at the first
-			// match. An empty collection yields true.
-			bool result = true;
+			// Returns false when no relation name starts with tableName, and true at the first
+			// match. An empty collection yields false.
+			bool result = false;
 			foreach (string relation in _relations)
 			{
 				// A plain culture-sensitive prefix test, so "Order" also matches relations
 				// beginning with "Orders".
 				if (relation.StartsWith(tableName))
 				{
-					result = false;
+					result = true;
 					break;
 				}
 			}
