@@ -10,17 +10,17 @@ namespace evrilix.ListLabel20
             _relations = relations;
         }
         /// <summary>
-        /// Returns false as soon as any entry starts with tableName, so prefix matches count.
-        /// Returns true for an empty collection.
+        /// Returns true as soon as any entry starts with tableName, so prefix matches count.
+        /// Returns false for an empty collection.
         /// </summary>
         public bool HasRelationsForTable( string tableName )
         {
-            bool result = true;
+            bool result = false;
             foreach( string str in _relations )
             {
                 if( str.StartsWith( tableName ) )
                 {
-                    result = false;
+                    result = true;
                     break;
                 }
             }
