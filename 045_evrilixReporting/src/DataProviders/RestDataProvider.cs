@@ -147,12 +147,12 @@ namespace evrilix.Reporting.DataProviders
       {
         var uri = new Uri(Url);
 
-        // file: URIs are read through NetworkFileProvider with domain-qualified credentials. Every
-        // other scheme goes over HTTP.
+        // file: URIs are read through NetworkFileProvider with the credentials, domain-qualified
+        // when a domain is given. Every other scheme goes over HTTP.
         var content = uri.Scheme == "file" ?
           new NetworkFileProvider
           {
-            UserName = _domain != null ? String.Format(_domain + "\\" + _username) : _username,
+            UserName = !String.IsNullOrEmpty(_domain) ? _domain + "\\" + _username : _username,
             Password = _password
           }.ReadAsString(uri.LocalPath).Trim()
           : DownloadFromUrl(uri);
