@@ -168,8 +168,11 @@ namespace evrilix.Reporting.Dom
         [EditorBrowsable(EditorBrowsableState.Never)]
         public bool ObjectExists(string objectName)
         {
-            // Unlike PropertyExists this has no ghost-mode branch and always queries the native
-            // handle.
+            // Like PropertyExists, a detached item looks the name up in its ghost object map.
+            if (IsGhostMode)
+            {
+                return GhostModeObjectMap.ContainsKey(objectName);
+            }
             return LlCore.ObjectExists(domHandle, objectName);
         }
 
