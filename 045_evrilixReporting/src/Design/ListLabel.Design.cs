@@ -211,7 +211,7 @@ internal sealed class ListLabelChooseDataSourceActionList : DesignerActionList
                 {
                   // The adapter type name is built from the designer naming pattern, with spaces
                   // in table names replaced by "_".
-                  var tableAdapterType = Type.GetType($"{nameSpace}.{dataSetName}DataSetTableAdapters.{(table as System.Data.DataTable)!.TableName.Replace(" ", "_")}TableAdapter");
+                  var tableAdapterType = typeWhereDataIsDefined.Assembly.GetType($"{nameSpace}.{dataSetName}DataSetTableAdapters.{(table as System.Data.DataTable)!.TableName.Replace(" ", "_")}TableAdapter");
 
                   object adapter = new();
                   bool adapterAlreadyExists = false;
