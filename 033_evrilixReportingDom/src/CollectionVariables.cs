@@ -151,16 +151,15 @@ namespace evrilix.Reporting.Dom
         internal CollectionVariableCollectionItem(DomItem item) : base(item) { }
 
         /// <summary>
-        /// Both the engine item and the wrapper are placed at index-1. Called with Count, this puts
-        /// the new item before the last existing one. For example, with 3 items it goes to position
-        /// 2, ahead of the former last item.
+        /// Both the engine item and the wrapper are placed at index. Called with Count, this puts
+        /// the new item after the last existing one.
         /// </summary>
         protected void Initialize(CollectionCollectionVariableCollectionItems collectionCollectionVarCollectionItems, int index)
         {
-            DomItem newItem = collectionCollectionVarCollectionItems.NewItem(index-1, "");
+            DomItem newItem = collectionCollectionVarCollectionItems.NewItem(index, "");
             domHandle = newItem.Handle;
             SetParentComponent(newItem.GetParentComponent());
-            collectionCollectionVarCollectionItems.Insert(index-1, this);
+            collectionCollectionVarCollectionItems.Insert(index, this);
         }
 
         internal CollectionVariableCollectionItem(CollectionCollectionVariableCollectionItems collectionCollectionVarCollectionItems, CollectionVariable parent)
