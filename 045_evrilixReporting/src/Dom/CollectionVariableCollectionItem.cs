@@ -26,15 +26,14 @@ public class CollectionVariableCollectionItem : DomItem
     internal CollectionVariableCollectionItem(DomItem item) : base(item) { }
 
     /// <summary>
-    /// Uses index - 1 because callers pass Count or a position; the DOM node and the wrapper go to
-    /// the same slot.
+    /// Callers pass Count or a position; the DOM node and the wrapper go to the same slot.
     /// </summary>
     protected void Initialize(CollectionCollectionVariableCollectionItems collectionCollectionVarCollectionItems, int index)
     {
-        DomItem helperItem = collectionCollectionVarCollectionItems.NewItem(index - 1, "");
+        DomItem helperItem = collectionCollectionVarCollectionItems.NewItem(index, "");
         this.domHandle = helperItem.Handle;
         this.SetParentComponent(helperItem.GetParentComponent());
-        collectionCollectionVarCollectionItems.Insert(index - 1, this);
+        collectionCollectionVarCollectionItems.Insert(index, this);
     }
 
     /// <summary>
