@@ -501,11 +501,11 @@ namespace evrilix.ListLabel22
 
                 if (exportConfiguration.ExportStream != null)
                     evrilix.ListLabel22.StreamSerializationHelper.FileToStream(exportConfiguration.Path, exportConfiguration.ExportStream, true);
-
-                this.Core.Options = null;
             }
             finally
             {
+                this.Core.Options = null;
+
                 // Tempfile from StreamToFile
                 if (exportConfiguration != null && exportConfiguration.ExportStream != null && File.Exists(exportConfiguration.Path))
                     File.Delete(exportConfiguration.Path);
@@ -661,7 +661,7 @@ namespace evrilix.ListLabel22
 				if (this.AutoProjectStream == null)
 					this.Print(projectType, this.AutoProjectFile, this.AutoShowSelectFile);
 				else
-					this.Print(projectType, this.AutoProjectStream);
+					this.Print(projectType, this.AutoProjectStream, this.AutoPrinterSettingsStream);
 			}
 			else
 				this.Print(projectType, String.Empty, true);
