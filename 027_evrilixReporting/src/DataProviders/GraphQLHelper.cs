@@ -25,10 +25,10 @@ namespace evrilix.Reporting.DataProviders
 
                 using (StreamWriter streamWriter = new StreamWriter(request.GetRequestStream()))
                 {
-                    // Inner double quotes are escaped so the query fits inside the JSON string
-                    // value, and the text is wrapped in braces, e.g. a{b} is sent as
+                    // Backslashes and inner double quotes are escaped so the query fits inside the
+                    // JSON string value, and the text is wrapped in braces, e.g. a{b} is sent as
                     // {"query":"{a{b}}"}.
-                    streamWriter.Write("{\"query\":\"{" + data.Replace("\"", "\\\"") + "}\"}");
+                    streamWriter.Write("{\"query\":\"{" + data.Replace("\\", "\\\\").Replace("\"", "\\\"") + "}\"}");
                     streamWriter.Flush();
                 }
 
