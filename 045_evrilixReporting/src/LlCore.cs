@@ -806,6 +806,7 @@ namespace evrilix.Reporting
         private string[] _usedTables; // lazy
         private string _translatedFilter;
         private object[] _translatedFilterParameters;
+        private string _translatedFilterBaseTable;
         private bool _hasUncacheableFilter; // true if the translated filter is known to be uncacheable
 
         /// <summary>
@@ -854,9 +855,9 @@ namespace evrilix.Reporting
         {
             filterParameters = null;
             if (ParsedExpression == IntPtr.Zero) return null;
-            // Only a cached result is returned here. A filter that could not be cached is
-            // translated again on every call, because it depends on baseTableName.
-            if (_translatedFilter != null)
+            // Only a result cached for this base table is returned here. A filter that could not be
+            // cached is translated again on every call, because it depends on baseTableName.
+            if (_translatedFilter != null && _translatedFilterBaseTable == baseTableName)
             {
                 filterParameters = _translatedFilterParameters;
                 return _translatedFilter; // cached
@@ -885,10 +886,9 @@ namespace evrilix.Reporting
                     }
                 if (isCacheable)
                 {
-                    // The cache ignores baseTableName: a later call with a different base table
-                    // still gets this cached filter.
                     _translatedFilter = (string)filter;
                     _translatedFilterParameters = filterParametersTmp as object[];
+                    _translatedFilterBaseTable = baseTableName;
                 }
                 else
                 {
