@@ -1019,10 +1019,9 @@ namespace evrilix.Reporting
             string description = string.Empty;
             IntPtr reserved = IntPtr.Zero;
             LlFieldType llFieldType = LlFieldType.Unknown;
-            // The do/while calls LlEnumGetEntry before checking the handle, so the first handle
-            // must be non-zero.
+            // The loop checks each handle for zero before the entry is read.
             IntPtr field = Core.LlEnumGetFirstField(fieldType);
-            do
+            while (field != IntPtr.Zero)
             {
                 Core.LlEnumGetEntry(field, ref label, ref description, ref reserved, ref llFieldType);
                 if (!label.Contains(@"@"))
@@ -1030,7 +1029,7 @@ namespace evrilix.Reporting
                     values.Add(label);
                 }
                 field = Core.LlEnumGetNextEntry(field, fieldType);
-            } while (field != IntPtr.Zero);
+            }
         }
 
         private void designerFunction_ParameterAutoCompleteNumeric(object sender, ParameterAutoCompleteEventArgs e)
