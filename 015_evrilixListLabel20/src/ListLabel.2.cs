@@ -876,7 +876,7 @@ namespace evrilix.ListLabel20
               // A generic enumerable is converted to a DataSet whose element type is taken from
               // the first generic argument. The designer then runs on that DataSet, and the
               // original object is put back afterwards.
-              if (DataSource.GetType().IsGenericType)
+              if (DataSource != null && DataSource.GetType().IsGenericType)
               {
                 if (DataSource.GetType().GetGenericTypeDefinition().Equals(typeof(List<>)) ||
                   DataSource is IEnumerable)
