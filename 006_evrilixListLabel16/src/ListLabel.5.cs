@@ -616,7 +616,7 @@ namespace evrilix.ListLabel16
 						this.SimpleDesign(null, Core.GetActiveWindow(), designerTitle, projectType, projectFile, showFileSelect);
 					}
 					else
-						if (DataSource.GetType().IsGenericType &&
+						if (DataSource != null && DataSource.GetType().IsGenericType &&
 						 (DataSource.GetType().GetGenericTypeDefinition().Equals(typeof(List<>)) || DataSource is System.Collections.IEnumerable))
 					{
 						GenericListHelper helper = new GenericListHelper();
