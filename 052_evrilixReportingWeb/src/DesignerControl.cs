@@ -297,7 +297,7 @@ public class DesignerControl : WebControl
         }
         catch (ListLabelException ex) {
             // creating error message output
-            var errorMsg = FormatErrorMessage(ex.Message, ex.StackTrace);
+            var errorMsg = FormatErrorMessage(ex.Message, string.Empty);
             // Only ListLabelException is rendered inline; any other exception still propagates
             // after the finally block runs.
             writer.WriteLine(errorMsg);
@@ -322,10 +322,10 @@ public class DesignerControl : WebControl
     /// <returns>Formated HTML string with <paramref name="message"/> and <paramref name="stackTrace"/>.</returns>
     public static string FormatErrorMessage(string message, string stackTrace)
     {
-        // Message and stack trace are inserted into the HTML as given, without encoding.
+        // Message and stack trace are HTML-encoded before being inserted into the HTML.
         return "<table><tr><td class='ui-icon-alert ui-alt-icon ui-btn-icon-left ui-nodisc-icon'></td><td>"
-                + "<div>" + message + "</div>"
-                + "<br /><div class='stacktrace'>" + stackTrace + "</div>"
+                + "<div>" + HttpUtility.HtmlEncode(message) + "</div>"
+                + "<br /><div class='stacktrace'>" + HttpUtility.HtmlEncode(stackTrace) + "</div>"
                 + "</td></tr></table>";
     }
 
@@ -338,9 +338,9 @@ public class DesignerControl : WebControl
         LlProject projectType;
 
         // set autoprojecttype from Listlabel-Component
-        if (!string.IsNullOrEmpty(_parentComponent.AutoProjectFile)) {
-            // An AutoProjectFile on the component brings its own project type, overriding the
-            // control's ProjectType.
+        if (string.IsNullOrEmpty(ProjectFile) && !string.IsNullOrEmpty(_parentComponent.AutoProjectFile)) {
+            // An AutoProjectFile on the component brings its own project type when it is the
+            // file being used; a ProjectFile keeps the control's ProjectType.
             projectType = _parentComponent.AutoProjectType;
         }
         else {
