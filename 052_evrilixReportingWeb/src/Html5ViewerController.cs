@@ -764,7 +764,7 @@ namespace evrilix.Reporting.Web
 		[NonAction]
 		private IActionResult GetFormattedErrorMessage(Exception ex, ViewerPrintState state)
 		{
-			return GetFormattedErrorMessage(ex.Message, ex.StackTrace, state);
+			return GetFormattedErrorMessage(HttpUtility.HtmlEncode(ex.Message), HttpUtility.HtmlEncode(ex.StackTrace), state);
 		}
 
 		internal static string GetTranslatedStringFromButton(string instanceId, uint stringRessourceID)
