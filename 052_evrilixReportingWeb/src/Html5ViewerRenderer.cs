@@ -52,7 +52,7 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 		bool isMobile = false;
 		// BaseUrl is static, so each render overwrites it for every instance; the value depends on
 		// the current request's path base.
-		BaseUrl = Html5ViewerConfig.RoutePrefix;
+		string baseUrl = Html5ViewerConfig.RoutePrefix;
 		string text2 = new UrlHelper(new ActionContext(httpContext.Request.HttpContext, new RouteData(), new ActionDescriptor())).Content("~");
 		// Prefixes the route with the virtual path of the app, e.g. "~" resolving to "/app" gives
 		// "/app/" plus the route prefix.
@@ -62,13 +62,14 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 			{
 				text2 += "/";
 			}
-			BaseUrl = text2 + Html5ViewerConfig.RoutePrefix;
+			baseUrl = text2 + Html5ViewerConfig.RoutePrefix;
 		}
 		// Client scripts build request URLs from this value, so it must be absolute.
-		if (!BaseUrl.StartsWith("/"))
+		if (!baseUrl.StartsWith("/"))
 		{
-			BaseUrl = "/" + BaseUrl;
+			baseUrl = "/" + baseUrl;
 		}
+		BaseUrl = baseUrl;
 		httpContext.Request.Query.TryGetValue("llid", out var value);
 		bool isFullView = true;
 		if (string.IsNullOrWhiteSpace(value))
@@ -121,7 +122,7 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 		// Only the instance id is JavaScript-encoded; the other values go into the script literals
 		// as they are.
 		stringBuilder.AppendFormat("var instanceId='{0}',", (object)System.Web.HttpUtility.JavaScriptStringEncode(value[0]));
-		stringBuilder.AppendFormat("routePrefix='{0}',", (object)BaseUrl);
+		stringBuilder.AppendFormat("routePrefix='{0}',", (object)baseUrl);
 		stringBuilder.AppendFormat("isMobileDevice={0},", (object)isMobile.ToString().ToLower());
 		stringBuilder.AppendFormat("isFullView={0},", (object)isFullView.ToString().ToLower());
 		stringBuilder.AppendFormat("llExportingMsg='{0}',", (object)Html5ViewerController.GetTranslatedString(value, 3582u, true));
@@ -248,7 +249,7 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 		stringBuilder.Append("<script type='text/javascript'>");
 		stringBuilder.Append("var o = evrilix.ListLabel.Web.Html5Viewer.Options;");
 		stringBuilder.AppendFormat("o.InstanceId='{0}';", (object)System.Web.HttpUtility.JavaScriptStringEncode(value[0]));
-		stringBuilder.AppendFormat("o.RoutePrefix='{0}';", (object)BaseUrl);
+		stringBuilder.AppendFormat("o.RoutePrefix='{0}';", (object)baseUrl);
 		stringBuilder.AppendFormat("o.IsMobileDevice={0};", (object)isMobile.ToString().ToLower());
 		stringBuilder.AppendFormat("o.IsFullView={0};", (object)isFullView.ToString().ToLower());
 		stringBuilder.AppendFormat("o.LlExportingMsg='{0}';", (object)Html5ViewerController.GetTranslatedString(value, 3582u, true));
