@@ -33,7 +33,7 @@ namespace evrilix.ListLabel20.Web
         {
             bool isMobile = httpContext.Request.Browser.IsMobileDevice;
 
-            BaseUrl = Html5ViewerConfig.RoutePrefix;
+            string baseUrl = Html5ViewerConfig.RoutePrefix;
 
             //check if viewer is inside webapplication, but not in root. ~ will be replaced with the root
             string url = new UrlHelper(httpContext.Request.RequestContext).Content("~");
@@ -41,12 +41,13 @@ namespace evrilix.ListLabel20.Web
                 if (!url.EndsWith("/")) {
                     url += "/";
                 }
-                BaseUrl = url + Html5ViewerConfig.RoutePrefix;
+                baseUrl = url + Html5ViewerConfig.RoutePrefix;
             }
 
-            if (!BaseUrl.StartsWith("/")) {
-                BaseUrl = "/" + BaseUrl;
+            if (!baseUrl.StartsWith("/")) {
+                baseUrl = "/" + baseUrl;
             }
+            BaseUrl = baseUrl;
 
             // Check if this a request for a particular instance or where to create a new one...
             string llID = httpContext.Request.QueryString["llid"];
@@ -102,10 +103,10 @@ namespace evrilix.ListLabel20.Web
             sb.Append("<script type='text/javascript'>");
             var lang = Html5ViewerController.GetLanguage(llID);
             sb.AppendFormat("var instanceId='{0}',", HttpUtility.JavaScriptStringEncode(llID));
-            sb.AppendFormat("routePrefix='{0}',",BaseUrl);
+            sb.AppendFormat("routePrefix='{0}',",baseUrl);
             sb.AppendFormat("isMobileDevice={0},", isMobile.ToString().ToLowerInvariant());
             sb.AppendFormat("isFullView={0},", full.ToString().ToLowerInvariant());
-            sb.AppendFormat("llExportingMsg='{0}',", Html5ViewerController.GetTranslatedString(llID, 3582));
+            sb.AppendFormat("llExportingMsg='{0}',", HttpUtility.JavaScriptStringEncode(Html5ViewerController.GetTranslatedString(llID, 3582)));
             sb.AppendFormat("llLanguageFormat='{0}',", lang.Value);
             sb.AppendFormat("llLanguage='{0}';", lang.Key);
             sb.Append("</script>");
