@@ -54,6 +54,7 @@ namespace evrilix.Reporting.Web
         private Thread _printingThread;
         private Thread _exportThread;
         private bool _exportingToFile;
+        private bool _exportStarted;
         private IReportParameterRenderer _reportParamRenderer;
 
         private object _exportLocker = new object();
@@ -479,6 +480,7 @@ namespace evrilix.Reporting.Web
             {
                 // Reset so that non-drilldown TriggerPrint calls block until this export ends.
                 this._exportFinishedWaitHandle.Reset();
+                _exportStarted = true;
                 // Drops the signal a previous export left, so WaitForPage waits for this export.
                 _waitForNeededPageWaitHandle.Reset();
                 this._pageLinks.Clear();
@@ -568,10 +570,10 @@ namespace evrilix.Reporting.Web
         /// </summary>
         public string FormatErrorMessage(string message, string stackTrace)
         {
-            string errorHTML = "<table><tr><td class='ui-icon-alert ui-alt-icon ui-btn-icon-left ui-nodisc-icon'></td><td><div>" + message + "</div>";
+            string errorHTML = "<table><tr><td class='ui-icon-alert ui-alt-icon ui-btn-icon-left ui-nodisc-icon'></td><td><div>" + System.Web.HttpUtility.HtmlEncode(message) + "</div>";
             if ((this._ll != null && this._ll.Debug != LlDebug.None) || this.ViewerOptions.ShowStacktrace)
             {
-                errorHTML += "<br /><div class='stacktrace'>" + stackTrace + "</div>";
+                errorHTML += "<br /><div class='stacktrace'>" + System.Web.HttpUtility.HtmlEncode(stackTrace) + "</div>";
             }
             errorHTML += "</td></tr></table>";
             return errorHTML;
@@ -993,20 +995,24 @@ namespace evrilix.Reporting.Web
                         ViewerOptions.Logger.Debug(LogCategory.Html5Viewer, "Html5Viewer({0}): Waiting for printingThread", InstanceId);
                         _printingThread.Join(_timeBeforeCleanup);
                     }
+                    bool exportingToFile;
                     lock (_exportLocker)
                     {
-                        if (_exportingToFile)
-                        {
-                            // GlobalAborted is already true, so TriggerExport's finally sets this
-                            // handle. Waiting consumes that signal, because it is an
-                            // AutoResetEvent.
-                            _closeMainListLabelWaitHandle.WaitOne();
-                        }
-                        // Sets it again to release the export thread waiting in
-                        // StartExportAndWaitForPage.
-                        _closeMainListLabelWaitHandle.Set();
+                        exportingToFile = _exportingToFile;
                     }
-                    this._exportFinishedWaitHandle.WaitOne();
+                    if (exportingToFile)
+                    {
+                        // GlobalAborted is already true, so TriggerExport's finally sets this
+                        // handle, taking the lock, which is why the wait is outside it. Waiting
+                        // consumes that signal, because it is an AutoResetEvent.
+                        _closeMainListLabelWaitHandle.WaitOne();
+                    }
+                    // Sets it again to release the export thread waiting in
+                    // StartExportAndWaitForPage.
+                    _closeMainListLabelWaitHandle.Set();
+                    // Without an export ever started nothing sets this handle.
+                    if (_exportStarted)
+                        this._exportFinishedWaitHandle.WaitOne();
                     Thread et = this._exportThread;
                     if (et != null)
                     {
