@@ -118,6 +118,7 @@ namespace evrilix.Reporting.Web.WebReportViewer
         Thread _printingThread = null;
         Thread _exportThread = null;
         bool _exportingToFile = false;
+        bool _exportStarted = false;
 
         internal ManualResetEvent ExportFinishedWaitHandle
         {
@@ -517,6 +518,7 @@ namespace evrilix.Reporting.Web.WebReportViewer
                 // completion. The old page files are removed before the new export writes into the
                 // same directory.
                 _exportFinishedWaitHandle.Reset();
+                _exportStarted = true;
                 _pageLinks.Clear();
                 ClearCurrentResults();
                 Directory.CreateDirectory(ExportPath);
@@ -940,25 +942,28 @@ namespace evrilix.Reporting.Web.WebReportViewer
                         _printingThread.Join(TimeBeforeCleanup);
                     }
 
+                    bool exportingToFile;
                     lock (_exportLocker)
                     {
-                        if(_exportingToFile)
-                        {
-                            // An export running in TriggerExport sets this handle in its finally
-                            // block once it sees GlobalAborted, so disposal waits here until that
-                            // export has let go of its own ListLabel instance. Holding the lock
-                            // keeps a new export from flagging itself in between.
-                            _closeMainListLabelWaitHandle.WaitOne();
-                        }
-                        // This is set again afterwards so any later waiter on this auto-reset
-                        // handle is also released instead of blocking.
-                        _closeMainListLabelWaitHandle.Set();
+                        exportingToFile = _exportingToFile;
                     }
+                    if(exportingToFile)
+                    {
+                        // An export running in TriggerExport sets this handle in its finally
+                        // block once it sees GlobalAborted, so disposal waits here until that
+                        // export has let go of its own ListLabel instance. The wait is outside
+                        // the lock, which that finally block takes to set the handle.
+                        _closeMainListLabelWaitHandle.WaitOne();
+                    }
+                    // This is set again afterwards so any later waiter on this auto-reset
+                    // handle is also released instead of blocking.
+                    _closeMainListLabelWaitHandle.Set();
 
                     // This blocks until the export-finished handle is signalled. DoExport resets
                     // it and TriggerPrint sets it for drill-downs, so disposal never removes files
-                    // from under a running export.
-                    _exportFinishedWaitHandle.WaitOne();
+                    // from under a running export. Without an export ever started nothing sets it.
+                    if (_exportStarted)
+                        _exportFinishedWaitHandle.WaitOne();
                     var exportThread = _exportThread;
                     if (exportThread != null)
                     {
