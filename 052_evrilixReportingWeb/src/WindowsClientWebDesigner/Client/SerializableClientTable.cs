@@ -126,9 +126,6 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
             }
         }
 
-        [NonSerialized]
-        private List<SerializableClientTableRow> _cachedRows = new List<SerializableClientTableRow>();
-
         /// <summary>
         /// The advanced filter, distinct flag and record limit follow the same one-shot rule as
         /// sort and filter. null, false and -1 are the values restored after each request.
@@ -219,7 +216,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
             _pendingDistinctToSet = false;
             _pendingMaximumRecordCountToApply = -1;
 
-            _cachedRows.Clear();
+            List<SerializableClientTableRow> cachedRows = new List<SerializableClientTableRow>();
 
             bool hasReadAllRows = false;
             while (!hasReadAllRows)
@@ -240,7 +237,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
                         row.DataProviderGuid = DataProviderGuid;
                     }
 
-                    _cachedRows = result.Rows;
+                    cachedRows = result.Rows;
                     // An empty page ends the loop even if the server reports more rows, so an
                     // empty reply can never cause an endless loop.
                     if (!result.MightHaveMoreRows || result.Rows.Count == 0)
@@ -255,12 +252,12 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
                     throw new Exception("Server connection error (" + response.StatusCode.ToString() + ")");
                 }
 
-                foreach (var row in _cachedRows)
+                foreach (var row in cachedRows)
                 {
                     yield return row;
                 }
 
-                _cachedRows.Clear();
+                cachedRows.Clear();
             }
             // This block runs only when the enumeration reaches the end; an enumeration stopped
             // early skips this cleanup. DeletedOnServer is set first so that disposing the
