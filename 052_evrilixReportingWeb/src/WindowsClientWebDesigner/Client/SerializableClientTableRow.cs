@@ -20,6 +20,9 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
         /// <inheritdoc/>
         public override ITable GetChildTable(ITableRelation relation)
         {
+            // Without a client no request can be made and null is returned, as GetParentRow does.
+            if (this.Client == null)
+                return null;
             // The child table is resolved on the server from this row's GUID, its parent table
             // GUID and the relation name.
             var childTableHttpResponse = this.Client.Get(new string[] { "GetChildTableForRelation", this.Client.DesignerInstanceID.ToString(), this.rowGuid, this.ParentTableGuid , relation.RelationName });
@@ -27,10 +30,13 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
             if (childTableHttpResponse.Success)
             {
                 childTable = childTableHttpResponse.ReadFromJson<SerializableClientTable>();
+                if (childTable != null)
+                {
                     // Client and DataProviderGuid are not serialized, so they are copied onto the
                     // deserialized table. Without them it could not issue its own requests.
                     childTable.Client = this.Client;
                     childTable.DataProviderGuid = DataProviderGuid;
+                }
                 return childTable;
             }
             else
