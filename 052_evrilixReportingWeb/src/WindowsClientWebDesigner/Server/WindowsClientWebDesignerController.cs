@@ -40,8 +40,9 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
         private IMemoryCache _cache;
         internal static event EventHandler<CloseClientSessionEventArgs> OnCloseWindowsClientWebDesignerDataProvider;
         internal static event EventHandler<RequestDataProviderEventArgs> OnRequestDataProvider;
-        private object _locker = new object();
-        private object _locker2 = new object();
+        private static readonly object _cacheLocker = new object();
+        private object _locker = _cacheLocker;
+        private object _locker2 = _cacheLocker;
         public WindowsClientWebDesignerController(IMemoryCache memoryCache)
         {
             _cache = memoryCache;
@@ -167,13 +168,16 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
         {
             var cached = new LlCacheObject(objectId, obj);
 
-            var cache = GetObjectByIdFromCache<Dictionary<string, LlCacheObject>>(requestId);
-            if (cache == null)
+            lock (_locker)
             {
-                cache = new Dictionary<string, LlCacheObject>();
-                AddObjectListToCache(requestId, cache);
+                var cache = GetObjectByIdFromCache<Dictionary<string, LlCacheObject>>(requestId);
+                if (cache == null)
+                {
+                    cache = new Dictionary<string, LlCacheObject>();
+                    AddObjectListToCache(requestId, cache);
+                }
+                cache.Add(objectId, cached);
             }
-            cache.Add(objectId, cached);
         }
 
         /// <summary>
@@ -519,15 +523,18 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
             // The parent table is found by name. The first cached wrapper whose TableName matches
             // the relation's parent table is used, so with several wrappers of that table, the
             // dictionary's enumeration order decides which one.
-            foreach (var item in cache)
+            lock (_locker)
             {
-                if (item.Value.StoredObject is SerializableServerTable sst)
+                foreach (var item in cache)
                 {
-                    // We found the parent (table)
-                    if (sst.TableName == convertedRelation.ParentTableName)
+                    if (item.Value.StoredObject is SerializableServerTable sst)
                     {
-                        parentTable = sst;
-                        break;
+                        // We found the parent (table)
+                        if (sst.TableName == convertedRelation.ParentTableName)
+                        {
+                            parentTable = sst;
+                            break;
+                        }
                     }
                 }
             }
@@ -540,14 +547,17 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
             // parent row returned by an earlier call. The search looks for it by rowGuid.
             if (actChildRow == null)
             {
-                foreach (var item in cache)
+                lock (_locker)
                 {
-                    if (item.Value.StoredObject is SerializableServerTableRow sstr)
+                    foreach (var item in cache)
                     {
-                        if (sstr.rowGuid == id)
+                        if (item.Value.StoredObject is SerializableServerTableRow sstr)
                         {
-                            actChildRow = sstr;
-                            break;
+                            if (sstr.rowGuid == id)
+                            {
+                                actChildRow = sstr;
+                                break;
+                            }
                         }
                     }
                 }
@@ -720,14 +730,17 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
                 returnValue = true;
             else
             {
-                foreach (var item in cache)
+                lock (_locker)
                 {
-                    // Every cached IDisposable is disposed before the entry is removed: table
-                    // wrappers, and providers that implement it. A later lookup under this
-                    // requestId returns null.
-                    if (item.Value.StoredObject is IDisposable)
+                    foreach (var item in cache)
                     {
-                        ((IDisposable)item.Value.StoredObject).Dispose();
+                        // Every cached IDisposable is disposed before the entry is removed: table
+                        // wrappers, and providers that implement it. A later lookup under this
+                        // requestId returns null.
+                        if (item.Value.StoredObject is IDisposable)
+                        {
+                            ((IDisposable)item.Value.StoredObject).Dispose();
+                        }
                     }
                 }
 
