@@ -63,13 +63,12 @@ namespace evrilix.Reporting.Dom
         {
             get
             {
-                // Reads come from "DesignQR.Image", but the setter replaces the plain "Image"
-                // name.
+                // Reads come from "DesignQR.Image", the name the setter replaces too.
                 return new PropertyDrawingContents(GetObject("DesignQR." + nameof(Image)));
             }
             internal set
             {
-                ReplaceObject(nameof(Image), value);
+                ReplaceObject("DesignQR." + nameof(Image), value);
             }
         }
         /// <inheritdoc cref="ListLabel.BarcodeSourceQRDesign.RoundingPercentage"/>
@@ -103,13 +102,12 @@ namespace evrilix.Reporting.Dom
         {
             get
             {
-                // Reads come from "DesignQR.ImageArea", but the setter replaces the plain
-                // "ImageArea" name.
+                // Reads come from "DesignQR.ImageArea", the name the setter replaces too.
                 return new PropertyReservedSpace(GetObject("DesignQR." + nameof(ImageArea)));
             }
             internal set
             {
-                ReplaceObject(nameof(ImageArea), value);
+                ReplaceObject("DesignQR." + nameof(ImageArea), value);
             }
         }
 
