@@ -1704,7 +1704,7 @@ namespace evrilix.Reporting.Dom
 			}
 			internal set
 			{
-				ReplaceObject("Image", value);
+				ReplaceObject("DesignQR.Image", value);
 			}
 		}
 
@@ -1742,7 +1742,7 @@ namespace evrilix.Reporting.Dom
 			}
 			internal set
 			{
-				ReplaceObject("ImageArea", value);
+				ReplaceObject("DesignQR.ImageArea", value);
 			}
 		}
 		#endregion
