@@ -61,7 +61,7 @@ public class PropertyDesignQRBarcodeSource : PropertyBarcodeSource
 	public PropertyDrawingContents Image
 	{
 		get { return new PropertyDrawingContents(GetObject("DesignQR.Image", true)); }
-		internal set { ReplaceObject("Image", value); }
+		internal set { ReplaceObject("DesignQR.Image", value); }
 	}
 
 	/// <summary>
@@ -91,6 +91,6 @@ public class PropertyDesignQRBarcodeSource : PropertyBarcodeSource
 	public PropertyReservedSpace ImageArea
 	{
 		get { return new PropertyReservedSpace(GetObject("DesignQR.ImageArea", true)); }
-		internal set { ReplaceObject("ImageArea", value); }
+		internal set { ReplaceObject("DesignQR.ImageArea", value); }
 	}
 }
