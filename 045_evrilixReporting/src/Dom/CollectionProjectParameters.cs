@@ -106,13 +106,14 @@ public class CollectionProjectParameters : DomCollectionBase<ProjectParameter>
         }
 
       // All other parameters are copied by name, not by position, so differing order between the
-      // two lists does not matter. A name missing from the target returns null from the indexer,
-      // which is then dereferenced.
+      // two lists does not matter. A name missing from the target returns null from the indexer
+      // and is skipped.
       foreach (ProjectParameter sourceProjectParameter in source)
         {
         if (sourceProjectParameter.Name != "LL.MultiPassCount" &&
             sourceProjectParameter.Name != "LL.LabelCopyCount" &&
-            sourceProjectParameter.Name != "LL.IssueCount")
+            sourceProjectParameter.Name != "LL.IssueCount" &&
+            this[sourceProjectParameter.Name] != null)
           {
           this[sourceProjectParameter.Name].Contents = sourceProjectParameter.Contents;
           }
