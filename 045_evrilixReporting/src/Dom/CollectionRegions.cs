@@ -65,16 +65,17 @@ public class CollectionRegions : DomCollectionBase<Region>
         Clear();
         }
 
-      // After Clear one region is left, so only source.Count - 1 new items are created; example:
-      // source 4 creates indices 0 to 2 and the kept region becomes index 3.
-      for (int i = 0; i < source.Count - 1; ++i)
+      // Only the regions not already present are created; example: source 4 creates indices 0
+      // to 2 and a kept region becomes index 3, or creates 0 to 3 when none was kept.
+      int existing = this.Count;
+      for (int i = 0; i < source.Count - existing; ++i)
         {
         NewItem(i, source.GetItem(i).InternalObjectType);
         } // for i
 
-      // A source with one region adds no items, so the list needs no rebuild; the kept region is
-      // then copied directly.
-      if (source.Count != 1)
+      // A source with one region adds no items to a kept region, so the list needs no rebuild;
+      // the kept region is then copied directly.
+      if (source.Count != 1 || existing == 0)
         {
         InitializeList();
         }
