@@ -68,8 +68,9 @@ namespace evrilix.Reporting.Dom
         /// </summary>
         public DomItem FindTopLevelItem(DomItem item, string internalId, Type enumType)
         {
-            // The current top-level item is a field that is overwritten during recursion, so after
-            // leaving a subtree it may still point to a top-level item from that subtree.
+            // The current top-level item is a field that is overwritten during recursion; it is
+            // restored when a subtree returns without a match.
+            DomItem previousTopLevelItem = _currentTopLevelItem;
             if (IsTopLevelAggregateType(item))
             {
                 _currentTopLevelItem = item;
@@ -111,6 +112,7 @@ namespace evrilix.Reporting.Dom
                 }
             }
 
+            _currentTopLevelItem = previousTopLevelItem;
             return null;
         }
 
@@ -168,15 +170,14 @@ namespace evrilix.Reporting.Dom
                         return DomArrayBaseResult.DomArrayDoesNotMatch;
 
                     case DomArrayBase<PropertyValueAxisBase> domArray when validEnumType:
-                        // Only the first axis element is searched.
-                        if (FindTopLevelItem(domArray[0], internalId, enumType) == null)
+                        foreach (var axisItem in domArray)
                         {
-                            return DomArrayBaseResult.DomArrayDoesNotMatch;
+                            if (axisItem != null && FindTopLevelItem(axisItem, internalId, enumType) != null)
+                            {
+                                return DomArrayBaseResult.DomArrayMatches;
+                            }
                         }
-                        else
-                        {
-                            return DomArrayBaseResult.DomArrayMatches;
-                        }
+                        return DomArrayBaseResult.DomArrayDoesNotMatch;
                 }
             }
             return DomArrayBaseResult.NoDomArray;
@@ -205,8 +206,8 @@ namespace evrilix.Reporting.Dom
             if (propertyValue is DomItem domItem)
             {
                 // The ID is checked directly before recursing so a child match is found even when
-                // the recursion would not find it.
-                return domItem.InternalId == internalId ||
+                // the recursion would not find it; a top-level child is left to the recursion.
+                return (domItem.InternalId == internalId && !IsTopLevelAggregateType(domItem)) ||
                        FindTopLevelItem(domItem, internalId, enumType) != null;
             }
             return false;
