@@ -31,9 +31,9 @@ namespace evrilix.Reporting.Dom
         /// </summary>
         protected void Initialize(CollectionDrillDownReportParameter drillDownReportParameters, string name, string value, ReportParameterValueType type)
         {
-            // The native item is created by name at index 0, while the managed insert below
-            // appends; the two orders need not match.
-            DomItem newItem = drillDownReportParameters.NewItem(0, name);
+            // The native item is created by name at index Count, as the managed insert below
+            // appends there too, so the two orders match.
+            DomItem newItem = drillDownReportParameters.NewItem(drillDownReportParameters.Count, name);
             domHandle = newItem.Handle;
             SetParentComponent(newItem.GetParentComponent());
             // Appends to the managed list.
