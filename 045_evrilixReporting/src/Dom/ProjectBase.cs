@@ -160,9 +160,12 @@ public abstract class ProjectBase : DomItem, IDisposable
             }
             return _objectCollection;
         }
-        // Replaces the DOM collection but leaves the cached wrapper in place; call
-        // ResetInformation if the old wrapper may be stale.
-        internal set => ReplaceCollection("Objects", value);
+        // Replaces the DOM collection and keeps the given one as the cached wrapper.
+        internal set
+        {
+            ReplaceCollection("Objects", value);
+            _objectCollection = value;
+        }
     }
 
     public string PageRanges
@@ -343,8 +346,7 @@ public abstract class ProjectBase : DomItem, IDisposable
     /// </summary>
     ~ProjectBase()
     {
-        // Finalizer path: Close still runs and calls into the parent component, which may itself
-        // be finalizing.
+        // Finalizer path: Close does not run, as the parent component may itself be finalizing.
         Dispose(false);
     }
 
@@ -480,6 +482,7 @@ public abstract class ProjectBase : DomItem, IDisposable
     {
         // The cached streams make the shared Open overload use the stream path; the empty file
         // name is ignored there.
+        Close();
         StreamPropertyCache = new StreamPropertyCache { ProjectStream = projectStream };
         Open(string.Empty, fileMode, accessMode, domSettings);
     }
@@ -494,6 +497,7 @@ public abstract class ProjectBase : DomItem, IDisposable
     /// <param name="domSettings">Specifies DOM settings used for loading.</param>
     public void Open(Stream projectStream, Stream printerSettingsStream, LlDomSettings domSettings)
     {
+        Close();
         StreamPropertyCache = new StreamPropertyCache { ProjectStream = projectStream, PrinterSettingsStream = printerSettingsStream };
         Open(string.Empty, LlDomFileMode.OpenOrCreate, LlDomAccessMode.ReadWrite, domSettings);
     }
@@ -587,9 +591,12 @@ public abstract class ProjectBase : DomItem, IDisposable
 
     public virtual void ResetInformation()
     {
-        // Drops cached wrappers so the next access reads fresh DOM objects; the collection
-        // variables, report parameter and metadata caches are not reset here.
+        // Drops cached wrappers so the next access reads fresh DOM objects; the metadata cache is
+        // not reset here.
         settingsProperty = null;
+        _collectionCollectionVariables = null;
+        _reportParametersCollection = null;
+        _reportParametersFromTemplatesCollection = null;
         _objectCollection = null;
         _userVariableCollection = null;
         _sumVariableCollection = null;
@@ -689,7 +696,10 @@ public abstract class ProjectBase : DomItem, IDisposable
         if (!disposed)
         {
             // Closing is idempotent here because the disposed flag stops a second run.
-            Close();
+            if (disposing)
+            {
+                Close();
+            }
             disposed = true;
         }
     }
