@@ -62,10 +62,17 @@ namespace evrilix.Reporting.Dom
         }
 
         /// <summary>
-        /// Not guarded and read with false, so a wrapper is built around whatever GetObject
-        /// returns.
+        /// Returns null when the object cannot be read.
         /// </summary>
         [JsonInclude]
-        public PropertyGridLines GridLines { get => new PropertyGridLines(this.GetObject("GridLines", false)); internal set => this.ReplaceObject("GridLines", value); }
+        public PropertyGridLines GridLines
+        {
+            get
+            {
+                try { return new PropertyGridLines(GetObject("GridLines", true)); }
+                catch (ListLabelException) { return null; }
+            }
+            internal set => this.ReplaceObject("GridLines", value);
+        }
     }
 }
