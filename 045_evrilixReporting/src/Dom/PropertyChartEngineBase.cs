@@ -272,6 +272,9 @@ public class PropertyChartEngineBase : DomItem
         catch (ListLabelException)
         {
         }
+        catch (TargetInvocationException ex) when (ex.InnerException is ListLabelException)
+        {
+        }
         base.GenerateCode(method, name, objectNames);
     }
 
