@@ -114,9 +114,8 @@ namespace evrilix.Reporting.Dom
                 // NullReferenceException, which is not caught here.
                 var Property = this.GetType().GetProperty("YAxis");
                 var PropertyValue = Property.GetValue(this, null);
-                // A null value from a ghost-mode getter makes GetType throw a
-                // NullReferenceException, and only ListLabelException is swallowed.
-                if (typeof(DomItem).IsAssignableFrom(PropertyValue.GetType()))
+                // A null value from a ghost-mode getter is skipped.
+                if (PropertyValue != null && typeof(DomItem).IsAssignableFrom(PropertyValue.GetType()))
                 {
                     var asDomItem = PropertyValue as DomItem;
                     // The axis prefix is built from the variable declared above, so the
