@@ -72,8 +72,7 @@ namespace evrilix.Reporting.Dom
         /// <param name="source">The source collection.</param>
         public void CopyFrom(SeparatedStringCollection source)
         {
-            // The property is cleared first, so an empty source leaves an empty property; Clear
-            // alone does not write back.
+            // The property is cleared first, so an empty source leaves an empty property.
             _parent.SetProperty(_propertyName, string.Empty);
             Clear();
             if (source.Count > 0)
@@ -96,6 +95,24 @@ namespace evrilix.Reporting.Dom
         {
             base.RemoveItem(index);
             // Removing also rewrites the whole property, keeping it in step with the list.
+            SetTabSeparatedString();
+        }
+
+        /// <summary>
+        /// Removes all elements of the <see cref="SeparatedStringCollection"/>.
+        /// </summary>
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            SetTabSeparatedString();
+        }
+
+        /// <summary>
+        /// Replaces the element at the specified index of the <see cref="SeparatedStringCollection"/>.
+        /// </summary>
+        protected override void SetItem(int index, string item)
+        {
+            base.SetItem(index, item);
             SetTabSeparatedString();
         }
 
