@@ -29,11 +29,10 @@ public class Region : DomItem
     /// </summary>
     protected void Initialize(CollectionRegions regionCollection, int index)
     {
-        // An index at or past the end is clamped to the last position, so a count of 3 with index
-        // 3 or 7 becomes 2. An empty collection gives -1 here, which goes to NewItem and Insert
-        // unchanged.
-        if (index >= regionCollection.Count)
-            index = regionCollection.Count - 1;
+        // An index past the end is clamped to the end, so a count of 3 with index 7 becomes 3
+        // and the region is appended.
+        if (index > regionCollection.Count)
+            index = regionCollection.Count;
         DomItem newItemDom = regionCollection.NewItem(index);
 
         this.domHandle = newItemDom.Handle;
@@ -45,7 +44,7 @@ public class Region : DomItem
     public Region(CollectionRegions regionCollection) :
         base(regionCollection.DomItem)
     {
-        // Passing Count asks for the end; the clamp above turns it into Count - 1.
+        // Passing Count asks for the end, so the region is appended.
         Initialize(regionCollection, regionCollection.Count);
     }
 
