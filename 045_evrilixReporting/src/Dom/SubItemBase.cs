@@ -194,7 +194,7 @@ public class SubItemBase : SubItemCore
 			try
 			{
 				// Reads the native name "HTMLAnimation" and returns null on failure. The setter
-				// replaces "XhtmlAnimation", a different native name.
+				// replaces the same name.
 				return new PropertyXhtmlAnimation(GetObject("HTMLAnimation", true));
 			}
 			catch (ListLabelException)
@@ -204,7 +204,7 @@ public class SubItemBase : SubItemCore
 		}
 		internal set
 		{
-			ReplaceObject("XhtmlAnimation", value);
+			ReplaceObject("HTMLAnimation", value);
 		}
 	}
 
