@@ -46,10 +46,10 @@ namespace evrilix.Reporting.Dom
         {
             get
             {
-                // The native name is "HTMLAnimation", but the setter replaces "XhtmlAnimation".
+                // The native name is "HTMLAnimation", which the setter replaces too.
                 try {  return new PropertyXhtmlAnimation(this.GetObject("HTMLAnimation"));  }  catch (ListLabelException)  {  return null;  }
             }
-            internal set { ReplaceObject("XhtmlAnimation", value); }
+            internal set { ReplaceObject("HTMLAnimation", value); }
         }
 
         public string LinkUrl
