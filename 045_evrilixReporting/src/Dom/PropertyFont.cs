@@ -48,8 +48,8 @@ public class PropertyFont : DomItem
 			GdiCharSet = newFont.GdiCharSet.ToString();
 			FaceName = bDefaultUsed ? newFont.FontFamily.Name : "\"" + newFont.FontFamily.Name + "\"";
 			// Size always comes from SizeInPoints, whatever unit the font was created in. ToString
-			// uses the current culture, so 10.5 can become "10,5".
-			Size = newFont.SizeInPoints.ToString();
+			// uses the invariant culture, so 10.5 becomes "10.5".
+			Size = newFont.SizeInPoints.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		}
 	}
 
@@ -191,7 +191,7 @@ public class PropertyFontExt : DomItem
 			GdiCharSet = newFont.GdiCharSet.ToString();
 			// The quotes are added only when Default existed and was set to False above.
 			FaceName = bDefaultUsed ? newFont.FontFamily.Name : "\"" + newFont.FontFamily.Name + "\"";
-			Size = newFont.SizeInPoints.ToString();
+			Size = newFont.SizeInPoints.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		}
 	}
 
