@@ -105,8 +105,14 @@ public class PropertyDrawingContents : DomItem
 				{
 					ForceAutoPropertyCorrection new_NoAutoPropertyCorrection1 = new ForceAutoPropertyCorrection(GetParentComponent().Core);
 					new_NoAutoPropertyCorrection1.Set();
-					SetProperty("Embedded", value);
-					new_NoAutoPropertyCorrection1.Reset();
+					try
+					{
+						SetProperty("Embedded", value);
+					}
+					finally
+					{
+						new_NoAutoPropertyCorrection1.Reset();
+					}
 				}
 				else
 #endif
