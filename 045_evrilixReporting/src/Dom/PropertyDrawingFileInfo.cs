@@ -55,10 +55,16 @@ public class PropertyDrawingFileInfo : DomItem
 					new_NoAutoPropertyCorrection1 = new ForceAutoPropertyCorrection(GetParentComponent().Core);
 					new_NoAutoPropertyCorrection1.Set();
 				}
-				SetProperty("FileName", value);
-				if (!IsGhostMode)
+				try
 				{
-					new_NoAutoPropertyCorrection1.Reset();
+					SetProperty("FileName", value);
+				}
+				finally
+				{
+					if (!IsGhostMode)
+					{
+						new_NoAutoPropertyCorrection1.Reset();
+					}
 				}
 			}
 			catch (ListLabelException) { /*Ignore for old versions*/ }
