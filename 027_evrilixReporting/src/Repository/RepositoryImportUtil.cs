@@ -88,9 +88,8 @@ namespace evrilix.Reporting.Repository
         /// <returns>The ID of the repository item that was created or has been modified. </returns>
         public string ImportProjectFile(ListLabel ll, string filePath, string userImportData = null, string printerConfigFile = null, string sketchImageFile = null, string folderId = "", string repositoryItemId = null, bool recursive = false)
         {
-            // Option 400 is switched to 0 around a plain import and back to 1 afterwards; a
-            // recursive import leaves it untouched. If the import throws, the option is not
-            // restored.
+            // Option 400 is switched to 0 around a plain import and back to 1 afterwards, also if
+            // the import throws; a recursive import leaves it untouched.
             if (!recursive)
             {
                 ll.Core.LlSetOption(400, 0);
@@ -98,11 +97,17 @@ namespace evrilix.Reporting.Repository
 
             // The item type comes from the file's own project type, so the file must be readable
             // by the core before anything is written.
-            string result = SetItemFromFile(ll, filePath, RepositoryItemType.FromLlProject(ll.Core.LlUtilsGetProjectType(filePath))!.Value, folderId, repositoryItemId, null, userImportData);
-
-            if (!recursive)
+            string result;
+            try
             {
-                ll.Core.LlSetOption(400, 1);
+                result = SetItemFromFile(ll, filePath, RepositoryItemType.FromLlProject(ll.Core.LlUtilsGetProjectType(filePath))!.Value, folderId, repositoryItemId, null, userImportData);
+            }
+            finally
+            {
+                if (!recursive)
+                {
+                    ll.Core.LlSetOption(400, 1);
+                }
             }
 
             // Printer config and sketch are stored as children of the project item just created,
