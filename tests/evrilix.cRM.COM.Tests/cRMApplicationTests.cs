@@ -21,11 +21,11 @@ namespace evrilix.cRM.COM.Tests
         [Fact]
         public void StartFlagWithoutStartPathReachesCaller()
         {
-            // GetRunningInstace has no branch of its own: the flag error is rethrown unchanged
-            // rather than turned into the COM failure.
+            // GetRunningInstace attaches to a running instance, as NoName does; with none running
+            // the caller gets the COM failure, not a start-flag error.
             var exc = Assert.Throws<ArgumentNullException>(() => new cRMApplication(EApplicationStartType.GetRunningInstace));
 
-            Assert.Contains("no valid startflag used!", exc.Message);
+            Assert.Contains("Unable to create COM-Instance for evrilix Relationship Manager!", exc.Message);
         }
     }
 }
