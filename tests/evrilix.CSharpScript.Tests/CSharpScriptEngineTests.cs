@@ -100,6 +100,19 @@ namespace evrilix.CSharpScript.Tests
         }
 
         [Fact]
+        public void ScriptWithItsOwnMainKeepsADollarAmountAsWritten()
+        {
+            var host = new ScriptHost();
+            var engine = CreateEngine(host, 4);
+            engine.AddProperty("Order", "Label", null, true);
+
+            engine.ProcessScript("<!--#include ref=\"" + typeof(ScriptHost).Assembly.Location + "\"-->\n" +
+                "public static void Main()\n{\n    Order.Label = \"$0.99\";\n}", false);
+
+            Assert.Equal("$0.99", host.Values["Order.Label"]);
+        }
+
+        [Fact]
         public void SyntaxErrorIsReported()
         {
             var host = new ScriptHost();
