@@ -57,6 +57,15 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void ColorDesignerPropertyGivesBackTheDefaultColourItWasMadeWith()
+        {
+            using (var property = new evrilix.Reporting.DesignerExtensions.ColorDesignerProperty("FrameColor", System.Drawing.Color.FromArgb(10, 20, 30)))
+            {
+                Assert.Equal(System.Drawing.Color.FromArgb(10, 20, 30), property.DefaultValue);
+            }
+        }
+
+        [Fact]
         public void RSSBusProviderNamesAreFoundByTheirInvariantName()
         {
             Assert.Equal(RSSBusDataProvider.RSSBusProviderInvariantName.CDataExcel, RSSBusDataProvider.GetInvariantNameFromString("System.Data.CData.Excel"));
