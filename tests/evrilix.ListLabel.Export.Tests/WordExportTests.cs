@@ -153,6 +153,60 @@ namespace evrilix.ListLabel.Export.Tests
         }
 
         [Fact]
+        public void Cells_MergedDownwardsWithAlignedTextOfTwoLines_StartTheMergeAndAlignOnce()
+        {
+            string path = Path.Combine(_dir, "merged.docx");
+            int job = (int)OpenXmlExport.JobOpen(false);
+            OpenXmlExport.CreateDocument(job, path);
+            IntPtr other = System.Runtime.InteropServices.Marshal.AllocHGlobal(4);
+            int table = (int)Engine.Call(Rect(10, 10, 50, 30), p => OpenXmlExport.AddTable(job, 0, 0, "merged", p, other));
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(other);
+            OpenXmlExport.ResetMerge(job);
+            for (int row = 0; row < 2; row++)
+            {
+                Engine.Call(Rect(10, 10 + 10 * row, 50, 20 + 10 * row), p => OpenXmlExport.AddRow(job, table, true, p));
+                RectProperties cell = Rect(10, 0, 50, 8);
+                cell.verticalMerge = true;
+                Engine.Call(cell, p => OpenXmlExport.AddCell(job, table, p));
+                ParagraphProperties text = Text("Total\n42");
+                text.verticalAlignment = 1;
+                Engine.Call(text, p => OpenXmlExport.AddTextToCell(job, p));
+            }
+            OpenXmlExport.SaveTable(job, table);
+            OpenXmlExport.SaveDocument(job);
+            OpenXmlExport.JobClose(job);
+
+            using (WordprocessingDocument doc = WordprocessingDocument.Open(path, false))
+            {
+                TableCell[] cells = doc.MainDocumentPart.Document.Body.Descendants<TableCell>().ToArray();
+                Assert.Equal(MergedCellValues.Restart, cells[0].Descendants<VerticalMerge>().Single().Val.Value);
+                Assert.Null(cells[1].Descendants<VerticalMerge>().Single().Val);
+                Assert.All(cells, c => Assert.Equal(TableVerticalAlignmentValues.Top, c.TableCellProperties.Elements<TableCellVerticalAlignment>().Single().Val.Value));
+            }
+        }
+
+        [Fact]
+        public void TextArea_WithABlankLine_GivesEachParagraphOnePropertiesElementAndEachRunItsFontFirst()
+        {
+            string path = Path.Combine(_dir, "blank.docx");
+            int job = (int)OpenXmlExport.JobOpen(false);
+            OpenXmlExport.CreateDocument(job, path);
+            int area = (int)Engine.Call(Rect(10, 10, 100, 30), p => OpenXmlExport.AddTextArea(job, p));
+            Engine.Call(Text("Hello\n \nWorld"), p => OpenXmlExport.AddParagraphToTextArea(job, area, p));
+            OpenXmlExport.SaveTextArea(job, area);
+            OpenXmlExport.SaveDocument(job);
+            OpenXmlExport.JobClose(job);
+
+            using (WordprocessingDocument doc = WordprocessingDocument.Open(path, false))
+            {
+                Paragraph[] paragraphs = doc.MainDocumentPart.Document.Body.Descendants<TextBoxContent>().Single().Elements<Paragraph>().ToArray();
+                Assert.Equal(3, paragraphs.Length);
+                Assert.All(paragraphs, p => Assert.Single(p.Elements<DocumentFormat.OpenXml.Wordprocessing.ParagraphProperties>()));
+                Assert.All(paragraphs, p => Assert.IsType<RunFonts>(p.Descendants<RunProperties>().Single().FirstChild));
+            }
+        }
+
+        [Fact]
         public void Table_ContinuedInSameContainer_ReturnsFirstTableAndSavesUnderNewKey()
         {
             int job = (int)OpenXmlExport.JobOpen(false);
