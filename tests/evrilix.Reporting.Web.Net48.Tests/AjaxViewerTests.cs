@@ -167,5 +167,15 @@ namespace evrilix.Reporting.Web.Net48.Tests
 
             Assert.Throws<IndexOutOfRangeException>(() => RequestPageImage("llpage_" + key + "_1.pic"));
         }
+
+        [Fact]
+        public void PageImageRequestForAKeyNoLongerCached_IsNotFound()
+        {
+            var context = Begin(Request.For("llpage_" + Guid.NewGuid() + "_0.pic"));
+
+            new AjaxViewerFileHandler().ProcessRequest(context);
+
+            Assert.Equal(404, context.Response.StatusCode);
+        }
     }
 }
