@@ -204,7 +204,7 @@ namespace DataServicesStandIn
             foreach (var property in set.Properties)
             {
                 if (select == null || select.Contains(property.Key) || select.Contains("*"))
-                    entity[property.Key] = row.TryGetValue(property.Key, out object value) && value != null ? JToken.FromObject(value) : JValue.CreateNull();
+                    entity[property.Key] = row.TryGetValue(property.Key, out object value) && value != null ? (value is TimeSpan duration ? System.Xml.XmlConvert.ToString(duration) : JToken.FromObject(value)) : JValue.CreateNull();
             }
             if (options.TryGetValue("$expand", out string expand) && expand.Length > 0)
             {
@@ -307,6 +307,7 @@ namespace DataServicesStandIn
             if (type == typeof(bool)) return "Edm.Boolean";
             if (type == typeof(DateTime)) return "Edm.DateTimeOffset";
             if (type == typeof(Guid)) return "Edm.Guid";
+            if (type == typeof(TimeSpan)) return "Edm.Duration";
             return "Edm.String";
         }
 

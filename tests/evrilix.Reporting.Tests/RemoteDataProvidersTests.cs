@@ -130,6 +130,20 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void ODataDataProvider_ReadsADurationWithFractionalSeconds()
+        {
+            using (var service = new ODataService())
+            using (var provider = new ODataDataProvider(service.ServiceUrl, false))
+            {
+                service.AddEntitySet("Laps", "Lap", "Id", new object[] { new { Id = 1, Time = TimeSpan.FromSeconds(61.5) } });
+                ITable laps = ((IDataProvider)provider).GetTable("Laps");
+                ((ICanHandleUsedIdentifiers)provider).SetUsedIdentifiers(new ReadOnlyCollection<string>(new[] { "Laps.Time" }));
+
+                Assert.Equal(TimeSpan.FromSeconds(61.5), Value(laps.Rows.Single(), "Time"));
+            }
+        }
+
+        [Fact]
         public void ODataDataProvider_AServiceThatAnswersWithAnErrorStatusFailsTheMetadataLoad()
         {
             using (ODataService service = Shop())
