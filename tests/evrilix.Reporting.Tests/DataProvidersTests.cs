@@ -298,6 +298,23 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void RestDataProvider_ReadsAFileUrlWithoutCredentials()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "rest-" + Guid.NewGuid().ToString("N") + ".json");
+            File.WriteAllText(file, "{\"Customers\":[{\"Name\":\"Ann\"},{\"Name\":\"Bob\"}]}");
+            try
+            {
+                IDataProvider provider = new RestDataProvider(new Uri(file).AbsoluteUri);
+
+                Assert.Equal(new[] { "Ann", "Bob" }, Values(provider.GetTable("Customers"), "Name"));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void GraphQLDataProvider_PostsTheQueryAndReadsTheData()
         {
             string posted = null;
