@@ -44,6 +44,28 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void DesignerFunctionDrawsItsPictureAgainAfterCleanUp()
+        {
+            var function = new DesignerFunction { FunctionName = "Swatch" };
+            function.EvaluateFunction += (sender, e) =>
+            {
+                e.ResultType = LlParamType.Drawing;
+                e.ResultValue = new System.Drawing.Bitmap(2, 2);
+            };
+            DesignerExtensions.IDesignerFunction engineSide = function;
+            object picture;
+            int type, typeLl, decimals = 0;
+            engineSide.Execute(out picture, out type, out typeLl, ref decimals, 1, "red", null, null, null);
+            // As after a print: the temporary pictures are deleted.
+            function.CleanUp();
+
+            engineSide.Execute(out picture, out type, out typeLl, ref decimals, 1, "red", null, null, null);
+
+            Assert.True(File.Exists((string)picture));
+            function.CleanUp();
+        }
+
+        [Fact]
         public void DataSourceRefusesAnUnsupportedSourceTypeOnFirstUse()
         {
             using (var container = new System.ComponentModel.Container())
