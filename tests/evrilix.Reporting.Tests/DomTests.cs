@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using evrilix.Reporting.Dom;
 using Xunit;
 
@@ -93,6 +94,21 @@ namespace evrilix.Reporting.Tests
                 // Nothing is loaded, so Save writes nothing.
                 project.Save(_projectFile);
                 Assert.False(File.Exists(_projectFile));
+            }
+        }
+
+        [Fact]
+        public void ItemsAddedToACollectionVariableFollowEachOther()
+        {
+            using (var ll = new ListLabel())
+            using (var project = new ProjectList(ll))
+            {
+                project.Open(_projectFile, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
+                var sizes = project.CollectionVariables.AddNew("Sizes");
+                sizes.Items.AddNew("Small");
+                sizes.Items.AddNew("Large");
+
+                Assert.Equal(new[] { "Small", "Large" }, sizes.Items.Select(item => item.Condition));
             }
         }
 
