@@ -66,6 +66,21 @@ namespace evrilix.Reporting.Tests
             }
         }
 
+        [Fact]
+        public void WrapperFindsATableAskedForBeforeItsTableList()
+        {
+            using (new ListLabel())
+            {
+                var orders = new DataTable("Orders");
+                orders.Columns.Add("Item", typeof(string));
+                orders.Rows.Add("Lamp");
+                orders.Rows.Add("Desk");
+                IDataProvider provider = new InMemoryDataProviderWrapper(new AdoDataProvider(orders));
+
+                Assert.Equal(new[] { "Lamp", "Desk" }, Values(provider.GetTable("Orders"), "Item"));
+            }
+        }
+
         /// <summary>As DataSource of a print the engine reads the customers and each one's orders from the SQLite copy.</summary>
         [Fact]
         public void PrintReadsTheRowsAndSubTableFromTheCopy()
