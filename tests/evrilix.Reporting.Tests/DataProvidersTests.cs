@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Xml;
 using evrilix.Reporting;
 using evrilix.Reporting.DataProviders;
@@ -397,6 +398,48 @@ namespace evrilix.Reporting.Tests
                 Assert.True(ann >= 0 && seven > ann && bob > seven && text.IndexOf("Orders.Amount = 9") > bob, text);
             }
             Directory.Delete(folder, true);
+        }
+
+        /// <summary>The provider as a deserializer makes it from stored data.</summary>
+        private sealed class StoredSQLiteConnectionDataProvider : SQLiteConnectionDataProvider
+        {
+            public StoredSQLiteConnectionDataProvider(SerializationInfo info) : base(info, new StreamingContext()) { }
+        }
+
+        [Fact]
+        public void SQLiteConnectionDataProvider_StoredInFormatVersion2ListsTheTablesOfTheDatabase()
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                using (var connection = new SQLiteConnection("Data Source=" + path))
+                using (IDbCommand command = connection.CreateCommand())
+                {
+                    connection.Open();
+                    command.CommandText = "CREATE TABLE Customers (Id INTEGER PRIMARY KEY, Name TEXT); INSERT INTO Customers VALUES (1, 'Ann');";
+                    command.ExecuteNonQuery();
+                }
+                var info = new SerializationInfo(typeof(SQLiteConnectionDataProvider), new FormatterConverter());
+                info.AddValue("DbConnectionDataProvider.Version", 1);
+                info.AddValue("SupportGetParentRow", true);
+                info.AddValue("SupportSorting", true);
+                info.AddValue("MinimalSelect", true);
+                info.AddValue("SQLiteConnectionDataProvider.Version", 2);
+                info.AddValue("ConnectionString", "Data Source=" + path);
+                info.AddValue("SupportsAdvancedFiltering", true);
+
+                // The provider loads System.Data.SQLite from beside the engine, which a ListLabel loads.
+                using (new ListLabel())
+                {
+                    IDataProvider provider = new StoredSQLiteConnectionDataProvider(info);
+
+                    Assert.Equal(new[] { "Customers" }, provider.Tables.Select(t => t.TableName));
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
         }
 
         [Fact]
