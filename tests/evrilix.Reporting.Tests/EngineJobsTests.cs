@@ -316,6 +316,21 @@ namespace evrilix.Reporting.Tests
             }
         }
 
+        [Fact]
+        public void PrintAfterAFailedExportPrintsTheProjectItIsGiven()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                string projectFile = OrdersProject(ll);
+                Assert.Throws<LL_CfgNotFound_Exception>(() =>
+                    ll.Export(new ExportConfiguration(LlExportTarget.Pdf, Path.Combine(_folder, "missing.pdf"), Path.Combine(_folder, "missing.lst"))));
+
+                ll.Print(LlProject.List, projectFile, false, LlPrintMode.File, LlBoxType.None, string.Empty, false, _folder);
+
+                AssertCustomersWithTheirOrders(File.ReadAllText(Path.Combine(_folder, "orders.ll")));
+            }
+        }
+
         /// <summary>
         /// A triggered export (the HTML5 viewer's download): a second component exports the report
         /// of the first one's job to the path and file it was given.
