@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Xml;
 using evrilix.Reporting.DataProviders;
 using evrilix.Reporting.Dom;
 using Xunit;
@@ -328,6 +329,29 @@ namespace evrilix.Reporting.Tests
                 ll.Print(LlProject.List, projectFile, false, LlPrintMode.File, LlBoxType.None, string.Empty, false, _folder);
 
                 AssertCustomersWithTheirOrders(File.ReadAllText(Path.Combine(_folder, "orders.ll")));
+            }
+        }
+
+        /// <summary>
+        /// Master mode (in the binding mode On, the component's own print loop) over a table that gives
+        /// no count (XML), while the provider's first table does: each shop's row is handed over as
+        /// variables and the report printed once for it.
+        /// </summary>
+        [Fact]
+        public void MasterModePrintsTheReportForEveryRowOfATableWithoutACount()
+        {
+            var shops = new XmlDocument();
+            shops.LoadXml("<Shops><Shop><Town>Oslo</Town></Shop><Shop><Town>Rome</Town></Shop></Shops>");
+            var data = new DataProviderCollection { new AdoDataProvider(CustomersWithOrders()), new XmlDataProvider(shops) };
+            using (var ll = new ListLabel { DataSource = data, DataBindingMode = DataBindingMode.On, DataMember = "Shop", AutoMasterMode = LlAutoMasterMode.AsVariables })
+            {
+                string projectFile = OrdersProject(ll);
+
+                ll.Print(LlProject.List, projectFile, false, LlPrintMode.File, LlBoxType.None, string.Empty, false, _folder);
+
+                string text = File.ReadAllText(Path.Combine(_folder, "orders.ll"));
+                Assert.Contains("Shop.Town = Oslo", text);
+                Assert.Contains("Shop.Town = Rome", text);
             }
         }
 
