@@ -127,6 +127,40 @@ namespace evrilix.Reporting.Tests
             Assert.Equal(new[] { "10", "11" }, annsOrders.Select(r => Value(r, "OrderId").ToString()));
         }
 
+        [Fact]
+        public void XmlDataProvider_FiltersRowsByATextWithAnApostrophe()
+        {
+            var document = new XmlDocument();
+            document.LoadXml("<Customers><Customer><Name>O'Brien</Name></Customer><Customer><Name>Bob</Name></Customer></Customers>");
+            ITable customers = ((IDataProvider)new XmlDataProvider(document)).GetTable("Customer");
+            var filtering = (IAdvancedFiltering)customers;
+
+            // Customer.Name = "O'Brien", as the engine hands the parts over.
+            object name = "Customer.Name";
+            object field = filtering.TranslateFilterSyntax(LlExpressionPart.Field, ref name, 1, new object[] { "Customer.Name" });
+            object text = filtering.TranslateFilterSyntax(LlExpressionPart.Text, ref name, 1, new object[] { "O'Brien" });
+            filtering.ApplyAdvancedFilter((string)filtering.TranslateFilterSyntax(LlExpressionPart.RelationEqual, ref name, 2, new[] { field, text }), null);
+
+            Assert.Equal(new[] { "O'Brien" }, Rows(customers).Select(r => Value(r, "Name").ToString()));
+        }
+
+        [Fact]
+        public void XmlDataProvider_ReadsItsFileOnALaterAccessWhenTheFirstOneFailed()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+            IDataProvider provider = new XmlDataProvider(path);
+            Assert.ThrowsAny<Exception>(() => provider.Tables);
+            try
+            {
+                File.WriteAllText(path, "<Customers><Customer><Name>Ann</Name></Customer></Customers>");
+                Assert.Equal(new[] { "Ann" }, Rows(provider.GetTable("Customer")).Select(r => Value(r, "Name").ToString()));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
         public class Person
         {
             public string Name { get; set; }
@@ -439,6 +473,21 @@ namespace evrilix.Reporting.Tests
             finally
             {
                 File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void DbCommandSetDataProvider_ReadsAQueryWithALineBreakAfterOrderBy()
+        {
+            using (SQLiteConnection connection = CreateShop())
+            using (var provider = new DbCommandSetDataProvider())
+            {
+                IDbCommand command = connection.CreateCommand();
+                command.CommandText = "SELECT OrderId, Amount FROM Orders ORDER BY\nAmount DESC";
+                // No identifier delimiter format: the names are used as they are.
+                provider.AddCommand(command, "Orders", null, null);
+
+                Assert.Equal(new[] { "12", "11", "10" }, Values(((IDataProvider)provider).GetTable("Orders"), "OrderId"));
             }
         }
 
