@@ -144,6 +144,29 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void ODataTable_FiltersByATextThatHoldsAnAmpersand()
+        {
+            using (var service = new ODataService())
+            {
+                service.AddEntitySet("Dishes", "Dish", "Id", new object[] { new { Id = 1, Name = "Fish & Chips" }, new { Id = 2, Name = "Fish" } });
+                using (var provider = new ODataDataProvider(service.ServiceUrl, false))
+                {
+                    ITable dishes = ((IDataProvider)provider).GetTable("Dishes");
+                    ((ICanHandleUsedIdentifiers)provider).SetUsedIdentifiers(new ReadOnlyCollection<string>(new[] { "Dishes.Name" }));
+                    var filtering = (IAdvancedFiltering)dishes;
+
+                    // Dishes.Name = "Fish & Chips", as the engine hands the parts over.
+                    object name = "Dishes.Name";
+                    object field = filtering.TranslateFilterSyntax(LlExpressionPart.Field, ref name, 1, new object[] { "Dishes.Name" });
+                    object text = filtering.TranslateFilterSyntax(LlExpressionPart.Text, ref name, 1, new object[] { "Fish & Chips" });
+                    filtering.ApplyAdvancedFilter((string)filtering.TranslateFilterSyntax(LlExpressionPart.RelationEqual, ref name, 2, new[] { field, text }), null);
+
+                    Assert.Equal(new object[] { "Fish & Chips" }, dishes.Rows.Select(r => Value(r, "Name")));
+                }
+            }
+        }
+
+        [Fact]
         public void ODataDataProvider_AServiceThatAnswersWithAnErrorStatusFailsTheMetadataLoad()
         {
             using (ODataService service = Shop())
