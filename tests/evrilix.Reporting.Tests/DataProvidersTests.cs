@@ -94,6 +94,22 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void AdoDataProvider_ClearingAFilterOnADataSetsTable_ShowsAllRowsAgain()
+        {
+            var dataSet = new DataSet();
+            DataTable table = dataSet.Tables.Add("Items");
+            table.Columns.Add("Name", typeof(string));
+            table.Rows.Add("a");
+            table.Rows.Add("b");
+            ITable items = ((IDataProvider)new AdoDataProvider(dataSet)).GetTable("Items");
+
+            items.ApplyFilter("Name=a");
+            items.ApplyFilter(string.Empty);
+
+            Assert.Equal(new object[] { "a", "b" }, Rows(items).Select(r => Value(r, "Name")));
+        }
+
+        [Fact]
         public void JsonDataProvider_ReadsTablesRowsAndRelation()
         {
             const string json = "{\"Customers\":[{\"Name\":\"Ann\",\"Orders\":[{\"OrderId\":10},{\"OrderId\":11}]},{\"Name\":\"Bob\",\"Orders\":[{\"OrderId\":12}]}]}";
