@@ -89,6 +89,35 @@ namespace evrilix.Reporting.Web.Net48.Tests
             Assert.Contains("OnListLabelRequest", error.Message);
         }
 
+        /// <summary>A viewer page left before its first page was asked: its cleanup call ends the instance at once.</summary>
+        [Fact]
+        public void Html5Viewer_CleanupOfAnInstanceWhosePageWasNeverAsked_Returns()
+        {
+            BeginPageRequest();
+            Html5ViewerConfig.RegisterRoutes(new RouteCollection());
+            var control = new Html5ViewerControl { ReportName = "report.lst" };
+            control.Options.OnListLabelRequest += (sender, e) =>
+            {
+                e.NewInstance = new ListLabel();
+                e.ExportPath = _folder;
+            };
+            string id = Regex.Match(Render(control), "instanceId='([^']+)'").Groups[1].Value;
+
+            var cleanup = System.Threading.Tasks.Task.Run(() => new Html5ViewerController().RemoveInstance(id));
+
+            Assert.True(cleanup.Wait(TimeSpan.FromSeconds(30)));
+        }
+
+        /// <summary>An unknown instance id: the error the viewer shows names no code of the server.</summary>
+        [Fact]
+        public void Html5Viewer_ErrorForAnUnknownInstance_ShowsNoStackTrace()
+        {
+            var answer = new Html5ViewerController().TriggerExport("unknown", "PDF", null);
+
+            Assert.True(answer.Headers.Contains("error-message"));
+            Assert.DoesNotContain("Html5ViewerController", answer.Content.ReadAsStringAsync().Result);
+        }
+
         /// <summary>
         /// Apply with City left empty is refused and marks the export unfinished; the next page starts a
         /// new export and answers its page, not the path of a page it has not waited for.
