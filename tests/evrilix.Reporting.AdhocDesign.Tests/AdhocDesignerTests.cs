@@ -157,6 +157,21 @@ namespace evrilix.Reporting.AdhocDesign.Tests
             Assert.Equal(Resources.Error_LoadProject, (string)response["ErrorMessage"]);
         }
 
+        [Fact]
+        public void JobProcessor_SessionThatCannotBeConfigured_GivesTheErrorToTheWaitingJob()
+        {
+            var options = new Converter.AdhocProcessorOptions
+            {
+                // The job is queued while the session is being made.
+                ConfigureListLabel = ll => { System.Threading.Thread.Sleep(500); throw new InvalidOperationException("no session"); }
+            };
+            using (var processor = new Converter.AdhocDesignJobProcessor(null, options))
+            {
+                var error = Assert.Throws<Converter.WrappedException>(() => processor.GetColorSchemes());
+                Assert.Equal("no session", error.InnerException.Message);
+            }
+        }
+
         // The preview as the designer page asks for it (SVG), as text.
         private async Task<string> PreviewAsync(string id, string json)
         {
