@@ -1,6 +1,9 @@
 using System;
+using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using evrilix.Reporting.Dom;
 using Xunit;
 
@@ -80,6 +83,79 @@ namespace evrilix.Reporting.Tests
                     project.Open(stream);
                     Assert.Equal("Title", Assert.IsType<ObjectText>(Assert.Single(project.Objects)).Name);
                 }
+            }
+        }
+
+        [Fact]
+        public void ProjectOpenedOnAStreamWhileAFileIsLoadedIsSavedIntoTheStream()
+        {
+            using (var ll = new ListLabel())
+            using (var stream = new MemoryStream())
+            using (var project = new ProjectList(ll))
+            {
+                project.Open(_projectFile, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
+                project.Open(stream);
+                project.Save();
+                Assert.True(stream.Length > 0);
+            }
+        }
+
+        [Fact]
+        public void ProjectParametersAreCopiedWhenTheSourceHasOneTheTargetLacks()
+        {
+            using (var ll = new ListLabel())
+            using (var ll2 = new ListLabel())
+            using (var stream = new MemoryStream())
+            using (var stream2 = new MemoryStream())
+            using (var source = new ProjectList(ll))
+            using (var target = new ProjectList(ll2))
+            {
+                source.Open(stream);
+                target.Open(stream2);
+                new Dom.ProjectParameter(source.ProjectParameters, "SourceOnly") { Contents = "1" };
+                source.ProjectParameters["LL.ProjectDescription"].Contents = "\"Customers\"";
+
+                target.ProjectParameters.CopyFrom(source.ProjectParameters);
+
+                Assert.Equal("\"Customers\"", target.ProjectParameters["LL.ProjectDescription"].Contents);
+            }
+        }
+
+        [Fact]
+        public void NewRegionIsAddedAfterTheExistingOne()
+        {
+            using (var ll = new ListLabel())
+            using (var project = new ProjectList(ll))
+            {
+                project.Open(_projectFile, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
+                project.Regions.AddNew().Name = "Second";
+                project.ResetInformation();
+
+                Assert.Equal("Second", project.Regions[project.Regions.Count - 1].Name);
+            }
+        }
+
+        [Fact]
+        public void FontSizeIsStoredWithADecimalPointUnderAGermanCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                using (var ll = new ListLabel())
+                using (var project = new ProjectList(ll))
+                using (var font = new Font("Arial", 10.5f))
+                {
+                    project.Open(_projectFile, LlDomFileMode.Create, LlDomAccessMode.ReadWrite);
+                    var paragraph = new Paragraph(new ObjectText(project.Objects).Paragraphs);
+                    paragraph.Font.SetFont(font);
+
+                    Assert.Equal("10.5", paragraph.Font.Size);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
