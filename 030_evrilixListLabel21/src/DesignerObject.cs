@@ -593,18 +593,21 @@ namespace evrilix.ListLabel21
         internal void DisposeAllClonesForCurrentThread()
         {
             int threadID = Thread.CurrentThread.ManagedThreadId;
-            if (!_clones.ContainsKey(threadID))
-                return;
-
-            List<DesignerObject> clones = _clones[threadID];
-            while (clones.Count != 0)
+            lock (_clones)
             {
-                DesignerObject clone = clones[0];
-                clone.Dispose();
-                clones.Remove(clone);
-            }
+                if (!_clones.ContainsKey(threadID))
+                    return;
 
-            _clones.Remove(threadID);
+                List<DesignerObject> clones = _clones[threadID];
+                while (clones.Count != 0)
+                {
+                    DesignerObject clone = clones[0];
+                    clone.Dispose();
+                    clones.Remove(clone);
+                }
+
+                _clones.Remove(threadID);
+            }
         }
 
         int evrilix.ListLabel21.DesignerExtensions.IDesignerObject.Clone([MarshalAs(UnmanagedType.IUnknown)]out object ppNewObj)
@@ -631,13 +634,16 @@ namespace evrilix.ListLabel21
 
             newObj._clones = new Dictionary<int, List<DesignerObject>>();
 
-            if (_clones.ContainsKey(Thread.CurrentThread.ManagedThreadId))
-                _clones[Thread.CurrentThread.ManagedThreadId].Add(newObj);
-            else
+            lock (_clones)
             {
-                List<DesignerObject> list = new List<DesignerObject>();
-                list.Add(newObj);
-                _clones.Add(Thread.CurrentThread.ManagedThreadId, list);
+                if (_clones.ContainsKey(Thread.CurrentThread.ManagedThreadId))
+                    _clones[Thread.CurrentThread.ManagedThreadId].Add(newObj);
+                else
+                {
+                    List<DesignerObject> list = new List<DesignerObject>();
+                    list.Add(newObj);
+                    _clones.Add(Thread.CurrentThread.ManagedThreadId, list);
+                }
             }
 
             return 0;
@@ -808,9 +814,18 @@ namespace evrilix.ListLabel21
             return 0;
         }
 
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
+        private class LOGFONT
+        {
+            public int lfHeight, lfWidth, lfEscapement, lfOrientation, lfWeight;
+            public byte lfItalic, lfUnderline, lfStrikeOut, lfCharSet, lfOutPrecision, lfClipPrecision, lfQuality, lfPitchAndFamily;
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+            public string lfFaceName;
+        }
+
         int evrilix.ListLabel21.DesignerExtensions.IDesignerObject.SetFont(IntPtr pLF, int nSize, IntPtr rgbColor)
         {
-            Font = Font.FromLogFont(pLF);
+            Font = Font.FromLogFont(Marshal.PtrToStructure(pLF, typeof(LOGFONT)));
 
             return 0;
         }
