@@ -92,7 +92,7 @@ namespace evrilix.ListLabel.Export
                     Line = UnitConverter.RoundValueAndSetCorrectDecimalDelimiter(UnitConverter.PointToTWIPS(this.LineSpacingInPoints)), //as of Version 2.2 of the schema, the value of LineRule is used to seperate the settings for Line spacing.
                     LineRule = this.UseAutoModeForLineSpacing ? LineSpacingRuleValues.Auto : LineSpacingRuleValues.Exact //EXACTly with LineRule, otherwise the declaration of the exact LineSpacing has no effect.
                 };
-                paragraphStyle.Append(spacingBetweenLines);
+                paragraphStyle.SpacingBetweenLines = spacingBetweenLines;
 
                 // Shared properties are appended before the paragraph adds its own content.
                 para.Append(paragraphStyle);
