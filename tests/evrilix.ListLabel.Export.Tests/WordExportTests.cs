@@ -207,6 +207,36 @@ namespace evrilix.ListLabel.Export.Tests
         }
 
         [Fact]
+        public void Cell_SpanningTwoColumnsWithRotatedAlignedText_WritesItsPropertiesInSchemaOrder()
+        {
+            string path = Path.Combine(_dir, "order.docx");
+            int job = (int)OpenXmlExport.JobOpen(false);
+            OpenXmlExport.CreateDocument(job, path);
+            IntPtr other = System.Runtime.InteropServices.Marshal.AllocHGlobal(4);
+            int table = (int)Engine.Call(Rect(10, 10, 70, 30), p => OpenXmlExport.AddTable(job, 0, 0, "order", p, other));
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(other);
+            Engine.Call(Rect(10, 10, 70, 20), p => OpenXmlExport.AddRow(job, table, true, p));
+            AddCell(job, table, 0, 20, "Name");
+            AddCell(job, table, 20, 60, "Price");
+            Engine.Call(Rect(10, 20, 70, 30), p => OpenXmlExport.AddRow(job, table, true, p));
+            Engine.Call(Rect(0, 0, 60, 8), p => OpenXmlExport.AddCell(job, table, p));
+            ParagraphProperties text = Text("Total");
+            text.verticalAlignment = 1;
+            text.rotation = 90;
+            Engine.Call(text, p => OpenXmlExport.AddTextToCell(job, p));
+            OpenXmlExport.SaveTable(job, table);
+            OpenXmlExport.SaveDocument(job);
+            OpenXmlExport.JobClose(job);
+
+            using (WordprocessingDocument doc = WordprocessingDocument.Open(path, false))
+            {
+                TableCell total = doc.MainDocumentPart.Document.Body.Descendants<TableCell>().Last();
+                Assert.Equal(new[] { "tcW", "gridSpan", "tcBorders", "tcMar", "textDirection", "vAlign" }, total.TableCellProperties.ChildElements.Select(e => e.LocalName));
+                Assert.Equal(new[] { "spacing", "jc" }, total.Descendants<DocumentFormat.OpenXml.Wordprocessing.ParagraphProperties>().Single().ChildElements.Select(e => e.LocalName));
+            }
+        }
+
+        [Fact]
         public void Table_ContinuedInSameContainer_ReturnsFirstTableAndSavesUnderNewKey()
         {
             int job = (int)OpenXmlExport.JobOpen(false);
