@@ -349,7 +349,11 @@ namespace evrilix.Reporting.Web
                     else if (reportDataParameter.ControlType == ReportDataParameterControlType.Text)
                         reportDataParameter.Selection[0] = (LlCore.GetVariantFromProfContents(reportDataParameter.Selection[0])).ToString();
                     else if (reportDataParameter.ControlType == ReportDataParameterControlType.Date || reportDataParameter.ControlType == ReportDataParameterControlType.DateWithTime)
-                        reportDataParameter.Selection[0] = ((DateTime)LlCore.GetVariantFromProfContents(reportDataParameter.Selection[0])).ToString("O");
+                    {
+                        // A null date parameter is stored as DBNull and, as in the text branches, gives an empty selection.
+                        object val = LlCore.GetVariantFromProfContents(reportDataParameter.Selection[0]);
+                        reportDataParameter.Selection[0] = val == DBNull.Value ? string.Empty : ((DateTime)val).ToString("O");
+                    }
                 }
                 jsonList.Add(reportDataParameter);
             }
