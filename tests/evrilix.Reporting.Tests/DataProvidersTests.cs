@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Xml;
 using evrilix.Reporting;
 using evrilix.Reporting.DataProviders;
@@ -93,6 +94,22 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void AdoDataProvider_ClearingAFilterOnADataSetsTable_ShowsAllRowsAgain()
+        {
+            var dataSet = new DataSet();
+            DataTable table = dataSet.Tables.Add("Items");
+            table.Columns.Add("Name", typeof(string));
+            table.Rows.Add("a");
+            table.Rows.Add("b");
+            ITable items = ((IDataProvider)new AdoDataProvider(dataSet)).GetTable("Items");
+
+            items.ApplyFilter("Name=a");
+            items.ApplyFilter(string.Empty);
+
+            Assert.Equal(new object[] { "a", "b" }, Rows(items).Select(r => Value(r, "Name")));
+        }
+
+        [Fact]
         public void JsonDataProvider_ReadsTablesRowsAndRelation()
         {
             const string json = "{\"Customers\":[{\"Name\":\"Ann\",\"Orders\":[{\"OrderId\":10},{\"OrderId\":11}]},{\"Name\":\"Bob\",\"Orders\":[{\"OrderId\":12}]}]}";
@@ -124,6 +141,40 @@ namespace evrilix.Reporting.Tests
             Assert.Equal(new[] { "Ann", "Bob" }, rows.Select(r => Value(r, "Name").ToString()));
             List<ITableRow> annsOrders = Rows(rows[0].GetChildTable(relation));
             Assert.Equal(new[] { "10", "11" }, annsOrders.Select(r => Value(r, "OrderId").ToString()));
+        }
+
+        [Fact]
+        public void XmlDataProvider_FiltersRowsByATextWithAnApostrophe()
+        {
+            var document = new XmlDocument();
+            document.LoadXml("<Customers><Customer><Name>O'Brien</Name></Customer><Customer><Name>Bob</Name></Customer></Customers>");
+            ITable customers = ((IDataProvider)new XmlDataProvider(document)).GetTable("Customer");
+            var filtering = (IAdvancedFiltering)customers;
+
+            // Customer.Name = "O'Brien", as the engine hands the parts over.
+            object name = "Customer.Name";
+            object field = filtering.TranslateFilterSyntax(LlExpressionPart.Field, ref name, 1, new object[] { "Customer.Name" });
+            object text = filtering.TranslateFilterSyntax(LlExpressionPart.Text, ref name, 1, new object[] { "O'Brien" });
+            filtering.ApplyAdvancedFilter((string)filtering.TranslateFilterSyntax(LlExpressionPart.RelationEqual, ref name, 2, new[] { field, text }), null);
+
+            Assert.Equal(new[] { "O'Brien" }, Rows(customers).Select(r => Value(r, "Name").ToString()));
+        }
+
+        [Fact]
+        public void XmlDataProvider_ReadsItsFileOnALaterAccessWhenTheFirstOneFailed()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+            IDataProvider provider = new XmlDataProvider(path);
+            Assert.ThrowsAny<Exception>(() => provider.Tables);
+            try
+            {
+                File.WriteAllText(path, "<Customers><Customer><Name>Ann</Name></Customer></Customers>");
+                Assert.Equal(new[] { "Ann" }, Rows(provider.GetTable("Customer")).Select(r => Value(r, "Name").ToString()));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
         }
 
         public class Person
@@ -298,6 +349,23 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void RestDataProvider_ReadsAFileUrlWithoutCredentials()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "rest-" + Guid.NewGuid().ToString("N") + ".json");
+            File.WriteAllText(file, "{\"Customers\":[{\"Name\":\"Ann\"},{\"Name\":\"Bob\"}]}");
+            try
+            {
+                IDataProvider provider = new RestDataProvider(new Uri(file).AbsoluteUri);
+
+                Assert.Equal(new[] { "Ann", "Bob" }, Values(provider.GetTable("Customers"), "Name"));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void GraphQLDataProvider_PostsTheQueryAndReadsTheData()
         {
             string posted = null;
@@ -380,6 +448,63 @@ namespace evrilix.Reporting.Tests
                 Assert.True(ann >= 0 && seven > ann && bob > seven && text.IndexOf("Orders.Amount = 9") > bob, text);
             }
             Directory.Delete(folder, true);
+        }
+
+        /// <summary>The provider as a deserializer makes it from stored data.</summary>
+        private sealed class StoredSQLiteConnectionDataProvider : SQLiteConnectionDataProvider
+        {
+            public StoredSQLiteConnectionDataProvider(SerializationInfo info) : base(info, new StreamingContext()) { }
+        }
+
+        [Fact]
+        public void SQLiteConnectionDataProvider_StoredInFormatVersion2ListsTheTablesOfTheDatabase()
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                using (var connection = new SQLiteConnection("Data Source=" + path))
+                using (IDbCommand command = connection.CreateCommand())
+                {
+                    connection.Open();
+                    command.CommandText = "CREATE TABLE Customers (Id INTEGER PRIMARY KEY, Name TEXT); INSERT INTO Customers VALUES (1, 'Ann');";
+                    command.ExecuteNonQuery();
+                }
+                var info = new SerializationInfo(typeof(SQLiteConnectionDataProvider), new FormatterConverter());
+                info.AddValue("DbConnectionDataProvider.Version", 1);
+                info.AddValue("SupportGetParentRow", true);
+                info.AddValue("SupportSorting", true);
+                info.AddValue("MinimalSelect", true);
+                info.AddValue("SQLiteConnectionDataProvider.Version", 2);
+                info.AddValue("ConnectionString", "Data Source=" + path);
+                info.AddValue("SupportsAdvancedFiltering", true);
+
+                // The provider loads System.Data.SQLite from beside the engine, which a ListLabel loads.
+                using (new ListLabel())
+                {
+                    IDataProvider provider = new StoredSQLiteConnectionDataProvider(info);
+
+                    Assert.Equal(new[] { "Customers" }, provider.Tables.Select(t => t.TableName));
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void DbCommandSetDataProvider_ReadsAQueryWithALineBreakAfterOrderBy()
+        {
+            using (SQLiteConnection connection = CreateShop())
+            using (var provider = new DbCommandSetDataProvider())
+            {
+                IDbCommand command = connection.CreateCommand();
+                command.CommandText = "SELECT OrderId, Amount FROM Orders ORDER BY\nAmount DESC";
+                // No identifier delimiter format: the names are used as they are.
+                provider.AddCommand(command, "Orders", null, null);
+
+                Assert.Equal(new[] { "12", "11", "10" }, Values(((IDataProvider)provider).GetTable("Orders"), "OrderId"));
+            }
         }
 
         [Fact]
