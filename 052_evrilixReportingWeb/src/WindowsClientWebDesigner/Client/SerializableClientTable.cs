@@ -216,7 +216,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
             _pendingDistinctToSet = false;
             _pendingMaximumRecordCountToApply = -1;
 
-            List<SerializableClientTableRow> cachedRows = new List<SerializableClientTableRow>();
+            List<SerializableClientTableRow> cachedRows;
 
             bool hasReadAllRows = false;
             while (!hasReadAllRows)
@@ -256,8 +256,6 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
                 {
                     yield return row;
                 }
-
-                cachedRows.Clear();
             }
             // This block runs only when the enumeration reaches the end; an enumeration stopped
             // early skips this cleanup. DeletedOnServer is set first so that disposing the
