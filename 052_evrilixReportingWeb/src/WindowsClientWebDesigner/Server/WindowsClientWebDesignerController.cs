@@ -40,9 +40,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
         private IMemoryCache _cache;
         internal static event EventHandler<CloseClientSessionEventArgs> OnCloseWindowsClientWebDesignerDataProvider;
         internal static event EventHandler<RequestDataProviderEventArgs> OnRequestDataProvider;
-        private static readonly object _cacheLocker = new object();
-        private object _locker = _cacheLocker;
-        private object _locker2 = _cacheLocker;
+        private static readonly object _locker = new object();
         public WindowsClientWebDesignerController(IMemoryCache memoryCache)
         {
             _cache = memoryCache;
@@ -188,7 +186,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
         /// </summary>
         private T GetObjectByIdFromCache<T>(string requestId, string objectId = null) where T : class
         {
-            lock (_locker2)
+            lock (_locker)
             {
                 var obj = DefaultCache.Get(requestId + _providerObjectSuffix);
 
@@ -209,7 +207,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 
         private void AddObjectListToCache(string requestId, Dictionary<string, LlCacheObject> objectList)
         {
-            lock (_locker2)
+            lock (_locker)
             {
                 // NeverRemove keeps the entry from being evicted under memory pressure. Only the
                 // 60-minute sliding expiration, or GetRemoveObjectsByRequestId, removes a
