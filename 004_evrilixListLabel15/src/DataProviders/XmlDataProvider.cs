@@ -698,21 +698,19 @@ namespace evrilix.Reporting.DataProviders {
 							object nameTableColumnName = _provider.NameTable.Get(columnName);
 
 							// we're just comparing the references because of the ordinality here
-							object lastReference = null;
 							ITableColumn lastColumn = null;
 
 							foreach (ITableColumn c in _columns)
 							{
 								if (nameTableColumnName != null ? ReferenceEquals(_provider.NameTable.Get(c.ColumnName), nameTableColumnName) : c.ColumnName == columnName)
 								{
-									lastReference = c;
 									lastColumn = c;
 									break;
 								}
 							}
 
 							// we only are interested in columns we don't already have
-							if (lastReference == null)
+							if (lastColumn == null)
 							{
 								_columns.Add(new XmlTableColumn(_provider, tableName, columnName, mColumn.DataType, System.DBNull.Value));
 							}
