@@ -50,47 +50,31 @@ namespace evrilix.ListLabel20.DataProviders
 
             bool inMemoryDatabase = DbCommandSetDataProviderHelper.IsInMemoryDatabase(command.Connection);
 
-            if ((command.Connection.State == ConnectionState.Closed) || inMemoryDatabase)
-            {
-                // The command is kept so Dispose can cancel and dispose it.
-                _command = command;
+            bool closed = command.Connection.State == ConnectionState.Closed;
+            // The command is kept so Dispose can cancel and dispose it.
+            _command = command;
 
+            if (closed || inMemoryDatabase)
                 DbCommandSetDataProviderHelper.SafeOpen(command.Connection);
-                try
-                {
-                    // In-memory connections are executed without CloseConnection, so closing the
-                    // reader leaves them open. All other connections close together with the
-                    // reader.
-                    if (inMemoryDatabase)
-                    {
-                        _reader = command.ExecuteReader();
-                    }
-                    else
-                    {
-                        _reader = command.ExecuteReader(CommandBehavior.CloseConnection);
-                    }
-                }
-                catch (Exception ex)
-                {
-                    LlCore.LogExceptionDetails(ex);
-                    // Plain throw keeps the original stack trace after logging.
-                    throw;
-                }
-            }
-            else
+            try
             {
-                // A connection that was already open belongs to the caller and stays open when
-                // the reader closes.
-                _command = command;
-                try
+                // In-memory connections are executed without CloseConnection, so closing the
+                // reader leaves them open, and so does a connection that was already open: it
+                // belongs to the caller. All other connections close together with the reader.
+                if (inMemoryDatabase || !closed)
                 {
                     _reader = command.ExecuteReader();
                 }
-                catch (Exception ex)
+                else
                 {
-                    LlCore.LogExceptionDetails(ex);
-                    throw;
+                    _reader = command.ExecuteReader(CommandBehavior.CloseConnection);
                 }
+            }
+            catch (Exception ex)
+            {
+                LlCore.LogExceptionDetails(ex);
+                // Plain throw keeps the original stack trace after logging.
+                throw;
             }
         }
 
