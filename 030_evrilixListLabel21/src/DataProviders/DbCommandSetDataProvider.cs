@@ -401,7 +401,10 @@ namespace evrilix.Reporting.DataProviders
                 string physicalSchema = null;
 
 
-                string identifierPattern = GetIdentifierPattern(string.IsNullOrEmpty(identifierDelimiterFormat) ? "{0}" : identifierDelimiterFormat);
+                if (string.IsNullOrEmpty(identifierDelimiterFormat))
+                    identifierDelimiterFormat = "{0}";
+
+                string identifierPattern = GetIdentifierPattern(identifierDelimiterFormat);
 
 
                 query = TokenizeSql(command.CommandText, identifierPattern);
@@ -418,9 +421,6 @@ namespace evrilix.Reporting.DataProviders
                     alias_disable_minimalselect_setting = false;
                     LlCore.LlDebugOutput(string.Format(".NET: WRN: Overriding MinimalSelect to false, Command {0} cannot be parsed.", command.CommandText));
                 }
-
-                if (string.IsNullOrEmpty(identifierDelimiterFormat))
-                    identifierDelimiterFormat = "{0}";
 
 
                 if (PrefixTableNameWithSchema && !string.IsNullOrEmpty(physicalSchema))
