@@ -380,13 +380,6 @@ namespace evrilix.Reporting.DataProviders {
                             tablePath += DbCommandSetDataProviderHelper.GetTableDotColumn( IdentifierDelimiterFormat, null, virtualLookupTableAlias, virtualLookupSourceColumnName, null, _commandSet.CaseSensitive );
                             tablePath += ") ";
 
-                            // Access expects each additional join to be nested in parentheses.
-                            // Every join closes one here, and the matching opening ones are
-                            // prepended to FROM below.
-                            if (_commandSet.UseMsAccessSqlSyntax) {
-                                tablePath += ")";
-                            }
-
                             // Composite keys: relation column lists are tab-separated, while a
                             // lookup names them joined with '_'. When some relation matches both
                             // sides after replacing tabs by '_', the ON clause is rebuilt as one
@@ -427,11 +420,14 @@ namespace evrilix.Reporting.DataProviders {
                                     }
 
                                     tablePath += ") ";
-
-                                    if (_commandSet.UseMsAccessSqlSyntax) {
-                                        tablePath += ")";
-                                    }
                                 }
+                            }
+
+                            // Access expects each additional join to be nested in parentheses.
+                            // Every join closes one here, and the matching opening ones are
+                            // prepended to FROM below.
+                            if (_commandSet.UseMsAccessSqlSyntax) {
+                                tablePath += ")";
                             }
 
                             fromPart += tablePath;
