@@ -332,12 +332,7 @@ namespace evrilix.Reporting.DataProviders
         /// </summary>
         private void Init() {
             if (!this._initialized) {
-                // Set before any work because BuildDom reaches GetTable, which calls Init again;
-                // the flag makes those nested calls return at once instead of rebuilding.
-                this._initialized = true;
-
                 // A supplied Document takes precedence over Uri. With neither, Init throws.
-                try {
                 if (this.Document == null) {
                     if (!string.IsNullOrEmpty(this.Uri)) {
                         XmlReaderSettings settings = new XmlReaderSettings();
@@ -353,11 +348,11 @@ namespace evrilix.Reporting.DataProviders
                         throw new LL_NoData_Exception("Pass either a valid uri or a valid document");
                     }
                 }
-                }
-                catch {
-                    this._initialized = false;
-                    throw;
-                }
+
+                // Set once the document is there, so a failed load is retried on the next access,
+                // and before any further work because BuildDom reaches GetTable, which calls Init
+                // again; the flag makes those nested calls return at once instead of rebuilding.
+                this._initialized = true;
 
                 XPathNavigator navigator = this.Document.CreateNavigator();
 
