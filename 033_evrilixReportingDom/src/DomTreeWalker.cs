@@ -125,15 +125,7 @@ namespace evrilix.Reporting.Dom
                     {
                         // Every element is searched, but the cast matches only arrays of
                         // PropertyValueAxisBase.
-                        foreach (DomItem element in ((System.Collections.IEnumerable)array).OfType<DomItem>())
-                        {
-                            if (FindTopLevelItem(element, internalId, enumType) != null)
-                            {
-                                return true;
-                            }
-                        }
-
-                        return false;
+                        return array.Any(element => element != null && FindTopLevelItem(element, internalId, enumType) != null);
                     }
                 }
             }
