@@ -282,12 +282,8 @@ objecttype);
             catch (ListLabelException)
             {
             }
-            catch (TargetInvocationException ex)
+            catch (TargetInvocationException ex) when (ex.InnerException is ListLabelException)
             {
-                if (!(ex.InnerException is ListLabelException))
-                {
-                    throw;
-                }
             }
 
 
