@@ -1321,9 +1321,8 @@ namespace evrilix.Reporting.Dom
 
         public void CopyFrom(SeparatedStringCollection source)
         {
-            // The property is cleared first, so the DOM is emptied even when the source has no
-            // items.
-            _parent.SetProperty(_propertyName, string.Empty);
+            // Clear writes the emptied list back, so the DOM is emptied even when the source has
+            // no items.
             Clear();
 
             if (source.Count > 0)

@@ -72,8 +72,7 @@ namespace evrilix.Reporting.Dom
         /// <param name="source">The source collection.</param>
         public void CopyFrom(SeparatedStringCollection source)
         {
-            // The property is cleared first, so an empty source leaves an empty property.
-            _parent.SetProperty(_propertyName, string.Empty);
+            // Clear writes the emptied list back, so an empty source leaves an empty property.
             Clear();
             if (source.Count > 0)
             {
