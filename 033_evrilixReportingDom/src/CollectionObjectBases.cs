@@ -118,12 +118,6 @@ namespace evrilix.Reporting.Dom
                                 item = new ObjectHtml(this.DomItem[j]);
                                 break;
 
-                            case "OLECONT":
-                                // OLE containers, like every other extension, get the LLX type
-                                // string.
-                                item = new ExtensionObject(item.ObjectTypeLLX, this.DomItem[j]);
-                                break;
-
                             case "LLCheckbox":
                                 item = new ObjectCheckbox(this.DomItem[j]);
                                 break;

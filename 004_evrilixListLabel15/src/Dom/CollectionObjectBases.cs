@@ -104,11 +104,6 @@ namespace evrilix.ListLabel15.Dom
                             case "LlHTMLObject":
                                 obj = new ObjectHtml(this.DomItem[i]);
                                 break;
-                            case "OLECONT":
-                                // An OLECONT object, like every other extension, is given its LLX
-                                // type string.
-                                obj = new ExtensionObject(obj.ObjectTypeLLX, this.DomItem[i]);
-                                break;
                             default:
                                 obj = new ExtensionObject(obj.ObjectTypeLLX, this.DomItem[i]);
                                 break;

@@ -94,16 +94,12 @@ public class CollectionObjectBases : DomCollectionBase<ObjectBase>
                     break;
 
                 case "LLX":
-                    // OLECONT and other unknown LLX kinds use their ObjectTypeLLX string as the
+                    // Unknown LLX kinds, OLECONT among them, use their ObjectTypeLLX string as the
                     // extension type.
                     switch (objectBase.ObjectTypeLLX)
                     {
                         case "LlHTMLObject":
                             objectBase = new ObjectHtml(DomItem[i]);
-                            break;
-
-                        case "OLECONT":
-                            objectBase = new ExtensionObject(objectBase.ObjectTypeLLX, DomItem[i]);
                             break;
 
                         case "LLCheckbox":
