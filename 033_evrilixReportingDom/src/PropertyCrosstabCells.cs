@@ -33,16 +33,14 @@ namespace evrilix.Reporting.Dom
 				// maxRowLevel is recorded as one less than the position where the probe stopped.
 				while (this[columnLevel, rowLevel] != null) 
 					rowLevel++;
-				maxRowLevel = rowLevel - 1;
-				rowLevel = 0;
 			}
-			catch (ListLabelException LlEx)
+			catch (ListLabelException)
 			{
-				// One past the last valid index was reached, so the last valid one is rowLevel -
-				// 1; for example, three valid slots leave rowLevel at 3 and the bound at 2.
-				maxRowLevel = rowLevel - 1;
-				rowLevel = 0;
 			}
+			// One past the last valid index was reached, so the last valid one is rowLevel -
+			// 1; for example, three valid slots leave rowLevel at 3 and the bound at 2.
+			maxRowLevel = rowLevel - 1;
+			rowLevel = 0;
 
 			try
 			{
@@ -50,14 +48,12 @@ namespace evrilix.Reporting.Dom
 				// so it measures what the first probe measured.
 				while (this[columnLevel, rowLevel] != null) 
 					columnLevel++;
-				maxColumnLevel = columnLevel - 1;
-				columnLevel = 0;
 			}
-			catch (ListLabelException LlEx)
+			catch (ListLabelException)
 			{
-				maxColumnLevel = columnLevel - 1;
-				columnLevel = 0;
 			}
+			maxColumnLevel = columnLevel - 1;
+			columnLevel = 0;
 			
 			try
 			{
@@ -65,14 +61,12 @@ namespace evrilix.Reporting.Dom
 				// 0 gives a bound of 0 and no sub-cell pass.
 				while (this[columnLevel, rowLevel, subColumnLevel] != null) 
 					subColumnLevel++;
-				maxSubColumnLevel = subColumnLevel - 1;
-				subColumnLevel = 1;
 			}
-			catch (ListLabelException LlEx)
+			catch (ListLabelException)
 			{
-				maxSubColumnLevel = subColumnLevel - 1;
-				subColumnLevel = 1;
 			}
+			maxSubColumnLevel = subColumnLevel - 1;
+			subColumnLevel = 1;
 				
 			// The first pass writes the two-index cells, then recurses once with internalSubCells
 			// set to add the three-index cells.
@@ -187,40 +181,34 @@ namespace evrilix.Reporting.Dom
 				// The bounds are measured on the source; cells this object does not have are skipped.
 				while (sourceCell[columnLevel, rowLevel] != null) 
 					rowLevel++;
-				maxRowLevel = rowLevel - 1;
-				rowLevel = 0;
 			}
-			catch (ListLabelException LlEx)
+			catch (ListLabelException)
 			{
-				maxRowLevel = rowLevel - 1;
-				rowLevel = 0;
 			}
+			maxRowLevel = rowLevel - 1;
+			rowLevel = 0;
 
 			try
 			{
 				while (sourceCell[columnLevel, rowLevel] != null) 
 					columnLevel++;
-				maxColumnLevel = columnLevel - 1;
-				columnLevel = 0;
 			}
-			catch (ListLabelException LlEx)
+			catch (ListLabelException)
 			{
-				maxColumnLevel = columnLevel - 1;
-				columnLevel = 0;
 			}
+			maxColumnLevel = columnLevel - 1;
+			columnLevel = 0;
 			
 			try
 			{
 				while (sourceCell[columnLevel, rowLevel, subColumnLevel] != null) 
 					subColumnLevel++;
-				maxSubColumnLevel = subColumnLevel - 1;
-				subColumnLevel = 1;
 			}
-			catch (ListLabelException LlEx)
+			catch (ListLabelException)
 			{
-				maxSubColumnLevel = subColumnLevel - 1;
-				subColumnLevel = 1;
 			}
+			maxSubColumnLevel = subColumnLevel - 1;
+			subColumnLevel = 1;
 				
 			// only the base column
 			if (!internalSubCells)
