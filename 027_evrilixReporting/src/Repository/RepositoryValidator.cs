@@ -13,11 +13,6 @@ namespace evrilix.Reporting.Repository
     public class RepositoryValidator
     {
         private readonly IRepository _repo;
-        /// <summary>
-        /// Separate flag because null is a valid value; setting null turns off the existence
-        /// check for the item.
-        /// </summary>
-        private bool _itemToOpenWasSpecified;
         private string _itemToOpenInDesigner;
 
         public RepositoryValidator(IRepository repository)
@@ -43,7 +38,6 @@ namespace evrilix.Reporting.Repository
             set
             {
                 _itemToOpenInDesigner = value;
-                _itemToOpenWasSpecified = value != null;
             }
         }
 
@@ -63,7 +57,7 @@ namespace evrilix.Reporting.Repository
             string createNewProjectNote = $" To create a new project, you need to create an empty project in the repository first (on the server) and then open the empty project with the Designer. You may create an empty project in the repository with the {nameof(RepositoryImportUtil.CreateNewProject)}() method of the {nameof(RepositoryImportUtil)} class.";
 
             // Checked before scanning so a malformed target ID is reported before item errors.
-            if (_itemToOpenWasSpecified && !RepositoryItem.IsValidItemId(ItemToOpenInDesigner))
+            if (_itemToOpenInDesigner != null && !RepositoryItem.IsValidItemId(ItemToOpenInDesigner))
             {
                 throw new ListLabelException($"The ID of the repository item that was specified as the project to open has an invalid format (value: '{ItemToOpenInDesigner}')." + createNewProjectNote);
             }
@@ -128,7 +122,7 @@ namespace evrilix.Reporting.Repository
             }
 
             // The check runs after the whole scan, so errors in other items are reported first.
-            if (_itemToOpenWasSpecified && !itemToOpenFound)
+            if (_itemToOpenInDesigner != null && !itemToOpenFound)
             {
                 throw new ListLabelException($"The repository item to open in the Designer (ID: '{ItemToOpenInDesigner}') does not exist in the repository." + createNewProjectNote);
             }
