@@ -29,8 +29,7 @@ namespace evrilix.Reporting.Dom
         }
         internal TableFieldPdf(DomItem parent) : base(parent)
         {
-            attr_Definition = new PropertyPdfDefinition();
-            attr_ExportAsPicture = "0";
+            ResetValues();
         }
         #endregion Constructors
 
