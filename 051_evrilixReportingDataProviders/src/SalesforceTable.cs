@@ -341,8 +341,6 @@ namespace evrilix.Reporting.DataProviders
                     return arguments[0] == null ? "null" : string.Format("'{0}'", EscapeSoqlString(arguments[0].ToString()));
 
                 case LlExpressionPart.Date:
-                    return arguments[0] == null ? "null" : (arguments[0] as IConvertible).ToString(CultureInfo.InvariantCulture);
-
                 case LlExpressionPart.Number:
                     return arguments[0] == null ? "null" : (arguments[0] as IConvertible).ToString(CultureInfo.InvariantCulture);
 
