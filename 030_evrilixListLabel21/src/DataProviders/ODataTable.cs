@@ -938,10 +938,10 @@ namespace evrilix.Reporting.DataProviders
                 string streamColumn = streamColumns[i];
                 string[] streamColumnChilds = streamColumn.Split('.');
                 string prevColName = null;
+                jsDataTmp = jsData;
                 if (streamColumnChilds.Length > 1)
                 {
                     bool existent = true;
-                    jsDataTmp = jsData;
                     for (int tmpCol = 0; tmpCol < streamColumnChilds.Length - 1; tmpCol++)
                     {
                         prevColName = streamColumnChilds[tmpCol];
@@ -961,10 +961,6 @@ namespace evrilix.Reporting.DataProviders
                     {
                         continue;
                     }
-                }
-                else
-                {
-                    jsDataTmp = jsData;
                 }
 
                 var tmpTd = _provider.GetTypeDescription(prevColName ?? TableName);
