@@ -402,18 +402,9 @@ namespace evrilix.ListLabel16
             return 0;
         }
 
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
-        private class LOGFONT
-        {
-            public int lfHeight, lfWidth, lfEscapement, lfOrientation, lfWeight;
-            public byte lfItalic, lfUnderline, lfStrikeOut, lfCharSet, lfOutPrecision, lfClipPrecision, lfQuality, lfPitchAndFamily;
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
-            public string lfFaceName;
-        }
-
         int IDesignerObject.SetFont(IntPtr pLF, int nSize, IntPtr rgbColor)
         {
-            this.Font = System.Drawing.Font.FromLogFont(Marshal.PtrToStructure(pLF, typeof(LOGFONT)));
+            this.Font = System.Drawing.Font.FromLogFont(Marshal.PtrToStructure(pLF, typeof(evrilix.Reporting.LOGFONT)));
             return 0;
         }
 

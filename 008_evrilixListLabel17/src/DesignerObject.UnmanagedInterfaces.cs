@@ -654,15 +654,6 @@ namespace evrilix.ListLabel17
 
         }
 
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
-        private class LOGFONT
-        {
-            public int lfHeight, lfWidth, lfEscapement, lfOrientation, lfWeight;
-            public byte lfItalic, lfUnderline, lfStrikeOut, lfCharSet, lfOutPrecision, lfClipPrecision, lfQuality, lfPitchAndFamily;
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
-            public string lfFaceName;
-        }
-
         /// <summary>
         /// Sets the font to use.
         /// </summary>
@@ -672,7 +663,7 @@ namespace evrilix.ListLabel17
         /// <returns>Allways 0</returns>
         int IDesignerObject.SetFont(System.IntPtr pLF, int nSize, System.IntPtr rgbColor)
         {
-            this.Font = Font.FromLogFont(Marshal.PtrToStructure(pLF, typeof(LOGFONT)));
+            this.Font = Font.FromLogFont(Marshal.PtrToStructure(pLF, typeof(evrilix.Reporting.LOGFONT)));
             return 0;
         }
 
