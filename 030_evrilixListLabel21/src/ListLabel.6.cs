@@ -445,8 +445,6 @@ namespace evrilix.ListLabel21
                 // If an export stream is given, copy the result into it
                 if (exportConfiguration.ExportStream!=null)
                     StreamSerializationHelper.FileToStream(exportConfiguration.Path, exportConfiguration.ExportStream, true);
-
-                Core.Options = null;
             }
             finally
             {
