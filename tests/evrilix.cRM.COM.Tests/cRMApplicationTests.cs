@@ -19,7 +19,7 @@ namespace evrilix.cRM.COM.Tests
         }
 
         [Fact]
-        public void StartFlagWithoutStartPathReachesCaller()
+        public void RunningInstanceWithoutRunningApplicationFails()
         {
             // GetRunningInstace attaches to a running instance, as NoName does; with none running
             // the caller gets the COM failure, not a start-flag error.
