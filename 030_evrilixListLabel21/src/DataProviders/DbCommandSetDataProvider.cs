@@ -695,20 +695,21 @@ namespace evrilix.Reporting.DataProviders
             var useSchema = PrefixTableNameWithSchema;
 
             // With schema prefixes the relation must name tables as "schema.table", matching the
-            // names AddCommand produced; a missing schema throws.
+            // names AddCommand produced: the schema from its FROM clause, else the one passed; a
+            // missing schema throws.
             if (useSchema)
             {
                 if (string.IsNullOrEmpty(parentTableSchema) && string.IsNullOrEmpty(rel.ParentTableSchema))
                 {
                     throw new ListLabelException("Parent table schema must be neither null nor empty");
                 }
-                rel.ParentTableName = rel.ParentTableSchema + "." + parentTableName;
+                rel.ParentTableName = (string.IsNullOrEmpty(rel.ParentTableSchema) ? parentTableSchema : rel.ParentTableSchema) + "." + parentTableName;
 
                 if (string.IsNullOrEmpty(childTableSchema) && string.IsNullOrEmpty(rel.ChildTableSchema))
                 {
                     throw new ListLabelException("Child table schema must be neither null nor empty");
                 }
-                rel.ChildTableName = rel.ChildTableSchema + "." + childTableName;
+                rel.ChildTableName = (string.IsNullOrEmpty(rel.ChildTableSchema) ? childTableSchema : rel.ChildTableSchema) + "." + childTableName;
 
             }
 
