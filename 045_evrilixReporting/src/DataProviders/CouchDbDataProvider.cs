@@ -297,15 +297,13 @@ namespace evrilix.Reporting.DataProviders
         #region Private Helpers
 
         /// <summary>
-        /// Lazy one-time setup: the flag is set before any request, so if lookup or the view
-        /// request throws, later calls do not retry and leave the inner provider null.
+        /// Lazy one-time setup: the flag is set only after the inner provider is created, so if
+        /// lookup or the view request throws, the next call retries.
         /// </summary>
         private void Init()
         {
             if (_initialized)
                 return;
-
-            _initialized = true;
 
             _dataBase = new CouchDbDatabase(_serverUrl, _databaseName, ConnectionTimeout, Username, Password, Domain)
             {
@@ -334,13 +332,21 @@ namespace evrilix.Reporting.DataProviders
                 RootTableName = _viewInfo.ViewName,
                 FlattenStructure = FlattenStructure
             };
+
+            _initialized = true;
         }
 
         /// <summary>
-        /// Does not call Init, so this and GetRelation need Tables, GetTable or Relations to have
-        /// been read first.
+        /// Calls Init, like the other members, before using the inner provider.
         /// </summary>
-        bool IDataProvider.SupportsAnyBaseTable => ((IDataProvider)_provider).SupportsAnyBaseTable;
+        bool IDataProvider.SupportsAnyBaseTable
+        {
+            get
+            {
+                Init();
+                return ((IDataProvider)_provider).SupportsAnyBaseTable;
+            }
+        }
 
         ReadOnlyCollection<ITable> IDataProvider.Tables
         {
@@ -368,6 +374,7 @@ namespace evrilix.Reporting.DataProviders
 
         ITableRelation IDataProvider.GetRelation(string relationName)
 		{            
+            Init();
             return ((IDataProvider)_provider).GetRelation(relationName);
         }
 
