@@ -127,7 +127,7 @@ internal partial class DataProviderInterfaceProxyBase
         // HRESULT SetOption(long option, VARIANT value);
         if (option == TableOption.FilterIsTemporary)
         {
-            FilterIsTemporary = !((bool)value);
+            FilterIsTemporary = (bool)value;
             return 0;
         }
         if (Table is ISupportTableOptions)
