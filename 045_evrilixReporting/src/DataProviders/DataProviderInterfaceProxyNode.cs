@@ -28,7 +28,7 @@ namespace evrilix.Reporting.DataProviders
                 return false;
 
             if (obj is DatasourceParameter a)
-                return (a.Choices != null ? Choices != null && a.Choices.SequenceEqual(Choices) : a.ChoicesField == ChoicesField &&
+                return ((a.Choices != null ? Choices != null && a.Choices.SequenceEqual(Choices) : Choices == null) && a.ChoicesField == ChoicesField &&
                         a.DisplayFormula == DisplayFormula && a.DefaultValue == DefaultValue &&
                         a.Format == Format && a.Hidden == Hidden && a.MultiSelect == MultiSelect &&
                         a.Name == Name && a.AllowNull == AllowNull && a.AllowBlank == AllowBlank);
@@ -39,7 +39,7 @@ namespace evrilix.Reporting.DataProviders
         {
             // The hash is built from the same members Equals compares. ParametrizedTableName is
             // part of neither.
-            return (Choices, ChoicesField, DisplayFormula, DefaultValue, Format, Hidden, MultiSelect, Name, AllowNull, AllowBlank).GetHashCode();
+            return (Choices?.Count, ChoicesField, DisplayFormula, DefaultValue, Format, Hidden, MultiSelect, Name, AllowNull, AllowBlank).GetHashCode();
         }
         internal DatasourceParameter() { }
         public DatasourceParameter(string parametrizedTableName, string name, string defaultValue, DatasourceParameterType format = DatasourceParameterType.Text, bool multiSelect = false,
