@@ -285,7 +285,7 @@ public class DataStructureFolder : IDataStructureBaseItem
     {
         var parts = new List<string>();
         var nonSplitName = fullLeafName;
-        // For names with '@', the path is rebuilt from the first dot segment of each '@' part plus
+        // For names with '@', the path is rebuilt from the text before the first '.' or ':' of each '@' part plus
         // the text after the last ':'. For example,
         // "data@variables:sample_variables.sample_year_current" yields
         // "data.variables.sample_variables.sample_year_current". The leaf itself keeps the
@@ -295,7 +295,7 @@ public class DataStructureFolder : IDataStructureBaseItem
             var variableParts = fullLeafName.Split('@');
             foreach (var vPart in variableParts)
             {
-                parts.Add(vPart.Split('.')[0]);
+                parts.Add(vPart.Split('.', ':')[0]);
             }
             parts.Add(fullLeafName.Substring(nonSplitName.LastIndexOf(':') + 1));
             nonSplitName = string.Join(".", parts);
