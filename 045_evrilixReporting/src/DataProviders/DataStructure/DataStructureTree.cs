@@ -176,7 +176,7 @@ namespace evrilix.Reporting.DataProviders.DataStructure;
 						var isAmbigousTable = parentTables.Count(t => t.Item1 == tuple.Item1) > 1;
 						// Parent tables are one-to-one from this table's view and extend the
 						// prefix, so their fields are addressed through the relation path.
-						folders.Add(new DataStructureFolder(_ll, leafType, tuple.Item1, GetPrefixFromRelation(tuple.Item2, parentFolder.Prefix), parentFolder.HierarchyPath, tuple.Item2, EnumTableRelationType.OneToOne, isAmbigousTable));
+						folders.Add(new DataStructureFolder(_ll, leafType, tuple.Item1, GetPrefixFromRelation(tuple.Item2, parentFolder.Prefix), parentFolder.HierarchyPath + ":::" + tuple.Item1, tuple.Item2, EnumTableRelationType.OneToOne, isAmbigousTable));
 					}
 					GenerateChildRelationFolders(parentFolder, leafType, ref folders);
 					folders = folders.OrderBy(table => table.LocalizedDisplayName).ToList();
