@@ -61,7 +61,7 @@ public sealed class HelperFunctionDescriptor
                         new HelperFunctionDescriptor("Jahr", "Year([VALUE])", LlExprType.Double),
                         new HelperFunctionDescriptor("Quartal", "Quarter([VALUE])", LlExprType.Double),
                         new HelperFunctionDescriptor("Monat", "Month([VALUE])", LlExprType.Double),
-                        new HelperFunctionDescriptor("Tag", "Day([VALUE])", LlExprType.String),
+                        new HelperFunctionDescriptor("Tag", "Day([VALUE])", LlExprType.Double),
                         new HelperFunctionDescriptor("Datum", "LocDate$([VALUE])", LlExprType.String),
                         new HelperFunctionDescriptor("Uhrzeit", "LocTime$([VALUE])", LlExprType.String)
                     };
