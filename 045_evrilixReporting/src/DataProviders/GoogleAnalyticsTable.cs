@@ -138,18 +138,26 @@ internal class GoogleAnalyticsTable(string tableName, GoogleAnalyticsDataProvide
 
     string dataUrl = $"https://www.googleapis.com/analytics/v3/data/{(init ? query.ToString("1") : query.ToString())}&access_token={provider.AuthToken}";
 
-    string json;
-    try
+    while (true)
     {
-      using (TimeoutHttpClient webClient = new(10, null))
-        json = webClient.GetRequestAsString(dataUrl);
-    }
-    catch (WebException exception)
-    {
-      throw GoogleDataProviderHelper.GetLlExceptionForWebException(exception, true);
-    }
+      string json;
+      try
+      {
+        using (TimeoutHttpClient webClient = new(10, null))
+          json = webClient.GetRequestAsString(dataUrl);
+      }
+      catch (WebException exception)
+      {
+        throw GoogleDataProviderHelper.GetLlExceptionForWebException(exception, true);
+      }
 
-    JsonData data = JsonMapper.ToObject(json);
-    yield return data;
+      JsonData data = JsonMapper.ToObject(json);
+      yield return data;
+
+      // Further result pages are read through the nextLink member until it is absent.
+      if (init || !((IDictionary)data).Contains("nextLink") || data["nextLink"] is null)
+        yield break;
+      dataUrl = $"{data["nextLink"]}&access_token={provider.AuthToken}";
+    }
   }
 }
