@@ -147,7 +147,7 @@ public static class DataProviderHelper
     {
         if (provider.Relations == null) return;
         ITableRow row = GetFirstOrSchemaRow(provider.GetTable(tableName));
-        if ((!requireSupportsGetParentRow) || (row.SupportsGetParentRow))
+        if ((!requireSupportsGetParentRow) || (row != null && row.SupportsGetParentRow))
         {
             foreach (ITableRelation relation in provider.Relations)
             {
@@ -168,7 +168,7 @@ public static class DataProviderHelper
     {
         if (provider.Relations == null) return;
         ITableRow row = GetFirstOrSchemaRow(provider.GetTable(tableName));
-        if (row.SupportsGetParentRow)
+        if (row != null && row.SupportsGetParentRow)
         {
             foreach (ITableRelation relation in provider.Relations)
             {
