@@ -127,8 +127,8 @@ internal class InMemoryRowWrapper : ITableRow
     {
         _provider.Logger.Debug(LogCategory.DataProvider, $"InMemoryRowWrapper.GetParentRow('{relation.RelationName}')");
         ITableRow res = _underlyingRow.GetParentRow(relation);
-        // The parent row is wrapped again so its own trailing ID column is resolved the same way.
-        return new InMemoryRowWrapper(_provider, res, res.TableName);
+        // The parent row comes from the source data and has no trailing ID column, so it is returned as is.
+        return res;
     }
     #endregion
 }
