@@ -918,11 +918,11 @@ namespace evrilix.Reporting.DataProviders
                         // non-primitive becomes a single string column.
                         if (ODataHelpers.GetClrDataType(match.Groups[1].Value) == typeof(object))
                         {
-                            columns.Add(propertyName, "Edm.String");
+                            columns.Add(prefix + propertyName, "Edm.String");
                         }
                         else
                         {
-                            columns.Add(propertyName, match.Groups[1].Value);
+                            columns.Add(prefix + propertyName, match.Groups[1].Value);
                         }
                         return;
                     }
