@@ -93,9 +93,8 @@ namespace evrilix.Reporting.DataProviders
 						if (listName != null)
 						{
 							_listIds.Add(idNode.InnerText, listName.InnerText);
-							// Lists are created in document order, and the relation lookup for a
-							// field only sees lists already added to _listIds, so a relation to a
-							// list that comes later is not found.
+							// Lists are created in document order; relations to lists that are not
+							// yet in _listIds are resolved after all lists are registered.
 							var sharePointList = new SharePointList(listName.InnerText, this, false);
 							lookupsToCheck.AddRange(sharePointList._lookupLists);
 							_listSchemas.Add(sharePointList);
@@ -110,6 +109,18 @@ namespace evrilix.Reporting.DataProviders
 						var titleNode = listIdsWithNode[lookup].SelectSingleNode("ns:content/m:properties/d:Title", nsmgr);
 						_listIds.Add(lookup, titleNode.InnerText);
 						_listSchemas.Add(new SharePointList(titleNode.InnerText, this, true));
+					}
+				}
+				foreach (SharePointList list in _listSchemas)
+				{
+					foreach (var pending in list._pendingRelations)
+					{
+						string parentName;
+						if (_listIds.TryGetValue(pending.Value, out parentName))
+						{
+							var parentTableName = parentName.Replace('/', '_').Replace('[', '_').Replace(']', '_');
+							_relations.Add(new SharePointListRelation(string.Format("{0}Relation", pending.Key), list.TableName, parentTableName, "Id", string.Format("{0}Id", pending.Key)));
+						}
 					}
 				}
 			}
@@ -232,7 +243,10 @@ namespace evrilix.Reporting.DataProviders
 			using (var client = new TimeoutHttpClient(ConnectionTimeout))
 			using (var stream = client.GetStreamAsync(url).GetAwaiter().GetResult())
 			{
-				return Image.FromStream(stream);
+				var memoryStream = new MemoryStream();
+				stream.CopyTo(memoryStream);
+				memoryStream.Position = 0;
+				return Image.FromStream(memoryStream);
 			}
 		}
 
@@ -280,6 +294,7 @@ namespace evrilix.Reporting.DataProviders
 		internal Dictionary<string, SharePointField> _fields;
 		internal JsonData _data;
 		internal List<string> _lookupLists;
+		internal List<KeyValuePair<string, string>> _pendingRelations = new List<KeyValuePair<string, string>>();
 
 		public ITableRow SchemaRow { get; private set; }
 
@@ -293,9 +308,9 @@ namespace evrilix.Reporting.DataProviders
 			TableName = listName.Replace('/', '_').Replace('[', '_').Replace(']', '_');
 			_provider = provider;
 			_lookupLists = new List<string>();
-			// The title is inserted unescaped into the request path, so a quote in a list title
-			// changes the request.
-			string listInformation = _provider.SendRestRequest(string.Format("lists/getByTitle('{0}')/fields", listName), SharePointResponseType.Xml);
+			// Quotes in the title are doubled for the OData string literal in the request path.
+			var escapedListName = listName.Replace("'", "''");
+			string listInformation = _provider.SendRestRequest(string.Format("lists/getByTitle('{0}')/fields", escapedListName), SharePointResponseType.Xml);
 
 			_fields = new Dictionary<string, SharePointField>();
 
@@ -353,8 +368,8 @@ namespace evrilix.Reporting.DataProviders
 								if (isRelationship != null && isRelationship.InnerText == "true")
 								{
 									string parentName = string.Empty;
-									// The relation is created only if the parent list was already
-									// registered in _listIds.
+									// The relation is created here if the parent list was already
+									// registered in _listIds; otherwise the provider resolves it later.
 									if (lookupList != null && _provider._listIds.TryGetValue(lookupList.InnerText.TrimStart('{').TrimEnd('}'), out parentName))
 									{
 										var parentTableName = parentName.Replace('/', '_').Replace('[', '_').Replace(']', '_');
@@ -364,6 +379,10 @@ namespace evrilix.Reporting.DataProviders
 										// not columns.
 										SharePointListRelation relation = new SharePointListRelation(string.Format("{0}Relation", titleNode.InnerText), TableName, parentTableName, "Id", string.Format("{0}Id", titleNode.InnerText));
 										_provider._relations.Add(relation);
+									}
+									else if (lookupList != null)
+									{
+										_pendingRelations.Add(new KeyValuePair<string, string>(titleNode.InnerText, lookupList.InnerText.TrimStart('{').TrimEnd('}')));
 									}
 								}
 								else
@@ -378,10 +397,23 @@ namespace evrilix.Reporting.DataProviders
 
 			// Items are requested as JSON. When there is no "d.results" node, _data stays null and
 			// Count and enumeration will fail.
-			var jsonData = JsonMapper.ToObject(_provider.SendRestRequest(string.Format("lists/getByTitle('{0}')/items", listName), SharePointResponseType.Json));
+			var jsonData = JsonMapper.ToObject(_provider.SendRestRequest(string.Format("lists/getByTitle('{0}')/items", escapedListName), SharePointResponseType.Json));
 			if (jsonData.IsObject && jsonData.ContainsKey("d") && jsonData["d"].ContainsKey("results"))
 			{
 				_data = jsonData["d"]["results"];
+				while (jsonData["d"].ContainsKey("__next"))
+				{
+					var nextUrl = jsonData["d"]["__next"].ToString();
+					jsonData = JsonMapper.ToObject(_provider.SendRestRequest(nextUrl.Substring(nextUrl.IndexOf("/_api/") + 6), SharePointResponseType.Json));
+					if (!(jsonData.IsObject && jsonData.ContainsKey("d") && jsonData["d"].ContainsKey("results")))
+					{
+						break;
+					}
+					foreach (JsonData item in jsonData["d"]["results"])
+					{
+						_data.Add(item);
+					}
+				}
 			}
 			else
 			{
