@@ -303,7 +303,8 @@ public class PropertyCrosstabCells : DomItem
     }
 
     var src = source as PropertyCrosstabCells;
-    // The target's own counts set the range walked, so the source must be at least as large.
+    // The target's own counts set the range walked; a source cell outside the source's range is
+    // taken from the source's default cell.
     for (int row = 0; row < this.RowCount; row++)
     {
       for (int col = 0; col < this.ColumnCount; col++)
@@ -312,13 +313,14 @@ public class PropertyCrosstabCells : DomItem
         {
           // An empty source sub-cell is copied from the source's default cell, so the target
           // receives concrete values.
-          if (string.IsNullOrEmpty(src[row, col, subc].Value))
+          var srcCell = src[row, col, subc];
+          if (string.IsNullOrEmpty(srcCell?.Value))
           {
             this[row, col, subc].CopyFrom(src.All, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
           }
           else
           {
-            this[row, col, subc].CopyFrom(src[row, col, subc], ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
+            this[row, col, subc].CopyFrom(srcCell, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
           }
         }
       }
