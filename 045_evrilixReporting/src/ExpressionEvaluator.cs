@@ -182,17 +182,23 @@ namespace evrilix.Reporting
                 {
                     // Frees this thread's previous handle first, so at most one stays alive per
                     // thread.
-                    if (_expressionHandlePerThread.ContainsKey(threadId))
+                    lock (_expressionHandlePerThread)
                     {
-                        _LL.Core.LlExprFree(_expressionHandlePerThread[threadId]);
-                        _expressionHandlePerThread.Remove(threadId);
+                        if (_expressionHandlePerThread.ContainsKey(threadId))
+                        {
+                            _LL.Core.LlExprFree(_expressionHandlePerThread[threadId]);
+                            _expressionHandlePerThread.Remove(threadId);
+                        }
                     }
 
                     // The expression is converted from global to local form before evaluation. If
                     // this throws, no handle is stored for the thread.
                     object result = _LL.EvaluateExpression(_LL.Core.LlExprConvertGlobalToLocal(expression), true, out exprPtr);
                     // Kept rather than freed so IsConstant can query the parse of this expression.
-                    _expressionHandlePerThread.Add(threadId, exprPtr);
+                    lock (_expressionHandlePerThread)
+                    {
+                        _expressionHandlePerThread.Add(threadId, exprPtr);
+                    }
                     return result;
                 }
                 finally
@@ -211,7 +217,12 @@ namespace evrilix.Reporting
         {
             // Evaluates to obtain this thread's handle; the result value is discarded.
             Evaluate(expression);
-            return _LL.Core.LlExprIsConstant(_expressionHandlePerThread[System.Threading.Thread.CurrentThread.ManagedThreadId]);
+            IntPtr exprPtr;
+            lock (_expressionHandlePerThread)
+            {
+                exprPtr = _expressionHandlePerThread[System.Threading.Thread.CurrentThread.ManagedThreadId];
+            }
+            return _LL.Core.LlExprIsConstant(exprPtr);
         }
 
         #region IDisposable implementation
