@@ -40,7 +40,7 @@ namespace evrilix.Reporting
 
             // A generic child is reduced to its definition, so List<int> matches parent
             // typeof(List<>).
-            Type currentChild = child.IsGenericType
+            Type currentChild = child.IsGenericType && parent.IsGenericTypeDefinition
                                  ? child.GetGenericTypeDefinition()
                                  : child;
 
@@ -51,7 +51,7 @@ namespace evrilix.Reporting
                 if (parent == currentChild || HasAnyInterfaces(parent, currentChild))
                     return true;
 
-                currentChild = currentChild.BaseType != null && currentChild.BaseType.IsGenericType
+                currentChild = currentChild.BaseType != null && currentChild.BaseType.IsGenericType && parent.IsGenericTypeDefinition
                                          ? currentChild.BaseType.GetGenericTypeDefinition()
                                          : currentChild.BaseType;
 
@@ -89,7 +89,7 @@ namespace evrilix.Reporting
             {
                 // Type arguments are dropped, so IEnumerable<int> on the child matches parent
                 // IEnumerable<>.
-                var currentInterface = childInterface.IsGenericType
+                var currentInterface = childInterface.IsGenericType && parent.IsGenericTypeDefinition
                     ? childInterface.GetGenericTypeDefinition()
                     : childInterface;
 
