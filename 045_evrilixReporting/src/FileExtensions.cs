@@ -322,9 +322,8 @@ namespace evrilix.Reporting
                 }
                 else
                 {
-                    // This branch returns the extension without a dot, while the fallback at the
-                    // end returns it with a dot.
-                    return fileExtensionFromMagicBytes;
+                    // This branch returns the extension with a dot, like the fallback at the end.
+                    return "." + fileExtensionFromMagicBytes;
                 }
             }
 
