@@ -225,9 +225,8 @@ namespace evrilix.Reporting
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public string Content
         {
-            // Needs a parent component and a created editor handle, otherwise it dereferences null
-            // or queries a zero handle.
-            get { return _parentComponent.Core.LlRTFGetText(_handle, _textMode, _contentMode); }
+            // Before handle creation, or at any time in the designer, the buffered value is returned.
+            get { return (_initializing || DesignMode) ? _bufferedContent : _parentComponent.Core.LlRTFGetText(_handle, _textMode, _contentMode); }
             set
             {
                 // Before handle creation, or at any time in the designer, the value is only stored
