@@ -123,7 +123,7 @@ namespace evrilix.Reporting
                 {
                     // Detaches the handler that Handle_Created attached, so the component does not
                     // keep raising events on a disposed control.
-                    _parentComponent.InplaceDesignerClosed -= DesignerClosing;
+                    _parentComponent.InplaceDesignerClosed -= ParentComponent_InplaceDesignerClosed;
                     if (_parentComponent.AutoProjectStream != null)
                     {
                         // Saves before deleting the temporary files so that edits made in the
@@ -189,6 +189,10 @@ namespace evrilix.Reporting
 
         #endregion
         private ListLabel _parentComponent;
+        private void ParentComponent_InplaceDesignerClosed(object sender, EventArgs e)
+        {
+            DesignerClosing?.Invoke(sender, e);
+        }
         private void Handle_Created(object sender, EventArgs e)
         {
             if (_parentComponent != null)
@@ -205,7 +209,7 @@ namespace evrilix.Reporting
                     if (_parentComponent.DataSource == null) {
                         throw new ListLabelException("DataSource is not assigned. DesignerControl can only work in databound mode.");
                     }
-                    _parentComponent.InplaceDesignerClosed += DesignerClosing;
+                    _parentComponent.InplaceDesignerClosed += ParentComponent_InplaceDesignerClosed;
                     _parentComponent.Design();
                 }
             }
