@@ -383,13 +383,13 @@ namespace evrilix.Reporting
                     break;
                 case ".MHT":
                     {
-                        ConvertTo(Path.ChangeExtension(filename, "MHTML"));
+                        ConvertTo(Path.ChangeExtension(filename, "MHTML"), "MHTML");
                         break;
                     }
                 case ".HTM":
                 case ".HTML":
                     {
-                        ConvertTo(Path.ChangeExtension(filename, "XHTML"));
+                        ConvertTo(Path.ChangeExtension(filename, "XHTML"), "XHTML");
                         break;
                     }
                 default:
