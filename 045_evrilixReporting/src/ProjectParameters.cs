@@ -157,12 +157,12 @@ public sealed class ProjectParameters : IEnumerable<ProjectParameter>
       {
         if (parameter.Name == parameterName)
         {
-          // The setter calls ToString on value, so a null value throws.
-          parameter.Value = value.ToString();
+          // The setter reads value.Value, so a null value throws.
+          parameter.Value = value.Value;
           return;
         }
       }
-      (new ProjectParameter(_parentCore, parameterName)).Value = value.ToString();
+      (new ProjectParameter(_parentCore, parameterName)).Value = value.Value;
     }
   }
 
