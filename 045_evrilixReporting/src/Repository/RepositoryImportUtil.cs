@@ -456,12 +456,11 @@ namespace evrilix.Reporting.Repository
             switch (ext)
             {
                 case string stringValue when imageExtensions.Contains(stringValue):
-                    // Image and PDF imports do not forward importData; only the project branches
-                    // pass it on.
-                    return ImportImageFile(ll, filePath, null, parentId);
+                    // Image and PDF imports forward importData like the project branches.
+                    return ImportImageFile(ll, filePath, importData, parentId);
 
                 case ".pdf":
-                    return ImportPdfFile(ll, filePath, null, parentId);
+                    return ImportPdfFile(ll, filePath, importData, parentId);
 
                 default:
                     try
