@@ -1,12 +1,12 @@
 namespace evrilix.Reporting;
 
 /// <summary>
-/// hWnd is declared as int, so it holds only 32 bits even in a 64-bit process.
+/// hWnd is declared as IntPtr, so it is pointer-sized in both 32-bit and 64-bit processes.
 /// </summary>
 public struct LlMeterInfo
 {
     public int nSize;
-    public int hWnd;
+    public System.IntPtr hWnd;
     public int nTotal;
     public int nCurrent;
     public int nJob;
