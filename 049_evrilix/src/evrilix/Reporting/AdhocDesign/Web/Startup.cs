@@ -58,9 +58,16 @@ namespace evrilix.Reporting.AdhocDesign.Web
             app.UseStaticFiles();
             app.UseCookiePolicy();
 
+            app.UseRouting();
+
             // Static files short-circuit before this point, so the response cache never stores
             // them.
             app.UseResponseCaching();
+
+            app.UseEndpoints(endpoints =>
+            {
+                endpoints.MapDefaultControllerRoute();
+            });
         }
     }
 }
