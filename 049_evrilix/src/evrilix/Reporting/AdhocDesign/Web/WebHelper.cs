@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Text.Encodings.Web;
 using static evrilix.Reporting.LoggingHelper;
 using evrilix.Reporting;
 using evrilix.Reporting.Web;
@@ -43,7 +44,11 @@ namespace evrilix.Reporting.AdhocDesign.Web
             // Renders as a single tag with no closing element.
             param.TagRenderMode = TagRenderMode.SelfClosing;
 
-            return param.ToString();
+            using (var writer = new StringWriter())
+            {
+                param.WriteTo(writer, HtmlEncoder.Default);
+                return writer.ToString();
+            }
         }
 
         /// <summary>
@@ -55,7 +60,7 @@ namespace evrilix.Reporting.AdhocDesign.Web
         public static string GetAbsoluteUrl(HttpContext httpContext, string fileUrl)
         {
             var urlHelper = new Microsoft.AspNetCore.Mvc.Routing.UrlHelper(new ActionContext(httpContext, new Microsoft.AspNetCore.Routing.RouteData(), new Microsoft.AspNetCore.Mvc.Abstractions.ActionDescriptor()));
-            var path = urlHelper.Content(fileUrl) + "/";
+            var path = urlHelper.Content(fileUrl);
             return WebHelper.GetServerAdress(httpContext, false).TrimEnd('/') + path;
         }
 
