@@ -140,11 +140,12 @@ namespace evrilix.Reporting.DataProviders
         }
 
         /// <summary>
-        /// Inverse of ConvertStringToIntBase27, e.g. 29 gives "AB". A remainder of 0 turns into
-        /// '@', so after "Z" (26) the result is "A@" (27), not "AA".
+        /// Inverse of ConvertStringToIntBase27, e.g. 29 gives "AB". A remainder of 0 has no letter
+        /// and moves on to the next value, so after "Z" (26) the result is "AA" (28).
         /// </summary>
         internal static string ConvertIntBase27ToString(int input)
         {
+            if (input > 0 && input % 27 == 0) input++;
             int charIndex = (input % 27) + 64;
             input = input / 27;
             if (input >= 1)
