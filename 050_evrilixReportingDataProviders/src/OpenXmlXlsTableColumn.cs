@@ -89,9 +89,9 @@ namespace evrilix.Reporting.DataProviders
             else if (dataType == typeof(string) && cell.DataType == null)
                 return cell.InnerText;
             else if (dataType == typeof(int) || dataType == typeof(double))
-                return double.Parse(cell.InnerText, CultureInfo.InvariantCulture);
+                return double.Parse(cell.CellValue.Text, CultureInfo.InvariantCulture);
             else if (dataType == typeof(System.DateTime))
-                return System.DateTime.FromOADate(double.Parse(cell.InnerText, CultureInfo.InvariantCulture)); 
+                return System.DateTime.FromOADate(double.Parse(cell.CellValue.Text, CultureInfo.InvariantCulture)); 
             else if (dataType == typeof(bool))
             {
                 // Booleans are stored as "1" or "0"; any other text counts as false.
@@ -100,6 +100,10 @@ namespace evrilix.Reporting.DataProviders
                 else
                     return false;
             }
+            else if ((string)cell.DataType == "str")
+                return cell.CellValue.Text;
+            else if ((string)cell.DataType == "inlineStr")
+                return cell.InlineString.InnerText;
             else
                 return _provider.SharedStringTable.ElementAt(int.Parse(cell.InnerText)).InnerText;
         }
