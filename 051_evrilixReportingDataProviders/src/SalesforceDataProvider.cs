@@ -188,7 +188,7 @@ public sealed class SalesforceDataProvider : IDataProvider, ISupportsLogger, ICa
                         {
                             // The name joins relationship name, parent, child and field, e.g.
                             // "_Contacts_Account2Contact_AccountId".
-                            _relations.Add(new SalesforceRelation($"_{relation.relationshipName}_{salesforceTable.TableName}2{relation.childSObject}_{relation.@field}", salesforceTable.TableName, relation.childSObject, relation.@field, relation.@field));
+                            _relations.Add(new SalesforceRelation($"_{relation.relationshipName}_{salesforceTable.TableName}2{relation.childSObject}_{relation.@field}", salesforceTable.TableName, relation.childSObject, "Id", relation.@field));
                         }
                         else 
                         {
