@@ -310,7 +310,7 @@ namespace evrilix.Reporting.DataProviders
         public void ApplyAdvancedFilter(string filter, object[] parameters)
         {
             // Outer parentheses are stripped before wrapping again in WHERE (...) or AND (...).
-            string _filter = filter.TrimStart('(').TrimEnd(')');
+            string _filter = filter.Length >= 2 && filter[0] == '(' && filter[filter.Length - 1] == ')' ? filter.Substring(1, filter.Length - 2) : filter;
             if (string.IsNullOrEmpty(_filter))
             {
                 _whereClause = string.Empty;
@@ -334,13 +334,15 @@ namespace evrilix.Reporting.DataProviders
             {
                 case LlExpressionPart.Boolean:
                     if (arguments[0] == null) return "null";
-                    // Booleans are written as 1 and 0.
-                    return (bool)arguments[0] ? "1" : "0";
+                    // Booleans are written as TRUE and FALSE.
+                    return (bool)arguments[0] ? "TRUE" : "FALSE";
 
                 case LlExpressionPart.Text:
                     return arguments[0] == null ? "null" : string.Format("'{0}'", EscapeSoqlString(arguments[0].ToString()));
 
                 case LlExpressionPart.Date:
+                    return arguments[0] == null ? "null" : Convert.ToDateTime(arguments[0], CultureInfo.InvariantCulture).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+
                 case LlExpressionPart.Number:
                     return arguments[0] == null ? "null" : (arguments[0] as IConvertible).ToString(CultureInfo.InvariantCulture);
 
