@@ -133,7 +133,7 @@ namespace evrilix.Reporting.DataProviders
                 return new SalesforceTableColumn(columnName, dataType, dataType.IsValueType ? null : Convert.ChangeType(null, dataType));
             }
             else
-                return new SalesforceTableColumn(columnName, dataType, Convert.ChangeType(content, dataType));
+                return new SalesforceTableColumn(columnName, dataType, Convert.ChangeType(content, dataType, System.Globalization.CultureInfo.InvariantCulture));
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace evrilix.Reporting.DataProviders
                 {
                     parentColumn = r.Columns.FirstOrDefault(c => c.ColumnName == "Id");
                 }
-                if (parentColumn.Content.ToString() == _columns[relation.ChildColumnName].Content.ToString())
+                if (parentColumn?.Content != null && parentColumn.Content.ToString() == _columns[relation.ChildColumnName].Content.ToString())
                     return true;
                 else
                     return false;
