@@ -367,6 +367,7 @@ namespace evrilix.Reporting.Web.DataProviders
         public string rowGuid { get { return _rowGuid; } set { _rowGuid = value; } }
 
         protected ReadOnlyCollection<ITableColumn> _columns;
+        [JsonProperty]
         public ReadOnlyCollection<ITableColumn> Columns
         {
             get { return _columns; }
@@ -494,7 +495,9 @@ namespace evrilix.Reporting.Web.DataProviders
     [Browsable(false)]
     public class CheckNativeAggregateFunctionResult
     {
+        [JsonProperty]
         public string ErrorText { get; set; }
+        [JsonProperty]
         public bool IsValid { get; set; }
     }
 
