@@ -179,7 +179,7 @@ namespace evrilix.Reporting.Web
                 if (cacheControl != string.Empty)
                     cacheControl += ",";
 
-                cacheControl += $"max-age={cacheControlHeaderValue.MaxAge.Value}";
+                cacheControl += $"max-age={(long)cacheControlHeaderValue.MaxAge.Value.TotalSeconds}";
 
             }
 
