@@ -4,6 +4,7 @@ using System.IO;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
+using System.Text.Encodings.Web;
 using System.Text.RegularExpressions;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
@@ -32,7 +33,11 @@ namespace evrilix.Reporting.Web
             builder.MergeAttribute("value", value);
             builder.TagRenderMode = TagRenderMode.SelfClosing;
 
-            return builder.ToString();
+            using (var writer = new StringWriter())
+            {
+                builder.WriteTo(writer, HtmlEncoder.Default);
+                return writer.ToString();
+            }
         }
 
         /// <summary>
@@ -61,7 +66,12 @@ namespace evrilix.Reporting.Web
                 var uriBuilder = new UriBuilder(uri);
                 if (forwardedHost is not null)
                 {
-                    uriBuilder.Host = forwardedHost;
+                    var hostString = new HostString(forwardedHost.Split(',')[0].Trim());
+                    uriBuilder.Host = hostString.Host;
+                    if (hostString.Port.HasValue)
+                    {
+                        uriBuilder.Port = hostString.Port.Value;
+                    }
                 }
 
                 if (forwardedProto is not null)
