@@ -717,12 +717,12 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Helper
 		/// <param name="designSchemeOverride"></param>
 		private static ObjectSVGModel RenderTableFieldAsSVG(TableField tableField, string tempDirectory, ProjectBase project, string designSchemeOverride)
 		{
-			// RenderTableFieldAsSVG reads project.ProjectParameters without a null check, so
-			// project must be supplied even though the callers' docs describe it as optional.
-			string origDesignScheme = project.ProjectParameters.DomItem.GetProperty("LL.DesignScheme", true);
+			// The project is optional. Without one, the design scheme is read and switched not at
+			// all, and the field renders in its current context.
+			string origDesignScheme = project?.ProjectParameters.DomItem.GetProperty("LL.DesignScheme", true);
 			// The project-wide scheme is switched only when a table supplies a scheme that differs
 			// from the current one. A null override keeps the project's scheme.
-			var needsDesignSchemeOverwrite = designSchemeOverride is not null && origDesignScheme != designSchemeOverride;
+			var needsDesignSchemeOverwrite = project is not null && designSchemeOverride is not null && origDesignScheme != designSchemeOverride;
 
 			// The finally block restores the original scheme even if rendering or file I/O throws.
 			// Without it, the project would keep the table's scheme for later renders.
