@@ -295,9 +295,10 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Helper
         }
 
         public static bool MergeRepositoryItems(IWebReportDesignerInstance instance, IRepositoryService repositoryService, RepositoryImportUtil repo, List<RepositoryItem> allItems, String repositoryItemNewName, String repositoryItemInternalID) {
-            // First throws InvalidOperationException when no item has that name, so the null check
-            // below never sees null; the search covers all items, not only one folder.
-            RepositoryItem sibling = allItems.First(item => item.UIName == repositoryItemNewName);
+            // Looks for another folder with that name in the same folder; the null check below
+            // handles no match.
+            string folderId = allItems.FirstOrDefault(item => item.InternalID == repositoryItemInternalID)?.FolderId;
+            RepositoryItem sibling = allItems.FirstOrDefault(item => item.UIName == repositoryItemNewName && item.Type == RepositoryItemType.Folder.Value && item.InternalID != repositoryItemInternalID && item.FolderId == folderId);
             if (sibling is not null) {
                 var contents = repositoryService.GetSpecificRepositoryItems(instance.FileRepository, null, sibling.InternalID);
                 // Each item in the named folder is moved under repositoryItemInternalID, and after
