@@ -10,6 +10,6 @@ public class CollectionItemColumnModel
     /// <summary>
     /// Holds the item and column lists that belong to one collection variable.
     /// </summary>
-    public Collection<CollectionVariableCollectionItem> LocalVariableItems { get; }
-    public Collection<CollectionVariableColumn> LocalVariableColumns { get; }
+    public Collection<CollectionVariableCollectionItem> LocalVariableItems { get; } = new Collection<CollectionVariableCollectionItem>();
+    public Collection<CollectionVariableColumn> LocalVariableColumns { get; } = new Collection<CollectionVariableColumn>();
 }
