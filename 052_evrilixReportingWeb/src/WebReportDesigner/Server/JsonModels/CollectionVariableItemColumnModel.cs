@@ -10,6 +10,6 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.JsonModels;
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 public class CollectionVariableItemColumnModel
 {
-    public Collection<CollectionVariable> LocalCollectionVariables { get; }
-    public Collection<CollectionItemColumnModel> LocalItemColumnModel { get; }
+    public Collection<CollectionVariable> LocalCollectionVariables { get; } = new Collection<CollectionVariable>();
+    public Collection<CollectionItemColumnModel> LocalItemColumnModel { get; } = new Collection<CollectionItemColumnModel>();
 }
