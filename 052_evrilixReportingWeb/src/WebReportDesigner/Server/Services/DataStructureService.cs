@@ -284,8 +284,8 @@ internal class DataStructureService : IDataStructureService
     }
 
     /// <summary>
-    /// Depth-first walk over child tables; there is no visited set, so a relation cycle would
-    /// recurse without end.
+    /// Depth-first walk over child tables; tables already listed are not walked again, so a
+    /// relation cycle ends.
     /// </summary>
     private void GetAvailableDataSourceStructureItemsRecursively(IWebReportDesignerInstance instance, List<DataSourceStructureItem> availableDataSourceStructureItems, string tableName)
     {
@@ -295,10 +295,13 @@ internal class DataStructureService : IDataStructureService
         if (retrievedItems == null)
             return;
 
+        var knownTableNames = availableDataSourceStructureItems.Select(item => item.TableName).ToList();
         availableDataSourceStructureItems.AddRange(retrievedItems);
 
         foreach (var dataSourceStructureItem in retrievedItems)
         {
+            if (knownTableNames.Contains(dataSourceStructureItem.TableName))
+                continue;
             GetAvailableDataSourceStructureItemsRecursively(instance, availableDataSourceStructureItems, dataSourceStructureItem.TableName);
         }
 
