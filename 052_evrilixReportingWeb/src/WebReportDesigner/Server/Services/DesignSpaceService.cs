@@ -206,8 +206,7 @@ public class DesignSpaceService : IDesignSpaceService
 				return GetSVGByObject(objectItem, renderIndex, instance.Options.TempDirectory);
 			}
 		}
-		// Returns null when no object matches. GetMultipleSVGs does not check for this and throws
-		// on the next line.
+		// Returns null when no object matches. GetMultipleSVGs skips such ids.
 		return null;
 	}
 
@@ -236,6 +235,7 @@ public class DesignSpaceService : IDesignSpaceService
 
 			// resetSVGLayer is true, so each top-level object is rendered without a row layer.
 			var newSvgObject = GetSVGForObject(instance, id, isSubItem, true);
+			if (newSvgObject is null) continue;
 
 			newSvgObject.SubId = svgObject.SubId;
 
