@@ -61,7 +61,16 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                 // A missing file keeps the current flags.
                 return;
             }
-            string json = File.ReadAllText(path);
+            string json;
+            try
+            {
+                json = File.ReadAllText(path);
+            }
+            catch (Exception)
+            {
+                _flags = null;
+                return;
+            }
             Dictionary<string, bool> rawFlags = null;
             try
             {
