@@ -628,7 +628,10 @@ internal class ReportContainerService : IReportContainerService
         // The columns are reversed because every column is moved to the same index. This keeps the
         // dropped order. Example: A, B, C each inserted at fieldIndex + 1 read A, B, C. This
         // changes the caller's list.
-        columns.Reverse();
+        if (fieldIndex >= 0 || fieldIndex == -2)
+        {
+            columns.Reverse();
+        }
 
         if (destinationLine is TableLineBase tableLine)
         {
