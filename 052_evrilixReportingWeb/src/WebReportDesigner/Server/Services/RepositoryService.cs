@@ -257,13 +257,22 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
 
             using (var repo = new RepositoryImportUtil(instance.FileRepository))
             {
+                var success = true;
                 foreach (var repoItemId in repoItemIds)
                 {
                     // Items already in the target folder are skipped, so a move into the current
                     // folder changes nothing for that item.
                     var currentItem = allItems.Find(repoItem =>
                         repoItem.InternalID == repoItemId && repoItem.FolderId != folderId);
-                    if (currentItem == null)
+                    // A merge earlier in this batch can have deleted a selected subfolder.
+                    if (currentItem == null || !instance.FileRepository.ContainsItem(repoItemId))
+                    {
+                        continue;
+                    }
+
+                    // A folder is not moved into itself or into one of its own subfolders
+                    if (RepositoryItemType.IsFolder(currentItem.Type) &&
+                        WebRepositoryHelper.IsPasteDestinationSubfolder(allItems, currentItem.InternalID, folderId))
                     {
                         continue;
                     }
@@ -290,21 +299,20 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                     if (RepositoryItemType.IsFolder(currentItem.Type))
                     {
                         // allItems was taken before this loop, so it still shows the state from
-                        // before the move. The first duplicate folder found triggers a merge and
-                        // returns its result, which ends the loop; any remaining ids are not
-                        // moved.
+                        // before the move. A duplicate folder triggers a merge; a failed merge
+                        // makes the result false, and the remaining ids are still moved.
                         var duplicateFolder = allItems.FirstOrDefault(item =>
                             item.UIName == currentItem.UIName && item.FolderId == folderId && item.InternalID != currentItem.InternalID && RepositoryItemType.IsFolder(item.Type));
                         if (duplicateFolder != null)
                         {
                             // The existing folder is the destination and the moved folder is
                             // emptied into it, then deleted.
-                            return MergeRepositoryItems(instance, allItems, duplicateFolder.InternalID, currentItem.InternalID);
+                            success &= MergeRepositoryItems(instance, allItems, duplicateFolder.InternalID, currentItem.InternalID);
                         }
                     }
                 }
 
-                return true;
+                return success;
             }
         }
 
@@ -443,7 +451,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
 
                     // Find the folder item
                     var movingFolder = allItems.FirstOrDefault(item => item.InternalID == movingFolderId);
-                    if (movingFolder == null)
+                    if (movingFolder == null || !RepositoryItemType.IsFolder(movingFolder.Type))
                     {
                         return false;
                     }
@@ -466,6 +474,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                     // If there are duplicates then find unique name to rename
                     if (duplicates != null && duplicates.Length != 0)
                     {
+                        currentItem.UIName = repoItemNewName;
                         fixedNewName = WebRepositoryHelper.FindUniqueUIName(instance.FileRepository, allItems, repoItemInternalID);
                     }
 
@@ -637,7 +646,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                 {
                     // Item is a folder -> check if duplicate in destinationFolder exists
                     var duplicateFolderItem = destinationItems.FirstOrDefault(item =>
-                        item.UIName == movingChild.UIName && item.InternalID != movingChild.InternalID);
+                        item.UIName == movingChild.UIName && item.InternalID != movingChild.InternalID && RepositoryItemType.IsFolder(item.Type));
 
                     if (duplicateFolderItem != null)
                     {
