@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using Microsoft.AspNetCore.Mvc.Filters;
 
@@ -21,8 +22,15 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple = false, Inherited = true )]
 	sealed class ThreadSafeInstanceAttribute : ActionFilterAttribute
 	{
+		private static readonly ConditionalWeakTable<WebReportDesignerInstance, SemaphoreSlim> _instanceLocks = new ConditionalWeakTable<WebReportDesignerInstance, SemaphoreSlim>();
+
+		private static SemaphoreSlim GetInstanceLock( WebReportDesignerInstance instance )
+		{
+			return _instanceLocks.GetValue( instance, _ => new SemaphoreSlim( 1, 1 ) );
+		}
+
 		/// <summary>
-		/// Takes the instance's monitor for the whole action. This serializes all requests on one
+		/// Takes a per-instance lock for the whole action. This serializes all requests on one
 		/// instance and blocks a thread while waiting.
 		/// </summary>
 		public override void OnActionExecuting(ActionExecutingContext context)
@@ -33,9 +41,9 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 			 	// instance from being removed.
 			 	var requests = instance.IncrementActiveRequests();
 			 	WebReportDesignerConfig.Logger.Debug( LogCategory.WebReportDesigner, $"[WebReportDesigner] Increment Request Counter {requests} - {context.HttpContext.Request.Path.ToString()}");
-			 	// Every Enter here must be matched by the Exit in OnActionExecuted, on the same
-			 	// thread, or later requests deadlock.
-			 	Monitor.Enter( instance );
+			 	// Every Wait here must be matched by the Release in OnActionExecuted, or later
+			 	// requests deadlock.
+			 	GetInstanceLock( instance ).Wait();
 			}
 
 			base.OnActionExecuting( context);
@@ -46,7 +54,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 			if( context.Controller is WebReportDesignerController controller && controller._currentInstance is WebReportDesignerInstance instance)
 			{
 			 	// The lock is released before the counter is lowered and before any removal.
-			 	Monitor.Exit( instance );
+			 	GetInstanceLock( instance ).Release();
 			 	var requests = instance.DecrementActiveRequests();
 			 	WebReportDesignerConfig.Logger.Debug( LogCategory.WebReportDesigner, $"[WebReportDesigner] Decrement Request Counter {requests} - {context.HttpContext.Request.Path.ToString()}");
 
