@@ -538,6 +538,7 @@ public abstract partial class WebReportDesignerController : WebReportViewerContr
                 // The client receives only the message text in a 500 response.
                 WebReportDesignerConfig.Logger.Error(LogCategory.Runtime, $"[WebReportDesigner] {ex.Message}");
                 LoggingHelper.LogExceptionDetails(ex);
+                _currentInstance.FileRepository.UnlockItem(repositoryItemID);
                 return StatusCode(500, new Exception(ex.Message));
             }
         }
@@ -571,12 +572,12 @@ public abstract partial class WebReportDesignerController : WebReportViewerContr
 
             ProjectLoadedResult result = ProjectLoadedResult.ProjectNotLoaded;
 
-            // The first context is built with the instance's current repository ID, which is read
-            // before the load switches items.
+            // The first context is built with the requested repository ID, like the normal load
+            // path.
             ProvideListLabelContext provideInstanceContextWRD = new ProvideListLabelContext
             {
                 InstanceId = _currentInstance.ID,
-                RepositoryId = _currentInstance.CurrentRepositoryItemID,
+                RepositoryId = repositoryItemID,
                 TempDirectory = _currentInstance.Options.TempDirectory,
                 BackupDirectory = _currentInstance.Options.BackupDirectory,
                 AutoBackupInterval = _currentInstance.Options.AutoBackupInterval,
@@ -595,7 +596,15 @@ public abstract partial class WebReportDesignerController : WebReportViewerContr
 
             // The final argument true selects the load used for a project whose expressions
             // contain errors.
-            result = _genericService.LoadListLabelRepositoryProject(_currentInstance, repositoryItemID, provideInstanceContextWRD.NewInstance, true);
+            try
+            {
+                result = _genericService.LoadListLabelRepositoryProject(_currentInstance, repositoryItemID, provideInstanceContextWRD.NewInstance, true);
+            }
+            catch
+            {
+                _currentInstance.FileRepository.UnlockItem(repositoryItemID);
+                throw;
+            }
 
             // A second context is built with the requested repository ID after the load. A
             // separate fresh instance is used for the expression-error check.
