@@ -259,7 +259,7 @@ public abstract partial class WebReportDesignerController : WebReportViewerContr
 			throw new ListLabelException("Please set the TempDirectory in OnProvideWebReportDesignerSessionOptions(...)");
 		// A backup directory is only required while automatic backup is allowed. If
 		// AutomaticBackup is prohibited, an empty BackupDirectory is accepted.
-		if (string.IsNullOrWhiteSpace(provideListLabelContext.BackupDirectory) && !instance.ActionIsProhibited(WebReportDesignerAction.AutomaticBackup))
+		if (string.IsNullOrWhiteSpace(provideListLabelContext.BackupDirectory) && !(instance?.ActionIsProhibited(WebReportDesignerAction.AutomaticBackup) ?? false))
 			throw new ListLabelException("Please set the BackupDirectory in OnProvideWebReportDesignerSessionOptions(...)");
 
 		// Only the designer host passes true here. The viewer path in OnProvideListLabel passes
