@@ -91,7 +91,8 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 				AutoBackupInterval = WebReportDesignerConfig.AutoBackupInterval,
 				ServerData = null,
 				ClientData = clientData,
-				Logger = WebReportDesignerConfig.Logger
+				Logger = WebReportDesignerConfig.Logger,
+				UserContext = this.HttpContext.User
 			};
 			// The options handler can replace the defaults; every later context reads from the
 			// options it returns.

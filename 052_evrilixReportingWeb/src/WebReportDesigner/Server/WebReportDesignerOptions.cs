@@ -73,7 +73,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 		}
 
 		/// <summary>IPrincipal with security information for the current user or null</summary>
-		public IPrincipal UserContext { get; }
+		public IPrincipal UserContext { get; internal set; }
 
 		public WebReportDesignerSessionOptions Options { get; set; }
 	}

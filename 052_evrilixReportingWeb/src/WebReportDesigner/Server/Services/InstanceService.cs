@@ -83,7 +83,8 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
 				AutoBackupInterval = WebReportDesignerConfig.AutoBackupInterval,
 				ServerData = null,
 				ClientData = clientData,
-				Logger = WebReportDesignerConfig.Logger
+				Logger = WebReportDesignerConfig.Logger,
+				UserContext = webReportDesignerController.User
 			};
 
 			webReportDesignerController.OnProvideWebReportDesignerSessionOptions(webReportDesignerSessionOptionsContext);
