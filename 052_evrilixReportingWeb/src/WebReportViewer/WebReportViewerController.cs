@@ -1043,7 +1043,7 @@ namespace evrilix.Reporting.Web.WebReportViewer
             // state is taken before any page is loaded.
             for (int i = fromPage; i <= toPage; i++)
             {
-                result.Pages.Add(GetPageInternal(instanceId, i, isBack, false));
+                result.Pages.Add(GetPageInternal(instanceId, i, isBack && i == fromPage, false));
             }
 
             return result;
