@@ -241,7 +241,7 @@ public class WebReportViewerSessionOptions
     /// </example>
     /// </summary>            
     [Browsable(false)]  
-    public IList<ViewerExportLink> ExportLinks { get; } = null;
+    public IList<ViewerExportLink> ExportLinks { get; set; } = null;
 
     /// <summary>
     /// Null means Logger falls back to WebReportViewerConfig.Logger.
