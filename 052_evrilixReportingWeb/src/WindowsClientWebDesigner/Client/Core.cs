@@ -86,8 +86,8 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
         /// <param name="errorCode">Triggering HTTP error code</param>
         public SelratecHttpResponse( HttpStatusCode errorCode )
         {
-            // No body is stored, so Result stays null and ReadFromJson on this instance throws a
-            // NullReferenceException instead of returning a default value.
+            // No body is stored, so Result stays null and ReadFromJson on this instance returns a
+            // default value.
             this._statusCode = errorCode;
         }
 
@@ -103,6 +103,11 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
             if( this._resultObj is T )
             {
                 return (T)this._resultObj;
+            }
+
+            if( this._resultObj == null )
+            {
+                return default( T );
             }
 
             try
