@@ -244,7 +244,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
                         ll.Printerless = Printerless;
                
 
-                    OtherLlProperties = GetTextFromXmlNode( document, "OtherLlProperties" ).ToString();
+                    OtherLlProperties = ( GetTextFromXmlNode( document, "OtherLlProperties" ) ?? string.Empty ).ToString();
                     // This element is required; Version.Parse throws on null, which makes the
                     // whole config invalid.
                     ServerLlWebVersion = Version.Parse( GetTextFromXmlNode( document, "ServerLlWebVersion" ) );
