@@ -409,6 +409,8 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
             // Drops the cached schema row and sort list for this table name, so the next read
             // fetches them again.
             _queryCache.TryRemove(TableName, out _);
+            _schemaRow = null;
+            _sortDescriptions = null;
         }
 
         /// <inheritdoc/>
