@@ -481,9 +481,9 @@ namespace evrilix.Reporting.Web
                             if (currentChoices.Count > 0)
                             {
                                 // when a current selection and a new depends list exists update the selections of currentRp
-                                if (rpToRefresh.Selection.Count > 0 && !currentChoices.Any(i => i.Key == rpToRefresh.Selection[0]))
+                                if (rpToRefresh.Selection.Count > 0 && rpToRefresh.Selection.Any(s => !currentChoices.ContainsKey(s)))
                                 {
-                                    // This runs only when the first selected value is no longer
+                                    // This runs only when a selected value is no longer
                                     // allowed. All selected values are then filtered to the
                                     // allowed choices.
                                     rpToRefresh.Selection = rpToRefresh.Selection.Where(i => currentChoices.ContainsKey(i)).ToList();
@@ -666,8 +666,8 @@ namespace evrilix.Reporting.Web
             if (!string.IsNullOrEmpty(reportParameterDateFormatCulture))
             {
                 // The first two characters are used as the language code, for example "de-DE"
-                // gives "de". A name of two characters or fewer falls back to English.
-                if (reportParameterDateFormatCulture.Length > 2)
+                // gives "de". A name shorter than two characters falls back to English.
+                if (reportParameterDateFormatCulture.Length >= 2)
                 {
                     // ToUpper gives the client's token style, for example "dd.MM.yyyy" becomes
                     // "DD.MM.YYYY". Time or month-name tokens would be upper-cased as well.
