@@ -487,7 +487,7 @@ namespace evrilix.Reporting.Wpf
                 }
                 else
                 {
-                    this.Zoom -= 0.05;
+                    this.Zoom = Math.Max(0.1, this.Zoom - 0.05);
                 }
             }
         }
