@@ -455,7 +455,7 @@ namespace evrilix.Reporting.Wpf
                 pageCount = _previewControl.PageCount;
 
                 CurrentPage = 1;
-                DisplayPage(0);
+                DisplayPage(1);
                 Zoom = 1;
             }
         }
