@@ -68,6 +68,13 @@ namespace evrilix.Reporting.Dom
         /// </summary>
         public DomItem FindTopLevelItem(DomItem item, string internalId, Type enumType)
         {
+            // A walker may be used for more than one search; none starts from an earlier one's item.
+            _currentTopLevelItem = null;
+            return FindTopLevelItemRecursive(item, internalId, enumType);
+        }
+
+        private DomItem FindTopLevelItemRecursive(DomItem item, string internalId, Type enumType)
+        {
             // The current top-level item is a field that is overwritten during recursion; it is
             // restored when a subtree returns without a match.
             DomItem previousTopLevelItem = _currentTopLevelItem;
@@ -105,7 +112,8 @@ namespace evrilix.Reporting.Dom
                         return _currentTopLevelItem;
                     }
 
-                    if (ProcessDomItemChild(propertyValue, internalId, enumType))
+                    // A generic-typed property is left to ProcessGenericType and its enum filter.
+                    if (!pd.PropertyType.IsGenericType && ProcessDomItemChild(propertyValue, internalId, enumType))
                     {
                         return _currentTopLevelItem;
                     }
@@ -134,7 +142,7 @@ namespace evrilix.Reporting.Dom
             {
                 foreach (DomItem childItem in enumerable.OfType<DomItem>())
                 {
-                    if (FindTopLevelItem(childItem, internalId, enumType) != null)
+                    if (FindTopLevelItemRecursive(childItem, internalId, enumType) != null)
                     {
                         return true;
                     }
@@ -162,7 +170,7 @@ namespace evrilix.Reporting.Dom
                         }
                         foreach (var colorItem in domArrayColor)
                         {
-                            if (colorItem != null && FindTopLevelItem(colorItem, internalId, enumType) != null)
+                            if (colorItem != null && FindTopLevelItemRecursive(colorItem, internalId, enumType) != null)
                             {
                                 return DomArrayBaseResult.DomArrayMatches;
                             }
@@ -172,7 +180,7 @@ namespace evrilix.Reporting.Dom
                     case DomArrayBase<PropertyValueAxisBase> domArray when validEnumType:
                         foreach (var axisItem in domArray)
                         {
-                            if (axisItem != null && FindTopLevelItem(axisItem, internalId, enumType) != null)
+                            if (axisItem != null && FindTopLevelItemRecursive(axisItem, internalId, enumType) != null)
                             {
                                 return DomArrayBaseResult.DomArrayMatches;
                             }
@@ -194,7 +202,7 @@ namespace evrilix.Reporting.Dom
                 {
                     if (propertyValue is DomItem domItem)
                     {
-                        return FindTopLevelItem(domItem, internalId, enumType) != null;
+                        return FindTopLevelItemRecursive(domItem, internalId, enumType) != null;
                     }
                 }
             }
@@ -208,7 +216,7 @@ namespace evrilix.Reporting.Dom
                 // The ID is checked directly before recursing so a child match is found even when
                 // the recursion would not find it; a top-level child is left to the recursion.
                 return (domItem.InternalId == internalId && !IsTopLevelAggregateType(domItem)) ||
-                       FindTopLevelItem(domItem, internalId, enumType) != null;
+                       FindTopLevelItemRecursive(domItem, internalId, enumType) != null;
             }
             return false;
         }
