@@ -41,6 +41,13 @@ namespace evrilix.Reporting.Dom
         /// </summary>
         public DomItem FindTopLevelItem(DomItem item, string internalId, Type enumType)
         {
+            // A walker may be used for more than one search; none starts from an earlier one's item.
+            _currentTopLevelItem = null;
+            return FindTopLevelItemRecursive(item, internalId, enumType);
+        }
+
+        private DomItem FindTopLevelItemRecursive(DomItem item, string internalId, Type enumType)
+        {
             // Must run before the id check so an item that is itself top-level returns itself.
             DomItem previousTopLevelItem = _currentTopLevelItem;
             if (IsTopLevelAggregateType(item))
@@ -73,7 +80,8 @@ namespace evrilix.Reporting.Dom
                     return _currentTopLevelItem;
                 }
 
-                if (ProcessDomItemChild(propertyValue, internalId, enumType))
+                // A generic-typed property is left to ProcessGenericType and its enum filter.
+                if (!pd.PropertyType.IsGenericType && ProcessDomItemChild(propertyValue, internalId, enumType))
                 {
                     return _currentTopLevelItem;
                 }
@@ -103,7 +111,7 @@ namespace evrilix.Reporting.Dom
                 // Non-DomItem elements of a collection are skipped silently.
                 foreach (DomItem subItem in col.OfType<DomItem>())
                 {
-                    if (FindTopLevelItem(subItem, internalId, enumType) != null)
+                    if (FindTopLevelItemRecursive(subItem, internalId, enumType) != null)
                     {
                         return true;
                     }
@@ -125,7 +133,7 @@ namespace evrilix.Reporting.Dom
                     {
                         // Every element is searched, but the cast matches only arrays of
                         // PropertyValueAxisBase.
-                        return array.Any(element => element != null && FindTopLevelItem(element, internalId, enumType) != null);
+                        return array.Any(element => element != null && FindTopLevelItemRecursive(element, internalId, enumType) != null);
                     }
                 }
             }
@@ -143,7 +151,7 @@ namespace evrilix.Reporting.Dom
                 {
                     if (propertyValue is DomItem item)
                     {
-                        return FindTopLevelItem(item, internalId, enumType) != null;
+                        return FindTopLevelItemRecursive(item, internalId, enumType) != null;
                     }
                 }
             }
@@ -162,7 +170,7 @@ namespace evrilix.Reporting.Dom
                     return true;
                 }
 
-                return FindTopLevelItem(item, internalId, enumType) != null;
+                return FindTopLevelItemRecursive(item, internalId, enumType) != null;
             }
 
             return false;
