@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -11,6 +12,11 @@ using evrilix.Reporting.Web.WebReportDesigner;
 using evrilix.Reporting.Web.WebReportDesigner.Server;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Enums;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.Abstractions;
+using Microsoft.AspNetCore.Mvc.Filters;
+using Microsoft.AspNetCore.Routing;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -92,6 +98,23 @@ namespace evrilix.Reporting.Web.Tests
             ObjectBase created = controller.CreateNewObject((EnumObjectType)bound.Arguments["objectType"], rect);
             Assert.IsType<ObjectRectangle>(created);
             Assert.Equal(new[] { "10000", "10000", "80000", "10000" }, new[] { created.Position.Left, created.Position.Top, created.Position.Width, created.Position.Height });
+        }
+
+        [Fact]
+        public async Task ThreadSafeInstance_ActionEndingOnAnotherThread_LetsTheNextRequestIn()
+        {
+            var controller = new TestDesignerController { _currentInstance = new InstanceService().InitializeInstance() };
+            var action = new ActionContext(new DefaultHttpContext(), new RouteData(), new ActionDescriptor());
+            var executing = new ActionExecutingContext(action, new List<IFilterMetadata>(), new Dictionary<string, object>(), controller);
+            var executed = new ActionExecutedContext(action, new List<IFilterMetadata>(), controller);
+            var filter = new ThreadSafeInstanceAttribute();
+
+            // An async action resumes on another thread pool thread than the one it started on.
+            filter.OnActionExecuting(executing);
+            await Task.Run(() => filter.OnActionExecuted(executed));
+
+            // The next request on the instance, from another thread, is let in.
+            Assert.True(Task.Run(() => { filter.OnActionExecuting(executing); filter.OnActionExecuted(executed); }).Wait(5000));
         }
     }
 }
