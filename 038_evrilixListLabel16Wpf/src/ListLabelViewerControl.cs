@@ -413,7 +413,7 @@ namespace evrilix.ListLabel16.Wpf
                 }
                 else
                 {
-                    Zoom -= 0.05;
+                    Zoom = Math.Max(0.1, Zoom - 0.05);
                 }
             }
         }
