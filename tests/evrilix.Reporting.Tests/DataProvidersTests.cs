@@ -305,6 +305,68 @@ namespace evrilix.Reporting.Tests
         }
 
         /// <summary>
+        /// Writes a workbook whose one sheet, "Sheet", holds the given rows of cells; returns its path.
+        /// </summary>
+        private static string WriteWorkbook(params DocumentFormat.OpenXml.Spreadsheet.Cell[][] rows)
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".xlsx");
+            using (var document = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Create(path, DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook))
+            {
+                var workbookPart = document.AddWorkbookPart();
+                workbookPart.Workbook = new DocumentFormat.OpenXml.Spreadsheet.Workbook();
+                var sheetPart = workbookPart.AddNewPart<DocumentFormat.OpenXml.Packaging.WorksheetPart>();
+                var data = new DocumentFormat.OpenXml.Spreadsheet.SheetData();
+                for (int r = 0; r < rows.Length; r++)
+                    data.AppendChild(new DocumentFormat.OpenXml.Spreadsheet.Row(rows[r]) { RowIndex = (uint)(r + 1) });
+                sheetPart.Worksheet = new DocumentFormat.OpenXml.Spreadsheet.Worksheet(data);
+                workbookPart.Workbook.AppendChild(new DocumentFormat.OpenXml.Spreadsheet.Sheets(
+                    new DocumentFormat.OpenXml.Spreadsheet.Sheet { Id = workbookPart.GetIdOfPart(sheetPart), SheetId = 1, Name = "Sheet" }));
+            }
+            return path;
+        }
+
+        private static DocumentFormat.OpenXml.Spreadsheet.Cell NumberCell(string reference, string value)
+        {
+            return new DocumentFormat.OpenXml.Spreadsheet.Cell { CellReference = reference, CellValue = new DocumentFormat.OpenXml.Spreadsheet.CellValue(value) };
+        }
+
+        [Fact]
+        public void OpenXmlXlsDataProvider_ReadsTheValueOfAFormulaCell()
+        {
+            var cell = NumberCell("A1", "2");
+            cell.CellFormula = new DocumentFormat.OpenXml.Spreadsheet.CellFormula("1+1");
+            string path = WriteWorkbook(new[] { cell });
+            try
+            {
+                IDataProvider provider = new OpenXmlXlsDataProvider(path, false);
+                Assert.Equal(new[] { "2" }, Values(provider.GetTable("Sheet"), "A"));
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void OpenXmlXlsDataProvider_ReadsTheCellsPastColumnZOfARowWithAnEmptyCell()
+        {
+            // Columns A to AB; the second row has no cell in Z.
+            string[] columns = Enumerable.Range(0, 28).Select(i => i < 26 ? ((char)('A' + i)).ToString() : "A" + (char)('A' + i - 26)).ToArray();
+            string path = WriteWorkbook(
+                columns.Select(c => NumberCell(c + "1", "1")).ToArray(),
+                columns.Where(c => c != "Z").Select(c => NumberCell(c + "2", "2")).ToArray());
+            try
+            {
+                IDataProvider provider = new OpenXmlXlsDataProvider(path, false);
+                Assert.Equal(new[] { "1", "2" }, Values(provider.GetTable("Sheet"), "AA"));
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+        }
+
+        /// <summary>
         /// The stand-in server of stubs/DataServices on 127.0.0.1, answering with the JSON the test makes
         /// (for the REST and GraphQL providers) until disposed.
         /// </summary>
