@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -54,6 +55,27 @@ namespace evrilix.Reporting.Web.Tests
                 Assert.Equal(2, project.Objects.Count);
                 Assert.IsType<ObjectRectangle>(project.Objects[1]);
             }
+        }
+
+        [Fact]
+        public void GetLimitedDataStructures_TableRelatedToItself_ListsIt()
+        {
+            // Employees and their bosses: a relation of the table to itself.
+            var data = new DataSet();
+            DataTable employees = data.Tables.Add("Employee");
+            employees.Columns.Add("ID", typeof(int));
+            employees.Columns.Add("BossID", typeof(int));
+            employees.Rows.Add(1, DBNull.Value);
+            employees.Rows.Add(2, 1);
+            data.Relations.Add("Staff", employees.Columns["ID"], employees.Columns["BossID"], false);
+            string report = TestReport.Create(TestReport.NewFolder());
+            IWebReportDesignerInstance instance = new InstanceService().InitializeInstance();
+            var ll = new ListLabel { DataSource = data, DataBindingMode = DataBindingMode.On, AutoProjectFile = report };
+            Assert.Equal(ProjectLoadedResult.ProjectLoaded, new GenericService().LoadListLabelRepositoryProject(instance, report, ll, false));
+
+            var structure = new DataStructureService().GetLimitedDataStructures(instance, "");
+
+            Assert.Contains(structure.Folders.SelectMany(f => f.Folders.Prepend(f)), f => f.FullName == "Employee");
         }
 
         [Fact]
