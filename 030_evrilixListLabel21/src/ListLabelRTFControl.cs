@@ -141,8 +141,8 @@ namespace evrilix.ListLabel21 {
     [Browsable(false), Description("Text content of the control."), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public string Content {
       get {
-       // Needs ParentComponent and a created editor object.
-       return _parentComponent.Core.LlRTFGetText(_handle, _textMode, _contentMode);
+       // Before the handle exists, or in design mode, the buffered value is returned.
+       return (_initializing || DesignMode) ? _bufferedContent : _parentComponent.Core.LlRTFGetText(_handle, _textMode, _contentMode);
       }
       set {
         // Before the handle exists, or in design mode, the value is kept and applied in
