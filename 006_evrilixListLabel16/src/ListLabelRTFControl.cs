@@ -202,8 +202,8 @@ namespace evrilix.ListLabel16
         {
             get
             {
-                // Reads from the native object, converted according to TextMode and ContentMode.
-                return this.m_ParentComponent.Core.LlRTFGetText(this.m_Handle, this.m_TextMode, this.m_ContentMode);
+                // Before handle creation, or in the designer, the buffered value is returned.
+                return (this.m_Initializing || this.DesignMode) ? this.m_BufferedContent : this.m_ParentComponent.Core.LlRTFGetText(this.m_Handle, this.m_TextMode, this.m_ContentMode);
             }
             set
             {
