@@ -438,6 +438,11 @@ namespace evrilix.ListLabel17 {
 				DesignerClosing?.Invoke(this, e);
 			}
 
+			private void ParentComponent_InplaceDesignerClosed(object? sender, System.EventArgs e)
+			{
+				DesignerClosing?.Invoke(sender, e);
+			}
+
 			/// <summary>
 			/// Called before saving the current project to confirm possibly unsaved changes.
 			/// </summary>
@@ -477,7 +482,7 @@ namespace evrilix.ListLabel17 {
 				if  (disposing && _parentComponent != null) {
 					// This detaches the handler that OnHandleCreated attached to the parent's
 					// InplaceDesignerClosed event.
-					_parentComponent.InplaceDesignerClosed -= DesignerClosing;
+					_parentComponent.InplaceDesignerClosed -= ParentComponent_InplaceDesignerClosed;
 
 
 					if (_parentComponent.AutoProjectStream != null) {
@@ -547,7 +552,7 @@ namespace evrilix.ListLabel17 {
 				// therefore cannot assume the designer actually opened.
 				if (_parentComponent.DataSource == null) throw new ListLabelException("DataSource is not assigned. DesignerControl can only work in databound mode.");
 
-				_parentComponent.InplaceDesignerClosed += DesignerClosing;
+				_parentComponent.InplaceDesignerClosed += ParentComponent_InplaceDesignerClosed;
 				_parentComponent.Design();
 			}
 		}
