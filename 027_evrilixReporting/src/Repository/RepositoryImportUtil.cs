@@ -384,9 +384,9 @@ namespace evrilix.Reporting.Repository
                 // A pattern guard is used because the extension list cannot serve as a constant
                 // case label.
                 case var fileExtension when _allowedImageExtensions.Contains(fileExtension):
-                    return ImportImageFile(ll, filePath, null, parentId);
+                    return ImportImageFile(ll, filePath, userImportData, parentId);
                 case ".pdf":
-                    return ImportPdfFile(ll, filePath, null, parentId);
+                    return ImportPdfFile(ll, filePath, userImportData, parentId);
             }
             try
             {
