@@ -847,9 +847,9 @@ namespace evrilix.Reporting.Repository
                 // The image list is checked before ".pdf" and before the project probe, so a file
                 // with an image extension is never read as a project.
                 case string _ when _allowedImageExtensions.Contains(extension):
-                    return ImportImageFile(ll, filePath, null, parentId);
+                    return ImportImageFile(ll, filePath, userImportData, parentId);
                 case ".pdf":
-                    return ImportPdfFile(ll, filePath, null, parentId);
+                    return ImportPdfFile(ll, filePath, userImportData, parentId);
                 default:
                     // Any failure in the project branch, including a missing file, is rethrown as
                     // an ArgumentException for filePath with the original as inner exception.
