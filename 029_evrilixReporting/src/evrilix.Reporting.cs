@@ -186,7 +186,7 @@ namespace evrilix.Reporting
 	public struct LlMeterInfo
 	{
 		public int nSize;
-		public int hWnd;
+		public IntPtr hWnd;
 		public int nTotal;
 		public int nCurrent;
 		public int nJob;
