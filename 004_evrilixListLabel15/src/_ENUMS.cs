@@ -1015,11 +1015,11 @@ namespace evrilix.Reporting
 	public struct LlMeterInfo
 	{
 		/// <summary>
-		/// nSize should be Marshal.SizeOf of this struct. All fields here are 4-byte ints, so the
-		/// size is 20 bytes regardless of process bitness.
+		/// nSize should be Marshal.SizeOf of this struct. hWnd is pointer-sized, so the size
+		/// depends on process bitness.
 		/// </summary>
 		public int nSize;
-		public int hWnd;
+		public IntPtr hWnd;
 		public int nTotal;
 		public int nCurrent;
 		public int nJob;
