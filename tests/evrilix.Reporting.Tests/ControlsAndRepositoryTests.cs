@@ -142,6 +142,33 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void RtfControlGivesBackTextSetBeforeItHasAWindow()
+        {
+            using (var ll = new ListLabel())
+            using (var editor = new ListLabelRTFControl { ParentComponent = ll, Content = "Hello" })
+            {
+                Assert.Equal("Hello", editor.Content);
+            }
+        }
+
+        [Fact]
+        public void PreviewFileIsConvertedToMhtAndHtml()
+        {
+            using (var ll = new ListLabel { DataSource = Products() })
+            {
+                ll.Print(LlProject.List, ProductsProject(ll), false, LlPrintMode.File, LlBoxType.None, "", false, _folder);
+                using (var file = new PreviewFile(Path.Combine(_folder, "products.ll"), true))
+                {
+                    // The names are rewritten to the formats' own extensions.
+                    file.ConvertTo(Path.Combine(_folder, "products.mht"));
+                    file.ConvertTo(Path.Combine(_folder, "products.html"));
+                }
+                Assert.True(File.Exists(Path.Combine(_folder, "products.MHTML")));
+                Assert.True(File.Exists(Path.Combine(_folder, "products.XHTML")));
+            }
+        }
+
+        [Fact]
         public void DesignerControlOpensTheDesignerOnTheProjectInPlace()
         {
             using (var ll = new ListLabel { DataSource = Products() })
