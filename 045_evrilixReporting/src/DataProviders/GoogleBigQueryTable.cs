@@ -55,10 +55,15 @@ internal class GoogleBigQueryTable(string tableName, string query, GoogleBigQuer
     foreach (JsonData jsonResultPage in GetContentAsJson(_query, _provider, TableName, init))
     {
       JsonData schema = jsonResultPage["schema"]["fields"];
-      JsonData data = jsonResultPage["rows"];
 
       if (_count == int.MinValue)
         _count = Convert.ToInt32(jsonResultPage["totalRows"].ToString());
+
+      // A page without "rows", such as an empty result, adds no rows but still sets the count.
+      if (!jsonResultPage.ContainsKey("rows"))
+        continue;
+
+      JsonData data = jsonResultPage["rows"];
 
       foreach (JsonData rowData in data)
       {
