@@ -340,10 +340,9 @@ namespace evrilix.Reporting.DataProviders
     {
       _provider.Logger.Debug(LogCategory.DataProvider, $"InMemoryRowWrapper.GetParentRow('{relation.RelationName}')");
 
-      var originalParentRow = _underlyingRow.GetParentRow(relation);
-
-      // The parent keeps its own table name as the display name, not the child's.
-      return new InMemoryRowWrapper(_provider, originalParentRow, originalParentRow.TableName);
+      // The parent row comes from the source data and has no trailing reference column, so it is
+      // returned as is.
+      return _underlyingRow.GetParentRow(relation);
     }
   }
 
