@@ -6,7 +6,9 @@
 //                                             Modified, then the test's fields)
 //   GET lists/getByTitle('T')/items        -> the items of list T (a lookup field F as "FId", a
 //                                             multi-value one as "FId":{"results":[..]})
-// as an Atom feed, or as verbose JSON ({"d":{"results":[..]}}) when the request accepts JSON.
+// as an Atom feed, or as verbose JSON ({"d":{"results":[..]}}) when the request accepts JSON. T is an
+// OData string literal (a quote in the title doubled). With PageSize set, JSON items come in pages linked
+// by "d.__next" (Web/Lists(guid'..')/Items?$skiptoken=Paged=TRUE&p_ID=n, as SharePoint links them).
 // Unknown paths or lists answer 404.
 namespace DataServicesStandIn
 {
@@ -59,6 +61,11 @@ namespace DataServicesStandIn
         private readonly string _site;
 
         /// <summary>
+        /// The most items of a list in one JSON answer; 0 answers all at once.
+        /// </summary>
+        public int PageSize { get; set; }
+
+        /// <summary>
         /// The site URL the provider is given (without a trailing slash).
         /// </summary>
         public string SiteUrl => Prefix + _site;
@@ -103,13 +110,16 @@ namespace DataServicesStandIn
                     Pair("Id", l.Id), Pair("Title", l.Title), Pair("Hidden", l.Hidden), Pair("EnableAttachments", true), Pair("ItemCount", l.Items.Count),
                 }));
 
-            Match match = Regex.Match(resource, @"^lists/getByTitle\('(.*)'\)/(fields|items)$", RegexOptions.IgnoreCase);
-            if (!match.Success)
+            Match match = Regex.Match(resource, @"^lists/getByTitle\('((?:[^']|'')*)'\)/(fields|items)$", RegexOptions.IgnoreCase);
+            Match byId = Regex.Match(resource, @"^Web/Lists\(guid'([^']*)'\)/(Items)$", RegexOptions.IgnoreCase);
+            if (!match.Success && !byId.Success)
                 return NotFound("Cannot find resource for the request " + resource + ".");
-            string title = match.Groups[1].Value.Replace("''", "'");
-            SpList list = _lists.FirstOrDefault(l => l.Title == title);
+            string title = match.Success ? match.Groups[1].Value.Replace("''", "'") : null;
+            SpList list = match.Success ? _lists.FirstOrDefault(l => l.Title == title) : _lists.FirstOrDefault(l => l.Id.ToString() == byId.Groups[1].Value);
             if (list == null)
-                return NotFound("List '" + title + "' does not exist at site with URL '" + SiteUrl + "'.");
+                return NotFound("List '" + (title ?? byId.Groups[1].Value) + "' does not exist at site with URL '" + SiteUrl + "'.");
+            if (!match.Success)
+                match = byId;
 
             if (match.Groups[2].Value.Equals("fields", StringComparison.OrdinalIgnoreCase))
                 return Entries(json, "SP.Field", list.Fields.Select(f =>
@@ -129,7 +139,18 @@ namespace DataServicesStandIn
                     return properties;
                 }));
 
-            return Entries(json, "SP.Data." + list.Title + "ListItem", list.Items.Select(item =>
+            IEnumerable<Dictionary<string, object>> items = list.Items;
+            string next = null;
+            if (json && PageSize > 0)
+            {
+                ParseQuery(query).TryGetValue("$skiptoken", out string token);
+                int after = token == null ? 0 : int.Parse(token.Substring(token.LastIndexOf('=') + 1), CultureInfo.InvariantCulture);
+                List<Dictionary<string, object>> rest = list.Items.Where(i => (int)i["ID"] > after).ToList();
+                items = rest.Take(PageSize).ToList();
+                if (rest.Count > PageSize)
+                    next = SiteUrl + "/_api/Web/Lists(guid'" + list.Id + "')/Items?%24skiptoken=Paged%3dTRUE%26p_ID%3d" + rest[PageSize - 1]["ID"];
+            }
+            return Entries(json, "SP.Data." + list.Title + "ListItem", items.Select(item =>
             {
                 var properties = new List<KeyValuePair<string, object>> { Pair("Id", item["ID"]) };
                 foreach (Field field in list.Fields)
@@ -143,7 +164,7 @@ namespace DataServicesStandIn
                         properties.Add(Pair(field.Name + "Id", value));
                 }
                 return properties;
-            }));
+            }), next);
         }
 
         private static KeyValuePair<string, object> Pair(string name, object value) => new KeyValuePair<string, object>(name, value);
@@ -156,7 +177,7 @@ namespace DataServicesStandIn
         /// <summary>
         /// The entries as verbose JSON or as an Atom feed with m:properties.
         /// </summary>
-        private static Reply Entries(bool json, string type, IEnumerable<List<KeyValuePair<string, object>>> entries)
+        private static Reply Entries(bool json, string type, IEnumerable<List<KeyValuePair<string, object>>> entries, string next = null)
         {
             if (json)
             {
@@ -168,7 +189,10 @@ namespace DataServicesStandIn
                         item[property.Key] = property.Value == null ? JValue.CreateNull() : property.Value as JToken ?? JToken.FromObject(property.Value);
                     results.Add(item);
                 }
-                return Reply.Json(new JObject { ["d"] = new JObject { ["results"] = results } }.ToString(Newtonsoft.Json.Formatting.None));
+                var page = new JObject { ["results"] = results };
+                if (next != null)
+                    page["__next"] = next;
+                return Reply.Json(new JObject { ["d"] = page }.ToString(Newtonsoft.Json.Formatting.None));
             }
 
             XNamespace atom = "http://www.w3.org/2005/Atom";

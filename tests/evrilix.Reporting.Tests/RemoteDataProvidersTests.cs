@@ -208,6 +208,21 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void CouchDbDataProvider_ReadsTheViewOnceItExistsAfterAFailedFirstLoad()
+        {
+            using (var couch = new CouchDbService())
+            {
+                couch.AddDocuments("shop", new object[] { new { _id = "c1", name = "Ann" } });
+                IDataProvider provider = new CouchDbDataProvider(couch.ServerUrl, "shop", "by_name", couch.Port.ToString());
+                Assert.Throws<ListLabelException>(() => provider.Tables);
+
+                couch.AddView("shop", "customers", "by_name", "emit(doc.name, doc)",
+                    doc => new[] { new KeyValuePair<object, object>((string)doc["name"], doc) });
+                Assert.Equal(new[] { "Ann" }, provider.GetTable("rows").Rows.Select(r => Value(r, "key").ToString()));
+            }
+        }
+
+        [Fact]
         public void SharePointDataProvider_ReadsListsItemsLookupsAndTheRelationOfALookupField()
         {
             using (var sharePoint = new SharePointService())
@@ -241,6 +256,45 @@ namespace evrilix.Reporting.Tests
                 Assert.Equal("12.5", Value(orders[0], "Amount"));
                 // A multi-value lookup shows the looked-up field of the items it names.
                 Assert.Equal(new object[] { "Ann, Bob", "Bob" }, orders.Select(r => Value(r, "SharedWith")));
+            }
+        }
+
+        [Fact]
+        public void SharePointDataProvider_RelatesALookupFieldToAListThatComesLater()
+        {
+            using (var sharePoint = new SharePointService())
+            {
+                sharePoint.AddList("Orders", false, new[] { SharePointService.Field.Text("Title"), SharePointService.Field.Lookup("Customer", "Customers", "Title", false, true) },
+                    new object[] { new { Title = "Lamp", Customer = 1 } });
+                sharePoint.AddList("Customers", false, new[] { SharePointService.Field.Text("Title") }, new object[] { new { Title = "Ann" } });
+
+                ITableRelation relation = ((IDataProvider)new SharePointDataProvider(sharePoint.SiteUrl)).Relations.Single();
+                Assert.Equal(new[] { "CustomerRelation", "Orders", "Customers" }, new[] { relation.RelationName, relation.ParentTableName, relation.ChildTableName });
+            }
+        }
+
+        [Fact]
+        public void SharePointDataProvider_ReadsAListWhoseTitleHoldsAnApostrophe()
+        {
+            using (var sharePoint = new SharePointService())
+            {
+                sharePoint.AddList("Ann's Orders", false, new[] { SharePointService.Field.Text("Title") }, new object[] { new { Title = "Lamp" } });
+
+                IDataProvider provider = new SharePointDataProvider(sharePoint.SiteUrl);
+                Assert.Equal(new object[] { "Lamp" }, provider.GetTable("Ann's Orders").Rows.Select(r => Value(r, "Title")));
+            }
+        }
+
+        [Fact]
+        public void SharePointDataProvider_ReadsTheItemsOfEveryPage()
+        {
+            using (var sharePoint = new SharePointService { PageSize = 2 })
+            {
+                sharePoint.AddList("Orders", false, new[] { SharePointService.Field.Text("Title") },
+                    new object[] { new { Title = "Lamp" }, new { Title = "Desk" }, new { Title = "Chair" } });
+
+                IDataProvider provider = new SharePointDataProvider(sharePoint.SiteUrl);
+                Assert.Equal(new object[] { "Lamp", "Desk", "Chair" }, provider.GetTable("Orders").Rows.Select(r => Value(r, "Title")));
             }
         }
     }
