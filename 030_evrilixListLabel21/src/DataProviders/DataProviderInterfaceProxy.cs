@@ -83,8 +83,7 @@ namespace evrilix.ListLabel21.DataProviders
 		{
 			if (option == 1)
 			{
-				// For option 1 the flag is stored inverted: true makes the filter non-temporary.
-				FilterIsTemporary = !((bool)value);
+				FilterIsTemporary = (bool)value;
 				return SumatraConstants.LL_OK;
 			}
 			else
