@@ -192,9 +192,8 @@ namespace evrilix.ListLabel22.DataProviders
         {
             if (option == 1)
             {
-                // The flag is the inverse of the passed value. The value must be a boxed bool,
-                // otherwise the cast throws InvalidCastException.
-                FilterIsTemporary = !(bool)value;
+                // The value must be a boxed bool, otherwise the cast throws InvalidCastException.
+                FilterIsTemporary = (bool)value;
                 return S_OK;
             }
             return E_NOTIMPL;
