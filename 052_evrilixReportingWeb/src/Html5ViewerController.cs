@@ -250,7 +250,7 @@ namespace evrilix.Reporting.Web
 		{
 			if (isBack && (!isTN))
 			{
-				PopState(instanceId);
+				PopState(instanceId)?.Dispose();
 			}
 
 			ViewerPrintState state = GetViewerPrintState(instanceId);
@@ -651,7 +651,10 @@ namespace evrilix.Reporting.Web
 			try
 			{
 				// Return the wanted picture
-				string picFile = Path.Combine(state.ExportPath, picName);
+				string picFile = Path.GetFullPath(Path.Combine(state.ExportPath, picName));
+				string exportRoot = Path.GetFullPath(state.ExportPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
+				if (!picFile.StartsWith(exportRoot, StringComparison.Ordinal))
+					return WebControllerHelper.ResultValue(HttpStatusCode.NotFound);
 				IActionResult result = WebControllerHelper.ResultValue(HttpStatusCode.OK);
 
 				WebControllerHelper.AddHeaders(this, result, "Pragma-directive", "no-cache");
