@@ -441,6 +441,7 @@ namespace evrilix.Reporting.Web
                     // thread would end the process.
                     ErrorMessage = FormatErrorMessage(ex.Message, ex.StackTrace);
                     ViewerOptions.Logger.Error(LogCategory.Html5Viewer, "Html5Viewer.ViewerPrintState[{0}].TriggerPrint()   -->  Error: {1}", InstanceId, ex.ToString());
+                    _waitForNeededPageWaitHandle.Set();
                 }
             });
             this._printingThread.Start();
@@ -478,6 +479,13 @@ namespace evrilix.Reporting.Web
             Exception exportException = null;
             if (!IsPrinting())
             {
+                // A previous export thread still holding its instance is released and joined first.
+                Thread previousExportThread = this._exportThread;
+                if (previousExportThread != null)
+                {
+                    _closeMainListLabelWaitHandle.Set();
+                    previousExportThread.Join();
+                }
                 // Reset so that non-drilldown TriggerPrint calls block until this export ends.
                 this._exportFinishedWaitHandle.Reset();
                 _exportStarted = true;
@@ -549,7 +557,7 @@ namespace evrilix.Reporting.Web
                     finally
                     {
                         // Lets Dispose skip the join once the thread has ended.
-                        this._exportThread = null;
+                        Interlocked.CompareExchange(ref this._exportThread, null, Thread.CurrentThread);
                     }
                 });
                 this._exportThread.Start();
