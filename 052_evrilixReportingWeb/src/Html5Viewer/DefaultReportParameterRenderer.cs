@@ -297,7 +297,7 @@ public class DefaultReportParameterRenderer : IReportParameterRenderer
 						if (currentChoices.Count > 0)
 						{
 							if (rpToRefresh.Selection.Count > 0 &&
-								!currentChoices.Any(i => i.Key == rpToRefresh.Selection[0]))
+								rpToRefresh.Selection.Any(s => !currentChoices.ContainsKey(s)))
 							{
 								// Fix selection if a preselected value is not contained in currentChoices
 								rpToRefresh.Selection = rpToRefresh.Selection.Where(i => currentChoices.ContainsKey(i)).ToList();
