@@ -261,9 +261,7 @@ namespace evrilix.ListLabel21.Web.Html5Viewer
                                 }
                                 else
                                 {
-                                    // Only the first selected key is checked. If it is still
-                                    // allowed, stale keys later in the list stay in the selection.
-                                    if (!currentChoices.Where(i => i.Key == rpToRefresh.Selection[0]).Any())
+                                    if (rpToRefresh.Selection.Any(s => !currentChoices.ContainsKey(s)))
                                     {
                                         // Drops keys that are no longer offered. If none survive,
                                         // the code falls back to selecting every remaining choice.
