@@ -156,7 +156,7 @@ namespace evrilix.ListLabel20.Web
                             else
                             {
                                 // our selection is no longer valid in the new choices
-                                if (!currentChoices.Where(i => i.Key == rpToRefresh.Selection[0]).Any())
+                                if (rpToRefresh.Selection.Any(s => !currentChoices.ContainsKey(s)))
                                 {
                                     // select only new choices
                                     rpToRefresh.Selection = rpToRefresh.Selection.Where(i => currentChoices.ContainsKey(i)).ToList();
