@@ -918,7 +918,7 @@ namespace evrilix.Reporting.Web.WebReportViewer
             // works on the parent level; thumbnails never change the level.
             if (isBack && !isThumbnail)
             {
-                PopState(instanceId);
+                PopState(instanceId)?.Dispose();
             }
 
             var state = GetViewerPrintState(instanceId);
