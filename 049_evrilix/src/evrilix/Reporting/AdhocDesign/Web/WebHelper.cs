@@ -88,7 +88,12 @@ namespace evrilix.Reporting.AdhocDesign.Web
 
                 if (proxyForwardedHost != null)
                 {
-                    uriBuilder.Host = proxyForwardedHost;
+                    var hostString = new HostString(proxyForwardedHost.Split(',')[0].Trim());
+                    uriBuilder.Host = hostString.Host;
+                    if (hostString.Port.HasValue)
+                    {
+                        uriBuilder.Port = hostString.Port.Value;
+                    }
                 }
                 if (proxyForwardedProto != null)
                 {
