@@ -55,7 +55,7 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Client
         }
 
         /// <summary>
-        /// Returns Result directly if it is already a T. Otherwise Result must be non-null. Only
+        /// Returns Result directly if it is already a T, and default(T) for a null Result. Only
         /// InvalidCastException is turned into default(T), and JSON parse errors propagate.
         /// </summary>
         public T ReadFromJson<T>()
@@ -63,6 +63,11 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Client
             if(_resultObj is T)
             {
                 return (T)_resultObj;
+            }
+
+            if(_resultObj == null)
+            {
+                return default(T);
             }
 
             try
