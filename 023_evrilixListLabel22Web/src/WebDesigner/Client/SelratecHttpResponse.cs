@@ -44,9 +44,8 @@ namespace evrilix.ListLabel22.Web.WebDesigner.Client
         }
 
         /// <summary>
-        /// Used when no response body exists. Result stays null, so ReadFromJson throws
-        /// NullReferenceException on it, while ReadAs returns null for reference types and throws
-        /// for value types.
+        /// Used when no response body exists. Result stays null, so ReadFromJson returns a default
+        /// value, while ReadAs returns null for reference types and throws for value types.
         /// </summary>
         public SelratecHttpResponse(System.Net.HttpStatusCode errorCode)
         {
@@ -64,6 +63,10 @@ namespace evrilix.ListLabel22.Web.WebDesigner.Client
             if (_resultObj is T)
             {
                 return (T)_resultObj;
+            }
+            if (_resultObj == null)
+            {
+                return default(T);
             }
             // then try json deserialisation
             try
