@@ -91,6 +91,7 @@ namespace evrilix.ListLabel21.Web
         private HistoryItem _currentState;
         private ListLabel _ll;
         private Thread _printingThread;
+        private Thread _exportThread;
         private bool _exportingToFile;
         private bool _exportStarted;
         private object _exportLocker = new object();
@@ -559,6 +560,12 @@ namespace evrilix.ListLabel21.Web
             
             if (!IsPrinting)
             {
+                // A previous export thread still holding its instance is released and joined first.
+                if (_exportThread != null && _exportThread.IsAlive)
+                {
+                    _closeMainListLabelWaitHandle.Set();
+                    _exportThread.Join();
+                }
                 _exportFinishedWaitHandle.Reset();
                 _exportStarted = true;
                 _pageLinks.Clear();
@@ -624,6 +631,7 @@ namespace evrilix.ListLabel21.Web
                 {
                     Name = InstanceId
                 };
+                _exportThread = masterThread;
                 masterThread.Start();
             }
             WaitForPage(waitForPageNum);
