@@ -19,9 +19,13 @@ namespace evrilix.Reporting.Web.Tests
         private WebApplication _app;
         private HttpClient _client;
         private string _folder, _report;
+        private bool _noInstance;
 
         private void OnListLabelRequest(object sender, ListLabelRequestEventArgs e)
         {
+            // A host that can't hand over an instance (its report is gone, say) leaves NewInstance unset.
+            if (_noInstance)
+                return;
             e.NewInstance = TestReport.NewListLabel(_report);
             e.ExportPath = _folder;
         }
@@ -101,6 +105,22 @@ namespace evrilix.Reporting.Web.Tests
             string file = await download.Content.ReadAsStringAsync();
             Assert.Contains("Customer.Name = Alpha", file);
             Assert.Contains("Customer.Name = Beta", file);
+        }
+
+        [Fact]
+        public async Task Print_WhenTheHostHandsOverNoInstance_AnswersWithTheError()
+        {
+            string page = await _client.GetStringAsync("/");
+            string instanceId = Regex.Match(page, "instanceId='([^']+)'").Groups[1].Value;
+            await _client.GetStringAsync("/cmbtapi/Html5Viewer/Page?instanceId=" + instanceId + "&pageNum=1&isBack=false");
+            for (int i = 0; i < 100 && await _client.GetStringAsync("/cmbtapi/Html5Viewer/PageCount?instanceId=" + instanceId) != "_1"; i++)
+                await Task.Delay(100);
+
+            _noInstance = true;
+            var print = _client.PostAsync("/cmbtapi/Html5Viewer/TriggerPrintFlagsParams?instanceId=" + instanceId + "&data=&pageNum=1&isDrillDown=false&flags=0",
+                new FormUrlEncodedContent(new[] { new System.Collections.Generic.KeyValuePair<string, string>("reportParams", "") }));
+            Assert.Same(print, await Task.WhenAny(print, Task.Delay(30000)));
+            Assert.True((await print).Headers.Contains("error-message"));
         }
 
         [Fact]
