@@ -185,5 +185,14 @@ namespace evrilix.Reporting.Web.Tests
             }
             controller.RemoveInstance(instance.InstanceID);
         }
+
+        [Fact]
+        public void DateFormatCulture_ALanguageName_GivesTheClientThePatternTheServerParsesWith()
+        {
+            var client = ReportParametersHelper.GetLanguagei18n(LlLanguage.English, "de");
+
+            Assert.Equal("de", client.Key);
+            Assert.Equal(ReportParametersHelper.GetDatePattern(LlLanguage.English, "de").ToUpper(), client.Value);
+        }
     }
 }
