@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -11,6 +13,11 @@ using evrilix.Reporting.Web.WebReportDesigner;
 using evrilix.Reporting.Web.WebReportDesigner.Server;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Enums;
 using evrilix.Reporting.Web.WebReportDesigner.Server.Services;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.Abstractions;
+using Microsoft.AspNetCore.Mvc.Filters;
+using Microsoft.AspNetCore.Routing;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -48,6 +55,27 @@ namespace evrilix.Reporting.Web.Tests
                 Assert.Equal(2, project.Objects.Count);
                 Assert.IsType<ObjectRectangle>(project.Objects[1]);
             }
+        }
+
+        [Fact]
+        public void GetLimitedDataStructures_TableRelatedToItself_ListsIt()
+        {
+            // Employees and their bosses: a relation of the table to itself.
+            var data = new DataSet();
+            DataTable employees = data.Tables.Add("Employee");
+            employees.Columns.Add("ID", typeof(int));
+            employees.Columns.Add("BossID", typeof(int));
+            employees.Rows.Add(1, DBNull.Value);
+            employees.Rows.Add(2, 1);
+            data.Relations.Add("Staff", employees.Columns["ID"], employees.Columns["BossID"], false);
+            string report = TestReport.Create(TestReport.NewFolder());
+            IWebReportDesignerInstance instance = new InstanceService().InitializeInstance();
+            var ll = new ListLabel { DataSource = data, DataBindingMode = DataBindingMode.On, AutoProjectFile = report };
+            Assert.Equal(ProjectLoadedResult.ProjectLoaded, new GenericService().LoadListLabelRepositoryProject(instance, report, ll, false));
+
+            var structure = new DataStructureService().GetLimitedDataStructures(instance, "");
+
+            Assert.Contains(structure.Folders.SelectMany(f => f.Folders.Prepend(f)), f => f.FullName == "Employee");
         }
 
         [Fact]
@@ -92,6 +120,23 @@ namespace evrilix.Reporting.Web.Tests
             ObjectBase created = controller.CreateNewObject((EnumObjectType)bound.Arguments["objectType"], rect);
             Assert.IsType<ObjectRectangle>(created);
             Assert.Equal(new[] { "10000", "10000", "80000", "10000" }, new[] { created.Position.Left, created.Position.Top, created.Position.Width, created.Position.Height });
+        }
+
+        [Fact]
+        public async Task ThreadSafeInstance_ActionEndingOnAnotherThread_LetsTheNextRequestIn()
+        {
+            var controller = new TestDesignerController { _currentInstance = new InstanceService().InitializeInstance() };
+            var action = new ActionContext(new DefaultHttpContext(), new RouteData(), new ActionDescriptor());
+            var executing = new ActionExecutingContext(action, new List<IFilterMetadata>(), new Dictionary<string, object>(), controller);
+            var executed = new ActionExecutedContext(action, new List<IFilterMetadata>(), controller);
+            var filter = new ThreadSafeInstanceAttribute();
+
+            // An async action resumes on another thread pool thread than the one it started on.
+            filter.OnActionExecuting(executing);
+            await Task.Run(() => filter.OnActionExecuted(executed));
+
+            // The next request on the instance, from another thread, is let in.
+            Assert.True(Task.Run(() => { filter.OnActionExecuting(executing); filter.OnActionExecuted(executed); }).Wait(5000));
         }
     }
 }

@@ -918,7 +918,7 @@ namespace evrilix.Reporting.Web.WebReportViewer
             // works on the parent level; thumbnails never change the level.
             if (isBack && !isThumbnail)
             {
-                PopState(instanceId);
+                PopState(instanceId)?.Dispose();
             }
 
             var state = GetViewerPrintState(instanceId);
@@ -1043,7 +1043,7 @@ namespace evrilix.Reporting.Web.WebReportViewer
             // state is taken before any page is loaded.
             for (int i = fromPage; i <= toPage; i++)
             {
-                result.Pages.Add(GetPageInternal(instanceId, i, isBack, false));
+                result.Pages.Add(GetPageInternal(instanceId, i, isBack && i == fromPage, false));
             }
 
             return result;
