@@ -651,9 +651,8 @@ namespace evrilix.Reporting.Web
 			try
 			{
 				// Return the wanted picture
-				string picFile = Path.GetFullPath(Path.Combine(state.ExportPath, picName));
-				string exportRoot = Path.GetFullPath(state.ExportPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
-				if (!picFile.StartsWith(exportRoot, StringComparison.Ordinal))
+				string picFile = WebControllerHelper.GetPathInFolder(state.ExportPath, picName);
+				if (picFile == null)
 					return WebControllerHelper.ResultValue(HttpStatusCode.NotFound);
 				IActionResult result = WebControllerHelper.ResultValue(HttpStatusCode.OK);
 

@@ -205,6 +205,19 @@ namespace evrilix.Reporting.Web
         }
 
         /// <summary>
+        /// The full path of fileName in folder, or null when the name resolves outside that folder
+        /// (through ".." or as a rooted path).
+        /// </summary>
+        public static string GetPathInFolder(string folder, string fileName)
+        {
+            // The root ends with a separator so that a sibling folder sharing the same prefix does
+            // not pass.
+            var root = WebHelper.PathCombine(folder).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            var path = WebHelper.PathCombine(folder, fileName);
+            return path.StartsWith(root, StringComparison.OrdinalIgnoreCase) ? path : null;
+        }
+
+        /// <summary>
         /// True only for an exact "XMLHttpRequest" header value. A missing header gives false.
         /// </summary>
         public static bool IsAjaxRequest(this HttpRequest request)

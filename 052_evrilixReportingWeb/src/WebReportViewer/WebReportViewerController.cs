@@ -1355,13 +1355,10 @@ namespace evrilix.Reporting.Web.WebReportViewer
             state.ViewerOptions.Logger.Debug(LogCategory.WebReportViewer,
                 "WebReportViewer({0}): Controller.GetPicture(picName: {1})", instanceId, picName);
 
-            // The root ends with a separator so that a sibling folder sharing the same prefix does
-            // not pass the check below.
-            var exportRoot = Path.GetFullPath(state.ExportPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
-            var path = Path.GetFullPath(Path.Combine(state.ExportPath, picName));
             // After resolving "..", any picture name that points outside the session's export
             // folder is answered with 404.
-            if (!path.StartsWith(exportRoot, StringComparison.OrdinalIgnoreCase))
+            var path = WebControllerHelper.GetPathInFolder(state.ExportPath, picName);
+            if (path == null)
                 return WebControllerHelper.ResultValue(HttpStatusCode.NotFound);
 
             var result = WebControllerHelper.ResultValue(HttpStatusCode.OK);
