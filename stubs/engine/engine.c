@@ -1,6 +1,6 @@
 /*
  * STAND-IN: a plain stand-in for the native report engine that evrilix.Reporting drives through
- * NativeMethods (045_evrilixReporting/src/NativeMethods.cs). The real engine (cmll29/cxll29,
+ * NativeMethods (src/evrilix/Reporting/NativeMethods.cs). The real engine (cmll29/cxll29,
  * cmls29/cxls29) can't be had here; this C library exports the same entry points with the same
  * signatures so that the project's own code runs on Linux under Mono and .NET.
  *
