@@ -7,7 +7,7 @@ using Xunit;
 namespace evrilix.Reporting.Tests
 {
     /// <summary>
-    /// The jobs of classes joined from the older-version folders (issue 14): turning a report
+    /// The jobs of classes joined from the older-version folders: turning a report
     /// project into code, and the DataSource and RSSBus data providers. The engine
     /// calls go to the stand-in (stubs/engine).
     /// </summary>
