@@ -301,10 +301,10 @@ namespace evrilix.ListLabel.Export
 
                         int j = 0;
                         int cellSpan = 0;
-                        double xIndexCount = 0;
+                        double containerNumber = 0;
                         // The container count is kept as a double so the last division of the
                         // progress formula is done in floating point.
-                        double xIndexCountGlobal = _configs[job].Cells.Count;
+                        double containerCount = _configs[job].Cells.Count;
 
                         // For each report container, the sorted distinct left and right edges of
                         // all its cells act as the column boundaries of one shared grid. A cell's
@@ -313,19 +313,19 @@ namespace evrilix.ListLabel.Export
                         // positions 1 and 3, so the span is 2. AddCell put every edge into the
                         // list from the same values it stored with the cell, so IndexOf always
                         // finds them, even though it compares doubles exactly.
-                        foreach (string containerK in _configs[job].Cells.Keys)
+                        foreach (string containerId in _configs[job].Cells.Keys)
                         {
-                            List<double> xIndex = _configs[job].CellCoordinates[containerK];
+                            List<double> xIndex = _configs[job].CellCoordinates[containerId];
                             // Sorting in place also reorders the stored list. AddCell only tests
                             // it for membership, so the order does not matter to later cells.
                             xIndex.Sort();
-                            xIndexCount++;
-                            int countList2 = 0;
-                            int xIndexGlobalCount = _configs[job].Cells[containerK].Count;
-                            foreach (long k in _configs[job].Cells[containerK].Keys)
+                            containerNumber++;
+                            int rowsDone = 0;
+                            int rowCount = _configs[job].Cells[containerId].Count;
+                            foreach (long k in _configs[job].Cells[containerId].Keys)
                             {
                                 j = 0;
-                                foreach (var item in _configs[job].Cells[containerK][k])
+                                foreach (var item in _configs[job].Cells[containerId][k])
                                 {
                                     j++;
                                     int x1 = xIndex.IndexOf(item.Value.Key);
@@ -336,13 +336,13 @@ namespace evrilix.ListLabel.Export
                                     // in schema order, when a cell covers more than one column.
                                     if (cellSpan > 1)
                                     {
-                                        _configs[job].ExportTraceListener.WriteLine(@"ReportContainerID: " + containerK.ToString() + @" Zellen  gesamt:" +
-                              _configs[job].Cells[containerK][k].Count + @" Reihe->" + k + @"	Zelle ->" + j + @"	Span->" + cellSpan);
+                                        _configs[job].ExportTraceListener.WriteLine(@"ReportContainerID: " + containerId.ToString() + @" Zellen  gesamt:" +
+                              _configs[job].Cells[containerId][k].Count + @" Reihe->" + k + @"	Zelle ->" + j + @"	Span->" + cellSpan);
                                         GridSpan gs = new GridSpan { Val = cellSpan };
                                         item.Key.TableCell.TableCellProperties.GridSpan = gs;
                                     }
                                 }
-                                countList2++;
+                                rowsDone++;
                                 if (_configs[job].ProgressManager != null)
                                 {
                                     // Progress is the share of rows done in this container,
@@ -352,7 +352,7 @@ namespace evrilix.ListLabel.Export
                                     // / 2 × 100 = 25. The last row of the last container reports
                                     // 100. The cast to double keeps the row division from
                                     // truncating to 0.
-                                    _configs[job].ProgressManager.SetProgress(_configs[job].ProgressManagerId, Convert.ToInt32(((countList2 / (double)xIndexGlobalCount * xIndexCount) / xIndexCountGlobal) * 100), null);
+                                    _configs[job].ProgressManager.SetProgress(_configs[job].ProgressManagerId, Convert.ToInt32(((rowsDone / (double)rowCount * containerNumber) / containerCount) * 100), null);
                                 }
                             }
                         }

@@ -138,7 +138,7 @@ namespace evrilix.ListLabel.Export
                 tempExtension = "jpg";
             }
 
-            var element1 =
+            var pictureRun =
                  new path.Run(
                      new path.Drawing(
                          new Drawing.Wordprocessing.Inline(
@@ -199,7 +199,7 @@ namespace evrilix.ListLabel.Export
             // as a run, so the element must accept runs.
             if (isGauge == true)
             {
-                path.Paragraph p = new path.Paragraph(element1);
+                path.Paragraph p = new path.Paragraph(pictureRun);
                 path.ParagraphProperties properties = new path.ParagraphProperties();
                 var item =
                     new path.Justification()
@@ -213,7 +213,7 @@ namespace evrilix.ListLabel.Export
             }
             else
             {
-                element.Append(element1);
+                element.Append(pictureRun);
             }
         }
     }

@@ -157,17 +157,17 @@ namespace evrilix.ListLabel.Export.PowerPoint
         /// <param name="gridList">The grid list.</param>
         public void SetGridList(List<double> gridList)
         {
-            var slaya = gridList.GetEnumerator();
-            slaya.MoveNext();
+            var positions = gridList.GetEnumerator();
+            positions.MoveNext();
 
             int gridListCount = gridList.Count;
             for (int i = 0; i < gridListCount; i++)
             {
-                double currentPosition = slaya.Current;
+                double currentPosition = positions.Current;
                 // Stops once the last position has been used as the left edge, since it has no
                 // right neighbour.
-                if (!slaya.MoveNext()) break;
-                double nextPosition = slaya.Current;
+                if (!positions.MoveNext()) break;
+                double nextPosition = positions.Current;
 
                 if (nextPosition > currentPosition)
                 {
