@@ -300,18 +300,18 @@ namespace Reporting
 			//OffsetY
 			//DemoMode
 
-			string[] aP = sP.Split(';');
-			mdeLSTPath = aP[0] + "\\LST\\";
-			mdeLLPath = aP[0] + "\\LL\\";
-			mdeDatabasePath = aP[1];
-			mdePrüfungID = aP[2];
-			mdeReportTyp = aP[3];
-			mdeUserLanguage = aP[4];
-			mdeApplicationTitle = aP[5];
-			mdeOffsetX = aP[6];
-			mdeOffsetY = aP[7];
-			mdeMode = aP[8];
-			mdeLogoPathName = aP[9];
+			string[] fields = sP.Split(';');
+			mdeLSTPath = fields[0] + "\\LST\\";
+			mdeLLPath = fields[0] + "\\LL\\";
+			mdeDatabasePath = fields[1];
+			mdePrüfungID = fields[2];
+			mdeReportTyp = fields[3];
+			mdeUserLanguage = fields[4];
+			mdeApplicationTitle = fields[5];
+			mdeOffsetX = fields[6];
+			mdeOffsetY = fields[7];
+			mdeMode = fields[8];
+			mdeLogoPathName = fields[9];
 		}
 
 		
@@ -406,9 +406,9 @@ namespace Reporting
 		/// Plain paper selects the "_all" templates and otherwise "_data" is used. For example,
 		/// DPN1 unchecked gives "DPN1_data".
 		/// </summary>
-		private string GetReportVorlagentext(string basis, bool pp)
+		private string GetReportVorlagentext(string basis, bool plainPaper)
 		{
-			if (pp)
+			if (plainPaper)
 				return basis + "_all";
 			else
 				return basis + "_data";
@@ -1043,7 +1043,7 @@ namespace Reporting
 			this.currentPage = 0;
 			this.LL.Print();
 			// The 6check project is printed only to count its pages. More than one page means part
-			// 6 (Comments) is included, for example 2 pages gives num = 6.
+			// 6 (Comments) is included, for example 2 pages gives lastPart = 6.
 			this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_6check.lst";
 			this.currentPage = 0;
 			this.LL.Print();
@@ -1053,14 +1053,14 @@ namespace Reporting
 			this.LL.SetDataBinding(this.ds, "Verteiler");
 			// Computed once and reused on both passes, so the parts printed, counted and joined
 			// stay the same.
-			bool flag = this.dsContainsVerteiler();
-			if (flag)
+			bool containsVerteiler = this.dsContainsVerteiler();
+			if (containsVerteiler)
 			{
 				this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_4.lst";
 				this.currentPage = 0;
 				this.LL.Print();
 			}
-			if (flag)
+			if (containsVerteiler)
 			{
 				this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_5.lst";
 				this.currentPage = 0;
@@ -1069,21 +1069,21 @@ namespace Reporting
 			PreviewFile previewFile = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + "_6check.ll");
 			this.pagesInCheck[6] = previewFile.Count;
 			previewFile.Dispose();
-			int num;
+			int lastPart;
 			if (this.pagesInCheck[6] > 1)
 			{
-				num = 6;
+				lastPart = 6;
 			}
 			else
 			{
-				num = 5;
+				lastPart = 5;
 			}
 			this.pagesInPart[0] = 0;
-			// Preset so part 6 reads 0 when num is 5, since the loop then never reaches it.
+			// Preset so part 6 reads 0 when lastPart is 5, since the loop then never reaches it.
 			this.pagesInPart[6] = 0;
-			for (int i = 1; i <= num; i++)
+			for (int i = 1; i <= lastPart; i++)
 			{
-				if ((i != 4 && i != 5) || flag)
+				if ((i != 4 && i != 5) || containsVerteiler)
 				{
 					previewFile = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + "_" + i + ".ll");
 					this.pagesInPart[i] = previewFile.Count;
@@ -1095,9 +1095,9 @@ namespace Reporting
 					this.pagesInPart[i] = 0;
 				}
 			}
-			for (int i = 1; i <= num; i++)
+			for (int i = 1; i <= lastPart; i++)
 			{
-				if ((i != 4 && i != 5) || flag)
+				if ((i != 4 && i != 5) || containsVerteiler)
 				{
 					this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_" + i + ".lst";
 					this.LL.SetDataBinding(this.ds, GetDataMemberTable(this.mdeReportVorlage, i));
@@ -1107,9 +1107,9 @@ namespace Reporting
 			}
 			System.IO.File.Copy(this.mdeLLPath + this.mdeReportVorlage + "_" + 1 + ".ll", this.mdeLLPath + this.mdeReportVorlage + ".ll", true);
 			PreviewFile previewFile2 = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
-			for (int j = 2; j <= num; j++)
+			for (int j = 2; j <= lastPart; j++)
 			{
-				if ((j != 4 && j != 5) || flag)
+				if ((j != 4 && j != 5) || containsVerteiler)
 				{
 					previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_" + j + ".ll");
 				}
@@ -1123,7 +1123,7 @@ namespace Reporting
 			this.comboSendPage.Items.Add("Page 3" + " (" + this.pagesInPart[3] + " page(s))");
 			this.comboSendPage.Items.Add("Page 4" + " (" + this.pagesInPart[4] + " page(s))");
 			this.comboSendPage.Items.Add("Page 5" + " (" + this.pagesInPart[5] + " page(s))");
-			if (num == 6)
+			if (lastPart == 6)
 			{
 				// "Comments" sits at index 6 so it opens _6.ll.
 				this.comboSendPage.Items.Add("Comments" + " (" + this.pagesInPart[6] + " page(s))");
@@ -1150,14 +1150,14 @@ namespace Reporting
 			this.currentPage = 0;
 			this.LL.Print();
 			this.LL.SetDataBinding(this.ds, "Verteiler");
-			bool flag = this.dsContainsVerteiler();
-			if (flag)
+			bool containsVerteiler = this.dsContainsVerteiler();
+			if (containsVerteiler)
 			{
 				this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_5.lst";
 				this.currentPage = 0;
 				this.LL.Print();
 			}
-			if (flag)
+			if (containsVerteiler)
 			{
 				this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_6.lst";
 				this.currentPage = 0;
@@ -1187,7 +1187,7 @@ namespace Reporting
 			this.pagesInPart[0] = 0;
 			for (int i = 1; i <= 6; i++)
 			{
-				if ((i != 5 && i != 6) || flag)
+				if ((i != 5 && i != 6) || containsVerteiler)
 				{
 					previewFile = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + "_" + i + ".ll");
 					this.pagesInPart[i] = previewFile.Count;
@@ -1225,13 +1225,13 @@ namespace Reporting
 			this.currentPage = 0;
 			this.LL.Print();
 			this.LL.SetDataBinding(this.ds, "Verteiler");
-			if (flag)
+			if (containsVerteiler)
 			{
 				this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_5.lst";
 				this.currentPage = 0;
 				this.LL.Print();
 			}
-			if (flag)
+			if (containsVerteiler)
 			{
 				this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_6.lst";
 				this.currentPage = 0;
@@ -1248,7 +1248,7 @@ namespace Reporting
 			PreviewFile previewFile2 = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
 			for (int j = 2; j <= 6; j++)
 			{
-				if ((j != 5 && j != 6) || flag)
+				if ((j != 5 && j != 6) || containsVerteiler)
 				{
 					previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_" + j + ".ll");
 				}
@@ -1284,8 +1284,8 @@ namespace Reporting
 			this.currentPage = 0;
 			this.LL.Print();
 			this.LL.SetDataBinding(this.ds, "Verteiler");
-			bool flag = this.dsContainsVerteiler();
-			if (flag)
+			bool containsVerteiler = this.dsContainsVerteiler();
+			if (containsVerteiler)
 			{
 				this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_3.lst";
 				this.currentPage = 0;
@@ -1304,7 +1304,7 @@ namespace Reporting
 			this.pagesInPart[0] = 0;
 			for (int i = 1; i <= 3; i++)
 			{
-				if (i != 3 || flag)
+				if (i != 3 || containsVerteiler)
 				{
 					previewFile = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + "_" + i + ".ll");
 					this.pagesInPart[i] = previewFile.Count;
@@ -1337,7 +1337,7 @@ namespace Reporting
 			this.currentPage = 0;
 			this.LL.Print();
 			this.LL.SetDataBinding(this.ds, "Verteiler");
-			if (flag)
+			if (containsVerteiler)
 			{
 				this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_3.lst";
 				this.currentPage = 0;
@@ -1353,7 +1353,7 @@ namespace Reporting
 			System.IO.File.Copy(this.mdeLLPath + this.mdeReportVorlage + "_" + 1 + ".ll", this.mdeLLPath + this.mdeReportVorlage + ".ll", true);
 			PreviewFile previewFile2 = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
 			previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_2.ll");
-			if (flag)
+			if (containsVerteiler)
 			{
 				previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_3.ll");
 			}
@@ -1385,8 +1385,8 @@ namespace Reporting
 			this.currentPage = 0;
 			this.LL.Print();
 			this.LL.SetDataBinding(this.ds, "Verteiler");
-			bool flag = this.dsContainsVerteiler();
-			if (flag)
+			bool containsVerteiler = this.dsContainsVerteiler();
+			if (containsVerteiler)
 			{
 				this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_3.lst";
 				this.currentPage = 0;
@@ -1410,7 +1410,7 @@ namespace Reporting
 			this.pagesInPart[0] += this.pagesInPart[1];
 			for (int i = 2; i <= 3; i++)
 			{
-				if (i != 3 || flag)
+				if (i != 3 || containsVerteiler)
 				{
 					previewFile = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + "_" + i + ".ll");
 					this.pagesInPart[i] = previewFile.Count;
@@ -1441,7 +1441,7 @@ namespace Reporting
 			this.currentPage = 0;
 			this.LL.Print();
 			this.LL.SetDataBinding(this.ds, "Verteiler");
-			if (flag)
+			if (containsVerteiler)
 			{
 				this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_3.lst";
 				this.currentPage = 0;
@@ -1457,7 +1457,7 @@ namespace Reporting
 			System.IO.File.Copy(this.mdeLLPath + this.mdeReportVorlage + "_" + 1 + ".ll", this.mdeLLPath + this.mdeReportVorlage + ".ll", true);
 			PreviewFile previewFile2 = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
 			previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_2.ll");
-			if (flag)
+			if (containsVerteiler)
 			{
 				previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_3.ll");
 			}
@@ -1497,8 +1497,8 @@ namespace Reporting
 			this.LL.SetDataBinding(this.ds, "Verteiler");
 			// Parts 5 and 6 are always printed after their check projects, and their counts only
 			// reach the templates as TotalPages5Check and TotalPages6Check.
-			bool flag = this.dsContainsVerteiler();
-			if (flag)
+			bool containsVerteiler = this.dsContainsVerteiler();
+			if (containsVerteiler)
 			{
 				this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_4.lst";
 				this.currentPage = 0;
@@ -1526,7 +1526,7 @@ namespace Reporting
 			this.pagesInPart[0] = 0;
 			for (int i = 1; i <= 4; i++)
 			{
-				if (i != 4 || flag)
+				if (i != 4 || containsVerteiler)
 				{
 					previewFile = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + "_" + i + ".ll");
 					this.pagesInPart[i] = previewFile.Count;
@@ -1560,7 +1560,7 @@ namespace Reporting
 			this.currentPage = 0;
 			this.LL.Print();
 			this.LL.SetDataBinding(this.ds, "Verteiler");
-			if (flag)
+			if (containsVerteiler)
 			{
 				this.LL.AutoProjectFile = this.mdeLSTPath + this.mdeReportVorlage + "_4.lst";
 				this.currentPage = 0;
@@ -1577,7 +1577,7 @@ namespace Reporting
 			PreviewFile previewFile2 = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
 			for (int j = 2; j <= 4; j++)
 			{
-				if (j != 4 || flag)
+				if (j != 4 || containsVerteiler)
 				{
 					previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_" + j + ".ll");
 				}
