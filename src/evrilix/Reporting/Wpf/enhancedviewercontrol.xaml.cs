@@ -128,16 +128,16 @@ namespace evrilix.Reporting.Wpf
                 return;
 
             EnhancedViewerControl c = (EnhancedViewerControl)d;
-            double d1 = (double)e.NewValue;
+            double zoom = (double)e.NewValue;
 
             // Zero, negative and infinite zooms are not passed on, though the property itself
             // still holds the value that was set.
-            if (d1 <= 0 || Double.IsInfinity(d1))
+            if (zoom <= 0 || Double.IsInfinity(zoom))
                 return;
 
             //Sets the zoom depending on the value set from outside
-            if (c._previewControl.GetZoom(LlZoomMode.Percent) != d1)
-                c._previewControl.SetZoom(LlZoomMode.Percent, d1);
+            if (c._previewControl.GetZoom(LlZoomMode.Percent) != zoom)
+                c._previewControl.SetZoom(LlZoomMode.Percent, zoom);
         }
 
         public double Zoom
@@ -227,16 +227,16 @@ namespace evrilix.Reporting.Wpf
 
         private static void OnFileNameChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var v = (EnhancedViewerControl)d;
+            var control = (EnhancedViewerControl)d;
 
             //If the filename is null or empty, the document will be closed
             string fileName = (e.NewValue == null) ? string.Empty : e.NewValue.ToString();
-            v.InitDocument(fileName);
+            control.InitDocument(fileName);
             //Raise the event to notify listener, that we finished loading the file
             RoutedEventArgs args = new RoutedEventArgs(EnhancedViewerControl.FileNameChangedEvent);
             // This is raised after every change, including when the document was closed or failed
             // to load. A second raise follows from SizeChanged once the control has a real size.
-            v.RaiseEvent(args);
+            control.RaiseEvent(args);
         }
 
         public string FileName
