@@ -875,11 +875,11 @@ namespace evrilix.cRM.COM
 		{
 			// Unlike Item, this returns null when the wrapped Add gives back nothing, so no
 			// wrapper is created or registered for a missing object.
-			evrilix.cRM.COM.Appointment newThing1 = null;
-				object val1 = appointments.GetType().InvokeMember("Add", BindingFlags.InvokeMethod, null, appointments, null);
-				if ( val1 != null ) 
-					newThing1 = new evrilix.cRM.COM.Appointment(val1);
-			return newThing1;
+			evrilix.cRM.COM.Appointment appointment = null;
+				object comAppointment = appointments.GetType().InvokeMember("Add", BindingFlags.InvokeMethod, null, appointments, null);
+				if ( comAppointment != null ) 
+					appointment = new evrilix.cRM.COM.Appointment(comAppointment);
+			return appointment;
 				}
 
 		public  evrilix.cRM.COM.Appointment Item(long index)
@@ -896,12 +896,12 @@ namespace evrilix.cRM.COM
 		{
 			
 			object [] params1 = new object[]{ uniqueID };
-			evrilix.cRM.COM.Appointment newThing1 = null;
+			evrilix.cRM.COM.Appointment appointment = null;
 				// A uniqueID that matches nothing returns null and not an empty wrapper.
-				object val1 = appointments.GetType().InvokeMember("ItemByUniqueID", BindingFlags.InvokeMethod, null, appointments, params1);
-				if ( val1 != null ) 
-					newThing1 = new evrilix.cRM.COM.Appointment(val1);
-			return newThing1;
+				object comAppointment = appointments.GetType().InvokeMember("ItemByUniqueID", BindingFlags.InvokeMethod, null, appointments, params1);
+				if ( comAppointment != null ) 
+					appointment = new evrilix.cRM.COM.Appointment(comAppointment);
+			return appointment;
 				}
 
 		public  bool Remove(long index)
