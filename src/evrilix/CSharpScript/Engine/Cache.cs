@@ -333,13 +333,13 @@ namespace evrilix.CSharpScript.Engine
         {
             Logger.WriteLine("Generating directory name");
 
-            string rndName = string.Empty;
+            string folderName = string.Empty;
             // Names are deterministic from the postfix, so callers must supply a unique one such
             // as a GUID.
-            rndName = Constants.CSHARPSCRIPTENGINE.TEMPFOLDERPREFIX + folderPostfix;
+            folderName = Constants.CSHARPSCRIPTENGINE.TEMPFOLDERPREFIX + folderPostfix;
 
-            Logger.WriteLine(string.Format("Random directory name generated: {0}", rndName));
-            string folderPath = Path.Combine(CacheFileLocation, rndName);
+            Logger.WriteLine(string.Format("Random directory name generated: {0}", folderName));
+            string folderPath = Path.Combine(CacheFileLocation, folderName);
 
             // Create new temp directory
             Logger.WriteLine("Creating temp folder");

@@ -79,18 +79,18 @@ namespace evrilix.CSharpScript.Engine
 
             string exeFileLocation = HelperMethods.GetExecutionDir();
 
-            foreach (string ruAssembly in this._predefinedUserReferences)
+            foreach (string userReference in this._predefinedUserReferences)
             {
-                string pathToAssembly = ruAssembly;
+                string pathToAssembly = userReference;
 
                 // Bare predefined names are looked up next to the executable first, then through
                 // environment-variable paths.
-                if (!ruAssembly.Contains("\\"))
+                if (!userReference.Contains("\\"))
                 {
-                    pathToAssembly = Path.Combine(exeFileLocation, ruAssembly);
+                    pathToAssembly = Path.Combine(exeFileLocation, userReference);
                     if (!File.Exists(pathToAssembly))
                     {
-                        pathToAssembly = HelperMethods.FindAssemblyPathInEnvironmentVariables(ruAssembly);
+                        pathToAssembly = HelperMethods.FindAssemblyPathInEnvironmentVariables(userReference);
                     }
                 }
 
