@@ -104,14 +104,14 @@ namespace ListLabelObjects.ViewModels
 
                     myList.AutoShowSelectFile = true;
                     myList.DrilldownAvailable = true;
-                    // The destination here is a raw numeric mode, while DoShowReport uses Preview.
+                    // The destination here is PreviewControl, while DoShowReport uses Preview.
                     // Only the Show action is certain to end in a preview.
-                    myList.AutoDestination = (LlPrintMode)513;
+                    myList.AutoDestination = LlPrintMode.PreviewControl;
                     myList.AutoProjectFile = "persons.lst";
-                    // The project type combines List with an extra flag bit. Keep it in step with
+                    // The project type combines List with the FileAlsoNew flag. Keep it in step with
                     // the flag-free List type used by DoShowReport, since both actions open the
                     // same persons.lst file.
-                    myList.AutoProjectType = LlProject.List | (LlProject)32768;
+                    myList.AutoProjectType = LlProject.List | LlProject.FileAlsoNew;
                     myList.AutoShowPrintOptions = false;
 
                     myList.Design();
