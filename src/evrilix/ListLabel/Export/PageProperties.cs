@@ -22,14 +22,14 @@ namespace evrilix.ListLabel.Export
         {
             PageSize pageSize = new PageSize()
             {
-                Width = (UInt32Value)Convert.ToUInt32(UnitConverter.MillimeterToDxa(Width)),
-                Height = (UInt32Value)Convert.ToUInt32(UnitConverter.MillimeterToDxa(Height)),
+                Width = Convert.ToUInt32(UnitConverter.MillimeterToDxa(Width)),
+                Height = Convert.ToUInt32(UnitConverter.MillimeterToDxa(Height)),
                 Orient = Orientation == 2 ? PageOrientationValues.Landscape : PageOrientationValues.Portrait
             };
             PageMargin pageMargin = new PageMargin()
             {
-                Left = (UInt32Value)Convert.ToUInt32(UnitConverter.MillimeterToDxa(MarginLeft)),
-                Right = (UInt32Value)Convert.ToUInt32(UnitConverter.MillimeterToDxa(MarginRight)),
+                Left = Convert.ToUInt32(UnitConverter.MillimeterToDxa(MarginLeft)),
+                Right = Convert.ToUInt32(UnitConverter.MillimeterToDxa(MarginRight)),
                 Top = Convert.ToInt32(UnitConverter.MillimeterToDxa(MarginTop)),
                 Bottom = Convert.ToInt32(UnitConverter.MillimeterToDxa(MarginBottom))
             };

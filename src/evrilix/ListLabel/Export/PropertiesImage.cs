@@ -44,7 +44,7 @@ namespace evrilix.ListLabel.Export
             // follows.
             if (Position != null)
             {
-                (element as DocumentFormat.OpenXml.Vml.Shape).Style = (StringValue)(Position.GetPostionAsString());
+                (element as DocumentFormat.OpenXml.Vml.Shape).Style = Position.GetPostionAsString();
             }
 
             if (this.PropertyBorderColor != null)
@@ -152,7 +152,7 @@ namespace evrilix.ListLabel.Export
                              },
                              new Drawing.Wordprocessing.DocProperties()
                              {
-                                Id = (UInt32Value)1U,
+                                Id = 1U,
                                 Name = "Picture 1"
                              },
                              new Drawing.Wordprocessing.NonVisualGraphicFrameDrawingProperties(
@@ -163,7 +163,7 @@ namespace evrilix.ListLabel.Export
                                          new Drawing.Pictures.NonVisualPictureProperties(
                                              new Drawing.Pictures.NonVisualDrawingProperties()
                                              {
-                                                Id = (UInt32Value)0U,
+                                                Id = 0U,
                                                 Name = "New Bitmap Image." + tempExtension
                                              },
                                              new Drawing.Pictures.NonVisualPictureDrawingProperties()),
@@ -188,10 +188,10 @@ namespace evrilix.ListLabel.Export
                          )
                          {
                              // Zero distances leave no wrap gap around the inline picture.
-                             DistanceFromTop = (UInt32Value)0U,
-                             DistanceFromBottom = (UInt32Value)0U,
-                             DistanceFromLeft = (UInt32Value)0U,
-                             DistanceFromRight = (UInt32Value)0U,
+                             DistanceFromTop = 0U,
+                             DistanceFromBottom = 0U,
+                             DistanceFromLeft = 0U,
+                             DistanceFromRight = 0U,
                          }
                      )
                  );

@@ -72,7 +72,7 @@ namespace evrilix.ListLabel.Export
 
             if (Position != null)
             {
-                ((DocumentFormat.OpenXml.Vml.Line)line).Style = (StringValue)(Position.GetPostionAsString());
+                line.Style = Position.GetPostionAsString();
                 // A VML line is drawn between its from and to points, not in its style box.
                 line.From = Position.GetStartAsString();
                 line.To = Position.GetEndAsString();

@@ -62,7 +62,7 @@ namespace evrilix.ListLabel.Export
 
             if (Position != null)
             {
-                ((DocumentFormat.OpenXml.Vml.Rectangle)rectangle).Style = (StringValue)(Position.GetPostionAsString());
+                rectangle.Style = Position.GetPostionAsString();
             }
         }
     }

@@ -188,7 +188,7 @@ namespace evrilix.ListLabel.Export.PowerPoint
         {
             NonVisualGraphicFrameProperties nonVisualGraphicFrameProperties1 = new NonVisualGraphicFrameProperties();
             // Id and name are fixed, so every table made here carries the same drawing id.
-            NonVisualDrawingProperties nonVisualDrawingProperties1 = new NonVisualDrawingProperties() { Id = (UInt32Value)3U, Name = "Table 2" };
+            NonVisualDrawingProperties nonVisualDrawingProperties1 = new NonVisualDrawingProperties() { Id = 3U, Name = "Table 2" };
 
             NonVisualGraphicFrameDrawingProperties nonVisualGraphicFrameDrawingProperties1 = new NonVisualGraphicFrameDrawingProperties();
 
@@ -202,7 +202,7 @@ namespace evrilix.ListLabel.Export.PowerPoint
 
             ApplicationNonVisualDrawingPropertiesExtension applicationNonVisualDrawingPropertiesExtension1 = new ApplicationNonVisualDrawingPropertiesExtension() { Uri = "{D42A27DB-BD31-4B8C-83A1-F6EECF244321}" };
 
-            DocumentFormat.OpenXml.Office2010.PowerPoint.ModificationId modificationId1 = new DocumentFormat.OpenXml.Office2010.PowerPoint.ModificationId() { Val = (UInt32Value)850871827U };
+            DocumentFormat.OpenXml.Office2010.PowerPoint.ModificationId modificationId1 = new DocumentFormat.OpenXml.Office2010.PowerPoint.ModificationId() { Val = 850871827U };
 
             applicationNonVisualDrawingPropertiesExtension1.Append(modificationId1);
 
