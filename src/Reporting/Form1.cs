@@ -1106,16 +1106,16 @@ namespace Reporting
 				}
 			}
 			System.IO.File.Copy(this.mdeLLPath + this.mdeReportVorlage + "_" + 1 + ".ll", this.mdeLLPath + this.mdeReportVorlage + ".ll", true);
-			PreviewFile previewFile2 = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
+			PreviewFile joinedFile = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
 			for (int j = 2; j <= lastPart; j++)
 			{
 				if ((j != 4 && j != 5) || containsVerteiler)
 				{
-					previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_" + j + ".ll");
+					joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_" + j + ".ll");
 				}
 			}
-			previewFile2.Close();
-			previewFile2.Dispose();
+			joinedFile.Close();
+			joinedFile.Dispose();
 			this.comboSendPage.Items.Clear();
 			this.comboSendPage.Items.Add("All pages");
 			this.comboSendPage.Items.Add("Page 1" + " (" + this.pagesInPart[1] + "page(s))");
@@ -1245,18 +1245,18 @@ namespace Reporting
 			this.currentPage = 0;
 			this.LL.Print();
 			System.IO.File.Copy(this.mdeLLPath + this.mdeReportVorlage + "_" + 1 + ".ll", this.mdeLLPath + this.mdeReportVorlage + ".ll", true);
-			PreviewFile previewFile2 = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
+			PreviewFile joinedFile = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
 			for (int j = 2; j <= 6; j++)
 			{
 				if ((j != 5 && j != 6) || containsVerteiler)
 				{
-					previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_" + j + ".ll");
+					joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_" + j + ".ll");
 				}
 			}
-			previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_7.ll");
-			previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_8.ll");
-			previewFile2.Close();
-			previewFile2.Dispose();
+			joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_7.ll");
+			joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_8.ll");
+			joinedFile.Close();
+			joinedFile.Dispose();
 			this.comboSendPage.Items.Clear();
 			this.comboSendPage.Items.Add("All pages");
 			this.comboSendPage.Items.Add("Page 1" + " (" + this.pagesInPart[1] + "page(s))");
@@ -1351,18 +1351,18 @@ namespace Reporting
 				this.LL.Print();
 			}
 			System.IO.File.Copy(this.mdeLLPath + this.mdeReportVorlage + "_" + 1 + ".ll", this.mdeLLPath + this.mdeReportVorlage + ".ll", true);
-			PreviewFile previewFile2 = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
-			previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_2.ll");
+			PreviewFile joinedFile = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
+			joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_2.ll");
 			if (containsVerteiler)
 			{
-				previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_3.ll");
+				joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_3.ll");
 			}
 			if (this.pagesInCheck[4] > 1)
 			{
-				previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_4.ll");
+				joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_4.ll");
 			}
-			previewFile2.Close();
-			previewFile2.Dispose();
+			joinedFile.Close();
+			joinedFile.Dispose();
 			this.comboSendPage.Items.Clear();
 			this.comboSendPage.Items.Add("All pages");
 			this.comboSendPage.Items.Add("Page 1" + " (" + this.pagesInPart[1] + "page(s))");
@@ -1455,19 +1455,19 @@ namespace Reporting
 				this.LL.Print();
 			}
 			System.IO.File.Copy(this.mdeLLPath + this.mdeReportVorlage + "_" + 1 + ".ll", this.mdeLLPath + this.mdeReportVorlage + ".ll", true);
-			PreviewFile previewFile2 = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
-			previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_2.ll");
+			PreviewFile joinedFile = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
+			joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_2.ll");
 			if (containsVerteiler)
 			{
-				previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_3.ll");
+				joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_3.ll");
 			}
 			if (this.pagesInCheck[4] > 1)
 			{
-				previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_4.ll");
+				joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_4.ll");
 			}
-			previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_5.ll");
-			previewFile2.Close();
-			previewFile2.Dispose();
+			joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_5.ll");
+			joinedFile.Close();
+			joinedFile.Dispose();
 			this.comboSendPage.Items.Clear();
 			this.comboSendPage.Items.Add("All pages");
 			this.comboSendPage.Items.Add("Page 1" + " (" + this.pagesInPart[1] + "page(s))");
@@ -1574,18 +1574,18 @@ namespace Reporting
 			this.currentPage = 0;
 			this.LL.Print();
 			System.IO.File.Copy(this.mdeLLPath + this.mdeReportVorlage + "_" + 1 + ".ll", this.mdeLLPath + this.mdeReportVorlage + ".ll", true);
-			PreviewFile previewFile2 = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
+			PreviewFile joinedFile = new PreviewFile(this.mdeLLPath + this.mdeReportVorlage + ".ll", false);
 			for (int j = 2; j <= 4; j++)
 			{
 				if (j != 4 || containsVerteiler)
 				{
-					previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_" + j + ".ll");
+					joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_" + j + ".ll");
 				}
 			}
-			previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_5.ll");
-			previewFile2.Append(this.mdeLLPath + this.mdeReportVorlage + "_6.ll");
-			previewFile2.Close();
-			previewFile2.Dispose();
+			joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_5.ll");
+			joinedFile.Append(this.mdeLLPath + this.mdeReportVorlage + "_6.ll");
+			joinedFile.Close();
+			joinedFile.Dispose();
 			System.Windows.Forms.MessageBox.Show("pagesInPart[5]=" + this.pagesInPart[5] + "pagesInPart[6]=" + this.pagesInPart[6]);
 			System.Windows.Forms.MessageBox.Show("pagesInCheck[5]=" + this.pagesInCheck[5] + "pagesInCheck[6]=" + this.pagesInCheck[6]);
 			this.comboSendPage.Items.Clear();
