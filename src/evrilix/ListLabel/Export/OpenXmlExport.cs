@@ -315,10 +315,10 @@ namespace evrilix.ListLabel.Export
                         // finds them, even though it compares doubles exactly.
                         foreach (string containerId in _configs[job].Cells.Keys)
                         {
-                            List<double> xIndex = _configs[job].CellCoordinates[containerId];
+                            List<double> edges = _configs[job].CellCoordinates[containerId];
                             // Sorting in place also reorders the stored list. AddCell only tests
                             // it for membership, so the order does not matter to later cells.
-                            xIndex.Sort();
+                            edges.Sort();
                             containerNumber++;
                             int rowsDone = 0;
                             int rowCount = _configs[job].Cells[containerId].Count;
@@ -328,9 +328,9 @@ namespace evrilix.ListLabel.Export
                                 foreach (var item in _configs[job].Cells[containerId][k])
                                 {
                                     j++;
-                                    int x1 = xIndex.IndexOf(item.Value.Key);
-                                    int x2 = xIndex.IndexOf(item.Value.Value);
-                                    cellSpan = x2 - x1;
+                                    int leftIndex = edges.IndexOf(item.Value.Key);
+                                    int rightIndex = edges.IndexOf(item.Value.Value);
+                                    cellSpan = rightIndex - leftIndex;
 
                                     // A span of 1 is a single grid column, so GridSpan is only set,
                                     // in schema order, when a cell covers more than one column.
@@ -692,11 +692,11 @@ namespace evrilix.ListLabel.Export
                         _configs[job].ExportTraceListener.WriteLine(@">>> AddParagraphToTextArea");
                         // Only '\n' separates lines, so a '\r' before it stays in the text. Empty
                         // lines are skipped here, unlike in AddTextToCell, which keeps them.
-                        string[] tmp = currProps.content.Split('\n');
+                        string[] lines = currProps.content.Split('\n');
                         // The area's lines are spaced like a cell's: font size plus the extra spacing.
                         _configs[job].TextAreas[textArea].Properties.Paragraphs.LineSpacingInPoints = currProps.fontSize + currProps.lineSpacingInPt;
                         _configs[job].TextAreas[textArea].Properties.Paragraphs.UseAutoModeForLineSpacing = currProps.autoModeForLineSpacing;
-                        foreach (string item in tmp)
+                        foreach (string item in lines)
                         {
                             if (!string.IsNullOrEmpty(item) || item == "dummy")
                             {
@@ -1081,17 +1081,17 @@ namespace evrilix.ListLabel.Export
                         {
                             _configs[job].CellCoordinates.Add(t.ReportContainerId, new List<double>());
                         }
-                        List<double> test = _configs[job].CellCoordinates[t.ReportContainerId];
-                        if (!test.Contains(currProps.left))
+                        List<double> edges = _configs[job].CellCoordinates[t.ReportContainerId];
+                        if (!edges.Contains(currProps.left))
                         {
-                            test.Add(currProps.left);
-                            _configs[job].CellCoordinates[t.ReportContainerId] = test;
+                            edges.Add(currProps.left);
+                            _configs[job].CellCoordinates[t.ReportContainerId] = edges;
                         }
-                        test = _configs[job].CellCoordinates[t.ReportContainerId];
-                        if (!test.Contains(currProps.right))
+                        edges = _configs[job].CellCoordinates[t.ReportContainerId];
+                        if (!edges.Contains(currProps.right))
                         {
-                            test.Add(currProps.right);
-                            _configs[job].CellCoordinates[t.ReportContainerId] = test;
+                            edges.Add(currProps.right);
+                            _configs[job].CellCoordinates[t.ReportContainerId] = edges;
                         }
                         _configs[job].ExportTraceListener.WriteLine(@"<<< Cell");
                     }
