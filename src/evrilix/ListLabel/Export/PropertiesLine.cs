@@ -41,20 +41,15 @@ namespace evrilix.ListLabel.Export
                  switch (LineType)
                  {
                     case 0:
-                        DocumentFormat.OpenXml.Vml.Stroke t1 = new DocumentFormat.OpenXml.Vml.Stroke() { DashStyle = "solid" };
-                        line.Append(t1); break;
+                        line.Append(new DocumentFormat.OpenXml.Vml.Stroke() { DashStyle = "solid" }); break;
                     case 1:
-                        DocumentFormat.OpenXml.Vml.Stroke t2 = new DocumentFormat.OpenXml.Vml.Stroke() { DashStyle = "3 1" };
-                        line.Append(t2); break;
+                        line.Append(new DocumentFormat.OpenXml.Vml.Stroke() { DashStyle = "3 1" }); break;
                     case 2:
-                        DocumentFormat.OpenXml.Vml.Stroke t3 = new DocumentFormat.OpenXml.Vml.Stroke() { DashStyle = "dash" };
-                        line.Append(t3); break;
+                        line.Append(new DocumentFormat.OpenXml.Vml.Stroke() { DashStyle = "dash" }); break;
                     case 3:
-                        DocumentFormat.OpenXml.Vml.Stroke t4 = new DocumentFormat.OpenXml.Vml.Stroke() { DashStyle = "dashDot" };
-                        line.Append(t4); break;
+                        line.Append(new DocumentFormat.OpenXml.Vml.Stroke() { DashStyle = "dashDot" }); break;
                     case 4:
-                        DocumentFormat.OpenXml.Vml.Stroke t5 = new DocumentFormat.OpenXml.Vml.Stroke() { DashStyle = "longDashDotDot" };
-                        line.Append(t5); break;
+                        line.Append(new DocumentFormat.OpenXml.Vml.Stroke() { DashStyle = "longDashDotDot" }); break;
                  }
             }
             else
