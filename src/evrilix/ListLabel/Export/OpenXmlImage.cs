@@ -41,13 +41,13 @@ namespace evrilix.ListLabel.Export
         /// <param name="element">The element.</param>
         public void Serialize(OpenXmlElement element)
         {
-            path.Picture picture2 = new path.Picture();
-            P.Shape shape1 = new P.Shape();
+            path.Picture picture = new path.Picture();
+            P.Shape shape = new P.Shape();
              
-            _propertiesImage.Serialize(shape1);
+            _propertiesImage.Serialize(shape);
             
-            picture2.Append(shape1); 
-            element.Append(picture2); 
+            picture.Append(shape); 
+            element.Append(picture); 
         }
     }
 }

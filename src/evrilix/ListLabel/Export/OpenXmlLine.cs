@@ -25,15 +25,15 @@ namespace evrilix.ListLabel.Export
 
         public void Serialize(OpenXmlElement element)
         {
-            path.Picture picture2 = new path.Picture();
+            path.Picture picture = new path.Picture();
             P.Line line = new P.Line();
              
             // Properties must be applied before the line is appended, so the picture carries a
             // fully styled shape.
             _propertiesLine.Serialize(line);
  
-            picture2.Append(line); 
-            element.Append(picture2); 
+            picture.Append(line); 
+            element.Append(picture); 
         }
     }
 }

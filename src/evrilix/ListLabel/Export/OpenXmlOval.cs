@@ -25,15 +25,15 @@ namespace evrilix.ListLabel.Export
 
         public void Serialize(OpenXmlElement element)
         {
-            path.Picture picture2 = new path.Picture();
-            P.Oval oval1 = new P.Oval(); 
+            path.Picture picture = new path.Picture();
+            P.Oval oval = new P.Oval(); 
 
             // Styles are applied before appending so the oval is complete when added to the
             // picture.
-            _propertiesOval.Serialize(oval1);
+            _propertiesOval.Serialize(oval);
 
-            picture2.Append(oval1); 
-            element.Append(picture2); 
+            picture.Append(oval); 
+            element.Append(picture); 
         }
     }
 }

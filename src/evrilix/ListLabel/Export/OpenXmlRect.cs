@@ -25,15 +25,15 @@ namespace evrilix.ListLabel.Export
 
         public void Serialize(OpenXmlElement element)
         {
-            path.Picture picture2 = new path.Picture();
-            P.Rectangle rectangle1 = new P.Rectangle(); 
+            path.Picture picture = new path.Picture();
+            P.Rectangle rectangle = new P.Rectangle(); 
 
             // Styles are applied before appending so the rectangle is complete when added to the
             // picture.
-            _propertiesRect.Serialize(rectangle1);
+            _propertiesRect.Serialize(rectangle);
             
-            picture2.Append(rectangle1); 
-            element.Append(picture2); 
+            picture.Append(rectangle); 
+            element.Append(picture); 
         }
     }
 }

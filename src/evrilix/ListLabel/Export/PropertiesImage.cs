@@ -38,7 +38,7 @@ namespace evrilix.ListLabel.Export
          
         public void Serialize(OpenXmlElement element)
         {
-            DocumentFormat.OpenXml.Vml.Shape shape1 = element as DocumentFormat.OpenXml.Vml.Shape;
+            DocumentFormat.OpenXml.Vml.Shape shape = element as DocumentFormat.OpenXml.Vml.Shape;
 
             // The style is set before children are appended, so position is in place whatever
             // follows.
@@ -49,10 +49,10 @@ namespace evrilix.ListLabel.Export
 
             if (this.PropertyBorderColor != null)
             {
-                shape1.BorderLeftColor = this.PropertyBorderColor.BorderLeftColor.ToString(true);
-                shape1.BorderBottomColor = this.PropertyBorderColor.BorderBottomColor.ToString(true);
-                shape1.BorderRightColor = this.PropertyBorderColor.BorderRightColor.ToString(true);
-                shape1.BorderTopColor = this.PropertyBorderColor.BorderTopColor.ToString(true);
+                shape.BorderLeftColor = this.PropertyBorderColor.BorderLeftColor.ToString(true);
+                shape.BorderBottomColor = this.PropertyBorderColor.BorderBottomColor.ToString(true);
+                shape.BorderRightColor = this.PropertyBorderColor.BorderRightColor.ToString(true);
+                shape.BorderTopColor = this.PropertyBorderColor.BorderTopColor.ToString(true);
             }
 
             if (this.PropertyBorder != null)
@@ -69,18 +69,18 @@ namespace evrilix.ListLabel.Export
             {
                 // Every call adds a new image part, so serializing the same object twice embeds
                 // the file twice.
-                ImagePart spImagePart1 = this.MainPart.AddImagePart(ImagePartType.Png);
+                ImagePart imagePart = this.MainPart.AddImagePart(ImagePartType.Png);
                 // FileName must point to an existing file; FileMode.Open throws otherwise.
                 using (FileStream stream = new FileStream(FileName, FileMode.Open))
                 {
-                    spImagePart1.FeedData(stream);
+                    imagePart.FeedData(stream);
                 }
 
                 // The image data refers to the part through its relationship id in the main
                 // document part.
-                ImageData imageData1 = new ImageData() { Picture = StringValue.FromString(this.MainPart.GetIdOfPart(spImagePart1)) };
+                ImageData imageData = new ImageData() { Picture = StringValue.FromString(this.MainPart.GetIdOfPart(imagePart)) };
 
-                element.Append(imageData1);
+                element.Append(imageData);
                
             }
         }

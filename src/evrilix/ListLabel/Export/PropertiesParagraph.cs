@@ -302,25 +302,25 @@ namespace evrilix.ListLabel.Export
         /// <returns></returns>
         public virtual RunProperties CreateFont()
         {
-            RunProperties rPr1 = new RunProperties();
+            RunProperties runProperties = new RunProperties();
             // Word measures font size in half-points, so the size is doubled and rounded to an
             // even number; 10.5pt gives 21, rounded to 22.
-            rPr1.FontSize = new FontSize() { Val = string.Format("{0}", UnitConverter.RoundValueAndSetCorrectDecimalDelimiter(this.FontSize * 2)) }; //pt mal 2
+            runProperties.FontSize = new FontSize() { Val = string.Format("{0}", UnitConverter.RoundValueAndSetCorrectDecimalDelimiter(this.FontSize * 2)) }; //pt mal 2
             // Bold, italic and strike are always written, even when false, so they switch off any
             // inherited style.
-            rPr1.Bold = new Bold() { Val = FontBold }; //Fett fuer Parameter
-            rPr1.Italic = new Italic() { Val = this.FontItalic }; //Kursiv fuer Parameter
-            rPr1.Underline = new Underline() { Val = this.FontUnderline ? UnderlineValues.Single : UnderlineValues.None }; //Unterstrichen fuer Parameter
-            rPr1.Strike = new Strike() { Val = this.FontStrikeout } ; //Strikeout fuer Parameter
+            runProperties.Bold = new Bold() { Val = FontBold }; //Fett fuer Parameter
+            runProperties.Italic = new Italic() { Val = this.FontItalic }; //Kursiv fuer Parameter
+            runProperties.Underline = new Underline() { Val = this.FontUnderline ? UnderlineValues.Single : UnderlineValues.None }; //Unterstrichen fuer Parameter
+            runProperties.Strike = new Strike() { Val = this.FontStrikeout } ; //Strikeout fuer Parameter
             // The colour is written in the form selected by ToString(false), as a run colour
             // needs.
-            rPr1.Color = new Color() { Val = this.FontColor.ToString(false) };
+            runProperties.Color = new Color() { Val = this.FontColor.ToString(false) };
             // The same name is set for ASCII, high-ANSI and complex-script text so every character
             // range uses one font; an empty name writes empty attributes.
-            RunFonts runFonts1 = new RunFonts() { Ascii = this.FontName, HighAnsi = this.FontName, ComplexScript = this.FontName };
-            rPr1.RunFonts = runFonts1;
+            RunFonts runFonts = new RunFonts() { Ascii = this.FontName, HighAnsi = this.FontName, ComplexScript = this.FontName };
+            runProperties.RunFonts = runFonts;
 
-            return rPr1;
+            return runProperties;
         }
     }
 }

@@ -186,35 +186,35 @@ namespace evrilix.ListLabel.Export.PowerPoint
         // is resized.
         private NonVisualGraphicFrameProperties GenerateNonVisualGraphicFrameProperties()
         {
-            NonVisualGraphicFrameProperties nonVisualGraphicFrameProperties1 = new NonVisualGraphicFrameProperties();
+            NonVisualGraphicFrameProperties nonVisualGraphicFrameProperties = new NonVisualGraphicFrameProperties();
             // Id and name are fixed, so every table made here carries the same drawing id.
-            NonVisualDrawingProperties nonVisualDrawingProperties1 = new NonVisualDrawingProperties() { Id = 3U, Name = "Table 2" };
+            NonVisualDrawingProperties nonVisualDrawingProperties = new NonVisualDrawingProperties() { Id = 3U, Name = "Table 2" };
 
-            NonVisualGraphicFrameDrawingProperties nonVisualGraphicFrameDrawingProperties1 = new NonVisualGraphicFrameDrawingProperties();
+            NonVisualGraphicFrameDrawingProperties nonVisualGraphicFrameDrawingProperties = new NonVisualGraphicFrameDrawingProperties();
 
-            DocumentFormat.OpenXml.Drawing.GraphicFrameLocks graphicFrameLocks1 = new DocumentFormat.OpenXml.Drawing.GraphicFrameLocks() { NoGrouping = true };
+            DocumentFormat.OpenXml.Drawing.GraphicFrameLocks graphicFrameLocks = new DocumentFormat.OpenXml.Drawing.GraphicFrameLocks() { NoGrouping = true };
 
-            nonVisualGraphicFrameDrawingProperties1.Append(graphicFrameLocks1);
+            nonVisualGraphicFrameDrawingProperties.Append(graphicFrameLocks);
 
-            ApplicationNonVisualDrawingProperties applicationNonVisualDrawingProperties1 = new ApplicationNonVisualDrawingProperties();
+            ApplicationNonVisualDrawingProperties applicationNonVisualDrawingProperties = new ApplicationNonVisualDrawingProperties();
 
-            ApplicationNonVisualDrawingPropertiesExtensionList applicationNonVisualDrawingPropertiesExtensionList1 = new ApplicationNonVisualDrawingPropertiesExtensionList();
+            ApplicationNonVisualDrawingPropertiesExtensionList applicationNonVisualDrawingPropertiesExtensionList = new ApplicationNonVisualDrawingPropertiesExtensionList();
 
-            ApplicationNonVisualDrawingPropertiesExtension applicationNonVisualDrawingPropertiesExtension1 = new ApplicationNonVisualDrawingPropertiesExtension() { Uri = "{D42A27DB-BD31-4B8C-83A1-F6EECF244321}" };
+            ApplicationNonVisualDrawingPropertiesExtension applicationNonVisualDrawingPropertiesExtension = new ApplicationNonVisualDrawingPropertiesExtension() { Uri = "{D42A27DB-BD31-4B8C-83A1-F6EECF244321}" };
 
-            DocumentFormat.OpenXml.Office2010.PowerPoint.ModificationId modificationId1 = new DocumentFormat.OpenXml.Office2010.PowerPoint.ModificationId() { Val = 850871827U };
+            DocumentFormat.OpenXml.Office2010.PowerPoint.ModificationId modificationId = new DocumentFormat.OpenXml.Office2010.PowerPoint.ModificationId() { Val = 850871827U };
 
-            applicationNonVisualDrawingPropertiesExtension1.Append(modificationId1);
+            applicationNonVisualDrawingPropertiesExtension.Append(modificationId);
 
-            applicationNonVisualDrawingPropertiesExtensionList1.Append(applicationNonVisualDrawingPropertiesExtension1);
+            applicationNonVisualDrawingPropertiesExtensionList.Append(applicationNonVisualDrawingPropertiesExtension);
 
-            applicationNonVisualDrawingProperties1.Append(applicationNonVisualDrawingPropertiesExtensionList1);
+            applicationNonVisualDrawingProperties.Append(applicationNonVisualDrawingPropertiesExtensionList);
 
-            nonVisualGraphicFrameProperties1.Append(nonVisualDrawingProperties1);
-            nonVisualGraphicFrameProperties1.Append(nonVisualGraphicFrameDrawingProperties1);
-            nonVisualGraphicFrameProperties1.Append(applicationNonVisualDrawingProperties1);
+            nonVisualGraphicFrameProperties.Append(nonVisualDrawingProperties);
+            nonVisualGraphicFrameProperties.Append(nonVisualGraphicFrameDrawingProperties);
+            nonVisualGraphicFrameProperties.Append(applicationNonVisualDrawingProperties);
 
-            return nonVisualGraphicFrameProperties1;
+            return nonVisualGraphicFrameProperties;
         }
 
         /// <summary>

@@ -56,12 +56,12 @@ namespace evrilix.ListLabel.Export.PowerPoint.Properties
             var Paragraph = new ParagraphProperties() { Alignment = textAlignment };
             paragraph.Append(Paragraph);
             
-            LineSpacing lineSpacing1 = new LineSpacing();
+            LineSpacing lineSpacing = new LineSpacing();
             // Line spacing in points equals the font size value, so the default 360 gives a
             // spacing value of 360.
-            SpacingPoints spacingPoints1 = new SpacingPoints() { Val = Convert.ToInt32(this.PropertyFont.FontSize) };
-            lineSpacing1.Append(spacingPoints1);
-            Paragraph.Append(lineSpacing1);
+            SpacingPoints spacingPoints = new SpacingPoints() { Val = Convert.ToInt32(this.PropertyFont.FontSize) };
+            lineSpacing.Append(spacingPoints);
+            Paragraph.Append(lineSpacing);
 
             // With null or empty content, only the properties are written and the paragraph stays
             // empty.
