@@ -92,7 +92,7 @@ namespace evrilix.ListLabel.Export.PowerPoint.Properties
             {
                 // Width is in EMUs (12700 per point), so a Size of 12700 gives a 1 pt line. A Size
                 // above Int32.MaxValue makes Convert.ToInt32 throw OverflowException.
-                A.LeftBorderLineProperties leftBorderLinePropertie = new A.LeftBorderLineProperties() { Width = System.Convert.ToInt32(_borderLeft.Size), CapType = A.LineCapValues.Flat, CompoundLineType = A.CompoundLineValues.Single, Alignment = A.PenAlignmentValues.Center };
+                A.LeftBorderLineProperties leftBorderLineProperties = new A.LeftBorderLineProperties() { Width = System.Convert.ToInt32(_borderLeft.Size), CapType = A.LineCapValues.Flat, CompoundLineType = A.CompoundLineValues.Single, Alignment = A.PenAlignmentValues.Center };
 
                 A.SolidFill solidFill = new A.SolidFill();
                 A.RgbColorModelHex leftRgbColorModelHex = new A.RgbColorModelHex() { Val = _borderLeft.Color.ToString(false) };
@@ -107,13 +107,13 @@ namespace evrilix.ListLabel.Export.PowerPoint.Properties
 
                 // The children must stay in schema order: fill, dash, join, head end, tail end.
                 // Reordering them produces a file that fails validation.
-                leftBorderLinePropertie.Append(solidFill);
-                leftBorderLinePropertie.Append(presetDash);
-                leftBorderLinePropertie.Append(round);
-                leftBorderLinePropertie.Append(headEnd);
-                leftBorderLinePropertie.Append(tailEnd);
+                leftBorderLineProperties.Append(solidFill);
+                leftBorderLineProperties.Append(presetDash);
+                leftBorderLineProperties.Append(round);
+                leftBorderLineProperties.Append(headEnd);
+                leftBorderLineProperties.Append(tailEnd);
 
-                element.Append(leftBorderLinePropertie);
+                element.Append(leftBorderLineProperties);
             }
             #endregion
             #region Create Border Right if set
@@ -121,7 +121,7 @@ namespace evrilix.ListLabel.Export.PowerPoint.Properties
             // left one in schema order.
             if (_borderRight.Size > 0)
             {
-                A.RightBorderLineProperties rightBorderLinePropertie = new A.RightBorderLineProperties() { Width = System.Convert.ToInt32(_borderRight.Size), CapType = A.LineCapValues.Flat, CompoundLineType = A.CompoundLineValues.Single, Alignment = A.PenAlignmentValues.Center };
+                A.RightBorderLineProperties rightBorderLineProperties = new A.RightBorderLineProperties() { Width = System.Convert.ToInt32(_borderRight.Size), CapType = A.LineCapValues.Flat, CompoundLineType = A.CompoundLineValues.Single, Alignment = A.PenAlignmentValues.Center };
 
                 A.SolidFill solidFill = new A.SolidFill();
                 A.RgbColorModelHex rightRgbColorModelHex = new A.RgbColorModelHex() { Val = _borderRight.Color.ToString(false) };
@@ -132,20 +132,20 @@ namespace evrilix.ListLabel.Export.PowerPoint.Properties
                 A.HeadEnd headEnd = new A.HeadEnd() { Type = A.LineEndValues.None, Width = A.LineEndWidthValues.Large, Length = A.LineEndLengthValues.Large };
                 A.TailEnd tailEnd = new A.TailEnd() { Type = A.LineEndValues.None, Width = A.LineEndWidthValues.Large, Length = A.LineEndLengthValues.Large };
 
-                rightBorderLinePropertie.Append(solidFill);
-                rightBorderLinePropertie.Append(presetDash);
-                rightBorderLinePropertie.Append(round);
-                rightBorderLinePropertie.Append(headEnd);
-                rightBorderLinePropertie.Append(tailEnd);
+                rightBorderLineProperties.Append(solidFill);
+                rightBorderLineProperties.Append(presetDash);
+                rightBorderLineProperties.Append(round);
+                rightBorderLineProperties.Append(headEnd);
+                rightBorderLineProperties.Append(tailEnd);
 
-                element.Append(rightBorderLinePropertie);
+                element.Append(rightBorderLineProperties);
             }
             #endregion
             #region Create Border Top if set
             // The top edge has to come after left and right in the output.
             if (_borderTop.Size > 0)
             {
-                A.TopBorderLineProperties topBorderLinePropertie = new A.TopBorderLineProperties() { Width = System.Convert.ToInt32(_borderTop.Size), CapType = A.LineCapValues.Flat, CompoundLineType = A.CompoundLineValues.Single, Alignment = A.PenAlignmentValues.Center };
+                A.TopBorderLineProperties topBorderLineProperties = new A.TopBorderLineProperties() { Width = System.Convert.ToInt32(_borderTop.Size), CapType = A.LineCapValues.Flat, CompoundLineType = A.CompoundLineValues.Single, Alignment = A.PenAlignmentValues.Center };
 
                 A.SolidFill solidFill = new A.SolidFill();
                 A.RgbColorModelHex topRgbColorModelHex = new A.RgbColorModelHex() { Val = _borderTop.Color.ToString(false) };
@@ -156,20 +156,20 @@ namespace evrilix.ListLabel.Export.PowerPoint.Properties
                 A.HeadEnd headEnd = new A.HeadEnd() { Type = A.LineEndValues.None, Width = A.LineEndWidthValues.Large, Length = A.LineEndLengthValues.Large };
                 A.TailEnd tailEnd = new A.TailEnd() { Type = A.LineEndValues.None, Width = A.LineEndWidthValues.Large, Length = A.LineEndLengthValues.Large };
 
-                topBorderLinePropertie.Append(solidFill);
-                topBorderLinePropertie.Append(presetDash);
-                topBorderLinePropertie.Append(round);
-                topBorderLinePropertie.Append(headEnd);
-                topBorderLinePropertie.Append(tailEnd);
+                topBorderLineProperties.Append(solidFill);
+                topBorderLineProperties.Append(presetDash);
+                topBorderLineProperties.Append(round);
+                topBorderLineProperties.Append(headEnd);
+                topBorderLineProperties.Append(tailEnd);
 
-                element.Append(topBorderLinePropertie);
+                element.Append(topBorderLineProperties);
             }
             #endregion
             #region Create Border Bottom if set
             // The bottom edge is written last of the four, as the schema requires.
             if (_borderBottom.Size > 0)
             {
-                A.BottomBorderLineProperties bottomBorderLinePropertie = new A.BottomBorderLineProperties() { Width = System.Convert.ToInt32(_borderBottom.Size), CapType = A.LineCapValues.Flat, CompoundLineType = A.CompoundLineValues.Single, Alignment = A.PenAlignmentValues.Center };
+                A.BottomBorderLineProperties bottomBorderLineProperties = new A.BottomBorderLineProperties() { Width = System.Convert.ToInt32(_borderBottom.Size), CapType = A.LineCapValues.Flat, CompoundLineType = A.CompoundLineValues.Single, Alignment = A.PenAlignmentValues.Center };
 
                 A.SolidFill bottomSolidFill = new A.SolidFill();
                 A.RgbColorModelHex bottomRgbColorModelHex = new A.RgbColorModelHex() { Val = _borderBottom.Color.ToString(false) };
@@ -180,13 +180,13 @@ namespace evrilix.ListLabel.Export.PowerPoint.Properties
                 A.HeadEnd bottomHeadEnd = new A.HeadEnd() { Type = A.LineEndValues.None, Width = A.LineEndWidthValues.Large, Length = A.LineEndLengthValues.Large };
                 A.TailEnd bottomTailEnd = new A.TailEnd() { Type = A.LineEndValues.None, Width = A.LineEndWidthValues.Large, Length = A.LineEndLengthValues.Large };
 
-                bottomBorderLinePropertie.Append(bottomSolidFill);
-                bottomBorderLinePropertie.Append(bottomPresetDash);
-                bottomBorderLinePropertie.Append(bottomRound);
-                bottomBorderLinePropertie.Append(bottomHeadEnd);
-                bottomBorderLinePropertie.Append(bottomTailEnd);
+                bottomBorderLineProperties.Append(bottomSolidFill);
+                bottomBorderLineProperties.Append(bottomPresetDash);
+                bottomBorderLineProperties.Append(bottomRound);
+                bottomBorderLineProperties.Append(bottomHeadEnd);
+                bottomBorderLineProperties.Append(bottomTailEnd);
 
-                element.Append(bottomBorderLinePropertie);
+                element.Append(bottomBorderLineProperties);
             }
             #endregion
         }
