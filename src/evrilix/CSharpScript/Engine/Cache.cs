@@ -131,7 +131,7 @@ namespace evrilix.CSharpScript.Engine
                             writer.Write(tuple.Item2.AssemblyPath ?? string.Empty);
                             writer.Write(tuple.Item2.CRMObjectAdded);
                             writer.Write(tuple.Item2.ErrorLineOffset);
-                            var references = tuple.Item2.ReferendAssemblies ?? new List<string>();
+                            var references = tuple.Item2.ReferencedAssemblies ?? new List<string>();
                             writer.Write(references.Count);
                             foreach (string reference in references)
                                 writer.Write(reference ?? string.Empty);
@@ -463,7 +463,7 @@ namespace evrilix.CSharpScript.Engine
             /// <summary>
             /// Kept as a public-style field; SaveCache treats null as an empty list.
             /// </summary>
-            internal List<string> ReferendAssemblies;
+            internal List<string> ReferencedAssemblies;
             internal string AssemblyPath { get; set; }
             internal bool CRMObjectAdded { get; set; }
             internal int ErrorLineOffset { get; set; }
@@ -477,7 +477,7 @@ namespace evrilix.CSharpScript.Engine
                 AssemblyPath = assemblyPath;
                 CRMObjectAdded = cRMObjectAdded;
                 ErrorLineOffset = errorLineOffset;
-                ReferendAssemblies = referencedAssemblies;
+                ReferencedAssemblies = referencedAssemblies;
             }
         }
 

@@ -286,7 +286,7 @@ namespace evrilix.CSharpScript.Engine
             _invoker.IncludeDebugInformation = includeDebugInformation;
             // Invoke runs outside the lock so that AbortExecution can take the lock and unload the
             // domain while the script is still executing.
-            _invoker.Invoke(cacheItem.AssemblyPath, cacheItem.ErrorLineOffset, cacheItem.ReferendAssemblies, _domainID, _skipAssemblyCopy);
+            _invoker.Invoke(cacheItem.AssemblyPath, cacheItem.ErrorLineOffset, cacheItem.ReferencedAssemblies, _domainID, _skipAssemblyCopy);
 
             lock (_invokerLock)
             {
