@@ -63,10 +63,10 @@ namespace evrilix.cRM.COM
         {
             object[] Parameter = new object[] { uniqueID };
             ToDo todo = null;
-            object toDoTmp = this.toDos.GetType().InvokeMember("ItemByUniqueID", BindingFlags.InvokeMethod, null, this.toDos, Parameter);
-            if (toDoTmp != null)
+            object comToDo = this.toDos.GetType().InvokeMember("ItemByUniqueID", BindingFlags.InvokeMethod, null, this.toDos, Parameter);
+            if (comToDo != null)
             {
-                todo = new ToDo(toDoTmp);
+                todo = new ToDo(comToDo);
             }
             return todo;
         }
