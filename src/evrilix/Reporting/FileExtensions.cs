@@ -372,10 +372,10 @@ namespace evrilix.Reporting
             {
                 foreach (KeyValuePair<byte[], int> kv in extension.MagicByteSequencesAndOffsets)
                 {
-                    byte[] magicByteS2quence = kv.Key;
+                    byte[] magicByteSequence = kv.Key;
                     int offset = kv.Value;
 
-                    if (data.Skip(offset).Take(magicByteS2quence.Length).SequenceEqual(magicByteS2quence))
+                    if (data.Skip(offset).Take(magicByteSequence.Length).SequenceEqual(magicByteSequence))
                     {
                         return extension.ExtensionName;
                     }
