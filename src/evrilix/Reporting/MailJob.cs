@@ -205,7 +205,7 @@ namespace evrilix.Reporting
 
         #endregion
 
-        #region IDisposable Episode
+        #region IDisposable Members
         public void Dispose() 
             {
             Dispose(true);
