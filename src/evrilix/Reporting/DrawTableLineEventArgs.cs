@@ -101,8 +101,7 @@ namespace evrilix.Reporting
 			{
 				// The rectangle is rebuilt from rcPaint on every read. Changes to the returned
 				// value do not reach the callback data.
-				Rectangle r = (Rectangle)_CallbackData.rcPaint;
-				return r;
+				return (Rectangle)_CallbackData.rcPaint;
 			}
 		}
 

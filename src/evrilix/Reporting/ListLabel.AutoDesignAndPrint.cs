@@ -340,8 +340,7 @@ namespace evrilix.Reporting
                 }
                 else if (DataSource.GetType().Name == "OracleConnection")
                 {
-                    OracleConnectionDataProvider dp = new OracleConnectionDataProvider(((System.Data.IDbConnection)DataSource).ConnectionString);
-                    return dp;
+                    return new OracleConnectionDataProvider(((System.Data.IDbConnection)DataSource).ConnectionString);
                 }
 
                 else if (DataSource is System.Data.OleDb.OleDbConnection)

@@ -137,8 +137,7 @@ internal sealed class ListLabelChooseDataSourceActionList : DesignerActionList
   private PropertyDescriptor? GetPropertyByName(String propName)
   {
     // A missing property raises ArgumentException instead of returning null.
-    PropertyDescriptor? prop = TypeDescriptor.GetProperties(listlabelInstance!)[propName] ?? throw new ArgumentException("Matching ListLabel property not found!", propName);
-    return prop;
+    return TypeDescriptor.GetProperties(listlabelInstance!)[propName] ?? throw new ArgumentException("Matching ListLabel property not found!", propName);
   }
 
   /// <summary>
