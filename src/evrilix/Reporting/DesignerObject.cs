@@ -83,7 +83,7 @@ namespace evrilix.Reporting{
 		[Browsable(false)]
 		public LlUnits UnitSystem {
 			get {
-				return (LlUnits) (int) LlCore.LlGetOption(this.JobHandle, 4);
+				return (LlUnits) LlCore.LlGetOption(this.JobHandle, 4);
 			}
 		}
 
@@ -831,7 +831,7 @@ namespace evrilix.Reporting{
 					if (avaiableSpace==null) {
 						avaiableSpace = (RECT?)Marshal.PtrToStructure(prcSpaceAvailable, typeof(RECT));
 					}
-					using (var getArgs = new GetFieldHeightInformationEventArgs(hDC, (System.Drawing.Rectangle)avaiableSpace, pnMinHeight, pnIdealHeight, (int)LlCore.LlGetOption(this.JobHandle, 16) >= 2)) {
+					using (var getArgs = new GetFieldHeightInformationEventArgs(hDC, (System.Drawing.Rectangle)avaiableSpace, pnMinHeight, pnIdealHeight, LlCore.LlGetOption(this.JobHandle, 16) >= 2)) {
 						this.OnGetFieldHeightInformation(getArgs);
 						// write back pnIdealHeight and pnMinHeight
 						pnMinHeight = getArgs.MinimalHeight;

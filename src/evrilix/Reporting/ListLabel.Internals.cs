@@ -277,7 +277,7 @@ namespace evrilix.Reporting
     {
       get
       {
-        return ((int)Core.LlGetOption(LlOption.IncludeFontDescent) == 1);
+        return (Core.LlGetOption(LlOption.IncludeFontDescent) == 1);
       }
       set
       {

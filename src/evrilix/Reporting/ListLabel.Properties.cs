@@ -32,7 +32,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public bool InterCharSpacing
 		{
-			get { return (int)Core.LlGetOption(LlOption.InterCharSpacing) == 1; }
+			get { return Core.LlGetOption(LlOption.InterCharSpacing) == 1; }
 			set { Core.LlSetOption(LlOption.InterCharSpacing, System.Convert.ToInt32(value)); }
 		}
 
@@ -52,7 +52,7 @@ namespace evrilix.Reporting
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public int MaxRTFVersion
 		{
-			get { return (int)Core.LlGetOption(LlOption.MaxRtfVersion); }
+			get { return Core.LlGetOption(LlOption.MaxRtfVersion); }
 			// The setter takes effect only on the thread that created the component. On any other
 			// thread the value is silently dropped.
 			set
@@ -72,7 +72,7 @@ namespace evrilix.Reporting
 		[LlCategory("Print")]
 		public LlUnits Unit
 		{
-			get { return (LlUnits)(int)Core.LlGetOption(LlOption.Units); }
+			get { return (LlUnits)Core.LlGetOption(LlOption.Units); }
 			set { Core.LlSetOption(LlOption.Units, (int)value); }
 		}
 
@@ -83,7 +83,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public LlNewExpressions NewExpressions
 		{
-			get { return (LlNewExpressions)(int)Core.LlGetOption(LlOption.NewExpressions); }
+			get { return (LlNewExpressions)Core.LlGetOption(LlOption.NewExpressions); }
 			set { Core.LlSetOption(LlOption.NewExpressions, (int)value); }
 		}
 
@@ -95,7 +95,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public bool NoNoTableCheck
 		{
-			get { return (int)Core.LlGetOption(LlOption.NoNoTableCheck) == 1; }
+			get { return Core.LlGetOption(LlOption.NoNoTableCheck) == 1; }
 			set { Core.LlSetOption(LlOption.NoNoTableCheck, System.Convert.ToInt32(value)); }
 		}
 
@@ -104,7 +104,7 @@ namespace evrilix.Reporting
 		[LlCategory("Print")]
 		public bool NoParameterCheck
 		{
-			get { return (int)Core.LlGetOption(LlOption.NoParameterCheck) == 1; }
+			get { return Core.LlGetOption(LlOption.NoParameterCheck) == 1; }
 			set { Core.LlSetOption(LlOption.NoParameterCheck, System.Convert.ToInt32(value)); }
 		}
 
@@ -145,10 +145,10 @@ namespace evrilix.Reporting
 		{
 			get
 			{
-				int left = (int)Core.LlGetOption(LlOption.Preview_RectLeft);
-				int top = (int)Core.LlGetOption(LlOption.Preview_RectTop);
-				int width = (int)Core.LlGetOption(LlOption.Preview_RectWidth);
-				int height = (int)Core.LlGetOption(LlOption.Preview_RectHeight);
+				int left = Core.LlGetOption(LlOption.Preview_RectLeft);
+				int top = Core.LlGetOption(LlOption.Preview_RectTop);
+				int width = Core.LlGetOption(LlOption.Preview_RectWidth);
+				int height = Core.LlGetOption(LlOption.Preview_RectHeight);
 				return new Rectangle(left, top, width, height);
 			}
 			set
@@ -176,7 +176,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public bool SortVariables
 		{
-			get { return (int)Core.LlGetOption(LlOption.SortVariables) == 1; }
+			get { return Core.LlGetOption(LlOption.SortVariables) == 1; }
 			set { Core.LlSetOption(LlOption.SortVariables, System.Convert.ToInt32(value)); }
 		}
 
@@ -187,7 +187,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public bool SpaceOptimization
 		{
-			get { return (int)Core.LlGetOption(LlOption.SpaceOptimization) == 1; }
+			get { return Core.LlGetOption(LlOption.SpaceOptimization) == 1; }
 			set { Core.LlSetOption(LlOption.SpaceOptimization, System.Convert.ToInt32(value)); }
 		}
 
@@ -198,7 +198,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public LlStorageSystem StorageSystem
 		{
-			get { return (LlStorageSystem)(int)Core.LlGetOption(LlOption.StorageSystem); }
+			get { return (LlStorageSystem)Core.LlGetOption(LlOption.StorageSystem); }
 			set { Core.LlSetOption(LlOption.StorageSystem, (int)value); }
 		}
 
@@ -207,7 +207,7 @@ namespace evrilix.Reporting
 		[LlCategory("Designer")]
 		public bool IncrementalPreview
 		{
-			get { return (int)Core.LlGetOption(LlOption.IncrementalPreview) == 1; }
+			get { return Core.LlGetOption(LlOption.IncrementalPreview) == 1; }
 			set
 			{
 				Core.LlSetOption(LlOption.IncrementalPreview, System.Convert.ToInt32(value));
@@ -236,7 +236,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public bool SupportPageBreak
 		{
-			get { return (int)Core.LlGetOption(LlOption.SupportPagebreak) == 1; }
+			get { return Core.LlGetOption(LlOption.SupportPagebreak) == 1; }
 			set { Core.LlSetOption(LlOption.SupportPagebreak, System.Convert.ToInt32(value)); }
 		}
 
@@ -245,7 +245,7 @@ namespace evrilix.Reporting
 		[LlCategory("Print")]
 		public LlTableColoring TableColoring
 		{
-			get { return (LlTableColoring)(int)Core.LlGetOption(LlOption.TableColoring); }
+			get { return (LlTableColoring)Core.LlGetOption(LlOption.TableColoring); }
 			set { Core.LlSetOption(LlOption.TableColoring, (int)value); }
 		}
 
@@ -267,7 +267,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public LlTabStop TabStops
 		{
-			get { return (LlTabStop)(int)Core.LlGetOption(LlOption.TabStops); }
+			get { return (LlTabStop)Core.LlGetOption(LlOption.TabStops); }
 			set { Core.LlSetOption(LlOption.TabStops, (int)value); }
 		}
 
@@ -289,7 +289,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public bool UseBarcodeSizes
 		{
-			get { return (int)Core.LlGetOption(LlOption.UseBarcodeSizes) == 1; }
+			get { return Core.LlGetOption(LlOption.UseBarcodeSizes) == 1; }
 			set { Core.LlSetOption(LlOption.UseBarcodeSizes, System.Convert.ToInt32(value)); }
 		}
 
@@ -300,7 +300,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public bool UseChartFields
 		{
-			get { return (int)Core.LlGetOption(LlOption.UseChartFields) == 1; }
+			get { return Core.LlGetOption(LlOption.UseChartFields) == 1; }
 			set { Core.LlSetOption(LlOption.UseChartFields, System.Convert.ToInt32(value)); }
 		}
 
@@ -311,7 +311,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public bool UseHostprinter
 		{
-			get { return (int)Core.LlGetOption(LlOption.UseHostprinter) == 1; }
+			get { return Core.LlGetOption(LlOption.UseHostprinter) == 1; }
 			set { Core.LlSetOption(LlOption.UseHostprinter, System.Convert.ToInt32(value)); }
 		}
 
@@ -320,7 +320,7 @@ namespace evrilix.Reporting
 		[LlCategory("Designer")]
 		public bool VarsCaseSensitive
 		{
-			get { return (int)Core.LlGetOption(LlOption.VarsCaseSensitive) == 1; }
+			get { return Core.LlGetOption(LlOption.VarsCaseSensitive) == 1; }
 			set { Core.LlSetOption(LlOption.VarsCaseSensitive, System.Convert.ToInt32(value)); }
 		}
 
@@ -331,7 +331,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public bool XlatVarNames
 		{
-			get { return (int)Core.LlGetOption(LlOption.XlatVarnames) == 1; }
+			get { return Core.LlGetOption(LlOption.XlatVarnames) == 1; }
 			set { Core.LlSetOption(LlOption.XlatVarnames, System.Convert.ToInt32(value)); }
 		}
 
@@ -342,7 +342,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public bool NoPrintJobSupervision
 		{
-			get { return (int)Core.LlGetOption(LlOption.NoPrintJobSupervision) == 1; }
+			get { return Core.LlGetOption(LlOption.NoPrintJobSupervision) == 1; }
 			set { Core.LlSetOption(LlOption.NoPrintJobSupervision, System.Convert.ToInt32(value)); }
 		}
 

@@ -1026,7 +1026,7 @@ namespace evrilix.Reporting
         {
             // These boolean options read true only for exactly 1, so any other value reads as
             // false.
-            get { return (Int32)Core.LlGetOption(LlOption.AddVarsToFields) == 1; }
+            get { return Core.LlGetOption(LlOption.AddVarsToFields) == 1; }
             set { Core.LlSetOption(LlOption.AddVarsToFields, Convert.ToInt32(value)); }
         }
 
@@ -1040,7 +1040,7 @@ namespace evrilix.Reporting
         [Browsable(false)]
         public bool AutoMultipage
         {
-            get { return (Int32)Core.LlGetOption(LlOption.AutoMultiPage) == 1; }
+            get { return Core.LlGetOption(LlOption.AutoMultiPage) == 1; }
             set { Core.LlSetOption(LlOption.AutoMultiPage, Convert.ToInt32(value)); }
         }
 
@@ -1053,7 +1053,7 @@ namespace evrilix.Reporting
         public bool CompressStorage
         {
             // Only the low byte is tested. True is written as -1, not 1.
-            get { return ((Int32)Core.LlGetOption(LlOption.CompressStorage) & 0xFF) != 0; }
+            get { return (Core.LlGetOption(LlOption.CompressStorage) & 0xFF) != 0; }
             set { Core.LlSetOption(LlOption.CompressStorage, value == true ? -1 : 0); }
         }
 
@@ -1065,7 +1065,7 @@ namespace evrilix.Reporting
         [LlCategory("Print")]
         public bool ConvertCRLF
         {
-            get { return (Int32)Core.LlGetOption(LlOption.ConvertCRLF) == 1; }
+            get { return Core.LlGetOption(LlOption.ConvertCRLF) == 1; }
             set { Core.LlSetOption(LlOption.ConvertCRLF, Convert.ToInt32(value)); }
         }
 
@@ -1079,7 +1079,7 @@ namespace evrilix.Reporting
         [Browsable(false)]
         public bool CreateInfo
         {
-            get { return (Int32)Core.LlGetOption(LlOption.SetCreationInfo) == 1; }
+            get { return Core.LlGetOption(LlOption.SetCreationInfo) == 1; }
             set { Core.LlSetOption(LlOption.SetCreationInfo, Convert.ToInt32(value)); }
         }
 
@@ -1130,7 +1130,7 @@ namespace evrilix.Reporting
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool DelayTableHeader
         {
-            get { return (Int32)Core.LlGetOption(LlOption.DelayTableHeader) == 1; }
+            get { return Core.LlGetOption(LlOption.DelayTableHeader) == 1; }
             set { Core.LlSetOption(LlOption.DelayTableHeader, Convert.ToInt32(value)); }
         }
 
@@ -1144,7 +1144,7 @@ namespace evrilix.Reporting
         [Browsable(false)]
         public int EMFResolution
         {
-            get { return (Int32)Core.LlGetOption(LlOption.EmfResolution); }
+            get { return Core.LlGetOption(LlOption.EmfResolution); }
             set { Core.LlSetOption(LlOption.EmfResolution, value); }
         }
 
@@ -1158,7 +1158,7 @@ namespace evrilix.Reporting
         [Browsable(false)]
         public int ExpressionSeparator
         {
-            get { return (Int32)Core.LlGetOption(LlOption.ExpressionSeparatorRepresentationCode); }
+            get { return Core.LlGetOption(LlOption.ExpressionSeparatorRepresentationCode); }
             set { Core.LlSetOption(LlOption.ExpressionSeparatorRepresentationCode, value); }
         }
 
@@ -1173,7 +1173,7 @@ namespace evrilix.Reporting
         [Browsable(false)]
         public bool HelpAvailable
         {
-            get { return (Int32)Core.LlGetOption(LlOption.HelpAvailable) == 1; }
+            get { return Core.LlGetOption(LlOption.HelpAvailable) == 1; }
             set { Core.LlSetOption(LlOption.HelpAvailable, Convert.ToInt32(value)); }
         }
 

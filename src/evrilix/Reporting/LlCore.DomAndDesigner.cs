@@ -591,7 +591,7 @@ namespace evrilix.Reporting
         /// Option 16 at 2 or above is taken to mean callbacks need scaling; 0 and 1 mean they
         /// don't.
         /// </summary>
-        internal bool NeedsScalingInCallback => (int)LlGetOption(16) >= 2;
+        internal bool NeedsScalingInCallback => LlGetOption(16) >= 2;
 
         internal static bool IsDeveloperMachine()
         {
