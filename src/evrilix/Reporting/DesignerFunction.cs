@@ -658,7 +658,7 @@ namespace evrilix.Reporting
 			/// </summary>
 			public DesignerFunctionEnumerator(DesignerFunctionCollection mappings)
 			{
-				this.temp = ((System.Collections.IEnumerable)(mappings));
+				this.temp = mappings;
 				this.baseEnumerator = temp.GetEnumerator();
 			}
 			public IDesignerFunction Current

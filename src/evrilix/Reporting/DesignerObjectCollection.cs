@@ -56,7 +56,7 @@ namespace evrilix.Reporting{
 			IEnumerator	baseEnumerator;
 			IEnumerable	temp;
 			public DesignerObjectEnumerator(DesignerObjectCollection mappings){
-				temp = (IEnumerable)(mappings);
+				temp = mappings;
 				this.baseEnumerator = temp.GetEnumerator();
 			}
 

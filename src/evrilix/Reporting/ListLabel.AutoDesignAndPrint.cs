@@ -903,7 +903,7 @@ namespace evrilix.Reporting
             // check if desinger function is already available
             for (int i = 0; i < this.DesignerFunctions.Count; i++)
             {
-                IDesignerFunction f = (IDesignerFunction)this.DesignerFunctions[i];
+                IDesignerFunction f = this.DesignerFunctions[i];
                 string name;
                 Marshal.ThrowExceptionForHR(f.GetName(out name));
                 if (name == functionName)

@@ -436,7 +436,7 @@ namespace evrilix.Reporting
             // A translated "Table.Column" includes the translated table name plus a separator.
             // Both are cut off so only the column part remains, for example "Auftrag.Preis"
             // becomes "Preis".
-            string translation = ((IQueryableTranslationList)Dictionary.Identifiers).GetItemDisplayName(table.TableName + "." + columnName, false, LCID);
+            string translation = Dictionary.Identifiers.GetItemDisplayName(table.TableName + "." + columnName, false, LCID);
             if (!string.IsNullOrEmpty(translation))
             {
                 string tableTranslation = Dictionary.Tables.GetItemDisplayName(table.TableName, true, LCID);
@@ -444,7 +444,7 @@ namespace evrilix.Reporting
             }
             else
             {
-                translation = ((IQueryableTranslationList)Dictionary.Identifiers).GetItemDisplayName(columnName, false, LCID);
+                translation = Dictionary.Identifiers.GetItemDisplayName(columnName, false, LCID);
                 if (string.IsNullOrEmpty(translation))
                 {
                     if (columnName.Contains("."))

@@ -238,7 +238,7 @@ namespace evrilix.Reporting
             get
             {
                 // Builds a new wrapper around the callback's hWnd on every call.
-                return new DesignerWindow((IntPtr)this._CallbackData.hWnd);
+                return new DesignerWindow(this._CallbackData.hWnd);
             }
         }
 

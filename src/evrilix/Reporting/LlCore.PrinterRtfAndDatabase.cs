@@ -396,14 +396,14 @@ namespace evrilix.Reporting
             // the terminating null, so a 10-character text gets a capacity of 11.
             int length = NativeMethods.LlRTFGetTextLength32(_hJob, objectInstance, flags);
             StringBuilder content = new StringBuilder(length + 1);
-            LLException.CheckReturn(NativeMethods.LlRTFGetText32(_hJob, objectInstance, flags, content, (int)content.Capacity));
+            LLException.CheckReturn(NativeMethods.LlRTFGetText32(_hJob, objectInstance, flags, content, content.Capacity));
             return content.ToString();
           }
         case ProcessType.pt64Bit:
           {
             int length = NativeMethods.LlRTFGetTextLength64(_hJob, objectInstance, flags);
             StringBuilder content = new StringBuilder(length + 1);
-            LLException.CheckReturn(NativeMethods.LlRTFGetText64(_hJob, objectInstance, flags, content, (int)content.Capacity));
+            LLException.CheckReturn(NativeMethods.LlRTFGetText64(_hJob, objectInstance, flags, content, content.Capacity));
             return content.ToString();
           }
         default:
@@ -826,7 +826,7 @@ namespace evrilix.Reporting
       switch (CurrentProcessType)
       {
         case ProcessType.pt32Bit:
-          retVal = NativeMethods.LlGetUsedIdentifiersEx32(_hJob, projectFile, (int)identifierType, buffer, (int)buffer.Capacity);
+          retVal = NativeMethods.LlGetUsedIdentifiersEx32(_hJob, projectFile, (int)identifierType, buffer, buffer.Capacity);
           // -44 means the 32768-character first buffer was too short; a call with a null buffer
           // and length 0 returns the size needed, and the third call fills a buffer grown to that
           // size.
@@ -834,20 +834,20 @@ namespace evrilix.Reporting
           {
             bufferSize = NativeMethods.LlGetUsedIdentifiersEx32(_hJob, projectFile, (int)identifierType, null, 0);
             buffer.Capacity = bufferSize;
-            LLException.CheckReturn(NativeMethods.LlGetUsedIdentifiersEx32(_hJob, projectFile, (int)identifierType, buffer, (int)buffer.Capacity));
+            LLException.CheckReturn(NativeMethods.LlGetUsedIdentifiersEx32(_hJob, projectFile, (int)identifierType, buffer, buffer.Capacity));
           }
           else
             LLException.CheckReturn(retVal);
           break;
         case ProcessType.pt64Bit:
-          retVal = NativeMethods.LlGetUsedIdentifiersEx64(_hJob, projectFile, (int)identifierType, buffer, (int)buffer.Capacity);
+          retVal = NativeMethods.LlGetUsedIdentifiersEx64(_hJob, projectFile, (int)identifierType, buffer, buffer.Capacity);
           // Same size-retry as the 32-bit branch: -44 leads to a sizing call with a null buffer,
           // then a fill call.
           if (retVal == -44) //Buffer too short
           {
             bufferSize = NativeMethods.LlGetUsedIdentifiersEx64(_hJob, projectFile, (int)identifierType, null, 0);
             buffer.Capacity = bufferSize;
-            LLException.CheckReturn(NativeMethods.LlGetUsedIdentifiersEx64(_hJob, projectFile, (int)identifierType, buffer, (int)buffer.Capacity));
+            LLException.CheckReturn(NativeMethods.LlGetUsedIdentifiersEx64(_hJob, projectFile, (int)identifierType, buffer, buffer.Capacity));
           }
           else
             LLException.CheckReturn(retVal);

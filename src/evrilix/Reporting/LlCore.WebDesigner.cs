@@ -35,7 +35,7 @@ namespace evrilix.Reporting
             LlEnumGetEntry(position, ref name, ref value, ref handle, ref fieldType);
             if (uiName && m_Parent != null)
             {
-                name = ((IQueryableTranslationList)m_Parent.Dictionary.Identifiers).GetItemDisplayName(name, true, ListLabelLocalizationHelperBase.GetCurrentLCID(m_Parent));
+                name = m_Parent.Dictionary.Identifiers.GetItemDisplayName(name, true, ListLabelLocalizationHelperBase.GetCurrentLCID(m_Parent));
             }
         }
 

@@ -293,11 +293,11 @@ public sealed class ProjectParameter
     {
       if (_parentCore.IsPrinting || _parentCore.IsPrintingEx)
       {
-        _parentCore.LlPrintSetProjectParameter((string)Name, value, Flags);
+        _parentCore.LlPrintSetProjectParameter(Name, value, Flags);
       }
       else
       {
-        _parentCore.LlSetDefaultProjectParameter((string)Name, value, Flags);
+        _parentCore.LlSetDefaultProjectParameter(Name, value, Flags);
       }
     }
   }
