@@ -43,7 +43,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public int LockNextChar
 		{
-			get { return (int)(IntPtr)Core.LlGetOption(LlOption.LockNextCharRepresentationCode); }
+			get { return Core.LlGetOption(LlOption.LockNextCharRepresentationCode); }
 			set { Core.LlSetOption(LlOption.LockNextCharRepresentationCode, value); }
 		}
 
@@ -115,7 +115,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public int PhantomSpace
 		{
-			get { return (int)(IntPtr)Core.LlGetOption(LlOption.PhantomspaceRepresentationCode); }
+			get { return Core.LlGetOption(LlOption.PhantomspaceRepresentationCode); }
 			set { Core.LlSetOption(LlOption.PhantomspaceRepresentationCode, value); }
 		}
 
@@ -127,7 +127,7 @@ namespace evrilix.Reporting
 		[LlCategory("Print")]
 		public int MaximumIdleIterationsPerObject
 		{
-			get { return (int)(IntPtr)Core.LlGetOption(338); }
+			get { return Core.LlGetOption(338); }
 			set { Core.LlSetOption(338, value); }
 		}
 
@@ -165,7 +165,7 @@ namespace evrilix.Reporting
 		[LlCategory("Preview")]
 		public int PreviewZoom
 		{
-			get { return (int)(IntPtr)Core.LlGetOption(LlOption.Preview_Zoom_Percent); }
+			get { return Core.LlGetOption(LlOption.Preview_Zoom_Percent); }
 			set { Core.LlSetOption(LlOption.Preview_Zoom_Percent, value); }
 		}
 
@@ -256,7 +256,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public int Tab
 		{
-			get { return (int)(IntPtr)Core.LlGetOption(LlOption.TabRepresentationCode); }
+			get { return Core.LlGetOption(LlOption.TabRepresentationCode); }
 			set { Core.LlSetOption(LlOption.TabRepresentationCode, value); }
 		}
 
@@ -278,7 +278,7 @@ namespace evrilix.Reporting
 		[Browsable(false)]
 		public int TextQuote
 		{
-			get { return (int)(IntPtr)Core.LlGetOption(LlOption.TextquoteRepresentationCode); }
+			get { return Core.LlGetOption(LlOption.TextquoteRepresentationCode); }
 			set { Core.LlSetOption(LlOption.TextquoteRepresentationCode, value); }
 		}
 
