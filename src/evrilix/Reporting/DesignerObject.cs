@@ -83,7 +83,7 @@ namespace evrilix.Reporting{
 		[Browsable(false)]
 		public LlUnits UnitSystem {
 			get {
-				return (LlUnits) LlCore.LlGetOption(this.JobHandle, 4);
+				return (LlUnits) LlCore.LlGetOption(this.JobHandle, (int)LlOption.Units);
 			}
 		}
 

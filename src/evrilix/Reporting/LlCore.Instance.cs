@@ -316,7 +316,7 @@ namespace evrilix.Reporting
             LlSetOption(LlOption.IncrementalPreview, coreToClone.LlGetOption(LlOption.IncrementalPreview));
             LlSetOption(LlOption.SkipReturnAtEndOfRtf, coreToClone.LlGetOption(LlOption.SkipReturnAtEndOfRtf));
             LlSetOption(171, coreToClone.LlGetOption(171));
-            LlSetOption(107, coreToClone.LlGetOption(107));
+            LlSetOption(LlOption.CalcSumVarsOnPartialLines, coreToClone.LlGetOption(LlOption.CalcSumVarsOnPartialLines));
             LlSetOption(309, coreToClone.LlGetOption(309));
 
     

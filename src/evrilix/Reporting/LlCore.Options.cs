@@ -400,7 +400,7 @@ namespace evrilix.Reporting
             // The raw overload keeps the local case flag in step when option 46 is set; any value
             // above zero counts as case sensitive. The flag is updated before the engine call, so
             // it changes even if that call fails.
-            if (option == 46)
+            if (option == (int)LlOption.VarsCaseSensitive)
             {
                 this.varsCaseSensitive = value > 0;
             }
