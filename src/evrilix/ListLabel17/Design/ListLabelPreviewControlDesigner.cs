@@ -30,14 +30,14 @@ namespace evrilix.ListLabel17.Design
 
 	public class ListLabelPreviewControlActionList : System.ComponentModel.Design.DesignerActionList
 	{
-		ListLabelPreviewControl classLib;
+		ListLabelPreviewControl previewControl;
 
 		public ListLabelPreviewControlActionList(System.ComponentModel.IComponent component)
 			: base(component)
 		{
 			// Null when the designed component is not a ListLabelPreviewControl. The properties
 			// below assign to the control through a PropertyDescriptor.
-			this.classLib = component as ListLabelPreviewControl;
+			this.previewControl = component as ListLabelPreviewControl;
 		}
 
 		public override System.ComponentModel.Design.DesignerActionItemCollection GetSortedActionItems()
@@ -60,11 +60,11 @@ namespace evrilix.ListLabel17.Design
 		{
 			get
 			{
-				return this.classLib.ShowThumbnails;
+				return this.previewControl.ShowThumbnails;
 			}
 			set
 			{
-				System.ComponentModel.TypeDescriptor.GetProperties(this.classLib)["ShowThumbnails"].SetValue(this.classLib, value);
+				System.ComponentModel.TypeDescriptor.GetProperties(this.previewControl)["ShowThumbnails"].SetValue(this.previewControl, value);
 			}
 		}
 
@@ -72,11 +72,11 @@ namespace evrilix.ListLabel17.Design
 		{
 			get
 			{
-				return this.classLib.ShowToolbar;
+				return this.previewControl.ShowToolbar;
 			}
 			set
 			{
-				System.ComponentModel.TypeDescriptor.GetProperties(this.classLib)["ShowToolbar"].SetValue(this.classLib, value);
+				System.ComponentModel.TypeDescriptor.GetProperties(this.previewControl)["ShowToolbar"].SetValue(this.previewControl, value);
 			}
 		}
 
@@ -86,11 +86,11 @@ namespace evrilix.ListLabel17.Design
 		{
 			get
 			{
-				return this.classLib.FileName;
+				return this.previewControl.FileName;
 			}
 			set
 			{
-				System.ComponentModel.TypeDescriptor.GetProperties(this.classLib)["FileName"].SetValue(this.classLib, value);
+				System.ComponentModel.TypeDescriptor.GetProperties(this.previewControl)["FileName"].SetValue(this.previewControl, value);
 			}
 		}
 

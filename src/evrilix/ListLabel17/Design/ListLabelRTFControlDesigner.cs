@@ -34,14 +34,14 @@ namespace evrilix.ListLabel17.Design
 	/// </summary>
 	public class ListLabelRTFControlActionList : System.ComponentModel.Design.DesignerActionList
 	{
-		ListLabelRTFControl classLib;
+		ListLabelRTFControl rtfControl;
 
 		public ListLabelRTFControlActionList(System.ComponentModel.IComponent component)
 			: base(component)
 		{
 			// Null when the component is not a ListLabelRTFControl; values are set on the
 			// control through its property descriptors.
-			this.classLib = component as ListLabelRTFControl;
+			this.rtfControl = component as ListLabelRTFControl;
 		}
 
 		public override System.ComponentModel.Design.DesignerActionItemCollection GetSortedActionItems()
@@ -64,11 +64,11 @@ namespace evrilix.ListLabel17.Design
 		{
 			get
 			{
-				return this.classLib.ParentComponent;
+				return this.rtfControl.ParentComponent;
 			}
 			set
 			{
-				TypeDescriptor.GetProperties(this.classLib)["ParentComponent"].SetValue(this.classLib, value);
+				TypeDescriptor.GetProperties(this.rtfControl)["ParentComponent"].SetValue(this.rtfControl, value);
 			}
 		}
 
@@ -76,11 +76,11 @@ namespace evrilix.ListLabel17.Design
 		{
 			get
 			{
-				return this.classLib.TextMode;
+				return this.rtfControl.TextMode;
 			}
 			set
 			{
-				TypeDescriptor.GetProperties(this.classLib)["TextMode"].SetValue(this.classLib, value);
+				TypeDescriptor.GetProperties(this.rtfControl)["TextMode"].SetValue(this.rtfControl, value);
 			}
 		}
 		#endregion

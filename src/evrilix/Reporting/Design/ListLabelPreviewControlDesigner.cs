@@ -24,12 +24,12 @@ namespace evrilix.Reporting.Design
 	}
     public class ListLabelPreviewControlActionList : DesignerActionList
     {
-		private ListLabelPreviewControl classLib;
+		private ListLabelPreviewControl previewControl;
 		public ListLabelPreviewControlActionList(System.ComponentModel.IComponent component) : base(component)
 		{
 			// The cast yields null if the component is another type, and every property below
 			// would then throw.
-			this.classLib = component as ListLabelPreviewControl;
+			this.previewControl = component as ListLabelPreviewControl;
 		}
 		public override DesignerActionItemCollection GetSortedActionItems()
 		{
@@ -45,18 +45,18 @@ namespace evrilix.Reporting.Design
 		}
 		public bool ShowThumbnails
 		{
-			get { return classLib.ShowThumbnails; }
+			get { return previewControl.ShowThumbnails; }
 			set { SetProperty("ShowThumbnails", value); }
 		}
 		public bool ShowToolbar
 		{
-			get { return classLib.ShowToolbar; }
+			get { return previewControl.ShowToolbar; }
 			set { SetProperty("ShowToolbar", value); }
 		}
 		private void SetProperty(string propertyName, object value)
 		{
-			System.ComponentModel.PropertyDescriptor property = System.ComponentModel.TypeDescriptor.GetProperties(classLib)[propertyName];
-			property.SetValue(classLib, value);
+			System.ComponentModel.PropertyDescriptor property = System.ComponentModel.TypeDescriptor.GetProperties(previewControl)[propertyName];
+			property.SetValue(previewControl, value);
 		}
 		/// <summary>
 		/// The editor attribute gives the panel a file picker; setting the value goes through the
@@ -69,7 +69,7 @@ namespace evrilix.Reporting.Design
 			// Assigned through a property descriptor, so the designer records this change for undo
 			// and code serialization.
 			set { SetProperty("FileName", value); }
-			get { return classLib.FileName; }
+			get { return previewControl.FileName; }
 		}
 	}
 }

@@ -4,12 +4,12 @@ namespace evrilix.Reporting.Design
 {
     public class ListLabelRTFControlActionList : DesignerActionList
     {
-		private ListLabelRTFControl classLib;
+		private ListLabelRTFControl rtfControl;
 		public ListLabelRTFControlActionList(System.ComponentModel.IComponent component) : base(component)
 		{
 			// The cast yields null if the component is not a ListLabelRTFControl, and the
 			// properties below would then throw.
-			this.classLib = component as ListLabelRTFControl;
+			this.rtfControl = component as ListLabelRTFControl;
 		}
 		public override DesignerActionItemCollection GetSortedActionItems()
 		{
@@ -24,14 +24,14 @@ namespace evrilix.Reporting.Design
 		}
 		public ListLabel ParentComponent
 		{
-			get { return classLib.ParentComponent; }
-            set { System.ComponentModel.TypeDescriptor.GetProperties(classLib)["ParentComponent"].SetValue(classLib, value); }
+			get { return rtfControl.ParentComponent; }
+            set { System.ComponentModel.TypeDescriptor.GetProperties(rtfControl)["ParentComponent"].SetValue(rtfControl, value); }
 		}
 
 		public LlRTFTextMode TextMode
 		{
-			get { return classLib.TextMode; }
-			set { System.ComponentModel.TypeDescriptor.GetProperties(classLib)["TextMode"].SetValue(classLib, value); }
+			get { return rtfControl.TextMode; }
+			set { System.ComponentModel.TypeDescriptor.GetProperties(rtfControl)["TextMode"].SetValue(rtfControl, value); }
 		}
 	}
 }
