@@ -375,9 +375,7 @@ namespace evrilix.Reporting
 
                 // DefaultView is used, so any sort or RowFilter already set on that view applies
                 // to the report.
-                IDataProvider dataProvider = new SingleTableDataProvider(new DataViewWrapper(dataTable.DefaultView));
-
-                return dataProvider;
+                return new SingleTableDataProvider(new DataViewWrapper(dataTable.DefaultView));
             }
 
             if (DataSource is System.Data.DataView)
@@ -387,9 +385,7 @@ namespace evrilix.Reporting
                 if (String.IsNullOrEmpty(dataView.Table.TableName) && DataBindingMode != DataBindingMode.Disabled)
                     throw new LL_BadDatabaseStructure_Exception("The passed DataTable or DataView object does not have its TableName property assigned. Make sure to assign a TableName to all used DataTable or DataView objects.");
 
-                IDataProvider dataProvider = new SingleTableDataProvider(new DataViewWrapper(dataView));
-
-                return dataProvider;
+                return new SingleTableDataProvider(new DataViewWrapper(dataView));
             }
 
             if (DataSource is IDbCommand)
