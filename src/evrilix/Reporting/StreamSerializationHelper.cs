@@ -50,13 +50,13 @@ namespace evrilix.Reporting
 
             // The bytes are decoded as UTF-16 little-endian. Trim removes U+FEFF from both ends,
             // so a byte order mark decoded as a character is dropped.
-            var content2 = System.Text.Encoding.Unicode.GetString(content).Trim(new char[] { '\uFEFF' });
+            var contentText = System.Text.Encoding.Unicode.GetString(content).Trim(new char[] { '\uFEFF' });
 
             // For empty content no file is written, but the name is still returned. FileToStream
             // treats the missing file as empty content.
-            if (!string.IsNullOrEmpty(content2))
+            if (!string.IsNullOrEmpty(contentText))
             {
-                File.WriteAllText(fileName, content2, System.Text.Encoding.Unicode);
+                File.WriteAllText(fileName, contentText, System.Text.Encoding.Unicode);
             }
 
             return fileName;
