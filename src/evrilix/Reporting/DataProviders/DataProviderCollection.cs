@@ -246,7 +246,7 @@ namespace evrilix.Reporting.DataProviders
 		/// </summary>
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 		{
-			return ((IEnumerable<IDataProvider>)this).GetEnumerator();
+			return GetEnumerator();
 		}
 
 		#endregion

@@ -157,7 +157,7 @@ namespace evrilix.Reporting.DataProviders
 
     public void SetLogger(ILlLogger logger, bool overrideExisting)
     {
-      (Provider as ISupportsLogger).SetLogger(logger, overrideExisting);
+      Provider.SetLogger(logger, overrideExisting);
     }
 
     protected void AddRelation(string relationName, string parentTableName, string childTableName, string parentColumnName, string childColumnName, string parentTableSchema, string childTableSchema)
@@ -341,11 +341,11 @@ namespace evrilix.Reporting.DataProviders
     {
       get
       {
-        return ((DbCommandSetDataProvider)Provider).DisableIdentifierValidation;
+        return Provider.DisableIdentifierValidation;
       }
       set
       {
-        ((DbCommandSetDataProvider)Provider).DisableIdentifierValidation = value;
+        Provider.DisableIdentifierValidation = value;
       }
     }
 
@@ -373,7 +373,7 @@ namespace evrilix.Reporting.DataProviders
         {
           Init();
         }
-        return ((IDataProvider)Provider).SupportsAnyBaseTable;
+        return Provider.SupportsAnyBaseTable;
       }
     }
 
@@ -430,7 +430,7 @@ namespace evrilix.Reporting.DataProviders
     [EditorBrowsable(EditorBrowsableState.Never)]
     public void SetUsedIdentifiers(ReadOnlyCollection<string> identifiers)
     {
-      ((ICanHandleUsedIdentifiers)Provider).SetUsedIdentifiers(identifiers);
+      Provider.SetUsedIdentifiers(identifiers);
     }
 
     #endregion

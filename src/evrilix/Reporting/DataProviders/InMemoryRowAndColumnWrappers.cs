@@ -28,7 +28,7 @@ internal class InMemoryRowsWrapper : System.Collections.Generic.IEnumerable<ITab
         var enu = _rows.GetEnumerator();
         while (enu.MoveNext())
         {
-            yield return new InMemoryRowWrapper(_provider, enu.Current as ITableRow, _displayTableName);
+            yield return new InMemoryRowWrapper(_provider, enu.Current, _displayTableName);
         }
     }
 

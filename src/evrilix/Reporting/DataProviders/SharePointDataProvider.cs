@@ -591,7 +591,7 @@ namespace evrilix.Reporting.DataProviders
 			{
 				// A new row object is created on each read of Current.
 				if (_enumerator != null) return new SharePointListItem(_enumerator.Current as JsonData, _fields, _table.TableName, _provider);
-				return new SharePointListItem(_data[0] as JsonData, _fields, _table.TableName, _provider);
+				return new SharePointListItem(_data[0], _fields, _table.TableName, _provider);
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace evrilix.Reporting.Dom
         internal NoAutoPropertyCorrection(LlCore core)
         {
             _core = core;
-            _previous = (int)_core.LlGetOption(LlOption.NoAutoPropertyCorrection);
+            _previous = _core.LlGetOption(LlOption.NoAutoPropertyCorrection);
             _core.LlSetOption(LlOption.NoAutoPropertyCorrection, 1);
         }
 
@@ -50,7 +50,7 @@ namespace evrilix.Reporting.Dom
 
         internal void Set()
         {
-            _previous = (int)_core.LlGetOption(LlOption.NoAutoPropertyCorrection);
+            _previous = _core.LlGetOption(LlOption.NoAutoPropertyCorrection);
             _core.LlSetOption(LlOption.NoAutoPropertyCorrection, 0);
             _isSet = true;
         }

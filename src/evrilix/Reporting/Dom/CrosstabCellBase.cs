@@ -233,7 +233,7 @@ namespace evrilix.Reporting.Dom
         /// </summary>
         object System.Collections.IEnumerator.Current
         {
-            get { return (object)baseEnumerator.Current; }
+            get { return baseEnumerator.Current; }
         }
 
         public bool MoveNext()

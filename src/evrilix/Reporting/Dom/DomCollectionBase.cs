@@ -142,7 +142,7 @@ namespace evrilix.Reporting.Dom
 		[Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]
 		public DomItem GetItem(int index)
 		{
-			return (DomItem) Items[index];
+			return Items[index];
 		}
 
 

@@ -586,7 +586,7 @@ namespace evrilix.Reporting.Dom
                 // converted to an integer position in the parent's unit. Any other failure, such
                 // as an OverflowException for a too-large integer, is not caught and reaches the
                 // caller.
-                returnValue = CoordinateHelper.SCMFromPosition(System.Convert.ToDouble(GetParentComponent().EvaluateExpression(position, true)), (LlUnits)GetParentComponent().Unit);
+                returnValue = CoordinateHelper.SCMFromPosition(System.Convert.ToDouble(GetParentComponent().EvaluateExpression(position, true)), GetParentComponent().Unit);
             }
 
             return returnValue;

@@ -920,7 +920,7 @@ namespace evrilix.Reporting.Dom
                 var enumerator = GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    DrillDownReportParameterListItem item = (DrillDownReportParameterListItem)enumerator.Current;
+                    DrillDownReportParameterListItem item = enumerator.Current;
                     // Builds the enum as "Type.Member". Format "F" may give a comma-separated list
                     // for combined flags, and only the first name is kept.
                     string contentType = item.ContentType.GetType().ToString() + "."
@@ -989,7 +989,7 @@ namespace evrilix.Reporting.Dom
                 var enumerator = GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    EmbeddedFont embeddedFont = (EmbeddedFont)enumerator.Current;
+                    EmbeddedFont embeddedFont = enumerator.Current;
                     if (embeddedFont.FaceName == faceName)
                     {
                         return embeddedFont;
@@ -1019,7 +1019,7 @@ namespace evrilix.Reporting.Dom
             var enumerator = GetEnumerator();
             while (enumerator.MoveNext())
             {
-                EmbeddedFont embeddedFont = (EmbeddedFont)enumerator.Current;
+                EmbeddedFont embeddedFont = enumerator.Current;
                 if (embeddedFont.FaceName == faceName)
                 {
                     return true;
@@ -1069,7 +1069,7 @@ namespace evrilix.Reporting.Dom
                     DomItem item = this[i];
                     CodeExpression[] param = { new CodePrimitiveExpression(item.GetProperty("Contents"))};
                     var refMethod = new CodeMethodInvokeExpression(new CodeTypeReferenceExpression(prefix), @"Add", param);
-                    method.Statements.Add((CodeExpression)refMethod);
+                    method.Statements.Add(refMethod);
                 }
             }
         }
@@ -1175,7 +1175,7 @@ namespace evrilix.Reporting.Dom
             var enumerator = GetEnumerator();
             while (enumerator.MoveNext())
             {
-                Layer item = (Layer)enumerator.Current;
+                Layer item = enumerator.Current;
                 if (item.Name == layerName)
                 {
                     return item;

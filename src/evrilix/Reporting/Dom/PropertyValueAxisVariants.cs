@@ -45,7 +45,7 @@ namespace evrilix.Reporting.Dom
                     // Ghost mode reads from the in-memory map, not from the DOM.
                     if (IsGhostMode)
                     {
-                        return (PropertyValueAxisBase)Helper.SafeValueAxisCast(new PropertyValueAxisBase(GhostModeCollectionMap[index]), IsGhostMode);
+                        return Helper.SafeValueAxisCast(new PropertyValueAxisBase(GhostModeCollectionMap[index]), IsGhostMode);
                     }
                     else
                     {
@@ -169,7 +169,7 @@ namespace evrilix.Reporting.Dom
                 {
                     if (IsGhostMode)
                     {
-                        return (PropertyValueAxisBase)Helper.SafeValueAxisCast(new PropertyValueAxisBase(GhostModeCollectionMap[index]), IsGhostMode);
+                        return Helper.SafeValueAxisCast(new PropertyValueAxisBase(GhostModeCollectionMap[index]), IsGhostMode);
                     }
                     else
                     {

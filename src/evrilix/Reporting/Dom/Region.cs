@@ -284,7 +284,7 @@ namespace evrilix.Reporting.Dom
             // The DEVMODE handle must be locked to get a readable pointer, and GlobalSize gives
             // its length in bytes.
             System.IntPtr ptr = NativeMethods.GlobalLock(hDevmode);
-            this.Device.Devmode = LlCore.LlConvertBLOBToString(ptr, (int)(System.IntPtr)NativeMethods.GlobalSize(hDevmode), true);
+            this.Device.Devmode = LlCore.LlConvertBLOBToString(ptr, (int)NativeMethods.GlobalSize(hDevmode), true);
             // Unlock and free run only after the conversion. GetHdevmode hands over a handle the
             // caller must free, and nothing frees it if the conversion throws.
             NativeMethods.GlobalUnlock(hDevmode);

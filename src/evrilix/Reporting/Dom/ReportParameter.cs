@@ -228,7 +228,7 @@ namespace evrilix.Reporting.Dom
                 // Id and Source are copied first; the base copy of the remaining properties
                 // follows.
                 this.Id = (source as ReportParameter).Id;
-                this.Source.CopyFrom((DomItem)(source as ReportParameter).Source, forceSaveInvalidFormula);
+                this.Source.CopyFrom((source as ReportParameter).Source, forceSaveInvalidFormula);
                 base.CopyFrom(source, ignoreCollections, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
             }
         }

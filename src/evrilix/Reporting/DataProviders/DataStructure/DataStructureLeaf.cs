@@ -67,7 +67,7 @@ public class DataStructureLeaf : IDataStructureBaseLeaf, IDataStructureBaseItem
         FullName = fullName;
 
         // The Identifiers dictionary is queried through the IQueryableTranslationList cast.
-        LocalizedFullName = LocalizationHelper.SanitizeDisplayName(((IQueryableTranslationList)parent.Dictionary.Identifiers).GetItemDisplayName(fullName, true, lcid));
+        LocalizedFullName = LocalizationHelper.SanitizeDisplayName(parent.Dictionary.Identifiers.GetItemDisplayName(fullName, true, lcid));
         // Names are split only on dots, so colon-qualified names keep their colon part in
         // DisplayName.
         DisplayName = fullName.Split('.').Last();
@@ -88,11 +88,11 @@ public class DataStructureLeaf : IDataStructureBaseLeaf, IDataStructureBaseItem
             //specific variables e.g. "data@variables:sample_variables.sample_year_current"
             // necessary because the complex item display string does not work in this case
             var lcid = ListLabelLocalizationHelperBase.GetCurrentLCID(parent);
-            LocalizedFullName = LocalizationHelper.SanitizeDisplayName(((IQueryableTranslationList)parent.Dictionary.Identifiers).GetItemDisplayName(fullName, true, lcid));
+            LocalizedFullName = LocalizationHelper.SanitizeDisplayName(parent.Dictionary.Identifiers.GetItemDisplayName(fullName, true, lcid));
             // The text after the last ':' comes from the old LocalizedDisplayName and is then
             // localized again, so the order of these three assignments matters.
             DisplayName = this.LocalizedDisplayName.Substring(LocalizedDisplayName.LastIndexOf(':') + 1);
-            LocalizedDisplayName = LocalizationHelper.SanitizeDisplayName(((IQueryableTranslationList)parent.Dictionary.Identifiers).GetItemDisplayName(DisplayName, true, lcid));
+            LocalizedDisplayName = LocalizationHelper.SanitizeDisplayName(parent.Dictionary.Identifiers.GetItemDisplayName(DisplayName, true, lcid));
         }
 
         // ExprType is derived after FieldType is set and before the helpers are generated, because
