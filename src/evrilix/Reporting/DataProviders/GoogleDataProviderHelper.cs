@@ -24,8 +24,7 @@ public static class GoogleDataProviderHelper
     string data = "grant_type=refresh_token&client_id=" + clientID.Trim() + "&client_secret=" + clientSecret.Trim() + "&refresh_token=" + refreshToken.Trim();
 
     JsonData jsonResult = JsonMapper.ToObject(GetPostResult(url, data, "application/x-www-form-urlencoded"));
-    string authToken = jsonResult["access_token"].ToString();
-    return authToken;
+    return jsonResult["access_token"].ToString();
   }
 
   public static string GetPostResult(string url, string data, string contentType)

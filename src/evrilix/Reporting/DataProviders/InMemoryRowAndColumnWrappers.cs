@@ -126,9 +126,8 @@ internal class InMemoryRowWrapper : ITableRow
     public ITableRow GetParentRow(ITableRelation relation)
     {
         _provider.Logger.Debug(LogCategory.DataProvider, $"InMemoryRowWrapper.GetParentRow('{relation.RelationName}')");
-        ITableRow res = _underlyingRow.GetParentRow(relation);
         // The parent row comes from the source data and has no trailing ID column, so it is returned as is.
-        return res;
+        return _underlyingRow.GetParentRow(relation);
     }
     #endregion
 }

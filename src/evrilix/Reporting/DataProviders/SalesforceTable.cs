@@ -226,8 +226,7 @@ namespace evrilix.Reporting.DataProviders
                     list.Add(@field.name + " DESC");
                 }
 
-                var descriptions = list.AsReadOnly();
-                return descriptions;
+                return list.AsReadOnly();
             }
         }
 
@@ -529,9 +528,7 @@ namespace evrilix.Reporting.DataProviders
                 sb.Append(field.name);
             }
 
-            var temp = (sb.ToString()).TrimStart(',');
-
-            return temp;
+            return (sb.ToString()).TrimStart(',');
         }
 
         #endregion

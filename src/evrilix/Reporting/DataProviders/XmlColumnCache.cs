@@ -78,8 +78,7 @@ namespace evrilix.Reporting.DataProviders
 				}
 
 				// Returns a copy, so callers can change the list without touching the cache.
-				var retList = new List<ITableColumn>(columnDict.Values);
-				return retList;
+				return new List<ITableColumn>(columnDict.Values);
 			}
 
 			/// <summary>

@@ -467,8 +467,7 @@ namespace evrilix.Reporting.DataProviders
                         // '@', are not translated.
                         if (!fullPath.StartsWith(this.TableName + ".") || fullPath.Contains("@"))
                             return null;
-                        string localPart = fullPath.Substring(this.TableName.Length + 1);
-                        return localPart;
+                        return fullPath.Substring(this.TableName.Length + 1);
                     }
             }
             return null;
