@@ -891,16 +891,16 @@ internal class DataViewWrapper : ITable, IAdvancedFiltering, ISupportNativeAggre
 
         public int GetHashCode(TRow row)
         {
-            int num = 0;
-            num = 13;
+            int hash = 0;
+            hash = 13;
             foreach (string d in _identifiersThisTable)
             {
                 // Must stay consistent with Equals, which uses the same columns. DBNull has one
                 // hash code, so rows holding null share a bucket. A column holding an array hashes
                 // by reference, so equal arrays may land in different buckets.
-                num = num * 7 + row[d].GetHashCode();
+                hash = hash * 7 + row[d].GetHashCode();
             }
-            return num;
+            return hash;
         }
 
         internal bool AreEqual(object left, object right)
