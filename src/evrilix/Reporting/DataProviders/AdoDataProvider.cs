@@ -891,8 +891,7 @@ internal class DataViewWrapper : ITable, IAdvancedFiltering, ISupportNativeAggre
 
         public int GetHashCode(TRow row)
         {
-            int hash = 0;
-            hash = 13;
+            int hash = 13;
             foreach (string d in _identifiersThisTable)
             {
                 // Must stay consistent with Equals, which uses the same columns. DBNull has one

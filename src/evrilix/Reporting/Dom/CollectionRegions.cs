@@ -122,8 +122,7 @@ namespace evrilix.Reporting.Dom
                 result = ListLabelCodeDomHelper.GetObjectName(item, objectNames, true);
 
                 CodeExpressionCollection parameters = null;
-                CodeVariableDeclarationStatement exp = null;
-                exp = ListLabelCodeDomHelper.DeclareVariables(item.GetType().ToString(), result, prefix, parameters);
+                CodeVariableDeclarationStatement exp = ListLabelCodeDomHelper.DeclareVariables(item.GetType().ToString(), result, prefix, parameters);
                 if (exp != null)
                 {
                     method.Statements.Add(exp);
