@@ -290,17 +290,17 @@ namespace evrilix.Reporting.Dom
                 value = var_type;
                 switch (var_type)
                 {
-                    case 1:
+                    case (int)LlParamType.Double:
                         return LlDomPropertyType.Double;
-                    case 2:
+                    case (int)LlParamType.Date:
                         return LlDomPropertyType.Date;
-                    case 4:
+                    case (int)LlParamType.String:
                         return LlDomPropertyType.String;
-                    case 8:
+                    case (int)LlParamType.Bool:
                         return LlDomPropertyType.Bool;
-                    case 16:
+                    case (int)LlParamType.Drawing:
                         return LlDomPropertyType.Drawing;
-                    case 32:
+                    case (int)LlParamType.Barcode:
                         return LlDomPropertyType.Barcode;
                     default:
                         return LlDomPropertyType.Unknown;

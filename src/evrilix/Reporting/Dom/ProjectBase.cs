@@ -662,7 +662,7 @@ namespace evrilix.Reporting.Dom {
       var projectType = (int)(IntPtr)llJob.Core.LlGetOption(LlOption.GetCurrentProjectType);
       switch (projectType) {
         // The core reports -10 when the job has no project loaded.
-        case -10: {
+        case (int)LlError.LL_ERR_NO_PROJECT: {
             throw new InvalidOperationException("Currently no project is loaded in the specified job.");
           }
         case (int)LlProject.List:
