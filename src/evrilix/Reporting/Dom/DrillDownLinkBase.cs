@@ -67,14 +67,14 @@ namespace evrilix.Reporting.Dom
         {
             // The object type is passed to NewItem as its decimal string, for example 1 becomes
             // "1".
-            DomItem temp = drillDownLinkCollection.NewItem(index, objectType.ToString());
+            DomItem newItem = drillDownLinkCollection.NewItem(index, objectType.ToString());
             // The handle must be taken from the new native item before Insert, so the wrapper
             // added to the collection already points at it.
-            this.domHandle = temp.Handle;
+            this.domHandle = newItem.Handle;
             // Assign the parentcomponent of the current item
-            SetParentComponent(temp.GetParentComponent());
+            SetParentComponent(newItem.GetParentComponent());
 
-            // Adds this wrapper, not temp, so the collection holds the instance the caller is
+            // Adds this wrapper, not newItem, so the collection holds the instance the caller is
             // using.
             drillDownLinkCollection.Insert(index, this);
         }

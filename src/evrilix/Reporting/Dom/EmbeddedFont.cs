@@ -16,10 +16,10 @@ namespace evrilix.Reporting.Dom
         {
             // Icon range, embedded font, layer and other items are created with an empty name; the
             // collection supplies the native item.
-            DomItem temp = embeddedFontsCollection.NewItem(index, "");
-            this.domHandle = temp.Handle;
+            DomItem newItem = embeddedFontsCollection.NewItem(index, "");
+            this.domHandle = newItem.Handle;
             //Assign the parentcomponent of the current item
-            SetParentComponent(temp.GetParentComponent());
+            SetParentComponent(newItem.GetParentComponent());
 
             // The wrapper is inserted at the same index that was used for NewItem.
             embeddedFontsCollection.Insert(index, this);

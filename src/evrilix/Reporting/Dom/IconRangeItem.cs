@@ -28,10 +28,10 @@ namespace evrilix.Reporting.Dom
         protected void Initialize(CollectionIconRangeItems iconRangeCollection, int index)
         {
             // Empty-name creation, the same as for the other indexed items.
-            DomItem temp = iconRangeCollection.NewItem(index, "");
-            this.domHandle = temp.Handle;
+            DomItem newItem = iconRangeCollection.NewItem(index, "");
+            this.domHandle = newItem.Handle;
             //Assign the parentcomponent of the current item
-            SetParentComponent(temp.GetParentComponent());
+            SetParentComponent(newItem.GetParentComponent());
 
             // The wrapper is inserted at the same index that was used for NewItem.
             iconRangeCollection.Insert(index, this);

@@ -30,10 +30,10 @@ namespace evrilix.Reporting.Dom
         protected void Initialize(CollectionLayers layerCollection, int index)
         {
             // Creates the native layer before this wrapper is bound to it.
-            DomItem temp = layerCollection.NewItem(index, "");
-            this.domHandle = temp.Handle;
+            DomItem newItem = layerCollection.NewItem(index, "");
+            this.domHandle = newItem.Handle;
             ////Assign the parentcomponent of the current item
-            SetParentComponent(temp.GetParentComponent());
+            SetParentComponent(newItem.GetParentComponent());
 
             // The wrapper is inserted at the same index that was used for NewItem.
             layerCollection.Insert(index, this);

@@ -29,10 +29,10 @@ namespace evrilix.Reporting.Dom
         protected void Initialize(CollectionParagraphs paragraphCollection, int index)
         {
             // Creates the native item first so its handle can be adopted.
-            DomItem temp = paragraphCollection.NewItem(index, "");
-            this.domHandle = temp.Handle;
+            DomItem newItem = paragraphCollection.NewItem(index, "");
+            this.domHandle = newItem.Handle;
             //Assign the parentcomponent of the current item
-            SetParentComponent(temp.GetParentComponent());
+            SetParentComponent(newItem.GetParentComponent());
 
             // The wrapper is inserted at the same index that was used for NewItem.
             paragraphCollection.Insert(index, this);

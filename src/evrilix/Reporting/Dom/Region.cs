@@ -36,10 +36,10 @@ namespace evrilix.Reporting.Dom
 
             // Because of the clamp above, NewItem and Insert get Count when appending, so the
             // region is added after the current last region.
-            DomItem temp = regionCollection.NewItem(index, "");
-            this.domHandle = temp.Handle;
+            DomItem newItem = regionCollection.NewItem(index, "");
+            this.domHandle = newItem.Handle;
             // Assign the parentcomponent of the current item
-            SetParentComponent(temp.GetParentComponent());
+            SetParentComponent(newItem.GetParentComponent());
 
             // The wrapper is inserted at the clamped index, the same one given to NewItem.
             regionCollection.Insert(index, this);

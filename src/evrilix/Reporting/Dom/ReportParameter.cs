@@ -25,10 +25,10 @@ namespace evrilix.Reporting.Dom
         protected void Initialize(CollectionReportParameters reportParametersCollection, int index)
         {
             // Creates the native item before the wrapper adopts its handle.
-            DomItem temp = reportParametersCollection.NewItem(index, "");
-            this.domHandle = temp.Handle;
+            DomItem newItem = reportParametersCollection.NewItem(index, "");
+            this.domHandle = newItem.Handle;
             //Assign the parentcomponent of the current item
-            SetParentComponent(temp.GetParentComponent());
+            SetParentComponent(newItem.GetParentComponent());
 
             // The wrapper is inserted at the same index that was used for NewItem.
             reportParametersCollection.Insert(index, this);

@@ -29,10 +29,10 @@ namespace evrilix.Reporting.Dom
         protected void Initialize(CollectionRulerGuides rulerGuideCollection, int index)
         {
             // Creates the native guide before the wrapper is bound to it.
-            DomItem temp = rulerGuideCollection.NewItem(index, "");
-            this.domHandle = temp.Handle;
+            DomItem newItem = rulerGuideCollection.NewItem(index, "");
+            this.domHandle = newItem.Handle;
             //Assign the parentcomponent of the current item
-            SetParentComponent(temp.GetParentComponent());
+            SetParentComponent(newItem.GetParentComponent());
 
             // The wrapper is inserted at the same index that was used for NewItem.
             rulerGuideCollection.Insert(index, this);

@@ -51,10 +51,10 @@ namespace evrilix.Reporting.Dom
         protected void Initialize(DomCollectionBase<SignalItem> signalItemCollection, int index)
         {
             // Creates the native item before the wrapper adopts its handle.
-            var temp = signalItemCollection.NewItem(index, "");
-            this.domHandle = temp.Handle;
+            var newItem = signalItemCollection.NewItem(index, "");
+            this.domHandle = newItem.Handle;
             //Assign the parentcomponent of the current item
-            SetParentComponent(temp.GetParentComponent());
+            SetParentComponent(newItem.GetParentComponent());
 
             // The wrapper is inserted at the same index that was used for NewItem.
             signalItemCollection.Insert(index, this);
