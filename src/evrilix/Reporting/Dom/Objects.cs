@@ -1126,7 +1126,7 @@ namespace evrilix.Reporting.Dom
             {
                 throw new ListLabelException("CopyFrom can only be used with equal types.");
             }
-            CollectionLayers test = source as CollectionLayers;
+            CollectionLayers sourceLayers = source as CollectionLayers;
             if (this.Count > 0)
             {
                 this.Clear();
@@ -1136,10 +1136,10 @@ namespace evrilix.Reporting.Dom
             int index = 0;
             for (int i = 0; i < source.Count; i++)
             {
-                Layer looplayer = test[i];
+                Layer sourceLayer = sourceLayers[i];
                 // Only the exact string "True" excludes a layer; any other value, including empty,
                 // is copied.
-                if (looplayer.FromTemplate != @"True")
+                if (sourceLayer.FromTemplate != @"True")
                 {
                     this.NewItem(index, source.GetItem(i).InternalObjectType);
                     index++;
@@ -1153,8 +1153,8 @@ namespace evrilix.Reporting.Dom
             // slot created for a different source layer.
             for (int i = 0; i < source.Count; i++)
             {
-                Layer looplayer = test[i];
-                if (looplayer.FromTemplate != @"True")
+                Layer sourceLayer = sourceLayers[i];
+                if (sourceLayer.FromTemplate != @"True")
                 {
                     this.GetItem(index).CopyFrom(source.GetItem(i), false, overwriteInternalId, forceSaveInvalidFormula, evaluateProperties);
                     index++;
