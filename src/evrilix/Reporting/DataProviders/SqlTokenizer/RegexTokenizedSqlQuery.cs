@@ -54,20 +54,20 @@ namespace evrilix.Reporting.DataProviders.SqlTokenizer
 			{
 				foreach (Match match in Regex.Matches(SuccessfullyParsed ? Select : _queryUntilOrderBy, @"([^, ]+?)\s+AS\s+([^, ]+)(?=\s|,|$)", RegexOptions.IgnoreCase))
 				{
-					string tempS2 = match.Result("$2");
+					string aliasName = match.Result("$2");
 					// When the delimiter pattern matches, its group 1 is taken as the alias, so
 					// the pattern must define a first capture group.
-					Match aliasNameParse = Regex.Match(tempS2, _identifierDelimiterPattern);
+					Match aliasNameParse = Regex.Match(aliasName, _identifierDelimiterPattern);
 					if (aliasNameParse.Success)
 					{
-						tempS2 = aliasNameParse.Result("$1");
+						aliasName = aliasNameParse.Result("$1");
 					}
-					tempS2 = tempS2.Trim();
-					if (targetDictionary.ContainsKey(tempS2))
+					aliasName = aliasName.Trim();
+					if (targetDictionary.ContainsKey(aliasName))
 					{
 						throw new ListLabelException("Queries containing equal aliases are currently not supported");
 					}
-					targetDictionary.Add(tempS2, match.Result("$1"));
+					targetDictionary.Add(aliasName, match.Result("$1"));
 				}
 			}
 		}
