@@ -60,16 +60,16 @@ namespace evrilix.Reporting.DataProviders
 			// three views yields three ViewInfo items sharing the same Id and Revision.
 			foreach (JsonData element in JsonMapper.ToObject(text)["rows"])
 			{
-				var jsonData2 = element["doc"];
-				JsonData jsonData = jsonData2["views"];
-				foreach (var item in ((IDictionary)jsonData).Keys)
+				var designDocument = element["doc"];
+				JsonData viewDefinitions = designDocument["views"];
+				foreach (var item in ((IDictionary)viewDefinitions).Keys)
 				{
-					var text2 = item.ToString();
+					var viewName = item.ToString();
 					var viewInfo = new ViewInfo
 					{
-						Id = jsonData2["_id"].ToString(),
-						Revision = jsonData2["_rev"].ToString(),
-						ViewName = text2
+						Id = designDocument["_id"].ToString(),
+						Revision = designDocument["_rev"].ToString(),
+						ViewName = viewName
 					};
 					list.Add(viewInfo);
 				}
