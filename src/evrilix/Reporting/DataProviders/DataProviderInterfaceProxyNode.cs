@@ -250,7 +250,7 @@ namespace evrilix.Reporting.DataProviders
                 try
                 {
                     ITable childTable;
-                    if (relation is ICrossProviderTableRelation crossProvderRelation)
+                    if (relation is ICrossProviderTableRelation crossProviderRelation)
                         childTable = ((ICrossProviderTableRelation)relation).ResolveChildTable(row);
                     else
                         childTable = row.GetChildTable(relation);
@@ -431,7 +431,7 @@ namespace evrilix.Reporting.DataProviders
 
                 // The node disposes the table it was given, so the caller must not use that table
                 // after Dispose.
-                if (Table is IDisposable disposab)
+                if (Table is IDisposable disposableTable)
                     (Table as IDisposable).Dispose();
 
                 return OK;

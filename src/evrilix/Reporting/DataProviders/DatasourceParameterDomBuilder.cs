@@ -91,7 +91,7 @@ namespace evrilix.Reporting.DataProviders
                 }
             }
 
-            Dictionary<string, string> reportParamterIdedntifiers = new Dictionary<string, string>();
+            Dictionary<string, string> reportParameterIdentifiers = new Dictionary<string, string>();
             List<string> existingDatasourceParameters =
                 new List<string>(project.ReportParameters.Count);
             List<ReportParameter> removeParameters = new List<ReportParameter>();
@@ -120,7 +120,7 @@ namespace evrilix.Reporting.DataProviders
                     }
 
                     // needed for references from BoundLabels.
-                    reportParamterIdedntifiers.Add(reportParameter.Identifier, reportParameter.Id);
+                    reportParameterIdentifiers.Add(reportParameter.Identifier, reportParameter.Id);
                 }
                 else
                 {
@@ -166,9 +166,9 @@ namespace evrilix.Reporting.DataProviders
 
                 // Recreated parameters take over the Id of the removed parameter with the same
                 // Identifier, so existing references keep resolving.
-                if (reportParamterIdedntifiers.ContainsKey(reportParameter.Identifier))
+                if (reportParameterIdentifiers.ContainsKey(reportParameter.Identifier))
                 {
-                    reportParameter.Id = reportParamterIdedntifiers[reportParameter.Identifier];
+                    reportParameter.Id = reportParameterIdentifiers[reportParameter.Identifier];
                 }
 
                 existingDatasourceParameters.Add(parameter.Name);

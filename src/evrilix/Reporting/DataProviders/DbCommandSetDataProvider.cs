@@ -513,7 +513,7 @@ namespace evrilix.Reporting.DataProviders
         /// </summary>
         private void ExtractSchemaAndName(string fromToken, string identifierPattern, ref string physicalTableName, ref string physicalSchema)
         {
-            bool shouldValidationield = !DisableIdentifierValidation;
+            bool shouldValidateNames = !DisableIdentifierValidation;
 
 
             fromToken = fromToken.Trim();
@@ -544,7 +544,7 @@ namespace evrilix.Reporting.DataProviders
                     {
                         LlCore.LlDebugOutput(".NET: WRN: Could not extract schema and name from the query's FROM clause. Try setting MinimalSelect to false when using user-defined SQL queries.");
                         LlCore.LlDebugOutput("     FROM was: " + fromToken);
-                        shouldValidationield = false;
+                        shouldValidateNames = false;
                     }
                 }
                 else if (matches.Count == 1)
@@ -560,7 +560,7 @@ namespace evrilix.Reporting.DataProviders
                 {
                     LlCore.LlDebugOutput(".NET: WRN: Could not extract schema and name from the query's FROM clause. Try setting MinimalSelect to false when using user-defined SQL queries.");
                     LlCore.LlDebugOutput("     FROM was: " + fromToken);
-                    shouldValidationield = false;
+                    shouldValidateNames = false;
                 }
 
             }
@@ -569,7 +569,7 @@ namespace evrilix.Reporting.DataProviders
 
             // Null or empty names are not checked. A name outside REGEX_TABLE_NAME throws, which
             // usually means the delimiter format does not match the query.
-            if (shouldValidationield)
+            if (shouldValidateNames)
             {
                 Regex regexTable = new Regex(REGEX_TABLE_NAME, RegexOptions.CultureInvariant);
 

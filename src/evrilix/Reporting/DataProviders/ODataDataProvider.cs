@@ -39,7 +39,7 @@ namespace evrilix.Reporting.DataProviders
         private const string _allTablesKey = "__GLOBAL__";
 
         private Dictionary<string, bool> PassedTables = new Dictionary<string, bool>();
-        private List<string> _singletones = new List<string>();
+        private List<string> _singletons = new List<string>();
 
         private Dictionary<string, string> _tablesWithParent = new Dictionary<string, string>();
 
@@ -788,7 +788,7 @@ namespace evrilix.Reporting.DataProviders
                     // A singleton's type is only namespace-pruned, not shortened. It must match an
                     // entity type key exactly, or the indexer throws.
                     entitySets.Add(name, _entityTypes[eTypeBase]);
-                    _singletones.Add(name);
+                    _singletons.Add(name);
                     Logger.Debug(LogCategory.DataProvider, "Singleton: {0} ({1})", name, _entityTypes[eTypeBase]);
 
                 }
@@ -1138,7 +1138,7 @@ namespace evrilix.Reporting.DataProviders
             return input.Replace(schemaNamespace + ".", String.Empty);
         }
 
-        internal bool IsSingleton(string tableName) => _singletones.Contains(tableName);
+        internal bool IsSingleton(string tableName) => _singletons.Contains(tableName);
 
         internal string GetPossibleParentTablesText(string table)
         {

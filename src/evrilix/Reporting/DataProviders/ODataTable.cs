@@ -20,7 +20,7 @@ namespace evrilix.Reporting.DataProviders
     [SchemaRowUsageMode(SchemaRowUsageMode.Print), System.Diagnostics.DebuggerDisplay("TableName: {TableName}; Count: {Count}")]
     internal partial class ODataTable : ITable, ICanHandleUsedIdentifiers, IAdvancedFiltering, IDisposable
     {
-        bool _ignoreTablesWithParrentCheck = false;
+        bool _ignoreTablesWithParentCheck = false;
 
         string _sortOrderDescription, _selectIdentifiers, _tablePath, _whereFilterAdvanced;
         string _toExpand, _entityValue, _cacheChecksum, _rawUsedIdentifiers;
@@ -133,12 +133,12 @@ namespace evrilix.Reporting.DataProviders
             LlCore.LlDebugOutput(".NET ApplyFilter in: " + filter);
             if (String.IsNullOrEmpty(filter))
 			{
-                _ignoreTablesWithParrentCheck = false;
+                _ignoreTablesWithParentCheck = false;
                 SetTablePath(null, null);
                 return;
 			}
 
-            _ignoreTablesWithParrentCheck = true;
+            _ignoreTablesWithParentCheck = true;
             var params1 = filter.Split('=');
 			var entityRelation = ((IDataProvider)_provider).GetRelation(params1[0]);
 
@@ -398,7 +398,7 @@ namespace evrilix.Reporting.DataProviders
             }
 
             var virtualParentTableKeyType = _provider.GetNavigationParentTablesType(TableName);
-			if (!_ignoreTablesWithParrentCheck && !getOnlyFirstRecord && ((virtualParentTableKeyType != null && _usedRelation == null) ||
+			if (!_ignoreTablesWithParentCheck && !getOnlyFirstRecord && ((virtualParentTableKeyType != null && _usedRelation == null) ||
                 (_usedRelation != null && pathItems.Count == 0 && _provider.GetNavigationParentTablesType(_usedRelation.ParentTableName) != null)))
             {
                 var row = new Dictionary<string, object>();

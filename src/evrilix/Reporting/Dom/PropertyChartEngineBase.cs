@@ -330,8 +330,8 @@ objecttype);
                 enabled = comparer.Enabled;
                 try
                 {
-                    var sccondValAxis = new PropertyChartSecondaryValueAxis(source.GetObject("SecondaryValueAxis"));
-                   sourceEnabled = sccondValAxis.Enabled;
+                    var sourceSecondaryValueAxis = new PropertyChartSecondaryValueAxis(source.GetObject("SecondaryValueAxis"));
+                   sourceEnabled = sourceSecondaryValueAxis.Enabled;
                 }
                 catch (ListLabelException)
                 {

@@ -114,11 +114,11 @@ namespace evrilix.Reporting.DataProviders.DataStructure;
 			{
 				// A table reached through more than one relation is flagged as ambiguous so each
 				// folder can be told apart.
-				var isAmbigousTable = childTables.Count(t => t.Item1 == tableName) > 1;
+				var isAmbiguousTable = childTables.Count(t => t.Item1 == tableName) > 1;
 				// The internal id chains the parent's hierarchy path with ":::" and the table
 				// name, so the same table under different parents gets different ids.
 				var internalID = parentFolder.HierarchyPath + ":::" + tableName;
-				folders.Add(new DataStructureFolder(_ll, leafType, tableName, tableName, internalID, relation, EnumTableRelationType.OneToMany, isAmbigousTable));
+				folders.Add(new DataStructureFolder(_ll, leafType, tableName, tableName, internalID, relation, EnumTableRelationType.OneToMany, isAmbiguousTable));
 
 			}
 		}
@@ -173,10 +173,10 @@ namespace evrilix.Reporting.DataProviders.DataStructure;
 					DataProviderHelper.GetParentTableNamesWithRelations(_provider, parentFolder.FullName, ref parentTables);
 					foreach (var tuple in parentTables)
 					{
-						var isAmbigousTable = parentTables.Count(t => t.Item1 == tuple.Item1) > 1;
+						var isAmbiguousTable = parentTables.Count(t => t.Item1 == tuple.Item1) > 1;
 						// Parent tables are one-to-one from this table's view and extend the
 						// prefix, so their fields are addressed through the relation path.
-						folders.Add(new DataStructureFolder(_ll, leafType, tuple.Item1, GetPrefixFromRelation(tuple.Item2, parentFolder.Prefix), parentFolder.HierarchyPath + ":::" + tuple.Item1, tuple.Item2, EnumTableRelationType.OneToOne, isAmbigousTable));
+						folders.Add(new DataStructureFolder(_ll, leafType, tuple.Item1, GetPrefixFromRelation(tuple.Item2, parentFolder.Prefix), parentFolder.HierarchyPath + ":::" + tuple.Item1, tuple.Item2, EnumTableRelationType.OneToOne, isAmbiguousTable));
 					}
 					GenerateChildRelationFolders(parentFolder, leafType, ref folders);
 					folders = folders.OrderBy(table => table.LocalizedDisplayName).ToList();
