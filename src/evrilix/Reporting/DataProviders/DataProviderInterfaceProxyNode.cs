@@ -251,7 +251,7 @@ namespace evrilix.Reporting.DataProviders
                 {
                     ITable childTable;
                     if (relation is ICrossProviderTableRelation crossProviderRelation)
-                        childTable = ((ICrossProviderTableRelation)relation).ResolveChildTable(row);
+                        childTable = crossProviderRelation.ResolveChildTable(row);
                     else
                         childTable = row.GetChildTable(relation);
 
@@ -432,7 +432,7 @@ namespace evrilix.Reporting.DataProviders
                 // The node disposes the table it was given, so the caller must not use that table
                 // after Dispose.
                 if (Table is IDisposable disposableTable)
-                    (Table as IDisposable).Dispose();
+                    disposableTable.Dispose();
 
                 return OK;
             }
