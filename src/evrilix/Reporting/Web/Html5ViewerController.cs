@@ -171,8 +171,7 @@ namespace evrilix.Reporting.Web
 
 			if (viewerPrintStateStack != null && viewerPrintStateStack.Count > 0)
 			{
-				ViewerPrintState previousState = viewerPrintStateStack.Pop();
-				return previousState;
+				return viewerPrintStateStack.Pop();
 			}
 			else
 			{

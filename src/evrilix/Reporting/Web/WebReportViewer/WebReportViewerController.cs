@@ -1338,8 +1338,7 @@ namespace evrilix.Reporting.Web.WebReportViewer
             }
 
             var dict = ReportParametersHelper.UpdateParameters(currentRp, currentRp.MultipleChoice, state.ReportParameters, state.ReportParameterDependencies);
-            var choices = ReportParametersHelper.GetChoicesOfDict(dict, currentRp.Selection);
-            return choices;
+            return ReportParametersHelper.GetChoicesOfDict(dict, currentRp.Selection);
         }
 
         [Browsable(false), EditorBrowsable(EditorBrowsableState.Never)]

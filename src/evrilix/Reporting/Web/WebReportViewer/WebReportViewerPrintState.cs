@@ -666,8 +666,7 @@ namespace evrilix.Reporting.Web.WebReportViewer
                     item.Guid = itemOrg.Guid;
             }
 
-            List<ReportParameterError> reportParamErrorList = ReportParametersHelper.SetReportParameters(reportParams, _userReportParameters, ReportParameters, _reportParamRenderer);
-            return reportParamErrorList;
+            return ReportParametersHelper.SetReportParameters(reportParams, _userReportParameters, ReportParameters, _reportParamRenderer);
         }
 
         #endregion

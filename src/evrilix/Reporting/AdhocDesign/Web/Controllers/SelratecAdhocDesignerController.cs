@@ -309,8 +309,7 @@ namespace evrilix.Reporting.AdhocDesign.Web.Controllers
                 response.SetError(this.Response, Resources.Error_AnalyzeDatasource, ex);
             }
 
-            var customJson = CustomJson(response);
-            return customJson;
+            return CustomJson(response);
         }
 
         /// <summary>

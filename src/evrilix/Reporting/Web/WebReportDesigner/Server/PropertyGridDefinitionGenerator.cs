@@ -78,8 +78,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
         /// </summary>
         private static bool IsAllowedInPropertyGrid(string name)
         {
-            bool result = !Enum.IsDefined(typeof(EnumPropertiesNotInPropertyGrid), name);
-            return result;
+            return !Enum.IsDefined(typeof(EnumPropertiesNotInPropertyGrid), name);
         }
 
         /// <summary>

@@ -392,8 +392,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
             // The result of TryCreate is ignored; when it fails, uri stays null and ToString
             // throws a NullReferenceException.
             System.Uri.TryCreate( s, System.UriKind.RelativeOrAbsolute, out uri );
-            string val = VirtualPathUtility.AppendTrailingSlash(uri.ToString());
-            return val;
+            return VirtualPathUtility.AppendTrailingSlash(uri.ToString());
         }
     }
 }

@@ -117,8 +117,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
             if (provider2 is ISupportsParameters paramProvider && paramProvider.IsParametrized)
                 result.UpdatedParameterSet = paramProvider.ParameterBinder.GetParameters().ToList();
 
-            var returnValue = WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(result), System.Net.HttpStatusCode.OK);
-            return returnValue;
+            return WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(result), System.Net.HttpStatusCode.OK);
         }
 
         public IActionResult GetSchemaRowAndSortDescription(string requestId, string id)

@@ -15,15 +15,13 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
 		public CollectionCollectionVariables GetCollectionVariables(IWebReportDesignerInstance instance)
 		{
 			if (instance == null) return null;
-			var colVars = instance.CurrentProject.CollectionVariables;
-			return colVars;
+			return instance.CurrentProject.CollectionVariables;
 		}
 
 		public CollectionVariable AddDefaultCollectionVariable(IWebReportDesignerInstance instance, string name)
 		{
 			if (instance == null) return null;
-			var colVar = instance.CurrentProject.CollectionVariables.AddNew(name);
-			return colVar;
+			return instance.CurrentProject.CollectionVariables.AddNew(name);
 		}
 
 		public CollectionCollectionVariables UpdateCollectionVariables(IWebReportDesignerInstance instance, IReadOnlyCollection<CollectionVariable> updatedCollectionVariables, bool forceSaveInvalidFormula)
@@ -97,8 +95,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
 			{
 				if (colVarItem.InternalId == currentCollectionVariable.InternalId)
 				{
-					var item = colVarItem.Items.AddNew(condition);
-					return item;
+					return colVarItem.Items.AddNew(condition);
 				}
 			}
 			return null;

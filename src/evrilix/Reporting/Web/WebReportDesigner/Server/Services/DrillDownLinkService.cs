@@ -138,8 +138,7 @@ internal class DrillDownLinkService : IDrillDownLinkService
 		// childRootTable.
 		var possibleProjectIds = instance.Ll.Core.LlRepositoryGetDrilldownItemList(childRootTable, currentProject.Type, 0);
 		// Only projects of the same type as the current one are offered.
-		var availableRepositoryItems = repoItems.Where(repoItem => repoItem.Type == currentProject.Type && possibleProjectIds.Contains(repoItem.InternalID)).ToList();
-		return availableRepositoryItems;
+		return repoItems.Where(repoItem => repoItem.Type == currentProject.Type && possibleProjectIds.Contains(repoItem.InternalID)).ToList();
 	}
 
 	/// <inheritdoc />
@@ -152,8 +151,7 @@ internal class DrillDownLinkService : IDrillDownLinkService
 
 		// The final argument 1 with an empty table requests items that have report parameters.
 		var possibleProjectIds = instance.Ll.Core.LlRepositoryGetDrilldownItemList("", currentProject.Type, 1);
-		var availableRepositoryItems = repoItems.Where(repoItem => repoItem.Type == currentProject.Type && possibleProjectIds.Contains(repoItem.InternalID)).ToList();
-		return availableRepositoryItems;
+		return repoItems.Where(repoItem => repoItem.Type == currentProject.Type && possibleProjectIds.Contains(repoItem.InternalID)).ToList();
 	}
 
 	/// <inheritdoc />
@@ -211,8 +209,7 @@ internal class DrillDownLinkService : IDrillDownLinkService
 		if (ddlProperty is null)
 			return null;
 
-		var retValue = ddlProperty.GetValue(subObject) as CollectionDrillDownLinks;
-		return retValue;
+		return ddlProperty.GetValue(subObject) as CollectionDrillDownLinks;
 	}
 
 	/// <summary>

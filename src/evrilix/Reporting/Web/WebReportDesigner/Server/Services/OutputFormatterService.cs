@@ -29,8 +29,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                 if (parameter != null)
                 {
                     var generator = new PropertyGridDefinitionGenerator(parameter, objectType);
-                    var generatedItem = generator.RecursivelyIterateAndFetchPropertyGridItem(parameter, propertyToUpdate, outputFormatterId, instance);
-                    return generatedItem;
+                    return generator.RecursivelyIterateAndFetchPropertyGridItem(parameter, propertyToUpdate, outputFormatterId, instance);
                 }
             }
             else if (objectType == EnumPropertyGridObjectType.Object)
@@ -67,8 +66,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                         // describes the nested element rather than the whole report object.
                         var generator = new PropertyGridDefinitionGenerator(subObject, objectType);
 
-                        var generatedItem = generator.RecursivelyIterateAndFetchPropertyGridItem(subObject, propertyToUpdate, outputFormatterId, instance);
-                        return generatedItem;
+                        return generator.RecursivelyIterateAndFetchPropertyGridItem(subObject, propertyToUpdate, outputFormatterId, instance);
                     }
                 }
             }

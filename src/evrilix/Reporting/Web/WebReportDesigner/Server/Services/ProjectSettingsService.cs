@@ -39,8 +39,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
 
             ProjectBase project = instance.CurrentProject;
             var embed = project.Settings;
-            var projectOptions = new JsonModels.ProjectOptions(embed.Decimals, embed.DefaultFont, project.Layout, embed.InternalId);
-            return projectOptions;
+            return new JsonModels.ProjectOptions(embed.Decimals, embed.DefaultFont, project.Layout, embed.InternalId);
         }
 
         public bool UpdateProjectOptions(IWebReportDesignerInstance instance, JsonModels.ProjectOptions updatedProjectOptions)

@@ -22,8 +22,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
             if (instance == null) return null;
             // AddNew places the region in the project's collection, so the returned object is the
             // live region.
-            Region Region = instance.CurrentProject.Regions.AddNew();
-            return Region;
+            return instance.CurrentProject.Regions.AddNew();
         }
 
         public Region AddRegion(IWebReportDesignerInstance instance, string name)

@@ -114,8 +114,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                 // grid shows the new value.
                 PropertyUpdateHelper.UpdateReportParameterProperty(instance, propertyToUpdate, reportParameterId, subDomItem, forceSaveInvalidFormula);
 
-                PropertyGridDefinition pgDef = _propertyGridService.GetPropertyGridDefinition(instance, reportParameterId, EnumPropertyGridObjectType.ReportParameter, EnumPropertyGridSubObjectType.None);
-                return pgDef;
+                return _propertyGridService.GetPropertyGridDefinition(instance, reportParameterId, EnumPropertyGridObjectType.ReportParameter, EnumPropertyGridSubObjectType.None);
             }
             return null;
         }
@@ -181,8 +180,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                     if (rp.InternalId == reportParameterId)
                     {
                         // Only runs when the id exists; the formula is never force-saved here.
-                        var updatedReportParameter = PropertyUpdateHelper.UpdateReportParameterProperty(instance, propertyToUpdate, reportParameterId, subDomitem, false);
-                        return updatedReportParameter;
+                        return PropertyUpdateHelper.UpdateReportParameterProperty(instance, propertyToUpdate, reportParameterId, subDomitem, false);
                     }
                 }
             }

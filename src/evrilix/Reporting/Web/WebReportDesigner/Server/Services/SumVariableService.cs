@@ -46,8 +46,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
             {
                 return null;
             }
-            var newSumVariable = instance.CurrentProject.SumVariables.AddNew();
-            return newSumVariable;
+            return instance.CurrentProject.SumVariables.AddNew();
         }
 
         /// <summary>

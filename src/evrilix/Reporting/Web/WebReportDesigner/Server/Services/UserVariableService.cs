@@ -45,8 +45,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
             {
                 return null;
             }
-            var newUserVariable = instance.CurrentProject.UserVariables.AddNew();
-            return newUserVariable;
+            return instance.CurrentProject.UserVariables.AddNew();
         }
 
         public bool RemoveUserVariable(IWebReportDesignerInstance instance, UserVariable variableToRemove)
