@@ -44,25 +44,25 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 	/// </summary>
 	public string Render(HttpContext? httpContext)
 	{
-		string text = httpContext.Request.GetApplicationPath();
-		if (text.Length > 1)
+		string appPath = httpContext.Request.GetApplicationPath();
+		if (appPath.Length > 1)
 		{
-			text += "/";
+			appPath += "/";
 		}
 		bool isMobile = false;
 		// BaseUrl is static, so each render overwrites it for every instance; the value depends on
 		// the current request's path base.
 		string baseUrl = Html5ViewerConfig.RoutePrefix;
-		string text2 = new UrlHelper(new ActionContext(httpContext.Request.HttpContext, new RouteData(), new ActionDescriptor())).Content("~");
+		string contentBaseUrl = new UrlHelper(new ActionContext(httpContext.Request.HttpContext, new RouteData(), new ActionDescriptor())).Content("~");
 		// Prefixes the route with the virtual path of the app, e.g. "~" resolving to "/app" gives
 		// "/app/" plus the route prefix.
-		if (!string.IsNullOrWhiteSpace(text2) && text2 != "/")
+		if (!string.IsNullOrWhiteSpace(contentBaseUrl) && contentBaseUrl != "/")
 		{
-			if (!text2.EndsWith("/"))
+			if (!contentBaseUrl.EndsWith("/"))
 			{
-				text2 += "/";
+				contentBaseUrl += "/";
 			}
-			baseUrl = text2 + Html5ViewerConfig.RoutePrefix;
+			baseUrl = contentBaseUrl + Html5ViewerConfig.RoutePrefix;
 		}
 		// Client scripts build request URLs from this value, so it must be absolute.
 		if (!baseUrl.StartsWith("/"))
@@ -70,13 +70,13 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 			baseUrl = "/" + baseUrl;
 		}
 		BaseUrl = baseUrl;
-		httpContext.Request.Query.TryGetValue("llid", out var value);
+		httpContext.Request.Query.TryGetValue("llid", out var reportInstance);
 		bool isFullView = true;
-		if (string.IsNullOrWhiteSpace(value))
+		if (string.IsNullOrWhiteSpace(reportInstance))
 		{
 			// The newly created instance id replaces the missing query value, and all later
 			// lookups (language, translations, export formats) use it.
-			value = Html5ViewerController.CreateInstance(_reportName, _viewerOptions);
+			reportInstance = Html5ViewerController.CreateInstance(_reportName, _viewerOptions);
 			isFullView = false;
 		}
 		// Pre-sized because the embedded scripts and styles make the output large.
@@ -118,14 +118,14 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 		}
 		stringBuilder.AppendFormat("<style id='mainStyle' type='text/css'>{0}</style>", EmbeddedResourceAsString("evrilix.Reporting.Web.Minified.Html5ViewerMin.css"));
 		stringBuilder.Append("<script type='text/javascript'>");
-		KeyValuePair<string, string> language = Html5ViewerController.GetLanguage(value);
+		KeyValuePair<string, string> language = Html5ViewerController.GetLanguage(reportInstance);
 		// Only the instance id is JavaScript-encoded; the other values go into the script literals
 		// as they are.
-		stringBuilder.AppendFormat("var instanceId='{0}',", (object)System.Web.HttpUtility.JavaScriptStringEncode(value[0]));
+		stringBuilder.AppendFormat("var instanceId='{0}',", (object)System.Web.HttpUtility.JavaScriptStringEncode(reportInstance[0]));
 		stringBuilder.AppendFormat("routePrefix='{0}',", (object)baseUrl);
 		stringBuilder.AppendFormat("isMobileDevice={0},", (object)isMobile.ToString().ToLower());
 		stringBuilder.AppendFormat("isFullView={0},", (object)isFullView.ToString().ToLower());
-		stringBuilder.AppendFormat("llExportingMsg='{0}',", (object)Html5ViewerController.GetTranslatedString(value, 3582u, true));
+		stringBuilder.AppendFormat("llExportingMsg='{0}',", (object)Html5ViewerController.GetTranslatedString(reportInstance, 3582u, true));
 		stringBuilder.AppendFormat("llLanguageFormat='{0}',", (object)language.Value);
 		stringBuilder.AppendFormat("llLanguage='{0}';", (object)language.Key);
 		stringBuilder.AppendFormat("showThumbnailsInit={0};", (object)_viewerOptions.ShowThumbnails.ToString().ToLower());
@@ -143,24 +143,24 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 			stringBuilder.AppendFormat("<div data-role='header' id='ll-viewer-header' data-position='fixed' data-tap-toggle='false'{0} {1}>", isFullView ? " style='display:none;'" : " style='overflow:hidden;'", isMobile ? "data-disable-page-zoom='false'" : "data-disable-page-zoom='true'");
 			// Placeholder {4} is the parameters toggle and {0} is passed to drill-down back; the
 			// index order here differs from the element order.
-			stringBuilder.AppendFormat("<div data-role='controlgroup' data-type='horizontal' class='ui-btn-left'>\r\n                <a href='' class='ui-btn ui-btn-icon-right ui-icon-bars ui-btn-icon-notext ' title='{4}' id='toggle-reportparameters' style='display:none;'>Report parameters</a>\r\n                <a href='' class='ui-btn ui-btn-icon-right ui-icon-arrow-u ui-btn-icon-notext' title='{1}' id='drill-down-back' style='opacity:0.4'>Back</a>\r\n                <a href='' class='ui-btn ui-btn-icon-right ui-icon-carat-l ui-btn-icon-notext ' title='{2}' id='prevPage'>Previous</a>\r\n                <input id='pageNumberField' data-wrapper-class='controlgroup-textinput ui-btn' type='text' value='0'>\r\n                <a href='' class='ui-btn ui-btn-icon-right ui-icon-carat-r ui-btn-icon-right '  title='{3}' id='nextPage'>/ ?</a>", Html5ViewerController.GetTranslatedStringFromButton(value, 30602u, "@", ":"), Html5ViewerController.GetTranslatedStringFromButton(value, 30400u, "@", ":"), Html5ViewerController.GetTranslatedStringFromButton(value, 33180u), Html5ViewerController.GetTranslatedStringFromButton(value, 33181u), Html5ViewerController.GetTranslatedStringFromButton(value, 33179u));
+			stringBuilder.AppendFormat("<div data-role='controlgroup' data-type='horizontal' class='ui-btn-left'>\r\n                <a href='' class='ui-btn ui-btn-icon-right ui-icon-bars ui-btn-icon-notext ' title='{4}' id='toggle-reportparameters' style='display:none;'>Report parameters</a>\r\n                <a href='' class='ui-btn ui-btn-icon-right ui-icon-arrow-u ui-btn-icon-notext' title='{1}' id='drill-down-back' style='opacity:0.4'>Back</a>\r\n                <a href='' class='ui-btn ui-btn-icon-right ui-icon-carat-l ui-btn-icon-notext ' title='{2}' id='prevPage'>Previous</a>\r\n                <input id='pageNumberField' data-wrapper-class='controlgroup-textinput ui-btn' type='text' value='0'>\r\n                <a href='' class='ui-btn ui-btn-icon-right ui-icon-carat-r ui-btn-icon-right '  title='{3}' id='nextPage'>/ ?</a>", Html5ViewerController.GetTranslatedStringFromButton(reportInstance, 30602u, "@", ":"), Html5ViewerController.GetTranslatedStringFromButton(reportInstance, 30400u, "@", ":"), Html5ViewerController.GetTranslatedStringFromButton(reportInstance, 33180u), Html5ViewerController.GetTranslatedStringFromButton(reportInstance, 33181u), Html5ViewerController.GetTranslatedStringFromButton(reportInstance, 33179u));
 			if (!isMobile)
 			{
-				stringBuilder.AppendFormat("<a href='' class='ui-btn ui-corner-all ui-icon-zoomin ui-btn-icon-notext ' title='{0}' id='LLZoomIn'>Zoom in</a>\r\n                    <a href='' class='ui-btn ui-corner-all ui-icon-zoomout ui-btn-icon-notext '  title='{1}'  id='LLZoomOut'>Zoom out</a>\r\n                    <a href='' class='ui-btn ui-corner-all ui-icon-zoomreset ui-btn-icon-notext ' title='{2}' id='LLZoomReset'>Zoom reset</a>", Html5ViewerController.GetTranslatedStringFromButton(value, 30600u, "@", ":"), Html5ViewerController.GetTranslatedStringFromButton(value, 30601u, "@", ":"), "100%");
+				stringBuilder.AppendFormat("<a href='' class='ui-btn ui-corner-all ui-icon-zoomin ui-btn-icon-notext ' title='{0}' id='LLZoomIn'>Zoom in</a>\r\n                    <a href='' class='ui-btn ui-corner-all ui-icon-zoomout ui-btn-icon-notext '  title='{1}'  id='LLZoomOut'>Zoom out</a>\r\n                    <a href='' class='ui-btn ui-corner-all ui-icon-zoomreset ui-btn-icon-notext ' title='{2}' id='LLZoomReset'>Zoom reset</a>", Html5ViewerController.GetTranslatedStringFromButton(reportInstance, 30600u, "@", ":"), Html5ViewerController.GetTranslatedStringFromButton(reportInstance, 30601u, "@", ":"), "100%");
 			}
 			if (_viewerOptions.ShowToolbarExportButton)
 			{
-				stringBuilder.AppendFormat("<a href='' class='ui-btn ui-corner-all ui-icon-export ui-btn-icon-notext ' title='{0}' id='ll-export' style='opacity:0.4'>Export</a>", Html5ViewerController.GetTranslatedStringFromButton(value, 32175u, "@", ":"));
+				stringBuilder.AppendFormat("<a href='' class='ui-btn ui-corner-all ui-icon-export ui-btn-icon-notext ' title='{0}' id='ll-export' style='opacity:0.4'>Export</a>", Html5ViewerController.GetTranslatedStringFromButton(reportInstance, 32175u, "@", ":"));
 			}
 			if (_viewerOptions.ShowToolbarPrintButton)
 			{
-				stringBuilder.AppendFormat("<a class='ui-btn ui-corner-all ui-icon-printer ui-btn-icon-notext ' title='{0}' id='printBtn' target='_newtab' href='#' style='opacity:0.4'>Print</a>", Html5ViewerController.GetTranslatedStringFromButton(value, 9060u, "@", ":"));
+				stringBuilder.AppendFormat("<a class='ui-btn ui-corner-all ui-icon-printer ui-btn-icon-notext ' title='{0}' id='printBtn' target='_newtab' href='#' style='opacity:0.4'>Print</a>", Html5ViewerController.GetTranslatedStringFromButton(reportInstance, 9060u, "@", ":"));
 			}
 			if (_viewerOptions.ShowToolbarCancelButton)
 			{
 				// Only the text before the first '/' of the translated caption is kept as the
 				// tooltip.
-				stringBuilder.AppendFormat("<a class='ui-btn ui-corner-all ui-icon-delete ui-btn-icon-notext ' title='{0}' id='cancelBtn' style='opacity:1'>Cancel</a>", Html5ViewerController.GetTranslatedStringFromButton(value, 17321u, "@", ":").Split('/')[0]);
+				stringBuilder.AppendFormat("<a class='ui-btn ui-corner-all ui-icon-delete ui-btn-icon-notext ' title='{0}' id='cancelBtn' style='opacity:1'>Cancel</a>", Html5ViewerController.GetTranslatedStringFromButton(reportInstance, 17321u, "@", ":").Split('/')[0]);
 			}
 			stringBuilder.Append("</div><span class='ui-title' /></div>");
 			if (isMobile)
@@ -171,11 +171,11 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 			{
 				stringBuilder.Append("<div data-role='panel' data-animate='false' data-position-fixed='true' data-swipe-close='false' id='report-params-panel' data-position='left' data-dismissible='false' data-display='push'>");
 			}
-			stringBuilder.AppendFormat("<div data-role='header'  data-position='fixed' data-tap-toggle='false' id='panelTitle'>\r\n                                <div data-role='controlgroup' data-type='horizontal'    class='ui-btn-left'>\r\n                                    <a href='' class='ui-btn ui-btn-icon-right ui-icon-filter ui-btn-icon-notext ui-first-child ui-alt-icon ui-nodisc-icon' title='{0}' id='showReportParameters'>Report parameters</a>\r\n                                    <a href='' class='ui-btn ui-btn-icon-right ui-icon-thumbnails ui-btn-icon-notext ui-last-child ui-alt-icon ui-nodisc-icon'  title='{1}' id='showThumbnails'>Thumbnails</a>\r\n                                </div>\r\n                            </div>\r\n                    ", Html5ViewerController.GetTranslatedString(value, 16038u, false), Html5ViewerController.GetTranslatedString(value, 5u, false));
+			stringBuilder.AppendFormat("<div data-role='header'  data-position='fixed' data-tap-toggle='false' id='panelTitle'>\r\n                                <div data-role='controlgroup' data-type='horizontal'    class='ui-btn-left'>\r\n                                    <a href='' class='ui-btn ui-btn-icon-right ui-icon-filter ui-btn-icon-notext ui-first-child ui-alt-icon ui-nodisc-icon' title='{0}' id='showReportParameters'>Report parameters</a>\r\n                                    <a href='' class='ui-btn ui-btn-icon-right ui-icon-thumbnails ui-btn-icon-notext ui-last-child ui-alt-icon ui-nodisc-icon'  title='{1}' id='showThumbnails'>Thumbnails</a>\r\n                                </div>\r\n                            </div>\r\n                    ", Html5ViewerController.GetTranslatedString(reportInstance, 16038u, false), Html5ViewerController.GetTranslatedString(reportInstance, 5u, false));
 			stringBuilder.Append("<div id='control-wrapper'><div id='report-params-wrapper'").Append(_viewerOptions.UseUIMiniStyle ? " class='ui-mini'" : "").Append(">");
-			stringBuilder.AppendFormat("<h3>{0}</h3>", Html5ViewerController.GetTranslatedString(value, 16038u, false));
+			stringBuilder.AppendFormat("<h3>{0}</h3>", Html5ViewerController.GetTranslatedString(reportInstance, 16038u, false));
 			stringBuilder.Append("<div id='report-params-content'></div>");
-			stringBuilder.AppendFormat("<br /><a id='applyReportParams' href='#' class='ui-btn ui-icon-recycle ui-btn-icon-left'>{0}</a>", Html5ViewerController.GetTranslatedString(value, 33165u, false));
+			stringBuilder.AppendFormat("<br /><a id='applyReportParams' href='#' class='ui-btn ui-icon-recycle ui-btn-icon-left'>{0}</a>", Html5ViewerController.GetTranslatedString(reportInstance, 33165u, false));
 			stringBuilder.Append("</div>");
 			stringBuilder.Append("<div id='thumbnails-wrapper'></div>");
 			stringBuilder.Append("</div></div>");
@@ -185,49 +185,49 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 		// opened from that button.
 		if (!isFullView && _viewerOptions.ShowToolbarExportButton)
 		{
-			IList<ViewerExportLink> list;
+			IList<ViewerExportLink> exportLinks;
 			// Links set on the options replace the generated ones entirely, and the
 			// OnRenderExportLinks event is then not raised.
 			if (_viewerOptions.ExportLinks != null)
 			{
-				list = _viewerOptions.ExportLinks;
+				exportLinks = _viewerOptions.ExportLinks;
 			}
 			else
 			{
-				ReadOnlyCollection<string> supportedExportFormats = Html5ViewerController.GetSupportedExportFormats(value);
+				ReadOnlyCollection<string> supportedExportFormats = Html5ViewerController.GetSupportedExportFormats(reportInstance);
 				RequestExportLinksEventArgs requestExportLinksEventArgs = new RequestExportLinksEventArgs();
-				foreach (string current in supportedExportFormats)
+				foreach (string format in supportedExportFormats)
 				{
 					// Each default link calls the client llExport with the format extension;
 					// Format lets event handlers identify and filter the link.
-					requestExportLinksEventArgs.AddExportLink(GetExportFormatNameForExtension(value, current), null, "llExport('" + current + "'); return false;", null).Format = current;
+					requestExportLinksEventArgs.AddExportLink(GetExportFormatNameForExtension(reportInstance, format), null, "llExport('" + format + "'); return false;", null).Format = format;
 				}
 				// Handlers may add, remove or change links before they are rendered.
 				_viewerOptions.RaiseOnRenderExportLinks(_viewerOptions, requestExportLinksEventArgs);
-				list = requestExportLinksEventArgs.ExportLinks;
+				exportLinks = requestExportLinksEventArgs.ExportLinks;
 			}
 			// With no links the export popup is left out.
-			if (list.Count > 0)
+			if (exportLinks.Count > 0)
 			{
 				stringBuilder.Append("<div id='export-popup' data-role='popup' data-overlay-theme='a' data-history='false'>\r\n\t\t\t\t\t\t\t\t<ul data-role='listview' data-inset='true' data-split-theme='d'").Append(_viewerOptions.UseUIMiniStyle ? " class='ui-mini'" : "").Append(">");
-				foreach (ViewerExportLink current2 in list)
+				foreach (ViewerExportLink link in exportLinks)
 				{
 					stringBuilder.AppendFormat("<li><a");
 					// Href, OnClick and Target are attribute-encoded and omitted when null; Text
 					// is written as is and may contain markup.
-					if (current2.Href != null)
+					if (link.Href != null)
 					{
-						stringBuilder.Append(" href =\"").Append(System.Web.HttpUtility.HtmlAttributeEncode(current2.Href)).Append("\"");
+						stringBuilder.Append(" href =\"").Append(System.Web.HttpUtility.HtmlAttributeEncode(link.Href)).Append("\"");
 					}
-					if (current2.OnClick != null)
+					if (link.OnClick != null)
 					{
-						stringBuilder.Append(" onclick=\"").Append(System.Web.HttpUtility.HtmlAttributeEncode(current2.OnClick)).Append("\"");
+						stringBuilder.Append(" onclick=\"").Append(System.Web.HttpUtility.HtmlAttributeEncode(link.OnClick)).Append("\"");
 					}
-					if (current2.Target != null)
+					if (link.Target != null)
 					{
-						stringBuilder.Append(" target=\"").Append(System.Web.HttpUtility.HtmlAttributeEncode(current2.Target)).Append("\"");
+						stringBuilder.Append(" target=\"").Append(System.Web.HttpUtility.HtmlAttributeEncode(link.Target)).Append("\"");
 					}
-					stringBuilder.Append(">").Append(current2.Text).Append("</a></li>");
+					stringBuilder.Append(">").Append(link.Text).Append("</a></li>");
 				}
 				stringBuilder.Append("</ul></div>");
 			}
@@ -248,11 +248,11 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 		// globals emitted earlier in the page.
 		stringBuilder.Append("<script type='text/javascript'>");
 		stringBuilder.Append("var o = evrilix.ListLabel.Web.Html5Viewer.Options;");
-		stringBuilder.AppendFormat("o.InstanceId='{0}';", (object)System.Web.HttpUtility.JavaScriptStringEncode(value[0]));
+		stringBuilder.AppendFormat("o.InstanceId='{0}';", (object)System.Web.HttpUtility.JavaScriptStringEncode(reportInstance[0]));
 		stringBuilder.AppendFormat("o.RoutePrefix='{0}';", (object)baseUrl);
 		stringBuilder.AppendFormat("o.IsMobileDevice={0};", (object)isMobile.ToString().ToLower());
 		stringBuilder.AppendFormat("o.IsFullView={0};", (object)isFullView.ToString().ToLower());
-		stringBuilder.AppendFormat("o.LlExportingMsg='{0}';", (object)Html5ViewerController.GetTranslatedString(value, 3582u, true));
+		stringBuilder.AppendFormat("o.LlExportingMsg='{0}';", (object)Html5ViewerController.GetTranslatedString(reportInstance, 3582u, true));
 		stringBuilder.AppendFormat("o.LlLanguageFormat='{0}';", (object)language.Value);
 		stringBuilder.AppendFormat("o.LlLanguage='{0}';", (object)language.Key);
 		stringBuilder.AppendFormat("o.ShowThumbnailsInit={0};", (object)_viewerOptions.ShowThumbnails.ToString().ToLower());
