@@ -128,7 +128,7 @@ namespace evrilix.Reporting.Web
 
                     // Gradient runs top to bottom (90 degrees) from a partly transparent
                     // background color to the opaque one, fading the reflection out.
-                    LinearGradientBrush brush = new LinearGradientBrush(rectangle2, Color.FromArgb(0xff - reflectivity, backgroundColor), backgroundColor, (float)90f, false);
+                    LinearGradientBrush brush = new LinearGradientBrush(rectangle2, Color.FromArgb(0xff - reflectivity, backgroundColor), backgroundColor, 90f, false);
 
                     graphics.FillRectangle(brush, rectangle2);
                 }

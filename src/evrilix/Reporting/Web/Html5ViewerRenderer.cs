@@ -121,19 +121,19 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 		KeyValuePair<string, string> language = Html5ViewerController.GetLanguage(reportInstance);
 		// Only the instance id is JavaScript-encoded; the other values go into the script literals
 		// as they are.
-		stringBuilder.AppendFormat("var instanceId='{0}',", (object)System.Web.HttpUtility.JavaScriptStringEncode(reportInstance[0]));
-		stringBuilder.AppendFormat("routePrefix='{0}',", (object)baseUrl);
-		stringBuilder.AppendFormat("isMobileDevice={0},", (object)isMobile.ToString().ToLower());
-		stringBuilder.AppendFormat("isFullView={0},", (object)isFullView.ToString().ToLower());
-		stringBuilder.AppendFormat("llExportingMsg='{0}',", (object)Html5ViewerController.GetTranslatedString(reportInstance, 3582u, true));
-		stringBuilder.AppendFormat("llLanguageFormat='{0}',", (object)language.Value);
-		stringBuilder.AppendFormat("llLanguage='{0}';", (object)language.Key);
-		stringBuilder.AppendFormat("showThumbnailsInit={0};", (object)_viewerOptions.ShowThumbnails.ToString().ToLower());
-		stringBuilder.AppendFormat("thumbnailsAvailable={0};", (object)_viewerOptions.ThumbnailsAvailable.ToString().ToLower());
-		stringBuilder.AppendFormat("extendedScrolling={0};", (object)_viewerOptions.ExtendedScrolling.ToString().ToLower());
-		stringBuilder.AppendFormat("printTimeOut={0};", (object)_viewerOptions.PrintTimeOut.ToString().ToLower());
+		stringBuilder.AppendFormat("var instanceId='{0}',", System.Web.HttpUtility.JavaScriptStringEncode(reportInstance[0]));
+		stringBuilder.AppendFormat("routePrefix='{0}',", baseUrl);
+		stringBuilder.AppendFormat("isMobileDevice={0},", isMobile.ToString().ToLower());
+		stringBuilder.AppendFormat("isFullView={0},", isFullView.ToString().ToLower());
+		stringBuilder.AppendFormat("llExportingMsg='{0}',", Html5ViewerController.GetTranslatedString(reportInstance, 3582u, true));
+		stringBuilder.AppendFormat("llLanguageFormat='{0}',", language.Value);
+		stringBuilder.AppendFormat("llLanguage='{0}';", language.Key);
+		stringBuilder.AppendFormat("showThumbnailsInit={0};", _viewerOptions.ShowThumbnails.ToString().ToLower());
+		stringBuilder.AppendFormat("thumbnailsAvailable={0};", _viewerOptions.ThumbnailsAvailable.ToString().ToLower());
+		stringBuilder.AppendFormat("extendedScrolling={0};", _viewerOptions.ExtendedScrolling.ToString().ToLower());
+		stringBuilder.AppendFormat("printTimeOut={0};", _viewerOptions.PrintTimeOut.ToString().ToLower());
 		stringBuilder.Append("</script>");
-		stringBuilder.AppendFormat("<div data-role='page' id='ll-viewer-page' data-theme='{0}'>", (object)_viewerOptions.DataTheme);
+		stringBuilder.AppendFormat("<div data-role='page' id='ll-viewer-page' data-theme='{0}'>", _viewerOptions.DataTheme);
 		// Toolbar, parameter panel and thumbnails exist only in the page that created the
 		// instance.
 		if (!isFullView)
@@ -248,17 +248,17 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 		// globals emitted earlier in the page.
 		stringBuilder.Append("<script type='text/javascript'>");
 		stringBuilder.Append("var o = evrilix.ListLabel.Web.Html5Viewer.Options;");
-		stringBuilder.AppendFormat("o.InstanceId='{0}';", (object)System.Web.HttpUtility.JavaScriptStringEncode(reportInstance[0]));
-		stringBuilder.AppendFormat("o.RoutePrefix='{0}';", (object)baseUrl);
-		stringBuilder.AppendFormat("o.IsMobileDevice={0};", (object)isMobile.ToString().ToLower());
-		stringBuilder.AppendFormat("o.IsFullView={0};", (object)isFullView.ToString().ToLower());
-		stringBuilder.AppendFormat("o.LlExportingMsg='{0}';", (object)Html5ViewerController.GetTranslatedString(reportInstance, 3582u, true));
-		stringBuilder.AppendFormat("o.LlLanguageFormat='{0}';", (object)language.Value);
-		stringBuilder.AppendFormat("o.LlLanguage='{0}';", (object)language.Key);
-		stringBuilder.AppendFormat("o.ShowThumbnailsInit={0};", (object)_viewerOptions.ShowThumbnails.ToString().ToLower());
-		stringBuilder.AppendFormat("o.ThumbnailsAvailable={0};", (object)_viewerOptions.ThumbnailsAvailable.ToString().ToLower());
-		stringBuilder.AppendFormat("o.ExtendedScrolling={0};", (object)_viewerOptions.ExtendedScrolling.ToString().ToLower());
-		stringBuilder.AppendFormat("o.PrintTimeOut={0};", (object)_viewerOptions.PrintTimeOut.ToString().ToLower());
+		stringBuilder.AppendFormat("o.InstanceId='{0}';", System.Web.HttpUtility.JavaScriptStringEncode(reportInstance[0]));
+		stringBuilder.AppendFormat("o.RoutePrefix='{0}';", baseUrl);
+		stringBuilder.AppendFormat("o.IsMobileDevice={0};", isMobile.ToString().ToLower());
+		stringBuilder.AppendFormat("o.IsFullView={0};", isFullView.ToString().ToLower());
+		stringBuilder.AppendFormat("o.LlExportingMsg='{0}';", Html5ViewerController.GetTranslatedString(reportInstance, 3582u, true));
+		stringBuilder.AppendFormat("o.LlLanguageFormat='{0}';", language.Value);
+		stringBuilder.AppendFormat("o.LlLanguage='{0}';", language.Key);
+		stringBuilder.AppendFormat("o.ShowThumbnailsInit={0};", _viewerOptions.ShowThumbnails.ToString().ToLower());
+		stringBuilder.AppendFormat("o.ThumbnailsAvailable={0};", _viewerOptions.ThumbnailsAvailable.ToString().ToLower());
+		stringBuilder.AppendFormat("o.ExtendedScrolling={0};", _viewerOptions.ExtendedScrolling.ToString().ToLower());
+		stringBuilder.AppendFormat("o.PrintTimeOut={0};", _viewerOptions.PrintTimeOut.ToString().ToLower());
 		stringBuilder.Append("</script>");
 		return stringBuilder.ToString();
 	}
