@@ -92,14 +92,14 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
             {
                 new BrowsableAttribute(true)
             });
-            foreach (PropertyDescriptor item2 in properties)
+            foreach (PropertyDescriptor property in properties)
             {
-                Type propertyType = item2.PropertyType;
-                string llPropertyName = item.GetLlPropertyNameFromPropertyName(item2.Name);
-                string text = item.GetPropertyCategory(llPropertyName, "Category");
-                if (!string.IsNullOrEmpty(text) || item.PropertyExists(llPropertyName) || item.ObjectExists(llPropertyName))
+                Type propertyType = property.PropertyType;
+                string llPropertyName = item.GetLlPropertyNameFromPropertyName(property.Name);
+                string category = item.GetPropertyCategory(llPropertyName, "Category");
+                if (!string.IsNullOrEmpty(category) || item.PropertyExists(llPropertyName) || item.ObjectExists(llPropertyName))
                 {
-                    if (IsAllowedInPropertyGrid(item2.DisplayName))
+                    if (IsAllowedInPropertyGrid(property.DisplayName))
                     {
                         // A paragraph's own contents are skipped; for other elements an
                         // uncategorised Contents property gets a category from the loaded string
@@ -110,24 +110,24 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
                             {
                                 continue;
                             }
-                            if (string.IsNullOrEmpty(text))
+                            if (string.IsNullOrEmpty(category))
                             {
-                                text = clientInstance.Ll.Core.LoadString(33607);
+                                category = clientInstance.Ll.Core.LoadString(33607);
                             }
                         }
-                        text = item.ModifyGroupName(llPropertyName, text);
+                        category = item.ModifyGroupName(llPropertyName, category);
                         // Groups are matched on the full name including any leading index, so two
                         // categories that differ only in their index stay separate.
-                        PropertyGridGroup propertyGridGroup = _propertyGridDefinition.Groups.Find((PropertyGridGroup x) => x.GroupName == text);
+                        PropertyGridGroup propertyGridGroup = _propertyGridDefinition.Groups.Find((PropertyGridGroup x) => x.GroupName == category);
                         if (propertyGridGroup == null)
                         {
-                            propertyGridGroup = new PropertyGridGroup(text, new List<PropertyGridItem>(), new List<PropertyGridGroup>());
+                            propertyGridGroup = new PropertyGridGroup(category, new List<PropertyGridItem>(), new List<PropertyGridGroup>());
                             _propertyGridDefinition.Groups.Add(propertyGridGroup);
                         }
                         // Items receive the group name without its sort index; the group itself
                         // keeps the index until ReorderPropertyGridGroups sorts and strips it.
                         string groupName = GroupNameWithoutIndex(propertyGridGroup.GroupName);
-                        PropertyGridItem propertyGridItem = IterateChildren(item2, item, clientInstance, groupName);
+                        PropertyGridItem propertyGridItem = IterateChildren(property, item, clientInstance, groupName);
                         if (propertyGridItem != null)
                         {
                             propertyGridGroup.Items.Add(propertyGridItem);
@@ -145,90 +145,90 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
         public static PropertyGridItem IterateChildren(PropertyDescriptor pd, DomItem item, IWebReportDesignerInstance clientInstance, string groupName)
         {
             Type propertyType = pd.PropertyType;
-            string text = item.GetLlPropertyNameFromPropertyName(pd.Name);
-            bool num = typeof(DomItem).IsAssignableFrom(propertyType);
-            string propertyCustomCommand = item.GetPropertyCustomCommand(text, "EnableOrDisableSubProps");
-            List<PropertyGridItemDropdownValue> list = new List<PropertyGridItemDropdownValue>();
+            string llPropertyName = item.GetLlPropertyNameFromPropertyName(pd.Name);
+            bool isDomItem = typeof(DomItem).IsAssignableFrom(propertyType);
+            string propertyCustomCommand = item.GetPropertyCustomCommand(llPropertyName, "EnableOrDisableSubProps");
+            List<PropertyGridItemDropdownValue> dropdownValues = new List<PropertyGridItemDropdownValue>();
             int editor = 0;
-            LlDomPropertyType propertyType2 = item.GetPropertyType(text, ref editor);
+            LlDomPropertyType llPropertyType = item.GetPropertyType(llPropertyName, ref editor);
             string id = Guid.NewGuid().ToString();
-            string propertyPath = item.GetPropertyPath(text);
+            string propertyPath = item.GetPropertyPath(llPropertyName);
             // The contents alias is looked up only for properties whose type derives from DomItem;
             // for all others it stays null.
-            string propertyAliasForContents = (num ? item.GetPropertyAliasForContents(text) : null);
-            string text2 = item.GetPath(text);
-            string propertyPositionHint = item.GetPropertyPositionHint(text);
+            string propertyAliasForContents = (isDomItem ? item.GetPropertyAliasForContents(llPropertyName) : null);
+            string path = item.GetPath(llPropertyName);
+            string propertyPositionHint = item.GetPropertyPositionHint(llPropertyName);
             if (!string.IsNullOrEmpty(propertyPositionHint))
             {
                 // A position hint is prepended with a dot, e.g. hint "A" and path "Font.Size" give
                 // "A.Font.Size", which affects the ordinal sort later.
-                text2 = propertyPositionHint + "." + text2;
+                path = propertyPositionHint + "." + path;
             }
-            string propertyDescription = item.GetPropertyDescription(text);
-            string propertyEditorName = item.GetPropertyEditorName(text);
-            bool? propertyEnabledUI = item.GetPropertyEnabledUI(text);
+            string propertyDescription = item.GetPropertyDescription(llPropertyName);
+            string propertyEditorName = item.GetPropertyEditorName(llPropertyName);
+            bool? propertyEnabledUI = item.GetPropertyEnabledUI(llPropertyName);
             // GetPropertyEnabledUI must return a value here, because a null result would throw on
             // Value.
-            PropertyGridItem propertyGridItem = new PropertyGridItem(item, pd.Name, pd.PropertyType.Name, text2, propertyDescription, propertyEditorName, groupName, propertyType2, id, list, new List<PropertyGridItem>(), propertyEnabledUI.Value, editor, propertyPath);
-            bool flag = item.GetType().Name == "ObjectInputButton";
-            if (!num || !string.IsNullOrEmpty(propertyAliasForContents))
+            PropertyGridItem propertyGridItem = new PropertyGridItem(item, pd.Name, pd.PropertyType.Name, path, propertyDescription, propertyEditorName, groupName, llPropertyType, id, dropdownValues, new List<PropertyGridItem>(), propertyEnabledUI.Value, editor, propertyPath);
+            bool isInputButton = item.GetType().Name == "ObjectInputButton";
+            if (!isDomItem || !string.IsNullOrEmpty(propertyAliasForContents))
             {
                 bool hasFormula = propertyGridItem.HasFormula;
                 // For an object that stands in for one of its own sub-properties, the item takes
                 // that sub-property's type, and its formula flag unless the sub-property is
                 // Boolean.
-                if (!flag && !hasFormula && !string.IsNullOrEmpty(propertyAliasForContents))
+                if (!isInputButton && !hasFormula && !string.IsNullOrEmpty(propertyAliasForContents))
                 {
-                    bool flag2 = false;
-                    object value = item.GetType().GetProperty(text).GetValue(item, null);
-                    PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(value);
-                    foreach (PropertyDescriptor item2 in properties)
+                    bool aliasFound = false;
+                    object contents = item.GetType().GetProperty(llPropertyName).GetValue(item, null);
+                    PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(contents);
+                    foreach (PropertyDescriptor subProperty in properties)
                     {
-                        if (item2.Name == propertyAliasForContents)
+                        if (subProperty.Name == propertyAliasForContents)
                         {
-                            propertyEnabledUI = item.GetPropertyEnabledUI(item2.Name);
-                            PropertyGridItem propertyGridItem2 = new PropertyGridItem(value as DomItem, propertyAliasForContents, item2.PropertyType.Name, "", "", "", "", propertyType2, "", null, null, propertyEnabledUI.Value, editor, "");
-                            propertyGridItem.PropertyType = propertyGridItem2.PropertyType;
-                            if (propertyGridItem2.PropertyType != "Boolean")
+                            propertyEnabledUI = item.GetPropertyEnabledUI(subProperty.Name);
+                            PropertyGridItem aliasItem = new PropertyGridItem(contents as DomItem, propertyAliasForContents, subProperty.PropertyType.Name, "", "", "", "", llPropertyType, "", null, null, propertyEnabledUI.Value, editor, "");
+                            propertyGridItem.PropertyType = aliasItem.PropertyType;
+                            if (aliasItem.PropertyType != "Boolean")
                             {
-                                hasFormula = (propertyGridItem.HasFormula = propertyGridItem2.HasFormula);
+                                hasFormula = (propertyGridItem.HasFormula = aliasItem.HasFormula);
                             }
-                            flag2 = true;
+                            aliasFound = true;
                             break;
                         }
                     }
-                    // The second scan only sets flag2 and its result is not read afterwards.
-                    if (!flag2)
+                    // The second scan only sets aliasFound and its result is not read afterwards.
+                    if (!aliasFound)
                     {
-                        PropertyDescriptorCollection properties2 = TypeDescriptor.GetProperties(value);
-                        foreach (PropertyDescriptor item3 in properties2)
+                        PropertyDescriptorCollection contentsProperties = TypeDescriptor.GetProperties(contents);
+                        foreach (PropertyDescriptor subProperty in contentsProperties)
                         {
-                            if ((value as DomItem).GetPropertyAliasForContents(item3.Name) == propertyAliasForContents)
+                            if ((contents as DomItem).GetPropertyAliasForContents(subProperty.Name) == propertyAliasForContents)
                             {
-                                flag2 = true;
+                                aliasFound = true;
                                 break;
                             }
                         }
                     }
                 }
-                Dictionary<string, string> propertyValues = item.GetPropertyValues(text);
+                Dictionary<string, string> propertyValues = item.GetPropertyValues(llPropertyName);
                 if (propertyValues != null && propertyValues.Count > 0)
                 {
-                    foreach (KeyValuePair<string, string> item4 in propertyValues)
+                    foreach (KeyValuePair<string, string> entry in propertyValues)
                     {
-                        string text3 = item4.Value;
-                        string key = item4.Key;
+                        string displayValue = entry.Value;
+                        string key = entry.Key;
                         // Design scheme values are unquoted and trimmed, and their keys
                         // upper-cased, before being sent as dropdown entries.
-                        if (text == "DesignScheme")
+                        if (llPropertyName == "DesignScheme")
                         {
-                            text3 = text3.Replace("\"", "").Trim();
+                            displayValue = displayValue.Replace("\"", "").Trim();
                             key = key.ToUpper();
                         }
-                        list.Add(new PropertyGridItemDropdownValue
+                        dropdownValues.Add(new PropertyGridItemDropdownValue
                         {
                             InternalValue = key,
-                            DisplayName = text3
+                            DisplayName = displayValue
                         });
                     }
                     // When a formula is allowed, an extra dropdown entry with an empty internal
@@ -236,7 +236,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
                     if (hasFormula)
                     {
                         string displayName = clientInstance.Ll.Core.LoadString(1319);
-                        list.Add(new PropertyGridItemDropdownValue
+                        dropdownValues.Add(new PropertyGridItemDropdownValue
                         {
                             DisplayName = displayName,
                             InternalValue = ""
@@ -244,38 +244,38 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
                     }
                 }
             }
-            bool flag3 = propertyType == typeof(CollectionDrillDownLinks);
+            bool isDrillDownLinks = propertyType == typeof(CollectionDrillDownLinks);
             // Simple values, byte arrays and drill-down link collections are leaves and get no
             // children. The negated inequality means "type name is Byte[]".
-            if (propertyType == typeof(string) || propertyType == typeof(bool?) || propertyType == typeof(bool) || propertyType.IsPrimitive || propertyType.IsEnum || flag3 || !(propertyType.Name != "Byte[]"))
+            if (propertyType == typeof(string) || propertyType == typeof(bool?) || propertyType == typeof(bool) || propertyType.IsPrimitive || propertyType.IsEnum || isDrillDownLinks || !(propertyType.Name != "Byte[]"))
             {
                 return propertyGridItem;
             }
             // Marks the item as editing a sub-property; with dropdown values but no alias the name
             // is set to null.
-            if (list.Count > 0 || !string.IsNullOrEmpty(propertyAliasForContents))
+            if (dropdownValues.Count > 0 || !string.IsNullOrEmpty(propertyAliasForContents))
             {
                 propertyGridItem.ObjectSubPropertyName = propertyAliasForContents;
             }
-            object value2 = pd.GetValue(item);
+            object propertyValue = pd.GetValue(item);
             if (propertyType.InheritsOrImplements(typeof(DomCollectionBase<>)))
             {
                 // Only the first collection element is expanded, as a template for the children;
                 // an empty collection yields no children.
-                if (((ICollection)value2).Count > 0)
+                if (((ICollection)propertyValue).Count > 0)
                 {
-                    foreach (object item5 in (ICollection)value2)
+                    foreach (object element in (ICollection)propertyValue)
                     {
-                        PropertyDescriptorCollection properties3 = TypeDescriptor.GetProperties(item5, new Attribute[1]
+                        PropertyDescriptorCollection elementProperties = TypeDescriptor.GetProperties(element, new Attribute[1]
                         {
                             new BrowsableAttribute(true)
                         });
-                        foreach (PropertyDescriptor item6 in properties3)
+                        foreach (PropertyDescriptor elementProperty in elementProperties)
                         {
-                            PropertyGridItem propertyGridItem3 = IterateChildren(item6, item5 as DomItem, clientInstance, groupName);
-                            if (propertyGridItem3 != null)
+                            PropertyGridItem childItem = IterateChildren(elementProperty, element as DomItem, clientInstance, groupName);
+                            if (childItem != null)
                             {
-                                propertyGridItem.Children.Add(propertyGridItem3);
+                                propertyGridItem.Children.Add(childItem);
                             }
                         }
                         break;
@@ -284,57 +284,57 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
             }
             else if (propertyType.InheritsOrImplements(typeof(DomArrayBase<>)))
             {
-                PropertyDescriptorCollection properties4 = TypeDescriptor.GetProperties(value2, new Attribute[1]
+                PropertyDescriptorCollection arrayProperties = TypeDescriptor.GetProperties(propertyValue, new Attribute[1]
                 {
                     new BrowsableAttribute(true)
                 });
-                foreach (PropertyDescriptor item7 in properties4)
+                foreach (PropertyDescriptor arrayProperty in arrayProperties)
                 {
                     // The alias property and excluded names are skipped; only simple-typed
                     // array-level properties become direct children.
-                    if (item7.Name == propertyAliasForContents || Enum.IsDefined(typeof(EnumPropertiesNotInPropertyGrid), item7.DisplayName))
+                    if (arrayProperty.Name == propertyAliasForContents || Enum.IsDefined(typeof(EnumPropertiesNotInPropertyGrid), arrayProperty.DisplayName))
                     {
                         continue;
                     }
-                    Type propertyType3 = item7.PropertyType;
-                    if ((propertyType3 == typeof(string) || propertyType3 == typeof(bool?) || propertyType3 == typeof(bool) || propertyType3.IsPrimitive || propertyType3.IsEnum || !(propertyType3.Name != "Byte[]")))
+                    Type arrayPropertyType = arrayProperty.PropertyType;
+                    if ((arrayPropertyType == typeof(string) || arrayPropertyType == typeof(bool?) || arrayPropertyType == typeof(bool) || arrayPropertyType.IsPrimitive || arrayPropertyType.IsEnum || !(arrayPropertyType.Name != "Byte[]")))
                     {
-                        PropertyGridItem propertyGridItem4 = IterateChildren(item7, value2 as DomItem, clientInstance, groupName);
-                        if (propertyGridItem4 != null)
+                        PropertyGridItem childItem = IterateChildren(arrayProperty, propertyValue as DomItem, clientInstance, groupName);
+                        if (childItem != null)
                         {
-                            propertyGridItem.Children.Add(propertyGridItem4);
+                            propertyGridItem.Children.Add(childItem);
                         }
                     }
                 }
                 // Each array element gets its own entry named by its zero-based index, e.g. "0",
                 // "1", with a group label from a loaded string minus its first two characters.
-                int num2 = 0;
-                foreach (object item8 in (IEnumerable)value2)
+                int index = 0;
+                foreach (object element in (IEnumerable)propertyValue)
                 {
-                    PropertyGridItem propertyGridItem5 = new PropertyGridItem(item8 as DomItem, num2.ToString(), "Index", "", "", "", clientInstance.Ll.Core.LoadString(1304).Substring(2), default(LlDomPropertyType), Guid.NewGuid().ToString(), null, new List<PropertyGridItem>(), false, 0, "");
-                    PropertyDescriptorCollection properties5 = TypeDescriptor.GetProperties(item8, new Attribute[1]
+                    PropertyGridItem elementItem = new PropertyGridItem(element as DomItem, index.ToString(), "Index", "", "", "", clientInstance.Ll.Core.LoadString(1304).Substring(2), default(LlDomPropertyType), Guid.NewGuid().ToString(), null, new List<PropertyGridItem>(), false, 0, "");
+                    PropertyDescriptorCollection elementProperties = TypeDescriptor.GetProperties(element, new Attribute[1]
                     {
                         new BrowsableAttribute(true)
                     });
-                    foreach (PropertyDescriptor item9 in properties5)
+                    foreach (PropertyDescriptor elementProperty in elementProperties)
                     {
-                        PropertyGridItem propertyGridItem6 = IterateChildren(item9, item8 as DomItem, clientInstance, groupName);
+                        PropertyGridItem childItem = IterateChildren(elementProperty, element as DomItem, clientInstance, groupName);
                         // Children are de-duplicated by UUID, which only matters when an object's
                         // internal id replaced the generated GUID.
-                        if (propertyGridItem6 != null && !propertyGridItem5.Children.Any((PropertyGridItem x) => x.UUID == propertyGridItem6.UUID))
+                        if (childItem != null && !elementItem.Children.Any((PropertyGridItem x) => x.UUID == childItem.UUID))
                         {
-                            propertyGridItem5.Children.Add(propertyGridItem6);
+                            elementItem.Children.Add(childItem);
                         }
                     }
-                    propertyGridItem.ArrayChildren.Add(propertyGridItem5);
-                    num2++;
+                    propertyGridItem.ArrayChildren.Add(elementItem);
+                    index++;
                 }
             }
             else if (!propertyType.InheritsOrImplements(typeof(SeparatedStringCollection)))
             {
                 // An input button's nested object is read from its Button property instead of the
                 // property being iterated.
-                string propName = (flag ? "Button" : text);
+                string propName = (isInputButton ? "Button" : llPropertyName);
                 DomItem domItem = item.GetType().GetProperty(propName).GetValue(item, null) as DomItem;
                 if (domItem != null)
                 {
@@ -343,20 +343,20 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
                     // this nested object by id.
                     propertyGridItem.UUID = internalId;
                 }
-                PropertyDescriptorCollection properties6 = TypeDescriptor.GetProperties(value2, new Attribute[1]
+                PropertyDescriptorCollection childProperties = TypeDescriptor.GetProperties(propertyValue, new Attribute[1]
                 {
                     new BrowsableAttribute(true)
                 });
-                foreach (PropertyDescriptor item10 in properties6)
+                foreach (PropertyDescriptor childProperty in childProperties)
                 {
-                    if (item10.Name == propertyAliasForContents || !IsAllowedInPropertyGrid(item10.DisplayName))
+                    if (childProperty.Name == propertyAliasForContents || !IsAllowedInPropertyGrid(childProperty.DisplayName))
                     {
                         continue;
                     }
-                    PropertyGridItem propertyGridItem7 = IterateChildren(item10, value2 as DomItem, clientInstance, groupName);
-                    if (propertyGridItem7 != null)
+                    PropertyGridItem childItem = IterateChildren(childProperty, propertyValue as DomItem, clientInstance, groupName);
+                    if (childItem != null)
                     {
-                        propertyGridItem.Children.Add(propertyGridItem7);
+                        propertyGridItem.Children.Add(childItem);
                     }
                 }
             }
@@ -376,48 +376,48 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
                 new BrowsableAttribute(true)
             });
             properties = properties.Sort(PropertyDescriptorSortingComparer);
-            foreach (PropertyDescriptor item2 in properties)
+            foreach (PropertyDescriptor property in properties)
             {
-                Type propertyType = item2.PropertyType;
-                string llPropertyName = item.GetLlPropertyNameFromPropertyName(item2.Name);
-                DomItem domItem = item2.GetValue(item) as DomItem;
+                Type propertyType = property.PropertyType;
+                string llPropertyName = item.GetLlPropertyNameFromPropertyName(property.Name);
+                DomItem domItem = property.GetValue(item) as DomItem;
                 if (llPropertyName == propertyName)
                 {
                     // Conditional formatter collections match by name alone, without the internal
                     // id check.
-                    if (item2.PropertyType == typeof(CollectionConditionalFormatterItems))
+                    if (property.PropertyType == typeof(CollectionConditionalFormatterItems))
                     {
-                        string text = item.GetPropertyCategory(llPropertyName, "Category");
-                        text = GroupNameWithoutIndex(text);
-                        return IterateChildren(item2, item, clientInstance, text);
+                        string category = item.GetPropertyCategory(llPropertyName, "Category");
+                        category = GroupNameWithoutIndex(category);
+                        return IterateChildren(property, item, clientInstance, category);
                     }
-                    object value = item.GetType().GetProperty(llPropertyName).GetValue(item, null);
-                    if ((value as DomItem)?.InternalId == internalId || item.InternalId == internalId)
+                    object propertyValue = item.GetType().GetProperty(llPropertyName).GetValue(item, null);
+                    if ((propertyValue as DomItem)?.InternalId == internalId || item.InternalId == internalId)
                     {
-                        string text2 = item.GetPropertyCategory(llPropertyName, "Category");
-                        text2 = GroupNameWithoutIndex(text2);
-                        return IterateChildren(item2, item, clientInstance, text2);
+                        string category = item.GetPropertyCategory(llPropertyName, "Category");
+                        category = GroupNameWithoutIndex(category);
+                        return IterateChildren(property, item, clientInstance, category);
                     }
                 }
                 if (propertyType.InheritsOrImplements(typeof(DomCollectionBase<>)))
                 {
-                    ICollection collection = item2.GetValue(item) as ICollection;
+                    ICollection collection = property.GetValue(item) as ICollection;
                     // Assumes the collection value is never null; an empty collection is skipped.
                     if (collection.Count <= 0)
                     {
                         continue;
                     }
-                    foreach (object item3 in collection)
+                    foreach (object element in collection)
                     {
-                        PropertyDescriptorCollection properties2 = TypeDescriptor.GetProperties(item3, new Attribute[1]
+                        PropertyDescriptorCollection elementProperties = TypeDescriptor.GetProperties(element, new Attribute[1]
                         {
                             new BrowsableAttribute(true)
                         });
                         // The inner loop recurses with the same arguments on every pass, so it
                         // effectively searches each element once.
-                        foreach (PropertyDescriptor item4 in properties2)
+                        foreach (PropertyDescriptor elementProperty in elementProperties)
                         {
-                            propertyGridItem = RecursivelyIterateAndFetchPropertyGridItem(item3 as DomItem, propertyName, internalId, clientInstance);
+                            propertyGridItem = RecursivelyIterateAndFetchPropertyGridItem(element as DomItem, propertyName, internalId, clientInstance);
                             if (propertyGridItem != null)
                             {
                                 return propertyGridItem;
@@ -429,15 +429,15 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
                 if (propertyType.InheritsOrImplements(typeof(DomArrayBase<>)))
                 {
                     {
-                        foreach (object item5 in (IEnumerable)domItem)
+                        foreach (object element in (IEnumerable)domItem)
                         {
-                            PropertyDescriptorCollection properties3 = TypeDescriptor.GetProperties(item5, new Attribute[1]
+                            PropertyDescriptorCollection elementProperties = TypeDescriptor.GetProperties(element, new Attribute[1]
                             {
                                 new BrowsableAttribute(true)
                             });
-                            foreach (PropertyDescriptor item6 in properties3)
+                            foreach (PropertyDescriptor elementProperty in elementProperties)
                             {
-                                propertyGridItem = RecursivelyIterateAndFetchPropertyGridItem(item5 as DomItem, propertyName, internalId, clientInstance);
+                                propertyGridItem = RecursivelyIterateAndFetchPropertyGridItem(element as DomItem, propertyName, internalId, clientInstance);
                                 if (propertyGridItem != null)
                                 {
                                     return propertyGridItem;
@@ -481,11 +481,11 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
         /// </summary>
         public static string GroupNameWithoutIndex(string groupName)
         {
-            int num = groupName.ToList().FindIndex((char c) => char.IsLetter(c));
-            if (num != -1)
+            int firstLetter = groupName.ToList().FindIndex((char c) => char.IsLetter(c));
+            if (firstLetter != -1)
             {
-                int num2 = groupName.Length - num;
-                groupName = groupName.Substring(num, num2);
+                int length = groupName.Length - firstLetter;
+                groupName = groupName.Substring(firstLetter, length);
             }
             return groupName;
         }
@@ -501,11 +501,11 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
                 group.Items.Sort((PropertyGridItem x, PropertyGridItem y) => string.Compare(x.DisplayName, y.DisplayName, StringComparison.Ordinal));
                 foreach (PropertyGridItem item in group.Items)
                 {
-                    int num = item.DisplayName.ToList().FindIndex((char c) => char.IsLetter(c));
-                    if (num > 0 && !item.DisplayName.StartsWith("("))
+                    int firstLetter = item.DisplayName.ToList().FindIndex((char c) => char.IsLetter(c));
+                    if (firstLetter > 0 && !item.DisplayName.StartsWith("("))
                     {
-                        int num2 = item.DisplayName.Length - num;
-                        item.DisplayName = item.DisplayName.Substring(num, num2);
+                        int length = item.DisplayName.Length - firstLetter;
+                        item.DisplayName = item.DisplayName.Substring(firstLetter, length);
                     }
                     ReorderChildrenPropertiesAndRemoveNumericIndex(item);
                 }
@@ -528,30 +528,30 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
         {
             // Only children with a leading non-letter prefix are sorted and stripped; they move
             // after the unprefixed children, which keep their original order.
-            List<PropertyGridItem> list = (from subitem in items
+            List<PropertyGridItem> prefixedItems = (from subitem in items
                                            where subitem.DisplayName.ToList().FindIndex((char c) => char.IsLetter(c)) > 0
                                            select subitem).ToList();
-            if (list.Count > 0)
+            if (prefixedItems.Count > 0)
             {
-                list.Sort((PropertyGridItem x, PropertyGridItem y) => string.Compare(x.DisplayName, y.DisplayName, StringComparison.Ordinal));
-                List<PropertyGridItem> list2 = (from subitem in items
-                                                where !list.Contains(subitem)
+                prefixedItems.Sort((PropertyGridItem x, PropertyGridItem y) => string.Compare(x.DisplayName, y.DisplayName, StringComparison.Ordinal));
+                List<PropertyGridItem> reordered = (from subitem in items
+                                                where !prefixedItems.Contains(subitem)
                                                 select subitem).ToList();
-                foreach (PropertyGridItem item2 in list)
+                foreach (PropertyGridItem child in prefixedItems)
                 {
-                    int num = item2.DisplayName.ToList().FindIndex((char c) => char.IsLetter(c));
-                    if (num > 0 && !item2.DisplayName.StartsWith("("))
+                    int firstLetter = child.DisplayName.ToList().FindIndex((char c) => char.IsLetter(c));
+                    if (firstLetter > 0 && !child.DisplayName.StartsWith("("))
                     {
-                        int num2 = item2.DisplayName.Length - num;
-                        item2.DisplayName = item2.DisplayName.Substring(num, num2);
+                        int length = child.DisplayName.Length - firstLetter;
+                        child.DisplayName = child.DisplayName.Substring(firstLetter, length);
                     }
-                    list2.Add(item2);
+                    reordered.Add(child);
                 }
                 // The list is refilled in place so references held by the parent item stay valid.
                 items.Clear();
-                foreach (PropertyGridItem item3 in list2)
+                foreach (PropertyGridItem child in reordered)
                 {
-                    items.Add(item3);
+                    items.Add(child);
                 }
             }
             if (items.Count <= 0)
@@ -561,9 +561,9 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
             {
                 // Recurses into every child so nested children and array children are reordered as
                 // well.
-                foreach (PropertyGridItem item4 in items)
+                foreach (PropertyGridItem child in items)
                 {
-                    ReorderChildrenPropertiesAndRemoveNumericIndex(item4);
+                    ReorderChildrenPropertiesAndRemoveNumericIndex(child);
                 }
                 return;
             }
