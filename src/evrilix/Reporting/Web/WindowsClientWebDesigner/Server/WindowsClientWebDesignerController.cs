@@ -659,25 +659,25 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
             // without advanced filtering, returns null.
             if (sst != null && sst is IAdvancedFiltering && postData.Length == 4)
             {
-                LlExpressionPart t1 = (LlExpressionPart)Convert.ToInt32(postData[0]);
-                var t2 = postData[1];
-                int t3 = Convert.ToInt32(postData[2]);
+                LlExpressionPart part = (LlExpressionPart)Convert.ToInt32(postData[0]);
+                var name = postData[1];
+                int argumentCount = Convert.ToInt32(postData[2]);
 
-                object[] t4 = null;
+                object[] arguments = null;
 
                 Newtonsoft.Json.JsonReader r = new Newtonsoft.Json.JsonTextReader(new StringReader(postData[3].ToString()));
                 // Date strings stay strings, so writing them back does not turn them into
                 // ISO-formatted dates.
                 r.DateParseHandling = Newtonsoft.Json.DateParseHandling.None; // Do not convert date strings to datetimes (to prevent the writer from converting back to iso format)
                 Newtonsoft.Json.Linq.JArray o = Newtonsoft.Json.Linq.JArray.Load(r);
-                t4 = o.ToObject<object[]>();
+                arguments = o.ToObject<object[]>();
 
-                // TranslateFilterSyntax may replace t2. The changed value is returned together
+                // TranslateFilterSyntax may replace name. The changed value is returned together
                 // with the translated text.
-                var result = ((IAdvancedFiltering)sst).TranslateFilterSyntax(t1, ref t2, t3, t4);
+                var result = ((IAdvancedFiltering)sst).TranslateFilterSyntax(part, ref name, argumentCount, arguments);
                 if (result != null)
                 {
-                    var newFilterElement = new TransformedFilterSyntaxElement(result.ToString(), t2);
+                    var newFilterElement = new TransformedFilterSyntaxElement(result.ToString(), name);
 
                     var returnValue = WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
                          newFilterElement), System.Net.HttpStatusCode.OK);
