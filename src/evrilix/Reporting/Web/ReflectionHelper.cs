@@ -28,11 +28,10 @@ namespace evrilix.Reporting.Web
                 }
             }
 
-            var implementations = types
+            return types
                 .Where(t => t != null && t.IsClass && 
                 !t.IsAbstract && 
                 t.IsSubclassOf(typeof(T)));
-            return implementations;
         }
     }
 }

@@ -148,12 +148,10 @@ namespace evrilix.Reporting.AdhocDesign.Converter
         private ObjectChart CreateChart(ChartDefinition chartDef, CollectionObjectBases objectList, out LlChartType chartType)
         {
             chartType = chartDef.GetLlChartType();
-            var chart = new ObjectChart(chartType, objectList)
+            return new ObjectChart(chartType, objectList)
             {
                 SourceTablePath = Utils.ConvertTablePathToPhysicalTableNames(chartDef.SourceTablePath, Context.DbStructure)
             };
-
-            return chart;
         }
 
         private ObjectChart RenderBarChart(BarChartDefinition chartDef, CollectionObjectBases objectList, ChartProjectLayout layout)

@@ -27,14 +27,12 @@ namespace evrilix.Reporting.AdhocDesign.Web
 
             // Only concrete classes strictly derived from T qualify, so T itself and interface
             // implementations never match.
-            var childOf =
+            return
                 from t in aTypes
                 where t != null && t.IsClass && 
                     !t.IsAbstract && 
                     t.IsSubclassOf(typeof(T))
                 select t;
-            
-            return childOf;
         }
     }
 }

@@ -111,10 +111,8 @@ namespace evrilix.Reporting.AdhocDesign.Web
             if (includeVirtualDirectory)
                 return uri.GetLeftPart(UriPartial.Authority) + context.Request.GetApplicationPath().TrimEnd('/') + "/";
 
-            string servername = string.Format("{0}://{1}{2}/", uri.Scheme, uri.Host,
+            return string.Format("{0}://{1}{2}/", uri.Scheme, uri.Host,
                 (uri.Port == 80 || uri.Port == 443 ? string.Empty : ":" + uri.Port));
-
-            return servername;
         }
 
         static Regex _validGuid;

@@ -602,12 +602,11 @@ namespace evrilix.Reporting.Web.WebReportViewer
 
             var instanceId = CreateInstance(shortGuid, projectName, provideWebReportViewerSessionOptionsContext.Options, subUrlPath);
 
-            var instance = new JsonModels.Instance
+            return new JsonModels.Instance
             {
                 InstanceID = instanceId,
                 Options = provideWebReportViewerSessionOptionsContext.Options
             };
-            return instance;
         }
 
         /// <summary>

@@ -176,9 +176,8 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 			instance.RestoreToken = outRestoreToken;
 
 			// The list of lost files is null when backup is prohibited or no token was passed in.
-			Instance instanceWRD = new Instance(instance.ID, outRestoreToken, instance.Options.AutoBackupInterval,
+			return new Instance(instance.ID, outRestoreToken, instance.Options.AutoBackupInterval,
 				lostFileInfos);
-			return instanceWRD;
 		}
 
 

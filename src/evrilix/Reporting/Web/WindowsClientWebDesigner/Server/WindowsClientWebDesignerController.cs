@@ -151,9 +151,8 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 
             // StringEnumConverter writes enum values as names, not numbers. The client must parse
             // them the same way.
-            var returnValue = WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
+            return WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
                 res, new Newtonsoft.Json.Converters.StringEnumConverter()), System.Net.HttpStatusCode.OK);
-            return returnValue;
         }
 
         /// <summary>
@@ -307,10 +306,8 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
                 reslt.BaseTableList.AddRange(baseTablesSupport.GetBaseTableList());
             }
 
-            var returnValue = WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
+            return WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
                     reslt), System.Net.HttpStatusCode.OK);
-
-            return returnValue;
         }
 
         private IDataProvider GetDataProvider(string requestId, string dataproviderCacheID)
@@ -393,9 +390,8 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
             {
                 // thirdIdentifier selects the batch size: true fetches up to 10000 rows, false
                 // fetches a single row. secondIdentifier is passed through to GetNextRows.
-                var returnValue = WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
+                return WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
                     sst.GetNextRows(secondIdentifier, thirdIdentifier ? 10000 : 1), new Newtonsoft.Json.Converters.StringEnumConverter()), System.Net.HttpStatusCode.OK);
-                return returnValue;
             }
             catch (Exception ex)
             {
@@ -490,10 +486,8 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
             // Add child table to cache
             this.AddObjectToCache(requestId, serverChildTable.TableGuid, serverChildTable);
 
-            var returnValue = WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
+            return WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
                 serverChildTable), System.Net.HttpStatusCode.OK);
-
-            return returnValue;
         }
 
         [TraceInWindowsClientWebDesignerLog]
@@ -607,9 +601,8 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
             // Due to circular reference problem we need to provide ParentTableGuid so that Proxy-Client can fetch ParentTable from cache and create relation from that
             // Warning /!\ We must not do it the other way around (see GetChildTable), because real parent table will not have its guid before we display its child tables
 
-            var returnValue = WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
+            return WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
                        actRealParentRow), System.Net.HttpStatusCode.OK);
-            return returnValue;
         }
 
         [HttpPost]
@@ -679,9 +672,8 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
                 {
                     var newFilterElement = new TransformedFilterSyntaxElement(result.ToString(), name);
 
-                    var returnValue = WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
+                    return WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
                          newFilterElement), System.Net.HttpStatusCode.OK);
-                    return returnValue;
                 }
                 else
                     return result;

@@ -72,13 +72,11 @@ internal class DesignSchemeService : IDesignSchemeService
         // "Name|second|first".
         var displayValue = $"{propValue.Value}|{splittedResultSecondPart}|{splittedResultFirstPart}";
 
-        var item = new PropertyGridItemDropdownValue
+        return new PropertyGridItemDropdownValue
         {
             InternalValue = propValue.Key,
             DisplayName = displayValue
         };
-
-        return item;
     }
 
     /// <summary>
