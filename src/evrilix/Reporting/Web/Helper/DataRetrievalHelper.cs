@@ -37,7 +37,7 @@ public static class DataRetrievalHelper
         // earlier call.
         if (string.IsNullOrEmpty(currentGuid))
         {
-            var fieldName = clientInstance.Ll.Core.LoadString(9126);
+            var fieldName = clientInstance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_VARWND_ROOT_FIELDS);
 
             DataStructureFolder dataStructureFolder = new DataStructureFolder(clientInstance.Ll, "Field", "", EnumLeafType.Database, fieldName, EnumTableRelationType.NoRelation);
             var folders = dataStructureTree.GetFolders(null, EnumLeafType.Database, GetCurrentProjectType(clientInstance));
@@ -169,7 +169,7 @@ public static class DataRetrievalHelper
     {
         // Constants are read before variables, so the scheme entry is removed only from the
         // constants; variables added afterwards are not filtered.
-        var title = ll.Core.LoadString(9125);
+        var title = ll.Core.LoadString((int)WebReportDesignerResources.IDS_VARWND_ROOT_VARS);
 
         DataStructureFolder variables = new DataStructureFolder(ll, "Variable", "", EnumLeafType.Variable, title, EnumTableRelationType.NoRelation);
         var ptr = ll.Core.LlEnumGetFirstConstant(LlFieldType.LlFieldVarAny);
@@ -190,7 +190,7 @@ public static class DataRetrievalHelper
     /// <returns>The data structure folder containing the sum variables.</returns>
     public static DataStructureFolder GetSumVariableDataStructure(IWebReportDesignerInstance clientInstance)
     {
-        var title = clientInstance.Ll.Core.LoadString(9127);
+        var title = clientInstance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_VARWND_ROOT_SUMVARS);
         DataStructureFolder sumVariables = new DataStructureFolder(clientInstance.Ll, "SumVariable", "", EnumLeafType.SumVariable, title, EnumTableRelationType.NoRelation);
 
         var currentSumVariables = clientInstance.CurrentProject.SumVariables;
@@ -209,7 +209,7 @@ public static class DataRetrievalHelper
     /// <returns>The user variable data structure folder.</returns>
     public static DataStructureFolder GetUserVariableDataStructure(IWebReportDesignerInstance clientInstance)
     {
-        var title = clientInstance.Ll.Core.LoadString(9128);
+        var title = clientInstance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_VARWND_ROOT_USERVARS);
         DataStructureFolder userVariables = new DataStructureFolder(clientInstance.Ll, "UserVariable", "", EnumLeafType.UserVariable, title, EnumTableRelationType.NoRelation);
 
         var currentUserVariables = clientInstance.CurrentProject.UserVariables;
@@ -254,7 +254,7 @@ public static class DataRetrievalHelper
     /// <returns>The project parameter data structure folder.</returns>
     public static DataStructureFolder GetProjectParametersDataStructure(IWebReportDesignerInstance clientInstance)
     {
-        var title = clientInstance.Ll.Core.LoadString(9150);
+        var title = clientInstance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_VARWND_ROOT_PROJECTVARS);
         DataStructureFolder relatedProjectParameters = new DataStructureFolder(clientInstance.Ll, "ProjectParameter", "", EnumLeafType.PrjParam, title, EnumTableRelationType.NoRelation);
         // Fax parameters sit in their own subfolder with an empty display name beneath the project
         // parameter folder.
@@ -296,7 +296,7 @@ public static class DataRetrievalHelper
     /// <returns>The report parameter data structure folder.</returns>
     public static DataStructureFolder GetReportParametersDataStructure(IWebReportDesignerInstance clientInstance)
     {
-        var title = clientInstance.Ll.Core.LoadString(16038);
+        var title = clientInstance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_VARWND_ROOT_REPORTPARAMETERS);
         DataStructureFolder reportParameters = new DataStructureFolder(clientInstance.Ll, "ReportParameter", "", EnumLeafType.ReportParameter, title, EnumTableRelationType.NoRelation);
 
         var currentReportParameters = clientInstance.CurrentProject.ReportParameters;

@@ -112,7 +112,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
                             }
                             if (string.IsNullOrEmpty(category))
                             {
-                                category = clientInstance.Ll.Core.LoadString(33607);
+                                category = clientInstance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_WEBDESIGNER_DATA);
                             }
                         }
                         category = item.ModifyGroupName(llPropertyName, category);

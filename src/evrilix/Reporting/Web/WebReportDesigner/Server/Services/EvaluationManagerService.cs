@@ -177,17 +177,17 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
             switch (exprType)
             {
                 case LlExprType.Bool:
-                    return instance.Ll.Core.LoadString(10103);
+                    return instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_VAR_BOOLEAN);
                 case LlExprType.Date:
-                    return instance.Ll.Core.LoadString(10101);
+                    return instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_VAR_DATE);
                 case LlExprType.Number:
-                    return instance.Ll.Core.LoadString(10100);
+                    return instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_VAR_NUMERIC);
                 case LlExprType.String:
-                    return instance.Ll.Core.LoadString(10102);
+                    return instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_VAR_STRING);
                 case LlExprType.Drawing:
-                    return instance.Ll.Core.LoadString(10104);
+                    return instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_VAR_DRAWING);
                 case LlExprType.Barcode:
-                    return instance.Ll.Core.LoadString(10105);
+                    return instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_VAR_BARCODE);
                 default:
                     return exprType.ToString(); // should not happen
             }

@@ -118,7 +118,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                 // A failure after a parameter error is wrapped with a localized message; any other
                 // failure is rethrown unchanged.
                 if (hasParameterError)
-                    throw new ListLabelException(ll.Core.LoadString(35200), exception);
+                    throw new ListLabelException(ll.Core.LoadString((int)WebReportDesignerResources.IDS_WEBDESIGNER_REPORT_PARAMETER_NO_DEFAULT_VALUE), exception);
                 else
                     throw;
             }

@@ -45,7 +45,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                 {
                     // The loaded text is wrapped in quotes so that the paragraph contents become a
                     // string literal and are not taken as an expression.
-                    titleParagraph.Contents = $"\"{instance.Ll.Core.LoadString(35051)}\"";
+                    titleParagraph.Contents = $"\"{instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_WEBDESIGNER_EDIT_THIS_OBJECT_TITLE)}\"";
                 }
                 catch (LL_Expression_Exception)
                 {
@@ -92,7 +92,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
 
                     try
                     {
-                        textParagraph.Contents = $"\"{instance.Ll.Core.LoadString(35050)}\"";
+                        textParagraph.Contents = $"\"{instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_WEBDESIGNER_EDIT_THIS_OBJECT_LABEL)}\"";
                     }
                     catch (LL_Expression_Exception)
                     {
@@ -152,7 +152,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                 var titleParagraph = title.Paragraphs.AddNew();
                 try
                 {
-                    titleParagraph.Contents = $"\"{instance.Ll.Core.LoadString(35049)}\"";
+                    titleParagraph.Contents = $"\"{instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_WEBDESIGNER_EDIT_THIS_OBJECT_TITLE_LIST)}\"";
                 }
                 catch (LL_Expression_Exception)
                 {
@@ -229,7 +229,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                 {
                     // These contents are not wrapped in quotes, so the loaded string is taken as
                     // an expression. If loading fails, the paragraph stays empty.
-                    titleParagraph.Contents = instance.Ll.Core.LoadString(35052);
+                    titleParagraph.Contents = instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_WEBDESIGNER_PAGE_NUMBERING_FORMULA);
                     titleParagraph.Alignment = "1";
                 }
                 catch (LL_Expression_Exception)
@@ -276,7 +276,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                 var titleParagraph = titleText.Paragraphs.AddNew();
                 try
                 {
-                    titleParagraph.Contents = $"\"{instance.Ll.Core.LoadString(35051)}\"";
+                    titleParagraph.Contents = $"\"{instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_WEBDESIGNER_EDIT_THIS_OBJECT_TITLE)}\"";
                 }
                 catch (LL_Expression_Exception)
                 {
@@ -318,7 +318,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
 
                     try
                     {
-                        textParagraph.Contents = $"\"{instance.Ll.Core.LoadString(35086)}\"";
+                        textParagraph.Contents = $"\"{instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_WEBDESIGNER_EDIT_THIS_OBJECT_TEXT)}\"";
                     }
                     catch (LL_Expression_Exception)
                     {

@@ -169,7 +169,7 @@ internal class ReportContainerService : IReportContainerService
             if (isTableDestinationLineInReportContainer)
             {
                 // Name the copy if the source line belongs to the same table
-                newTableLineInCollection.Name = copyFromLine.Name + " (" + instance.Ll.Core.LoadString(33740) + ")";
+                newTableLineInCollection.Name = copyFromLine.Name + " (" + instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_WEBDESIGNER_COPY_SINGULAR) + ")";
             }
 
             return MoveNewCreatedTableLineBehindIndex(table, newLineIndex, objectType);
@@ -190,7 +190,7 @@ internal class ReportContainerService : IReportContainerService
             if (isTableDestinationLineInReportContainer)
             {
                 // Name the copy if the source line belongs to the same table
-                newStaticTableLineInCollection.Name = copyFromLine.Name + " (" + instance.Ll.Core.LoadString(33740) + ")";
+                newStaticTableLineInCollection.Name = copyFromLine.Name + " (" + instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_WEBDESIGNER_COPY_SINGULAR) + ")";
             }
 
             return MoveNewCreatedTableLineBehindIndex(staticTable, newLineIndex);

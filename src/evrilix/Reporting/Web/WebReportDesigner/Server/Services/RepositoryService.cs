@@ -198,7 +198,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
             {
                 // Every upload failure is rewrapped as an ArgumentException with a localized
                 // message, keeping the original exception as the inner exception.
-                throw new ArgumentException(string.Format(instance.Ll.Core.LoadString(35201), file.FileName, ex.Message), ex);
+                throw new ArgumentException(string.Format(instance.Ll.Core.LoadString((int)WebReportDesignerResources.IDS_WEBDESIGNER_ERROR_UPLOAD_SERVICE_CANT_UPLOAD_WRONG_FILE_TYPE), file.FileName, ex.Message), ex);
             }
         }
 
