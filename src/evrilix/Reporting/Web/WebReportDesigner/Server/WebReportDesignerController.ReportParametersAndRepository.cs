@@ -500,7 +500,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
             };
             OnProvideRepository_Internal(frContext);
 
-            var context3 = new ProvideFileUploadExtensions
+            var uploadExtensionsContext = new ProvideFileUploadExtensions
             {
                 InstanceId = _currentInstance.ID,
                 RepositoryId = string.Empty,
@@ -512,8 +512,8 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
                 Logger = WebReportDesignerConfig.Logger
             };
 
-            OnProvideFileUploadExtensions_Internal(_currentInstance, context3);
-            return Ok(_repositoryService.UploadFile(_currentInstance, frContext.FileRepository, files, parentId, context3.FileExtensions));
+            OnProvideFileUploadExtensions_Internal(_currentInstance, uploadExtensionsContext);
+            return Ok(_repositoryService.UploadFile(_currentInstance, frContext.FileRepository, files, parentId, uploadExtensionsContext.FileExtensions));
         }
 
         /// <summary>
@@ -582,7 +582,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
 
                 OnProvideListLabel_Internal(context, true);
 
-                var context2 = new ProvideRepositoryContext
+                var repositoryContext = new ProvideRepositoryContext
                 {
                     InstanceId = _currentInstance.ID,
                     RepositoryId = repositoryId,
@@ -594,9 +594,9 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server
                     Logger = WebReportDesignerConfig.Logger
                 };
 
-                OnProvideRepository_Internal(context2);
+                OnProvideRepository_Internal(repositoryContext);
 
-                if(context.NewInstance.FileRepository == null) context.NewInstance.FileRepository = context2.FileRepository;
+                if(context.NewInstance.FileRepository == null) context.NewInstance.FileRepository = repositoryContext.FileRepository;
 
                 exportItems.Add((context.NewInstance, repositoryId));
             }
