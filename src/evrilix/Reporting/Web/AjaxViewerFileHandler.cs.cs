@@ -107,30 +107,30 @@ namespace evrilix.Reporting.Web
                     // Height of the reflection strip; integer division, so a small image or low
                     // reflectivity can make it zero and the Bitmap constructor then throws, which
                     // the catch turns into a plain background strip.
-                    int num = (image.Height*reflectivity)/0xff;
+                    int reflectionHeight = (image.Height*reflectivity)/0xff;
                     
-                    var reflectionImage = new Bitmap(image.Width, num);
+                    var reflectionImage = new Bitmap(image.Width, reflectionHeight);
                     
-                    using(Graphics graphics2 = Graphics.FromImage(reflectionImage))
+                    using(Graphics reflectionGraphics = Graphics.FromImage(reflectionImage))
                     {
-                        // Copies the bottom num rows of the source, the part nearest the mirror
+                        // Copies the bottom reflectionHeight rows of the source, the part nearest the mirror
                         // line.
-                        graphics2.DrawImage(image, new Rectangle(0, 0, reflectionImage.Width, reflectionImage.Height), 0, (image.Height - reflectionImage.Height), reflectionImage.Width, reflectionImage.Height, GraphicsUnit.Pixel);
+                        reflectionGraphics.DrawImage(image, new Rectangle(0, 0, reflectionImage.Width, reflectionImage.Height), 0, (image.Height - reflectionImage.Height), reflectionImage.Width, reflectionImage.Height, GraphicsUnit.Pixel);
                     }
 
                     // Rotating 180 then flipping horizontally amounts to a vertical flip, so the
                     // bottom row ends up touching the original's lower edge.
                     reflectionImage.RotateFlip(RotateFlipType.Rotate180FlipX);
 
-                    Rectangle rectangle2 = new Rectangle(imageRectangle.X, imageRectangle.Y, imageRectangle.Width, (imageRectangle.Height*reflectivity)/0xff);
+                    Rectangle reflectionRectangle = new Rectangle(imageRectangle.X, imageRectangle.Y, imageRectangle.Width, (imageRectangle.Height*reflectivity)/0xff);
 
-                    graphics.DrawImage(reflectionImage, rectangle2);
+                    graphics.DrawImage(reflectionImage, reflectionRectangle);
 
                     // Gradient runs top to bottom (90 degrees) from a partly transparent
                     // background color to the opaque one, fading the reflection out.
-                    LinearGradientBrush brush = new LinearGradientBrush(rectangle2, Color.FromArgb(0xff - reflectivity, backgroundColor), backgroundColor, 90f, false);
+                    LinearGradientBrush brush = new LinearGradientBrush(reflectionRectangle, Color.FromArgb(0xff - reflectivity, backgroundColor), backgroundColor, 90f, false);
 
-                    graphics.FillRectangle(brush, rectangle2);
+                    graphics.FillRectangle(brush, reflectionRectangle);
                 }
             }
             catch(Exception )
@@ -264,14 +264,14 @@ namespace evrilix.Reporting.Web
                         if (bRenderImage)
                         {
                             using (Image resized = ResizeImage(image, thumbSize.Width, thumbSize.Height, bSmooth))
-                            using (Image image2 = DrawReflection(resized, bgColor, 70))
-                                image2.Save(ms, bAlphaChannel ? ImageFormat.Png : ImageFormat.Jpeg);
+                            using (Image reflected = DrawReflection(resized, bgColor, 70))
+                                reflected.Save(ms, bAlphaChannel ? ImageFormat.Png : ImageFormat.Jpeg);
                         }
                         else
                         {
                             using (Image resized = ResizeImage(image, thumbSize.Width, thumbSize.Height, bSmooth))
-                            using (Image image2 = DrawReflection(resized, bgColor, 70))
-                                image2.Save(tempFile, bAlphaChannel ? ImageFormat.Png : ImageFormat.Jpeg);
+                            using (Image reflected = DrawReflection(resized, bgColor, 70))
+                                reflected.Save(tempFile, bAlphaChannel ? ImageFormat.Png : ImageFormat.Jpeg);
                         }
                     }
                     image.Dispose();
