@@ -422,7 +422,7 @@ namespace evrilix.ListLabel16
             IDataProvider dataProvider = this.GetDataProvider();
             if (core != null && dataProvider != null && dataProvider.Tables.Count > 0 && dataProvider.Tables[0].SupportsFiltering)
             {
-                core.LlSetOption(LlOption.DrillDownParameter, 1); //#3258
+                core.LlSetOption(LlOption.DrillDownParameter, 1);
             }
         }
         /// <summary>

@@ -29,7 +29,7 @@ namespace evrilix.Reporting
             string llerrorText;
             // The temporary LlCore exists only around the LlGetErrortext call and is disposed
             // right after it.
-            using (new LlCore())    // JIT! Ansonsten in NETCore "Using System.Runtime.InteropServices" nicht anwendbar. [#11737]
+            using (new LlCore())    // JIT! Ansonsten in NETCore "Using System.Runtime.InteropServices" nicht anwendbar.
                 llerrorText = LlCore.LlGetErrortext(returnValue);
             // Each listed code maps to exactly one exception type. Case order has no effect, so
             // -66 can sit among lower codes, but a value listed twice will not compile. Codes
@@ -135,7 +135,7 @@ namespace evrilix.Reporting
                 case -66: 
                     throw new LL_IdleIteration_Exception(llerrorText);
 
-                // enhanced errors: #866
+                // enhanced errors
                 case -56:
                     throw new LL_UnknownProperty_Exception(llerrorText);
                 case -57:
@@ -145,7 +145,7 @@ namespace evrilix.Reporting
                 case -60:
                     throw new LL_SaveCfg_Exception(llerrorText);
 
-                // enhanced errors: #882
+                // enhanced errors
                 case -65:
                     throw new ListLabelAccessDeniedException(llerrorText);
 
@@ -952,7 +952,7 @@ namespace evrilix.Reporting
           : base(message, innerException) { }
     } // class LL_IdleIteration_Exception
 
-    // enhanced errors: #866
+    // enhanced errors
 
     [Serializable]
     public class LL_UnknownProperty_Exception : ListLabelException

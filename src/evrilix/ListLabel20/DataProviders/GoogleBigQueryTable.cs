@@ -211,7 +211,7 @@ namespace evrilix.ListLabel20.DataProviders
 		public string TableName { get; private set; }
 		public ReadOnlyCollection<ITableColumn> Columns { get; private set; }
 
-		// AB#31426: no navigating
+		// no navigating
 		public	bool	SupportsGetParentRow { get{ return false; } }
 		public	ITableRow GetParentRow(ITableRelation relation) { throw new NotImplementedException(); }
 		public	ITable GetChildTable(ITableRelation relation) { throw new NotImplementedException(); }

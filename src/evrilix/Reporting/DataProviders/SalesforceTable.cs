@@ -10,7 +10,7 @@ namespace evrilix.Reporting.DataProviders
     /// <summary>
     /// Tables report only custom fields in their schema row.
     /// </summary>
-    [SchemaRowUsageMode(SchemaRowUsageMode.CustomFieldsOnly)] // workaround for bug #14652: SchemaRow removes Sorting of subtable because loading all fields from Salesforce is too slow.
+    [SchemaRowUsageMode(SchemaRowUsageMode.CustomFieldsOnly)] // workaround: SchemaRow removes Sorting of subtable because loading all fields from Salesforce is too slow.
 	internal class SalesforceTable : ITable, ICanHandleUsedIdentifiers, IAdvancedFiltering
     {
         internal SalesforceService.DescribeSObjectResult _sObject;
@@ -293,7 +293,7 @@ namespace evrilix.Reporting.DataProviders
                 }).Distinct().ToList();
 
                 // Id is always selected when identifiers are set.
-                if (!_usedIdentifiers.Contains("Id")) // Fixing Bug #31527
+                if (!_usedIdentifiers.Contains("Id"))
                 {
                     _usedIdentifiers.Add("Id");
                 }
@@ -388,7 +388,7 @@ namespace evrilix.Reporting.DataProviders
                     switch (name.ToString().ToUpper())
                     {
                         // A function with an empty name is a plain grouping of its one argument.
-                        case "": return string.Format("({0})", arguments[0]); // bug #13934
+                        case "": return string.Format("({0})", arguments[0]);
 
                         // string
                         case "ISNULL": return string.Format("({0} = null)", arguments[0]);
@@ -412,7 +412,7 @@ namespace evrilix.Reporting.DataProviders
 
                         // Returning null drops this part of the filter, so all rows pass it.
                         default:
-                            /* else: not-supported function -> empty filter (all rows) - bug #9537 */
+                            /* else: not-supported function -> empty filter (all rows) */
                             return null;
                     }
 
@@ -428,7 +428,7 @@ namespace evrilix.Reporting.DataProviders
                     return e;
             }
 
-            /* else: not-supported condition -> empty filter (all rows) - bug #9537 */
+            /* else: not-supported condition -> empty filter (all rows) */
             return null;
         }
 

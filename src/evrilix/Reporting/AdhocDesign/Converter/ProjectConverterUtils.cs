@@ -297,7 +297,7 @@ namespace evrilix.Reporting.AdhocDesign.Converter
                 p.AllowNull = filter.AllowNullValue.ToString();
                 // AllowBlank stays off for database sources, so no blank entry is offered in the
                 // value list.
-                p.AllowBlank = bool.FalseString; //THIS IS NOT ADHOC DESIGNER BUG: If AllowBlank = true combined with Database type shows first a list with empty and if you select empty it fails with LL error-13000 svn #6845
+                p.AllowBlank = bool.FalseString; //THIS IS NOT ADHOC DESIGNER BUG: If AllowBlank = true combined with Database type shows first a list with empty and if you select empty it fails with LL error-13000
                 return this.GetComparisonWithNullHandling(fieldName, p, filter);
             }
             else

@@ -21,7 +21,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
             if (instance.Ll.Core.IsWebReportDesignerHost)
                 instance.Ll.Core.LlSetOption(376, instance.Ll.Core.LlGetOption(376) | 4);
 
-            // #2264: simple project save without prompting fo filename browser
+            // simple project save without prompting fo filename browser
             instance.CurrentProject.Save(instance.CurrentRepositoryItemID, WebReportDesignerConfig.IgnorePrinterConfiguration);
 
             if (instance.Ll.Core.IsWebReportDesignerHost)
@@ -92,7 +92,7 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
 
         public string GetLabelDefinitionsHash(IWebReportDesignerInstance instance) // returns MD5-Hash
         {
-            // #2734 avoids querying mm and inch labels (and then compare with ==) - instead just generate a hash
+            // avoids querying mm and inch labels (and then compare with ==) - instead just generate a hash
             string labelFilePath = GetLabelDefinitionFileName(instance);
             if (!File.Exists(labelFilePath))
             {

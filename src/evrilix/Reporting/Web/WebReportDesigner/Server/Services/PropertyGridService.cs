@@ -273,7 +273,6 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                             // shown text is adjusted below.
                             string displayValue = val.Value;
 
-                            // Fix for #98015
                             if (projectParameter.Name == "LL.DesignScheme")
                                 displayValue = displayValue.Replace("\"", "").Trim();
 
