@@ -44,11 +44,6 @@ internal class Html5ViewerRenderer : BaseHtmlRenderer
 	/// </summary>
 	public string Render(HttpContext? httpContext)
 	{
-		string appPath = httpContext.Request.GetApplicationPath();
-		if (appPath.Length > 1)
-		{
-			appPath += "/";
-		}
 		bool isMobile = false;
 		// BaseUrl is static, so each render overwrites it for every instance; the value depends on
 		// the current request's path base.
