@@ -33,7 +33,7 @@ namespace AspNetCoreGeneratedDocument
         /// </summary>
         public async override global::System.Threading.Tasks.Task ExecuteAsync()
         {
-            // The layout (as in 037's form of this page) writes the markup and the scripts around
+            // The layout (as in the System.Web form of this page, src/evrilix/ListLabel24/AdhocDesign/Web/Views/AdhocDesigner.cs) writes the markup and the scripts around
             // this script.
             Layout = "~/Views/SelratecAdhocDesigner/_MinimalLayout.cshtml";
 

@@ -13,7 +13,7 @@ namespace AspNetCoreGeneratedDocument
 
     /// <summary>
     /// The layout the designer page names (written for this library; the System.Web.Mvc form of
-    /// the page, 037 Views/AdhocDesigner.cs, shows what it holds): the page's markup around the
+    /// the page, src/evrilix/ListLabel24/AdhocDesign/Web/Views/AdhocDesigner.cs, shows what it holds): the page's markup around the
     /// panels, the style bundle AdhocDesigner_Styles and the script bundle of the project type
     /// (AdhocDesigner_SimpleTable / AdhocDesigner_SimpleChart), served from the embedded Content
     /// files; the page's body is its inline script.

@@ -24,7 +24,7 @@ namespace System.Web
 }
 
 // MemoryCacheHelper, VirtualPathUtility, HttpResponseException and WebPushStreamResult repeat the
-// public classes of evrilix.Reporting.Web (052), where they are built; this assembly uses none of them.
+// public classes of evrilix.Reporting.Web (src/evrilix/Reporting/Web), where they are built; this assembly uses none of them.
 #if EVRILIX_REPORTING_WEB_REPEATS
 namespace Microsoft.Extensions.Caching.Memory
 {

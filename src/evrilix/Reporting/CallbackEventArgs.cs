@@ -1,6 +1,6 @@
 // Event arguments of ListLabel's events, and the callback structures some of them wrap, that stand
 // in no folder. Written from their callers (ListLabel's callback handler and print loop) with the
-// members the Fakes of 044 list for them; a property over a callback structure reads and writes
+// members the Fakes (src/**/Fakes) list for them; a property over a callback structure reads and writes
 // the field of the same name, and the handler writes the structure back to the engine.
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 // Types of the core that stand in no folder, written from their callers (ListLabel, LlCore,
-// DesignerObject/DesignerFunction of 025, the preview and RTF controls) with the members these
-// use and the Fakes of 044 list for them.
+// DesignerObject/DesignerFunction (DesignerObject.cs, DesignerFunction.cs), the preview and RTF controls) with the members these
+// use and the Fakes (src/**/Fakes) list for them.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -57,7 +57,7 @@ namespace evrilix.Reporting
     {
         Major = 1,
         Minor = 2,
-        // Name the web part (052) uses
+        // Name the web part (src/evrilix/Reporting/Web) uses
         MainVersionNumber = Major,
     }
 

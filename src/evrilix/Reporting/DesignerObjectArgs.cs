@@ -11,7 +11,7 @@ using evrilix.Reporting.DesignerExtensions;
 
 namespace evrilix.Reporting
 {
-#if DESIGNER_OBJECT_ARGS16_REPEATS // these event args and DesignerObjectCollection repeat the built 025 DesignerObject.cs and 021 DesignerObjectCollection.cs; LlMemoryStream below is built
+#if DESIGNER_OBJECT_ARGS16_REPEATS // these event args and DesignerObjectCollection repeat the built DesignerObject.cs and DesignerObjectCollection.cs; LlMemoryStream below is built
 	/// <summary>
     /// Provides data for the GetFieldHeightInformation event
 	/// </summary>

@@ -1,9 +1,9 @@
 // ElementBaseCollection (the base of FieldCollection, VariableCollection and ChartFieldCollection)
 // and VariableCollection stand in no folder; they are written from their callers: the derived
-// collections (006 FieldCollection, 045 ChartFieldCollection), ListLabel's data definition
+// collections (FieldCollection.cs, ChartFieldCollection.cs), ListLabel's data definition
 // (AddFromInterface), ExpressionEvaluator (AddFromDictionary), ListLabel's clean-up
 // (ClearGdiObjects, ClearTempFiles, KeepTempFile), the data structure classes
-// (GetFieldTypeFromDataType) and the member list the Fakes of 044 give for VariableCollection.
+// (GetFieldTypeFromDataType) and the member list the Fakes (src/**/Fakes) give for VariableCollection.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,6 +1,7 @@
 namespace evrilix.Reporting
 {
-    // Written from the web part's callers (052 Xls/XhtmlExportTargetOptionsProvider): option keys of
+    // Written from the web part's callers (Xls/XhtmlExportTargetOptionsProvider.cs in
+    // src/evrilix/Reporting/Web/WebComponents/Shared): option keys of
     // the Excel and XHTML exports, cast by the callers to LlExportOption. Where an LlExportOption
     // names the same option the key takes its value; the others are keys of their own above the enum.
 

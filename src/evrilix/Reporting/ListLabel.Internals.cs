@@ -2,7 +2,7 @@
 // NullTableRowCache and the members below, taken from the older ListLabel partial files named
 // in the region (their other members repeat the current partial files). The category attribute,
 // the drill-down worker's callback type and the print job options are built from the joined
-// 030_evrilixListLabel21/src/ListLabel.9.cs.
+// ListLabel.PrintJobOptions.cs.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -25,7 +25,7 @@ namespace evrilix.Reporting
 		#endregion
 
 
-		#region Taken from the older ListLabel partial files (021 ListLabel.2/.3/.7/.8, 030 ListLabel.4)
+		#region Taken from the older ListLabel partial files (src/evrilix/ListLabel22/ListLabel.DataStructure/.LabelsAndNewModePrint/.Properties/.AutomaticMode.cs, src/evrilix/ListLabel21/ListLabel.Initialization.cs)
 
         ///<summary>
         /// This event will be called when a field is declared in the databound mode.

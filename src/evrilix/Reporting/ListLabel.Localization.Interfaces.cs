@@ -1,6 +1,6 @@
 // The rest of the localization dictionaries of ListLabel.Localization.cs as the current callers use
 // them: the interfaces ListLabel.Dictionary is typed with (IQueryableLocalizationDictionary ...,
-// members as the Fakes of 044 list them) and the members the current ListLabel and the data
+// members as the Fakes (src/**/Fakes) list them) and the members the current ListLabel and the data
 // structure classes call. Written from those callers.
 using System;
 using System.Collections;

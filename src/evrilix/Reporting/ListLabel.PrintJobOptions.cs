@@ -29,7 +29,7 @@ namespace evrilix.Reporting
 
         #endregion
 
-#if LISTLABEL_21_REPEATS // AutoPrint, DefineSchemaElement and the designer enumerations repeat 025 ListLabel.3.cs; the automatic-mode helpers (old data binding) have no built caller
+#if LISTLABEL_21_REPEATS // AutoPrint, DefineSchemaElement and the designer enumerations repeat ListLabel.AutoDesignAndPrint.cs; the automatic-mode helpers (old data binding) have no built caller
         #region Overridable events
 
         /// <summary>
@@ -626,7 +626,7 @@ namespace evrilix.Reporting
         /// </summary>
         private static Dictionary<int, ListLabelDrilldownWorker> drillDownWorker = new Dictionary<int, ListLabelDrilldownWorker>();
         internal delegate void DrillDownJobFinishedDelegate(int jobId);
-#if LISTLABEL_21_REPEATS // repeat of 025 ListLabel.3.cs (GetCoreFromThreadId/SetCoreForThreadId/DisposeCoreFromThreadId)
+#if LISTLABEL_21_REPEATS // repeat of ListLabel.AutoDesignAndPrint.cs (GetCoreFromThreadId/SetCoreForThreadId/DisposeCoreFromThreadId)
         /// <summary>
         /// Falls back to the instance's default core when this thread has none registered. The
         /// lookup runs under the core list lock.

@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace evrilix.Reporting
 {
-    // Written from the web designer's callers (052 FormulaEditorService, the web controllers'
+    // Written from the web designer's callers (src/evrilix/Reporting/Web/WebReportDesigner/Server/Services/FormulaEditorService.cs, the web controllers'
     // instance set-up): the engine's function list, one function's description, and handing the
     // workspace's prohibitions to the engine for a designer that runs without Design().
     public partial class ListLabelDesignerWorkspace

@@ -138,7 +138,7 @@ namespace evrilix.Reporting
         /// Undefined chart type.
         /// </summary>
         Unknown = 32,
-        // Names the web part (052) uses
+        // Names the web part (src/evrilix/Reporting/Web) uses
         Areas = 33,
         Bar3DSumOver = 34,
         Circle = 35,

@@ -1,5 +1,5 @@
-// The state of LlCore that its joined pieces share (004 LlCore*.cs, 024 LlCore.cs, 045 LlCore.cs)
-// and that stood in 004_evrilixListLabel15/src/llcore_api.cs (left out: its P/Invoke declarations
+// The state of LlCore that its joined pieces share (LlCore.Instance/.Options/.Storage/.PrinterRtfAndDatabase.cs, LlCore.DomAndDesigner.cs, LlCore.cs)
+// and that stood in src/evrilix/ListLabel15/llcore_api.cs (left out: its P/Invoke declarations
 // are NativeMethods now) and in the v24 LlCore: the job's fields, the owning component, the
 // loaded helper libraries and the tables passed to the engine. Below them, the members the current
 // ListLabel, the Dom and the controls call that no older LlCore holds, written from those callers

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace evrilix.Reporting
 {
-    // Written from the web report designer's callers (052 Helper/DataRetrievalHelper.cs,
+    // Written from the web report designer's callers (src/evrilix/Reporting/Web/Helper/DataRetrievalHelper.cs,
     // WebReportDesigner/Server/Services/GenericService.cs); no folder holds these members.
     public sealed partial class LlCore
     {

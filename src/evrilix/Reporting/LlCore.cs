@@ -33,7 +33,7 @@ namespace evrilix.Reporting
             /// DLL is preloaded as 64 bit version.
             /// </summary>
             pt64Bit,
-            // Names the web part (052) uses.
+            // Names the web part (src/evrilix/Reporting/Web) uses.
             Win32 = pt32Bit,
             Win64 = pt64Bit,
             /// <summary>

@@ -20,7 +20,7 @@ namespace evrilix.Reporting
         FileAlsoNew = 0x8000,
         NoProject = 0x10000,
         DefaultMask = 0x0F,
-        // Names the web part (052) uses
+        // Names the web part (src/evrilix/Reporting/Web) uses
         LL_PROJECT_UNKNOWN = Unknown,
         LL_PROJECT_LABEL = Label,
         LL_PROJECT_LIST = List,
@@ -54,7 +54,7 @@ namespace evrilix.Reporting
         Code11, MSI, MSI_10_10, MSI_10_CD, MSI_10_Plain, MSI_11_10, Postnet, FIM, DP_Identcode, DP_Leitcode,
         German_Parcel, Japanese_Postal, IntelligentMail, Rm4SCC, Rm4SCC_CRC, PremiumAddress, PZN, PZN8,
         Pharmacode, ISBN, EPC, Aztec, CodablockF, Datamatrix, Maxicode, Maxicode_UPS, MicroPDF417, PDF417, QRCode,
-        // Names the web part (052) uses
+        // Names the web part (src/evrilix/Reporting/Web) uses
         LlBarcodeTypePremiumAdress = PremiumAddress,
         Default = EAN13,
     }
@@ -143,7 +143,7 @@ namespace evrilix.Reporting
         Millimeter_1_1000 = 3,
         Inch_1_100 = 4,
         Inch_1_1000 = 5,
-        // Names the web part (052) uses (C = 1/10 mm or 1/100 inch, M = 1/100 mm, H = 1/1000; HinS and Mimperial only in migrated projects)
+        // Names the web part (src/evrilix/Reporting/Web) uses (C = 1/10 mm or 1/100 inch, M = 1/100 mm, H = 1/1000; HinS and Mimperial only in migrated projects)
         Cmetric = Millimeter_1_10,
         Mmetric = Millimeter_1_100,
         HinMmetric = Millimeter_1_1000,
@@ -265,7 +265,7 @@ namespace evrilix.Reporting
         Dialog_OnlyPrinterCopies = 5,
         LastPage = 6,
         IsPreprocessing = 7,
-        // Names the web part (052) uses
+        // Names the web part (src/evrilix/Reporting/Web) uses
         Offset = 8,
     }
 
@@ -292,7 +292,7 @@ namespace evrilix.Reporting
     public enum JobStateFlags
     {
         None = 0,
-        // The web designer control saves these two (33 in the older control, 043).
+        // The web designer control saves these two (33 in the older control, src/evrilix/ListLabel24/Web/DesignerControl.cs).
         Expressions = 0x01,
         FormVariables = 0x20,
         All = 0x3f,
@@ -400,7 +400,7 @@ namespace evrilix.Reporting
     {
         Continue = 0,
         Abort = 1,
-        // Names the web part (052) uses
+        // Names the web part (src/evrilix/Reporting/Web) uses
         AbortJob = Abort,
         Reload = 2,
         Message = 3,
@@ -541,7 +541,7 @@ namespace evrilix.Reporting
         Numeric = 1,
         Date = 2,
         Boolean = 3,
-        // Names the web part (052) uses
+        // Names the web part (src/evrilix/Reporting/Web) uses
         SingleString = Text,
         SourceType_DateTime = 4,
     }

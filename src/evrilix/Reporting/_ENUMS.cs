@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 
 namespace evrilix.Reporting
 {
-#if ENUMS15_REPEATS // these enumerations and structs repeat the built 045 enum/struct files; the eight enumerations from LlObjectType on are built
+#if ENUMS15_REPEATS // these enumerations and structs repeat the built enum/struct files of this folder; the eight enumerations from LlObjectType on are built
 	/* Control-related options */
 	public enum LlCtlOption
 	{
@@ -1343,14 +1343,14 @@ namespace evrilix.Reporting
 		RibbonDefaultEnabledState = 506,
 		Language = 507,
 		GetCurrentProjectType = 508,
-		// Names the web part (052) uses
+		// Names the web part (src/evrilix/Reporting/Web) uses
 		LlOptionLanguage = Language,
 		RetRepresentationCode = ReturnRepresentationCode,
 		ERR_SHOWALWAYS = 509,
 		EnableHelpButton = 510,
 		IterationBreakCount = 511,
 		OPTION_FORCE_ENABLED_UI_NOTIFICATION = 512,
-		// Named by the HTML5 viewer (031); a value of its own (304/321 are the no-threads options)
+		// Named by the HTML5 viewer (src/evrilix/Reporting/Web/Html5ViewerRenderer.SystemWeb.cs); a value of its own (304/321 are the no-threads options)
 		HttpLinks = 513,
 
 	}
@@ -1422,7 +1422,7 @@ namespace evrilix.Reporting
 		ReverseSide_ProjectFileExtension = 215,
 		ReverseSide_PrinterSettingsFileExtension = 216,
 		ReverseSide_SketchFileExtension = 217,
-		// Names the web part (052) uses
+		// Names the web part (src/evrilix/Reporting/Web) uses
 		ExportsAllowed = Exports_Allowed,
 		ExportFormats = Exports_Available,
 		ExportValidOutputTargets = 218,
@@ -1440,7 +1440,7 @@ namespace evrilix.Reporting
 		Landscape = 2
 	}
 
-#if ENUMS15_REPEATS // LlPage repeats the built 045 struct
+#if ENUMS15_REPEATS // LlPage repeats the built struct (LlStructs.cs)
 	/* Page informations */
 	[StructLayout( LayoutKind.Sequential )]
 	public struct LlPage

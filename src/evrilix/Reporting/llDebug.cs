@@ -19,6 +19,6 @@ public enum LlDebug
     NoPrivacyData = 0x800,
     ForceSysinfo = 0x1000,
     TranslateFilterSyntax = 0x2000,
-    // Names the web part (052) uses
+    // Names the web part (src/evrilix/Reporting/Web) uses
     None = Disabled,
 }

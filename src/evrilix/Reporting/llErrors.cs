@@ -1,6 +1,6 @@
 namespace evrilix.Reporting;
 
-// Written from the web part's callers (052): the error code of a licence violation (raised on
+// Written from the web part's callers (src/evrilix/Reporting/Web): the error code of a licence violation (raised on
 // purpose by RequiredLicenseAttribute to get its localized message; LLException.CheckReturn maps
 // -105 to LL_LicenseViolation_Exception) and two ids of the engine's string table.
 

@@ -220,7 +220,7 @@ public enum LlExportOption
     /// The newest option; a new value must take 183.
     /// </summary>
     PrvOutputFile = 182,
-    // Options the web part (052) names, appended after the newest option
+    // Options the web part (src/evrilix/Reporting/Web) names, appended after the newest option
     EmbedResources = 183,
     Filename = 184,
     RenderResolution = 188,

@@ -33,7 +33,7 @@ public enum LlExportTarget
     /// </summary>
     Preview = 23,
     Pptx = 24,
-    // Targets the web part (052) names; each has its own value, since the export option providers refuse a target claimed twice,
+    // Targets the web part (src/evrilix/Reporting/Web) names; each has its own value, since the export option providers refuse a target claimed twice,
     // but for a provider's name of a target listed above, which stands for that target
     LL_EXPRT_CLIPBOARD = 25,
     LL_EXPRT_DBF = 26,
@@ -107,7 +107,7 @@ public enum LlExportTarget
     XHTMLSUPPRESSCSS = 94,
     XML = Xml,
     XPS = Xps,
-    // Targets the HTML5 viewer (031) names
+    // Targets the HTML5 viewer (src/evrilix/Reporting/Web/Html5ViewerRenderer.SystemWeb.cs) names
     Bmp = 97,
     Gif = 98,
     Wmf = 99,

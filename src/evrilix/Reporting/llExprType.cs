@@ -11,7 +11,7 @@ public enum LlExprType
     Bool,
     Drawing,
     Barcode,
-    // Names the web part (052) uses
+    // Names the web part (src/evrilix/Reporting/Web) uses
     Undefined = 0,
     None = Undefined,
     Error = -1,

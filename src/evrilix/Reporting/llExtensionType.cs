@@ -9,7 +9,7 @@ public enum LlExtensionType
     Barcode,
     Object,
     Wizard,
-    // Names the web part (052) uses
+    // Names the web part (src/evrilix/Reporting/Web) uses
     ExportFilter = Export,
     ExportTarget = 5,
 }

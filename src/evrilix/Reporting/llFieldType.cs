@@ -132,7 +132,7 @@ public enum LlFieldType
     /// HTML, PDF and Barcode.
     /// </summary>
     Any = Text | Numeric | Date | Boolean | Drawing | RTF | HTML | PDF | Barcode,
-    // Names the web part (052) uses
+    // Names the web part (src/evrilix/Reporting/Web) uses
     LlFieldVarTypeUnknown = 0,
     LlFieldVarAny = 0x7FFFFFFF,
 }

@@ -8,6 +8,6 @@ public enum LlFileType
     Sketch,
     Project,
     PrinterSettings,
-    // Names the web part (052) uses
+    // Names the web part (src/evrilix/Reporting/Web) uses
     LL_FILE_PROJECT = Project,
 }

@@ -6,7 +6,7 @@ namespace evrilix.Reporting;
 public enum LlLanguage
 {
     Default = -1,
-    // Named by the web designer control (052); like Default, the ListLabel constructor takes it as "not specified"
+    // Named by the web designer control (src/evrilix/Reporting/Web); like Default, the ListLabel constructor takes it as "not specified"
     Undefined = Default,
     German = 0,
     English = 1,

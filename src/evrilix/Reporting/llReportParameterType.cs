@@ -2,7 +2,7 @@ namespace evrilix.Reporting;
 
 /// <summary>
 /// Type of a report parameter as LlUtilsGetReportParameterNames reports it after the tab
-/// ("name\ttype"). Written from its caller (052 DrillDownLinkService); the numbers follow the
+/// ("name\ttype"). Written from its caller (src/evrilix/Reporting/Web/WebReportDesigner/Server/Services/DrillDownLinkService.cs); the numbers follow the
 /// engine's expression types (LlExprType), with Integer and Datetime as the finer kinds after them.
 /// </summary>
 public enum LlReportParameterType

@@ -210,7 +210,7 @@ namespace evrilix.Reporting.DataProviders
     }
   }
 
-#if ADO_NET_REPEATS // repeats of 045 InMemoryDataProviderWrapper.cs and 045 AdoDataProvider.cs, which are built
+#if ADO_NET_REPEATS // repeats of InMemoryRowAndColumnWrappers.cs and AdoDataProvider.cs, which are built
   /// <summary>
   /// Wraps each row lazily while enumerating. Every row gets the same display table name.
   /// </summary>

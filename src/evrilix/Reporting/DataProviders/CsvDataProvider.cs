@@ -8,7 +8,7 @@ using System.Text;
 namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
-    /// Reads a delimited text file (CSV) as one table. The rows are read by CsvEnumerator (014 CsvEnumerator.cs),
+    /// Reads a delimited text file (CSV) as one table. The rows are read by CsvEnumerator (CsvEnumerator.cs),
     /// which this provider gives the file and the format: separator, optional framing character around each value,
     /// lines to skip and whether the first line holds the column names (otherwise the columns are Column1, Column2, ...).
     /// All values are text. The file is read with <see cref="ContentEncoding"/>.

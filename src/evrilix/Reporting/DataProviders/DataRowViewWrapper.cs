@@ -6,7 +6,7 @@ using System.Data;
 namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
-    /// A row of a <see cref="DataViewWrapper"/>. Follows the older wrapper in 006 DataViewWrapper.cs, with the
+    /// A row of a <see cref="DataViewWrapper"/>. Follows the older wrapper in src/evrilix/ListLabel16/DataProviders/DataViewWrapper.cs, with the
     /// constructor the current DataViewWrapper calls: when the report's used identifiers are known, only
     /// those columns are delivered; a schema row (the uncommitted row of an empty view) delivers all.
     /// </summary>

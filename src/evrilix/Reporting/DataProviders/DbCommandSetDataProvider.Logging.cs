@@ -1,7 +1,7 @@
 namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
-    /// The members of DbCommandSetDataProvider (030 DbCommandSetDataProvider.cs) that DbConnectionDataProvider
+    /// The members of DbCommandSetDataProvider (DbCommandSetDataProvider.cs) that DbConnectionDataProvider
     /// calls and that older copy lacks: the logger and two settings it hands through.
     /// </summary>
     public sealed partial class DbCommandSetDataProvider : ISupportsLogger

@@ -5,7 +5,7 @@ using System.Text;
 namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
-    /// The members of ODataTable (030 ODataTable.cs) that ODataDataProvider calls and that older copy lacks.
+    /// The members of ODataTable (ODataTable.cs) that ODataDataProvider calls and that older copy lacks.
     /// </summary>
     internal partial class ODataTable
     {
@@ -97,7 +97,7 @@ namespace evrilix.Reporting.DataProviders
     }
 
     /// <summary>
-    /// The members of NavigationProperty (014 NavigationProperty.cs) that ODataDataProvider sets for OData 4 metadata.
+    /// The members of NavigationProperty (NavigationProperty.cs) that ODataDataProvider sets for OData 4 metadata.
     /// </summary>
     partial class NavigationProperty
     {

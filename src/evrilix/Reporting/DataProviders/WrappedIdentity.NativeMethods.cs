@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace evrilix.Reporting.DataProviders
 {
     /// <summary>
-    /// The Win32 logon declarations the impersonation in WrappedIdentity (025 WrappedIdentity.cs) calls.
+    /// The Win32 logon declarations the impersonation in WrappedIdentity (WrappedIdentity.cs) calls.
     /// </summary>
     sealed partial class WrappedIdentity
     {

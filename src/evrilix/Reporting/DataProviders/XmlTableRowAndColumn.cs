@@ -8,7 +8,7 @@ using System.Security.Permissions;
 using System.Collections.ObjectModel;
 
 namespace evrilix.Reporting.DataProviders {
-#if XML15_REPEATS // XmlDataProvider, XmlTableRelation and XmlTable repeat the built 030 files; XmlTableRow and XmlTableColumn below are built
+#if XML15_REPEATS // XmlDataProvider, XmlTableRelation and XmlTable repeat the built XmlDataProvider.cs, XmlTableRelation.cs and XmlTable.cs; XmlTableRow and XmlTableColumn below are built
 	[Serializable()]
 	public sealed class XmlDataProvider : IDataProvider, ICanHandleUsedIdentifiers, ISerializable, IFileList {
 		[NonSerialized]

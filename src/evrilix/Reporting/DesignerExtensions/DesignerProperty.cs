@@ -1,7 +1,7 @@
 // DesignerProperty, DesignerPropertyCollection and IDesignerObjectNotifySink2 stand in no folder;
-// they are written from their callers: the property classes of 007 DesignerExtensions
-// (ColorDesignerProperty, FontDesignerProperty, ...), DesignerObject (025) and the member list
-// the Fakes of 044 give for them.
+// they are written from their callers: the property classes in this folder
+// (ColorDesignerProperty, FontDesignerProperty, ...), DesignerObject (src/evrilix/Reporting/DesignerObject.cs) and the member list
+// the Fakes (src/**/Fakes) give for them.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

@@ -2,7 +2,7 @@ namespace evrilix.Reporting.Dom
 {
     // Written from its callers (DomItem.CopyFrom, PropertyDesignSchemeColors, PropertyChartColorArray,
     // ReportParameter, TypeDeclarations_Drawing): no folder holds these two classes. The older DomItem
-    // (026) switched the job option LlOption.NoAutoPropertyCorrection on before a copy and off after it;
+    // (026_evrilixReportingDom/src/DomItem.cs) switched the job option LlOption.NoAutoPropertyCorrection on before a copy and off after it;
     // these scopes do the same and put back the value they found, so that nested scopes keep the
     // outer one's setting.
 

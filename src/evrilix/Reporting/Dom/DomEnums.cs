@@ -179,7 +179,7 @@ namespace evrilix.Reporting.Dom
         Round,
         LinearVertical,
         LinearHorizontal,
-        // Names the web part (052) uses
+        // Names the web part (src/evrilix/Reporting/Web) uses
         Linear = LinearHorizontal,
         Progress = 3,
     }
@@ -249,7 +249,7 @@ namespace evrilix.Reporting.Dom
         Bool = 8,
         Drawing = 10,
         Barcode = 20,
-        // Names the web part (052) uses
+        // Names the web part (src/evrilix/Reporting/Web) uses
         Numeric = Double,
     }
 

@@ -3,7 +3,8 @@ using System.Collections.Generic;
 
 namespace evrilix.Reporting.Dom
 {
-    // Written from its callers: the Dom (033, 039, 045), the web designer (052) and 007 call
+    // Written from its callers: the Dom (this folder, src/evrilix/ListLabel16/Dom, 045_evrilixReporting/src/Dom), the web designer
+    // (src/evrilix/Reporting/Web) and src/evrilix/ListLabel17/Dom call
     // Helper.*, but no folder holds the class. It has only the members they call.
     //
     // The engine identifies a chart kind by the ChartEngine properties ChartType, DataMode, Flat and

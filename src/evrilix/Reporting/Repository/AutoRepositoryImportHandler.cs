@@ -1,6 +1,6 @@
 // AutoRepositoryImportHandler stands in no folder; it is written from its caller
-// (RepositoryImportUtil.ImportProjectFileWithDependenciesLegacy) and the member list the Fakes of
-// 044 give for it: while a project is imported it answers the engine's QueryFileNameReplacement
+// (RepositoryImportUtil.ImportProjectFileWithDependenciesLegacy) and the member list the Fakes
+// (src/**/Fakes) give for it: while a project is imported it answers the engine's QueryFileNameReplacement
 // notifications by importing each file the project refers to and handing back its repository id.
 using System;
 using System.Collections.Generic;

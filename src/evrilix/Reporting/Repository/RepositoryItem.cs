@@ -1,7 +1,7 @@
 // RepositoryItem, RepositoryItemType, the COM interfaces between the engine and a repository, and
 // ComStreamWrapper stand in no folder; they are written from their callers (IRepository,
-// RepositoryImportUtil, RepositoryValidator, RepositoryItemDescriptor, LlCoreRepository of 021)
-// with the members the Fakes of 044 list for them.
+// RepositoryImportUtil, RepositoryValidator, RepositoryItemDescriptor, LlCoreRepository)
+// with the members the Fakes (src/**/Fakes) list for them.
 using System;
 using System.IO;
 using System.Runtime.InteropServices;

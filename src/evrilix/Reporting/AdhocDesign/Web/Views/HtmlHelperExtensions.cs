@@ -13,7 +13,7 @@ namespace evrilix.Reporting.AdhocDesign.Web.Views
 {
     /// <summary>
     /// The HTML helpers the designer's views call, for ASP.NET Core's <see cref="IHtmlHelper"/>
-    /// (the System.Web form of this class is in 037's Table.Panel.ProjectProperties.cs).
+    /// (the System.Web form of this class is in src/evrilix/ListLabel24/AdhocDesign/Web/Views/Table.Panel.ProjectProperties.cs).
     /// </summary>
     [Browsable(false)]
     [EditorBrowsable(EditorBrowsableState.Never)]

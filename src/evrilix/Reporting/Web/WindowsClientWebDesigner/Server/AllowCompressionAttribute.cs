@@ -1,6 +1,6 @@
 // Written for evrilix.Reporting.Web: the ASP.NET Core form of AllowCompressionAttribute, which
 // WebReportDesignerController and WindowsClientWebDesignerController carry. The System.Web (Web API)
-// form stands in 031_evrilixListLabel21Web/src/WebDesigner/Server/WebDesignerControllerFilter.cs.
+// form stands in WebDesignerControllerFilter.cs.
 using System;
 using System.IO;
 using System.IO.Compression;

@@ -15,8 +15,8 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
     }
 
     /// <summary>
-    /// Meets <see cref="AuthenticationModeRequirement"/> by the rule of the System.Web form (031's
-    /// AuthorizeIfRequiredAttribute): with <see cref="WindowsClientWebDesignerAuthenticationModes.None"/>
+    /// Meets <see cref="AuthenticationModeRequirement"/> by the rule of the System.Web form (the
+    /// AuthorizeIfRequiredAttribute in AuthorizeIfRequiredAttribute.cs): with <see cref="WindowsClientWebDesignerAuthenticationModes.None"/>
     /// every request passes; in any other mode only an authenticated user does.
     /// </summary>
     public class AuthenticationModeHandler : AuthorizationHandler<AuthenticationModeRequirement>

@@ -266,7 +266,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 
         /// <summary>
         /// Whether the table is read page by page (set by the WebDesigner controller from the used relations);
-        /// the 031 base class held it, the built one does not.
+        /// the older base class (src/evrilix/ListLabel21/Web/DataProviders/SerializableBaseTable.cs) held it, the built one does not.
         /// </summary>
         [JsonProperty(PropertyName = "SP")]
         public bool SupportsPaging { get; set; }

@@ -4,7 +4,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 {
     /// <summary>
     /// The members of the Windows-client web designer configuration that the designer control and
-    /// the designer controllers use beside the ones of the older WebDesignerConfig (031).
+    /// the designer controllers use beside the ones of the older WebDesignerConfig (WebDesignerConfig.cs).
     /// </summary>
     public static partial class WindowsClientWebDesignerConfig
     {

@@ -1,5 +1,5 @@
 // The ASP.NET Core form of the older Web API WebDesignerControllerFilterAttribute
-// (031_evrilixListLabel21Web/src/WebDesigner/Server/WebDesignerControllerFilter.cs).
+// (WebDesignerControllerFilter.cs).
 using System;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.Filters;

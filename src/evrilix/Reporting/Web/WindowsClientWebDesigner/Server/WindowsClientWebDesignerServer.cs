@@ -11,7 +11,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
     /// Builds the configuration the Windows-client designer loads when a <see cref="DesignerControl"/>
     /// launches it: the <c>DesignerConfig</c> XML the client's config parser reads, with the URLs of
     /// the <see cref="WebDesignerHandlerController"/> actions for this designer instance. Modelled on
-    /// the older WebDesignerServer.CreateCfgXML (031).
+    /// the older WebDesignerServer.CreateCfgXML (src/evrilix/ListLabel21/Web/WebDesigner/WebDesignerServer.cs).
     /// </summary>
     internal static class WindowsClientWebDesignerServer
     {
