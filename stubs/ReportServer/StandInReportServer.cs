@@ -1,5 +1,5 @@
 // STAND-IN: a small local stand-in for the report server that evrilix.ReportServer.ClientApi
-// (folder 028) talks to. The real server can't be had here. It is not the product's server: it
+// (src/evrilix/ReportServer/ClientApi) talks to. The real server can't be had here. It is not the product's server: it
 // listens on 127.0.0.1 only and answers just the routes the client's export service calls:
 //   GET api/v1/report/{templateId}/export[/{profileId}]?nocache=..&zip=..&resulttype=pagelinks&$Name=value..
 //   GET files/{exportId}/{fileName}   (what the result's file URLs point to)

@@ -103,7 +103,7 @@
 typedef uint16_t wc;      /* UTF-16 code unit, as CharSet.Unicode hands it over */
 typedef intptr_t nint;
 
-/* return codes the managed side checks (045 llError.cs, llConstants.2.cs) */
+/* return codes the managed side checks (src/evrilix/Reporting/llError.cs, LlConstants.cs) */
 #define LL_OK 0
 #define LL_ERR_BAD_JOBHANDLE -1
 #define LL_ERR_ALREADY_PRINTING -6

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace evrilix.Reporting.Fakes.Tests
 {
-    /// <summary>Stubs from the fakes assembly (044) handed to the data provider helper, as a test of a
+    /// <summary>Stubs from the fakes assembly (src/**/Fakes) handed to the data provider helper, as a test of a
     /// data source would hand them.</summary>
     public class DataProviderStubTests
     {

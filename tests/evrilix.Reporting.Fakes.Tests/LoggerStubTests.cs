@@ -6,7 +6,7 @@ using Xunit;
 
 namespace evrilix.Reporting.Fakes.Tests
 {
-    /// <summary>A logger stub from the fakes assembly (044) handed to the data provider helper that logs a table's structure.</summary>
+    /// <summary>A logger stub from the fakes assembly (src/**/Fakes) handed to the data provider helper that logs a table's structure.</summary>
     public class LoggerStubTests
     {
         [Fact]
