@@ -22,9 +22,9 @@ namespace evrilix.Reporting.Web
 
             // Enum.GetValues also returns aliased members, so two names sharing a value would make
             // Add throw on the duplicate key.
-            foreach (LlWebResources ressourceID in Enum.GetValues(typeof(LlWebResources)))
+            foreach (LlWebResources resourceID in Enum.GetValues(typeof(LlWebResources)))
             {
-                _localizedStrings.Add(ressourceID, AddString(resourceModule, ressourceID, sb));
+                _localizedStrings.Add(resourceID, AddString(resourceModule, resourceID, sb));
             }
         }
 

@@ -24,7 +24,7 @@ namespace evrilix.Reporting.Web
         /// Receives the raw response body. It is called once, synchronously, from
         /// ExecuteResultAsync.
         /// </summary>
-        private readonly Action<Stream> _onStreamAvailabe;
+        private readonly Action<Stream> _onStreamAvailable;
         private readonly string _contentType;
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace evrilix.Reporting.Web
         /// <param name="onStreamAvailabe">The action to execute when the output stream is available.</param>
         public WebPushStreamResult(string contentType, Action<Stream> onStreamAvailabe)
         {
-            _onStreamAvailabe = onStreamAvailabe;
+            _onStreamAvailable = onStreamAvailabe;
             _contentType = contentType;
         }
 
@@ -49,7 +49,7 @@ namespace evrilix.Reporting.Web
             // Must come before the callback writes, because headers go out with the first body
             // bytes and cannot be changed after that.
             context.HttpContext.Response.ContentType = _contentType;
-            _onStreamAvailabe(outputStream);
+            _onStreamAvailable(outputStream);
 
             return Task.CompletedTask;
         }

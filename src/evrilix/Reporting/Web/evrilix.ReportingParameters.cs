@@ -602,14 +602,14 @@ namespace evrilix.Reporting.Web
 
         private static void SetReportParameterDOMValuesOnCollection(CollectionReportParameters parameters, IDictionary<string, string> userReportParameters)
         {
-            foreach (var domParamter in parameters)
+            foreach (var domParameter in parameters)
             {
                 foreach (var reportParameter in userReportParameters)
                 {
                     // Parameters with no matching key are left unchanged.
-                    if (domParamter.Identifier == reportParameter.Key)
+                    if (domParameter.Identifier == reportParameter.Key)
                     {
-                        domParamter.CurrentContents = reportParameter.Value;
+                        domParameter.CurrentContents = reportParameter.Value;
                         break;
                     }
                 }

@@ -187,16 +187,16 @@ namespace evrilix.Reporting.Web.DataProviders
 			// Every call fetches the full table again by its guid; only the listing from the
 			// preparation data is cached. The listing's immutable properties are copied onto the
 			// fresh copy.
-			var singleTableReqsponse = GetSingleItem<GetTableResponse>("GetTable", table.TableGuid);
-			var mergedTable = singleTableReqsponse.Table;
+			var singleTableResponse = GetSingleItem<GetTableResponse>("GetTable", table.TableGuid);
+			var mergedTable = singleTableResponse.Table;
 			mergedTable.Client = Client;
 			mergedTable.CopyImmutablePropertiesFrom(table);
 			// A returned parameter set replaces the whole local list, not just the changed
 			// entries.
-			if (singleTableReqsponse.UpdatedParameterSet != null)
+			if (singleTableResponse.UpdatedParameterSet != null)
 			{
 				_parameters.Clear();
-				_parameters.AddRange(singleTableReqsponse.UpdatedParameterSet);
+				_parameters.AddRange(singleTableResponse.UpdatedParameterSet);
 			}
 			return mergedTable;
 		}

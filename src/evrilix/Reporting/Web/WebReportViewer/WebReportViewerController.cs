@@ -446,9 +446,9 @@ namespace evrilix.Reporting.Web.WebReportViewer
                 // requests.
                 if (!_cleanedParentFolders.Contains(fullPath) && System.IO.Directory.Exists(fullPath))
                 {
-                    foreach (var direcotry in System.IO.Directory.GetDirectories(fullPath, "WRV_*", SearchOption.TopDirectoryOnly))
+                    foreach (var directory in System.IO.Directory.GetDirectories(fullPath, "WRV_*", SearchOption.TopDirectoryOnly))
                     {
-                        Directory.Delete(direcotry, true);
+                        Directory.Delete(directory, true);
                     }
                     _cleanedParentFolders.Add(fullPath);
                 }

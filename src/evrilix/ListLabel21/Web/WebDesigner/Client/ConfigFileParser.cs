@@ -16,7 +16,7 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Client
     private bool _UploadOnSave;
     private LlProject _projectType;
     private bool _isValid;
-    private string _serverAdress;
+    private string _serverAddress;
     private string _realDataPreviewControllerName;
     private string _routePrefix;
     private List<string> _dataProviderIDList;
@@ -64,8 +64,8 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Client
 
     public string ServerAdress
     {
-      get { return _serverAdress; }
-      set { _serverAdress = value; }
+      get { return _serverAddress; }
+      set { _serverAddress = value; }
     }
 
     public string RealDataPreviewControllerName
@@ -150,7 +150,7 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Client
         _dataStructureURL = GetTextFromXmlNode(xmlDoc, "DataStructureUrl").ToString();
         _projectFileURL = GetTextFromXmlNode(xmlDoc, "ProjectFileUrl").ToString();
         _uploadProjectFileURL = GetTextFromXmlNode(xmlDoc, "UploadProjectFileUrl").ToString();
-        _serverAdress = GetTextFromXmlNode(xmlDoc, "ServerAdress").ToString();
+        _serverAddress = GetTextFromXmlNode(xmlDoc, "ServerAdress").ToString();
         _routePrefix = GetTextFromXmlNode(xmlDoc, "RoutePrefix").ToString();
         _realDataPreviewControllerName = GetTextFromXmlNode(xmlDoc, "RealDataPreviewControllerName").ToString();
         _reportId = GetTextFromXmlNode(xmlDoc, "ReportId").ToString();

@@ -69,14 +69,14 @@ namespace evrilix.ListLabel22.Web.WebDesigner.Client
         /// </summary>
         public bool IsValid => _isValid;
 
-        private string _serverAdress;
+        private string _serverAddress;
         /// <summary>
         /// Serveradress as configured in the web application (neccessary for CrossDomainCals)
         /// </summary>
         public string ServerAdress
         {
-            get { return _serverAdress; }
-            set { _serverAdress = value; }
+            get { return _serverAddress; }
+            set { _serverAddress = value; }
         }
         private string _realDataPreviewControllerName;
         /// <summary>
@@ -212,7 +212,7 @@ namespace evrilix.ListLabel22.Web.WebDesigner.Client
                 // whole parse is marked invalid.
                 _getProjectFileUrl = this.GetTextFromXmlNode(doc, "GetProjectUrl").ToString();
                 _uploadProjectFileURL = this.GetTextFromXmlNode(doc, "UploadProjectFileUrl").ToString();
-                _serverAdress = this.GetTextFromXmlNode(doc, "ServerAdress").ToString();
+                _serverAddress = this.GetTextFromXmlNode(doc, "ServerAdress").ToString();
                 _realDataPreviewControllerName = this.GetTextFromXmlNode(doc, "RealDataPreviewControllerName").ToString();
                 _handlerUrl = this.GetTextFromXmlNode(doc, "HandlerUrl").ToString();
                 // Optional: a missing license key or data member becomes an empty string rather
@@ -277,12 +277,12 @@ namespace evrilix.ListLabel22.Web.WebDesigner.Client
 
                     this.FileRepositoryOptions = new WebDesignerRemoteRepositoryOptions();
 
-                    this.FileRepositoryOptions.GetItemListUrl = this._serverAdress + this.GetTextFromXmlNode(doc, "Repository_GetItemsUrl");
-                    this.FileRepositoryOptions.DeleteItemUrl = this._serverAdress + this.GetTextFromXmlNode(doc, "Repository_DeleteItemUrl");
-                    this.FileRepositoryOptions.LoadItemContentUrl = this._serverAdress + this.GetTextFromXmlNode(doc, "Repository_LoadItemContentUrl");
-                    this.FileRepositoryOptions.StoreItemContentUrl = this._serverAdress + this.GetTextFromXmlNode(doc, "Repository_StoreItemContentUrl");
-                    this.FileRepositoryOptions.GetItemMetadataUrl = this._serverAdress + this.GetTextFromXmlNode(doc, "Repository_GetItemMetadataUrl");
-                    this.FileRepositoryOptions.SetLockStateUrl = this._serverAdress + this.GetTextFromXmlNode(doc, "Repository_SetLockStateUrl");
+                    this.FileRepositoryOptions.GetItemListUrl = this._serverAddress + this.GetTextFromXmlNode(doc, "Repository_GetItemsUrl");
+                    this.FileRepositoryOptions.DeleteItemUrl = this._serverAddress + this.GetTextFromXmlNode(doc, "Repository_DeleteItemUrl");
+                    this.FileRepositoryOptions.LoadItemContentUrl = this._serverAddress + this.GetTextFromXmlNode(doc, "Repository_LoadItemContentUrl");
+                    this.FileRepositoryOptions.StoreItemContentUrl = this._serverAddress + this.GetTextFromXmlNode(doc, "Repository_StoreItemContentUrl");
+                    this.FileRepositoryOptions.GetItemMetadataUrl = this._serverAddress + this.GetTextFromXmlNode(doc, "Repository_GetItemMetadataUrl");
+                    this.FileRepositoryOptions.SetLockStateUrl = this._serverAddress + this.GetTextFromXmlNode(doc, "Repository_SetLockStateUrl");
                 }
 
                 bool disableHttpCompression;

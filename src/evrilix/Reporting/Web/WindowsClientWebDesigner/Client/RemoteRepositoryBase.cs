@@ -96,8 +96,8 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
 
         public virtual void LoadItem(string id, Stream destinationStream, CancellationToken cancelToken)
         {
-            var itemContment = LoadItem(id, cancelToken);
-            destinationStream.Write(itemContment, 0, itemContment.Length);
+            var itemContent = LoadItem(id, cancelToken);
+            destinationStream.Write(itemContent, 0, itemContent.Length);
         }
 
         public virtual byte[] LoadItem(string internalID, CancellationToken cancelToken)

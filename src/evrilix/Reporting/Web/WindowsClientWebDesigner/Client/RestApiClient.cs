@@ -19,7 +19,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
         private string _getJobStateUrl, _getProjectFileUrl, _uploadProjectFileURL;
         private LlProject _projectType;
         private bool _isValid;
-        private string _serverAdress;
+        private string _serverAddress;
         private string _realDataPreviewControllerName;
         private string _handlerUrl;
         private string _setDesignerGUIDUrl;
@@ -68,8 +68,8 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
         /// </summary>
         public string ServerAdress
         {
-            get { return _serverAdress; }
-            set { _serverAdress = value; }
+            get { return _serverAddress; }
+            set { _serverAddress = value; }
         }
 
         /// <summary>
@@ -218,7 +218,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
                     _getJobStateUrl = GetTextFromXmlNode( document, "GetJobStateUrl" ).ToString();
                     _getProjectFileUrl = GetTextFromXmlNode( document, "GetProjectUrl" ).ToString();
                     _uploadProjectFileURL = GetTextFromXmlNode( document, "UploadProjectFileUrl" ).ToString();
-                    _serverAdress = GetTextFromXmlNode( document, "ServerAdress" ).ToString();
+                    _serverAddress = GetTextFromXmlNode( document, "ServerAdress" ).ToString();
                     _realDataPreviewControllerName = GetTextFromXmlNode( document, "RealDataPreviewControllerName" ).ToString();
                     _handlerUrl = GetTextFromXmlNode( document, "HandlerUrl" ).ToString();
                     LlLicenseKey = ( GetTextFromXmlNode( document, "LlLicKey" ) ?? string.Empty ).ToString();
@@ -295,12 +295,12 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Client
                         FileRepositoryOptions = new WebDesignerRemoteRepositoryOptions();
                         // Each repository URL is the server address plus the configured path; a
                         // missing element adds nothing, so the URL is only the server address.
-                        FileRepositoryOptions.GetItemListUrl = this._serverAdress + GetTextFromXmlNode( document, "Repository_GetItemsUrl" );
-                        FileRepositoryOptions.DeleteItemUrl = this._serverAdress + GetTextFromXmlNode( document, "Repository_DeleteItemUrl" );
-                        FileRepositoryOptions.LoadItemContentUrl = this._serverAdress + GetTextFromXmlNode( document, "Repository_LoadItemContentUrl" );
-                        FileRepositoryOptions.StoreItemContentUrl = this._serverAdress + GetTextFromXmlNode( document, "Repository_StoreItemContentUrl" );
-                        FileRepositoryOptions.GetItemMetadataUrl = this._serverAdress + GetTextFromXmlNode( document, "Repository_GetItemMetadataUrl" );
-                        FileRepositoryOptions.SetLockStateUrl = this._serverAdress + GetTextFromXmlNode( document, "Repository_SetLockStateUrl" );
+                        FileRepositoryOptions.GetItemListUrl = this._serverAddress + GetTextFromXmlNode( document, "Repository_GetItemsUrl" );
+                        FileRepositoryOptions.DeleteItemUrl = this._serverAddress + GetTextFromXmlNode( document, "Repository_DeleteItemUrl" );
+                        FileRepositoryOptions.LoadItemContentUrl = this._serverAddress + GetTextFromXmlNode( document, "Repository_LoadItemContentUrl" );
+                        FileRepositoryOptions.StoreItemContentUrl = this._serverAddress + GetTextFromXmlNode( document, "Repository_StoreItemContentUrl" );
+                        FileRepositoryOptions.GetItemMetadataUrl = this._serverAddress + GetTextFromXmlNode( document, "Repository_GetItemMetadataUrl" );
+                        FileRepositoryOptions.SetLockStateUrl = this._serverAddress + GetTextFromXmlNode( document, "Repository_SetLockStateUrl" );
                     }
 
 

@@ -253,15 +253,15 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 
             AddObjectToCache(requestId, providerCacheID, provider);
 
-            GetDatasourceInitDataResult reslt = new GetDatasourceInitDataResult();
-            reslt.Tables = new List<SerializableServerTable>();
+            GetDatasourceInitDataResult result = new GetDatasourceInitDataResult();
+            result.Tables = new List<SerializableServerTable>();
             foreach (ITable tbl in provider.Tables)
             {
                 SerializableServerTable sst = new SerializableServerTable(tbl);
 
                 (sst as ISupportsLogger)?.SetLogger(WindowsClientWebDesignerConfig.Logger, false);
 
-                reslt.Tables.Add(sst);
+                result.Tables.Add(sst);
                 // Tables, child tables and GetTable copies all resolve their provider through this
                 // guid. If it is dropped from the cache, GetDataProvider returns null for all of
                 // them.
@@ -284,30 +284,30 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
             }
             if (provider.Relations != null)
             {
-                reslt.Relations = provider.Relations.Select(rel =>
+                result.Relations = provider.Relations.Select(rel =>
                         new SerializableBaseTableRelation(rel)).ToList();
             }
             if (provider is ISupportsParameters paramSupport)
             {
-                reslt.HasDatasourceParameterSupport = true;
+                result.HasDatasourceParameterSupport = true;
                 if (paramSupport.IsParametrized)
-                    reslt.InitialDatasourceParameters = paramSupport.ParameterBinder.GetParameters().ToList();
+                    result.InitialDatasourceParameters = paramSupport.ParameterBinder.GetParameters().ToList();
             }
             if (provider is IRequireCollectedReportParameters collectedReportParameterSupport)
             {
-                reslt.NeedsReportParametersCollectedEvent = true;
+                result.NeedsReportParametersCollectedEvent = true;
             }
-            reslt.DataProviderCacheId = providerCacheID;
+            result.DataProviderCacheId = providerCacheID;
 
-            reslt.SupportsAnyBaseTable = provider.SupportsAnyBaseTable;
-            reslt.BaseTableList = new List<string>();
+            result.SupportsAnyBaseTable = provider.SupportsAnyBaseTable;
+            result.BaseTableList = new List<string>();
             if (provider is ISupplyBaseTables baseTablesSupport)
             {
-                reslt.BaseTableList.AddRange(baseTablesSupport.GetBaseTableList());
+                result.BaseTableList.AddRange(baseTablesSupport.GetBaseTableList());
             }
 
             return WebControllerHelper.ResultValue(Newtonsoft.Json.JsonConvert.SerializeObject(
-                    reslt), System.Net.HttpStatusCode.OK);
+                    result), System.Net.HttpStatusCode.OK);
         }
 
         private IDataProvider GetDataProvider(string requestId, string dataproviderCacheID)

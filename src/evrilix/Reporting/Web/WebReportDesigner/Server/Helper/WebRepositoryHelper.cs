@@ -514,13 +514,13 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Helper
             var item = repoItems.FirstOrDefault(item => item.InternalID == currentRepoItemId);
             // Every level is wrapped in its own backslashes, so root, child gives "\root\\child\".
             // A missing parent ends the path there.
-            var seperator = "\\" + currentRepoItemId + "\\";
+            var separator = "\\" + currentRepoItemId + "\\";
 
             if (item != null && !string.IsNullOrWhiteSpace(item.FolderId))
             {
-                return GetFullFolderPath(repoItems, item.FolderId) + seperator;
+                return GetFullFolderPath(repoItems, item.FolderId) + separator;
             }
-            return seperator;
+            return separator;
         }
 
         /// <summary>

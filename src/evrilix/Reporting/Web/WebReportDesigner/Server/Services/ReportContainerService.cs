@@ -1051,7 +1051,7 @@ internal class ReportContainerService : IReportContainerService
                 // Contents that change between any two of these scalar types count as compatible,
                 // so a plain copy is enough. Example: changing Date to String does not rebuild the
                 // field.
-                LlExprType[] stringComperableTypes =
+                LlExprType[] stringComparableTypes =
                 [
                     LlExprType.Boolean,
                     LlExprType.Date,
@@ -1062,7 +1062,7 @@ internal class ReportContainerService : IReportContainerService
                 if (validTypeCheck && (
                     (oldFormulaExpressionType == newFormulaExpressionType)
                     ||
-                    (stringComperableTypes.Contains(oldFormulaExpressionType) && stringComperableTypes.Contains(newFormulaExpressionType))
+                    (stringComparableTypes.Contains(oldFormulaExpressionType) && stringComparableTypes.Contains(newFormulaExpressionType))
                 ))
                 {
                     oldSubItem.CopyFrom(subItem, ignoreCollections, true, forceSaveInvalidFormula);
