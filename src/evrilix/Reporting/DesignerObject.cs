@@ -815,11 +815,11 @@ namespace evrilix.Reporting{
 
 		int DesignerExtensions.IDesignerObject.GetVarSizeInfo(IntPtr hDC,	IntPtr prcSpaceAvailable, ref int pnMinHeight, ref int pnIdealHeight){
 			bool keepOldValues = false;
-			RECT? avaiableSpace=null;
+			RECT? availableSpace=null;
 			if (this._varSizeKnown) {
 				if (prcSpaceAvailable != IntPtr.Zero) {
-					avaiableSpace = (RECT?)Marshal.PtrToStructure(prcSpaceAvailable, typeof(RECT));
-					if (avaiableSpace != this._rectKnown) {
+					availableSpace = (RECT?)Marshal.PtrToStructure(prcSpaceAvailable, typeof(RECT));
+					if (availableSpace != this._rectKnown) {
 						this._varSizeKnown = false;
 					}
 				} else {
@@ -828,10 +828,10 @@ namespace evrilix.Reporting{
 			}
 			if (!this._varSizeKnown) {
 				if (prcSpaceAvailable != IntPtr.Zero) {
-					if (avaiableSpace==null) {
-						avaiableSpace = (RECT?)Marshal.PtrToStructure(prcSpaceAvailable, typeof(RECT));
+					if (availableSpace==null) {
+						availableSpace = (RECT?)Marshal.PtrToStructure(prcSpaceAvailable, typeof(RECT));
 					}
-					using (var getArgs = new GetFieldHeightInformationEventArgs(hDC, (System.Drawing.Rectangle)avaiableSpace, pnMinHeight, pnIdealHeight, LlCore.LlGetOption(this.JobHandle, 16) >= 2)) {
+					using (var getArgs = new GetFieldHeightInformationEventArgs(hDC, (System.Drawing.Rectangle)availableSpace, pnMinHeight, pnIdealHeight, LlCore.LlGetOption(this.JobHandle, 16) >= 2)) {
 						this.OnGetFieldHeightInformation(getArgs);
 						// write back pnIdealHeight and pnMinHeight
 						pnMinHeight = getArgs.MinimalHeight;
@@ -841,7 +841,7 @@ namespace evrilix.Reporting{
 						this._lastMinHeight = getArgs.MinimalHeight;
 					}
 					this._varSizeKnown = true;
-					this._rectKnown = avaiableSpace.Value;
+					this._rectKnown = availableSpace.Value;
 				} else if (pnMinHeight == int.MaxValue) {
 					if (this.PrintFinished) {/* never print again so the row's free like rotten meat */
 						pnMinHeight=0;

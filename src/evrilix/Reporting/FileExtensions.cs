@@ -308,15 +308,15 @@ namespace evrilix.Reporting
             string[] allowedExtensions = allowedFileExtensions.ToLower().Split(',');
 
             string fileExtensionFromMagicBytes = GetFileExtensionFromMagicBytes(fileStream);
-            string uploadedFileExtensionnWithDot = Path.GetExtension(fileName).ToLower();
-            string uploadedFileExtensionnWithoutDot = uploadedFileExtensionnWithDot.TrimStart('.');
+            string uploadedFileExtensionWithDot = Path.GetExtension(fileName).ToLower();
+            string uploadedFileExtensionWithoutDot = uploadedFileExtensionWithDot.TrimStart('.');
 
             // A recognized signature decides the result. It must be in the allowed list and equal
             // the name's extension, so "photo.jpeg" with jpg content is rejected because "jpeg"
             // differs from "jpg".
             if (fileExtensionFromMagicBytes != "bin")
             {
-                if (!allowedExtensions.Contains("." + fileExtensionFromMagicBytes) || fileExtensionFromMagicBytes != uploadedFileExtensionnWithoutDot)
+                if (!allowedExtensions.Contains("." + fileExtensionFromMagicBytes) || fileExtensionFromMagicBytes != uploadedFileExtensionWithoutDot)
                 {
                     throw new ListLabelException(unsupportedMessage);
                 }
@@ -329,13 +329,13 @@ namespace evrilix.Reporting
 
             // This is reached only when no signature matched. A name that claims a
             // signature-checked type therefore cannot match its content.
-            if (GetMagicByteSupportedFileExtensions().Contains(uploadedFileExtensionnWithoutDot))
+            if (GetMagicByteSupportedFileExtensions().Contains(uploadedFileExtensionWithoutDot))
             {
                 // the file expecting a magic byte is invalid
                 throw new ListLabelException(unsupportedMessage);
             }
 
-            if (!allowedExtensions.Contains(uploadedFileExtensionnWithDot.ToLower()))
+            if (!allowedExtensions.Contains(uploadedFileExtensionWithDot.ToLower()))
             {
                 throw new ListLabelException(unsupportedMessage);
             }
@@ -346,7 +346,7 @@ namespace evrilix.Reporting
                 throw new ListLabelException(unsupportedMessage);
             }
 
-            return uploadedFileExtensionnWithDot;
+            return uploadedFileExtensionWithDot;
         }
 
         private static string GetFileExtensionFromMagicBytes(Stream stream)

@@ -608,15 +608,15 @@ namespace evrilix.Reporting.DataProviders
                                             "//*[local-name() = 'Association' and @Name='{0}']",
                                             relationship));
 
-                            var acossAssoc = associationNode.SelectSingleNode(string.Format(
+                            var associationEnd = associationNode.SelectSingleNode(string.Format(
                                             "*[local-name() = 'End' and @Role='{0}']", role));
 
-                            string childType = GetAttributesValue(acossAssoc, "Type", true);
+                            string childType = GetAttributesValue(associationEnd, "Type", true);
 
                             // Multiplicity "*" marks a to-many navigation. Every other
                             // multiplicity is treated as to-one and is later expanded into
                             // columns.
-                            bool targetCollection = (GetAttributesValue(acossAssoc, "Multiplicity") == "*");
+                            bool targetCollection = (GetAttributesValue(associationEnd, "Multiplicity") == "*");
 
                             if (this.LegacyMode)
                             {

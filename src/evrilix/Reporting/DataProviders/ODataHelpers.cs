@@ -357,11 +357,11 @@ namespace evrilix.Reporting.DataProviders
         /// </summary>
         public static int CountOccurences(string input, char symbol)//easier than using regex
         {
-            int occurences = 0;
+            int occurrences = 0;
             for (int i = 0; i < input.Length; i++)
                 if (input[i] == symbol)
-                    occurences++;
-            return occurences;
+                    occurrences++;
+            return occurrences;
         }
         #endregion static Helper
         #endregion InternalMethods

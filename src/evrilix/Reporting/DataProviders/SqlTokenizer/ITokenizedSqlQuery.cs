@@ -28,7 +28,7 @@ namespace evrilix.Reporting.DataProviders.SqlTokenizer
         string FromOverride { get; set; }
         string JoinOverride { get; set; }
         bool SuccessfullyParsed { get; }
-        string ToSql(DbCommandType dbComandType);
+        string ToSql(DbCommandType dbCommandType);
         ITokenizedSqlQuery Clone();
         void ExtractUserDefinedAliasesTo(Dictionary<string, string> targetDictionary);
     }

@@ -44,7 +44,7 @@ namespace evrilix.Reporting.DataProviders.SqlTokenizer
             _topNLimit = topNLimit;
         }
 
-        public string ToSql(DbCommandType dbComandType)
+        public string ToSql(DbCommandType dbCommandType)
         {
             var sql = new StringBuilder();
             sql.AppendLine();
@@ -64,7 +64,7 @@ namespace evrilix.Reporting.DataProviders.SqlTokenizer
                 // The row limit is written in the syntax of each dialect: TOP for SQL Server and
                 // Access here, then LIMIT for Postgres and MySQL, and a ROWNUM wrapper for Oracle
                 // after the query is built. Any other dialect gets no limit at all.
-                if (dbComandType == DbCommandType.SqlCommand || dbComandType == DbCommandType.AccessCommand)
+                if (dbCommandType == DbCommandType.SqlCommand || dbCommandType == DbCommandType.AccessCommand)
                 {
                     sql.Append("TOP ");
                     sql.Append(finalLimit.Value.ToString(CultureInfo.InvariantCulture));
@@ -150,13 +150,13 @@ namespace evrilix.Reporting.DataProviders.SqlTokenizer
 
             if (finalLimit != null)
             {
-                if (dbComandType == DbCommandType.PostgresSQLCommand || dbComandType == DbCommandType.MySqlCommand)
+                if (dbCommandType == DbCommandType.PostgresSQLCommand || dbCommandType == DbCommandType.MySqlCommand)
                 {
                     sql.Append("LIMIT ");
                     sql.Append(finalLimit.Value.ToString(CultureInfo.InvariantCulture));
                     sql.Append(" ");
                 }
-                else if (dbComandType == DbCommandType.OracleCommand)
+                else if (dbCommandType == DbCommandType.OracleCommand)
                 {
                     // The wrapper encloses the whole query, ORDER BY included, so the rows are
                     // sorted before ROWNUM cuts them off.
