@@ -72,11 +72,11 @@ namespace evrilix.Reporting.AdhocDesign.Converter
 
                 var rptCnt = new ObjectReportContainer(llProj.Objects);
                 var availableWidth = _state.MaximumX - _state.CurrentX;
-                var availableHeigth = _state.MaximumY - _state.CurrentY;
-                rptCnt.Position.Set(_state.CurrentX, _state.CurrentY, availableWidth, availableHeigth);
+                var availableHeight = _state.MaximumY - _state.CurrentY;
+                rptCnt.Position.Set(_state.CurrentX, _state.CurrentY, availableWidth, availableHeight);
 
                 // The container takes all remaining height, so the cursor ends at MaximumY.
-                _state.CurrentY += availableHeigth;
+                _state.CurrentY += availableHeight;
 
                 // Linking to the title lets the container shift and resize when the title grows.
                 // The title is stored under DocumentTitle while the headers are created.
@@ -124,7 +124,7 @@ namespace evrilix.Reporting.AdhocDesign.Converter
             var layout = project.Layout as TableProjectLayout;
 
             var headerHeight = 0;
-            var footerHeigth = 0;
+            var footerHeight = 0;
 
             // Default defers to the design's choice. None skips the object.
             var datePosition = layout.PageDatePosition == PageObjectPosition.Default ? _design.GetDefaultPageDatePosition() : layout.PageDatePosition;
@@ -175,7 +175,7 @@ namespace evrilix.Reporting.AdhocDesign.Converter
                 // second. The date and page number can share a band, so the maximum is used and a
                 // band is 10000 high, not 20000.
                 headerHeight = System.Math.Max(headerHeight, posWidth);
-                footerHeigth = System.Math.Max(footerHeigth, posHeight);
+                footerHeight = System.Math.Max(footerHeight, posHeight);
             }
 
             if (numberPosition != PageObjectPosition.None)
@@ -187,13 +187,13 @@ namespace evrilix.Reporting.AdhocDesign.Converter
                 var posHeight = 0;
                 PositionPageObject(numbertext, state, numberPosition, ref posWidth, ref posHeight);
                 headerHeight = System.Math.Max(headerHeight, posWidth);
-                footerHeigth = System.Math.Max(footerHeigth, posHeight);
+                footerHeight = System.Math.Max(footerHeight, posHeight);
             }
 
             // Title and table start below the header band, and the bottom limit is raised above
             // the footer band.
             state.CurrentY += headerHeight;
-            state.MaximumY -= footerHeigth;
+            state.MaximumY -= footerHeight;
 
             var title = Utils.CreateText(llProj.Objects, Utils.TextToFormula(project.Title), true);
             var titlePos = _design.GetTitlePosition(state);
@@ -437,7 +437,7 @@ namespace evrilix.Reporting.AdhocDesign.Converter
                 var captionField = new TableFieldText(captionsLine.Fields).WithDefaults();
                 var valueField = new TableFieldText(valuesLine.Fields).WithDefaults();
 
-                void CreateLabelAndValueCels(DataColumnDefinition sourceColumn, FooterColumnDefinition footerDefinition)
+                void CreateLabelAndValueCells(DataColumnDefinition sourceColumn, FooterColumnDefinition footerDefinition)
                 {
                     captionField.Contents = Utils.TextToFormula($"{AdhocDesign.Utils.AdhocDesignerLocalization.GetAggregateFunctionName(footerDefinition.Aggregate)}:");
                     valueField.Contents = CreateLlAggregateFunction(footerDefinition.Aggregate, $"{sourceColumn.TableName}.{sourceColumn.ColumnName}");
@@ -453,12 +453,12 @@ namespace evrilix.Reporting.AdhocDesign.Converter
 
                 if (isGroupFooter && column.GroupFooterEnabled && column.GroupFooter != null)
                 {
-                    CreateLabelAndValueCels(column, column.GroupFooter);
+                    CreateLabelAndValueCells(column, column.GroupFooter);
                 }
 
                 if (!isGroupFooter && column.TableFooterEnabled && column.TableFooter != null)
                 {
-                    CreateLabelAndValueCels(column, column.TableFooter);
+                    CreateLabelAndValueCells(column, column.TableFooter);
                 }
 
                 // set spacing to lines
