@@ -137,12 +137,12 @@ namespace evrilix.Reporting.Web
 
     public class WebPushStreamResult : Microsoft.AspNetCore.Mvc.IActionResult
     {
-        private readonly Action<System.IO.Stream> _onStreamAvailabe;
+        private readonly Action<System.IO.Stream> _onStreamAvailable;
         private readonly string _contentType;
 
         public WebPushStreamResult(string contentType, Action<System.IO.Stream> onStreamAvailabe)
         {
-            _onStreamAvailabe = onStreamAvailabe;
+            _onStreamAvailable = onStreamAvailabe;
             _contentType = contentType;
         }
 
@@ -155,7 +155,7 @@ namespace evrilix.Reporting.Web
             context.HttpContext.Response.ContentType = _contentType;
             // Writes run synchronously inside this call, so the callback must finish all output
             // before the returned completed task.
-            _onStreamAvailabe(responseStream);
+            _onStreamAvailable(responseStream);
             return System.Threading.Tasks.Task.CompletedTask;
 
         }

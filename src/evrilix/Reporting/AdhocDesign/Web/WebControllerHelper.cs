@@ -92,29 +92,29 @@ namespace evrilix.Reporting.AdhocDesign.Web
         /// </summary>
         public static void SetCacheControl(ControllerBase controller, IActionResult self, CacheControlHeaderValue cacheControlHeaderValue)
         {
-            String caheString = "";
+            String cacheString = "";
             if (cacheControlHeaderValue.Public)
             {
-                caheString += "public";
+                cacheString += "public";
             }
             if (cacheControlHeaderValue.NoCache)
             {
-                if (caheString != String.Empty) caheString += ",";
-                caheString += "no-cache";
+                if (cacheString != String.Empty) cacheString += ",";
+                cacheString += "no-cache";
             }
             if (cacheControlHeaderValue.NoStore)
             {
-                if (caheString != String.Empty) caheString += ",";
-                caheString += "no-store";
+                if (cacheString != String.Empty) cacheString += ",";
+                cacheString += "no-store";
             }
             if (cacheControlHeaderValue.MaxAge.HasValue)
             {
-                if (caheString != String.Empty) caheString += ",";
-                caheString += $"max-age={(long)cacheControlHeaderValue.MaxAge.Value.TotalSeconds}";
+                if (cacheString != String.Empty) cacheString += ",";
+                cacheString += $"max-age={(long)cacheControlHeaderValue.MaxAge.Value.TotalSeconds}";
             }
             // The header goes straight onto the controller's response, and the passed result is
             // not touched.
-            controller.Response.Headers["Cache-Control"] = caheString;
+            controller.Response.Headers["Cache-Control"] = cacheString;
         }
         
         public static void SetContentType(ControllerBase controller, IActionResult self, MediaTypeHeaderValue contentType)
