@@ -35,7 +35,7 @@ namespace evrilix.ListLabel.Export.PowerPoint.Properties
         /// <returns></returns>
         public Stretch GetStretch()
         {
-            Stretch cStrech = new Stretch();
+            Stretch cStretch = new Stretch();
             // Opposite sides get the same value, so the image stays centred within its box.
             FillRectangle cFillRectangle = new FillRectangle()
             {
@@ -44,8 +44,8 @@ namespace evrilix.ListLabel.Export.PowerPoint.Properties
                 Right = Convert.ToInt32(_offsetWidth),
                 Bottom = Convert.ToInt32(_offsetHeight)
             };
-            cStrech.Append(cFillRectangle);
-            return cStrech;
+            cStretch.Append(cFillRectangle);
+            return cStretch;
         }
     }
 }
