@@ -937,16 +937,16 @@ namespace evrilix.Reporting.Wpf
 
         public string Display { get { return this.display; } }
 
-        private string extention;
+        private string extension;
 
-        public string Extention { get { return this.extention; } }
+        public string Extention { get { return this.extension; } }
 
 
 
         public FilterEntry(string display, string extension)
         {
             this.display = display;
-            this.extention = extension;
+            this.extension = extension;
         }
     }
 }
