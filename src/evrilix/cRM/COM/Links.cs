@@ -52,8 +52,8 @@ namespace evrilix.cRM.COM
         /// </summary>
         public bool Add(Link link)
         {
-            Link[] Paramater = new Link[] { link };
-            return bool.Parse(this.links.GetType().InvokeMember("Add", BindingFlags.InvokeMethod, null, this.links, Paramater).ToString());
+            Link[] Parameter = new Link[] { link };
+            return bool.Parse(this.links.GetType().InvokeMember("Add", BindingFlags.InvokeMethod, null, this.links, Parameter).ToString());
         }
 
         /// <summary>
