@@ -1,6 +1,6 @@
 /*
  * STAND-IN: a plain stand-in for the native report engine that evrilix.Reporting drives through
- * NativeMethods (045_evrilixReporting/src/NativeMethods.cs). The real engine (cmll29/cxll29,
+ * NativeMethods (src/evrilix/Reporting/NativeMethods.cs). The real engine (cmll29/cxll29,
  * cmls29/cxls29) can't be had here; this C library exports the same entry points with the same
  * signatures so that the project's own code runs on Linux under Mono and .NET.
  *
@@ -103,7 +103,7 @@
 typedef uint16_t wc;      /* UTF-16 code unit, as CharSet.Unicode hands it over */
 typedef intptr_t nint;
 
-/* return codes the managed side checks (045 llError.cs, llConstants.2.cs) */
+/* return codes the managed side checks (src/evrilix/Reporting/llError.cs, LlConstants.cs) */
 #define LL_OK 0
 #define LL_ERR_BAD_JOBHANDLE -1
 #define LL_ERR_ALREADY_PRINTING -6
