@@ -18,17 +18,17 @@ namespace evrilix.Reporting
 #if NETFRAMEWORK
             System.Windows.Forms.Application.DoEvents();
 #endif
-            int num;
+            int result;
             // Each call picks the 32-bit or 64-bit entry point for the running process; any other
             // process type throws before the engine is reached.
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    num = NativeMethods.LlPrintSetBoxText32(_hJob, text, progressPercentage);
+                    result = NativeMethods.LlPrintSetBoxText32(_hJob, text, progressPercentage);
                     break;
 
                 case ProcessType.pt64Bit:
-                    num = NativeMethods.LlPrintSetBoxText64(_hJob, text, progressPercentage);
+                    result = NativeMethods.LlPrintSetBoxText64(_hJob, text, progressPercentage);
                     break;
 
                 default:
@@ -37,11 +37,11 @@ namespace evrilix.Reporting
             // Only the result -99 ends an active print job before the exception is raised; other
             // nonzero results are passed to CheckReturn with printing still active. The check
             // comes before CheckReturn because CheckReturn is what throws.
-            if ((num == -99) && m_bPrintingActive)
+            if ((result == -99) && m_bPrintingActive)
             {
                 LlPrintEnd(0);
             }
-            evrilix.Reporting.LLException.CheckReturn(num);
+            evrilix.Reporting.LLException.CheckReturn(result);
         }
 
         public void LlPrintSetOption(LlPrintOption option, int value)
@@ -142,15 +142,15 @@ namespace evrilix.Reporting
             {
                 this.SetFixedPrinterName(projectType);
             }
-            int num = -1;
+            int result = -1;
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    num = NativeMethods.LlPrintStart32(_hJob, (int)projectType, projectFile, (int)printMode, 0);
+                    result = NativeMethods.LlPrintStart32(_hJob, (int)projectType, projectFile, (int)printMode, 0);
                     break;
 
                 case ProcessType.pt64Bit:
-                    num = NativeMethods.LlPrintStart64(_hJob, (int)projectType, projectFile, (int)printMode, 0);
+                    result = NativeMethods.LlPrintStart64(_hJob, (int)projectType, projectFile, (int)printMode, 0);
                     break;
 
                 default:
@@ -158,12 +158,12 @@ namespace evrilix.Reporting
             }
             // On a failed start, the pending file name and the fixed printer name are cleared
             // before CheckReturn throws, so the next print does not reuse them.
-            if (num != 0)
+            if (result != 0)
             {
                 this.m_FileNamePendingPrint = string.Empty;
                 this.FixedPrinterName = string.Empty;
             }
-            evrilix.Reporting.LLException.CheckReturn(num);
+            evrilix.Reporting.LLException.CheckReturn(result);
             // The fixed printer is applied a second time once the start has succeeded, so the
             // opened project regions carry the printer name as well.
             if (!string.IsNullOrEmpty(this.FixedPrinterName))
@@ -185,26 +185,26 @@ namespace evrilix.Reporting
             {
                 this.m_Parent.UpdateLLXBase(true);
             }
-            int num = -1;
+            int result = -1;
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    num = NativeMethods.LlPrintWithBoxStart32(_hJob, (int)projectType, projectFile, (int)printMode, (int)boxType, windowHandle, title);
+                    result = NativeMethods.LlPrintWithBoxStart32(_hJob, (int)projectType, projectFile, (int)printMode, (int)boxType, windowHandle, title);
                     break;
 
                 case ProcessType.pt64Bit:
-                    num = NativeMethods.LlPrintWithBoxStart64(_hJob, (int)projectType, projectFile, (int)printMode, (int)boxType, windowHandle, title);
+                    result = NativeMethods.LlPrintWithBoxStart64(_hJob, (int)projectType, projectFile, (int)printMode, (int)boxType, windowHandle, title);
                     break;
 
                 default:
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
             }
-            if (num != 0)
+            if (result != 0)
             {
                 this.m_FileNamePendingPrint = string.Empty;
                 this.FixedPrinterName = string.Empty;
             }
-            evrilix.Reporting.LLException.CheckReturn(num);
+            evrilix.Reporting.LLException.CheckReturn(result);
             // This start does not apply the fixed printer before opening; it is applied only after
             // the engine reports success.
             if (!string.IsNullOrEmpty(this.FixedPrinterName))
@@ -234,7 +234,7 @@ namespace evrilix.Reporting
 
         public void LlSelectFileDlgTitleEx(IntPtr windowHandle, string title, LlProject projectType, ref string projectFile)
         {
-            int num;
+            int result;
             // The buffer is seeded with the current file name and sized to the shared buffer size,
             // so the dialog can return a longer path. A null projectFile throws here, before the
             // dialog is shown.
@@ -243,11 +243,11 @@ namespace evrilix.Reporting
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    num = NativeMethods.LlSelectFileDlgTitleEx32(_hJob, windowHandle, title, (int)projectType, pszProjectFile, pszProjectFile.Capacity, IntPtr.Zero);
+                    result = NativeMethods.LlSelectFileDlgTitleEx32(_hJob, windowHandle, title, (int)projectType, pszProjectFile, pszProjectFile.Capacity, IntPtr.Zero);
                     break;
 
                 case ProcessType.pt64Bit:
-                    num = NativeMethods.LlSelectFileDlgTitleEx64(_hJob, windowHandle, title, (int)projectType, pszProjectFile, pszProjectFile.Capacity, IntPtr.Zero);
+                    result = NativeMethods.LlSelectFileDlgTitleEx64(_hJob, windowHandle, title, (int)projectType, pszProjectFile, pszProjectFile.Capacity, IntPtr.Zero);
                     break;
 
                 default:
@@ -256,7 +256,7 @@ namespace evrilix.Reporting
             // The out value is copied back before CheckReturn runs, so the caller's string
             // reflects whatever the dialog left in the buffer even when an exception follows.
             projectFile = pszProjectFile.ToString();
-            evrilix.Reporting.LLException.CheckReturn(num);
+            evrilix.Reporting.LLException.CheckReturn(result);
         }
 
         public static void LlSetDlgboxMode(int mode)
@@ -827,15 +827,15 @@ namespace evrilix.Reporting
 
         public void LlPrintOptionsDialogTitle(IntPtr windowHandle, string title, string text)
         {
-            int num;
+            int result;
             switch (CurrentProcessType)
             {
                 case ProcessType.pt32Bit:
-                    num = NativeMethods.LlPrintOptionsDialogTitle32(_hJob, windowHandle, title, text);
+                    result = NativeMethods.LlPrintOptionsDialogTitle32(_hJob, windowHandle, title, text);
                     break;
 
                 case ProcessType.pt64Bit:
-                    num = NativeMethods.LlPrintOptionsDialogTitle64(_hJob, windowHandle, title, text);
+                    result = NativeMethods.LlPrintOptionsDialogTitle64(_hJob, windowHandle, title, text);
                     break;
 
                 default:
@@ -843,11 +843,11 @@ namespace evrilix.Reporting
             }
             // Only the result -99 ends an active print job here; other nonzero results are passed
             // to CheckReturn with printing still active.
-            if ((num == -99) && m_bPrintingActive)
+            if ((result == -99) && m_bPrintingActive)
             {
                 LlPrintEnd(0);
             }
-            evrilix.Reporting.LLException.CheckReturn(num);
+            evrilix.Reporting.LLException.CheckReturn(result);
         }
 
         public void LlSetPrinterToDefault(LlProject projectType, string projectFile)
