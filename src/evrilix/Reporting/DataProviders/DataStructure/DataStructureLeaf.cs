@@ -66,7 +66,6 @@ public class DataStructureLeaf : IDataStructureBaseLeaf, IDataStructureBaseItem
         LeafType = leafType;
         FullName = fullName;
 
-        // The Identifiers dictionary is queried through the IQueryableTranslationList cast.
         LocalizedFullName = LocalizationHelper.SanitizeDisplayName(parent.Dictionary.Identifiers.GetItemDisplayName(fullName, true, lcid));
         // Names are split only on dots, so colon-qualified names keep their colon part in
         // DisplayName.
