@@ -8,7 +8,7 @@ namespace evrilix.cRM.COM
     /// </summary>
     public class Link : IDisposable
     {
-        private object link;
+        internal object link;
         private Finalizer finalizer;
 
         /// <summary>

@@ -47,12 +47,11 @@ namespace evrilix.cRM.COM
         }
 
         /// <summary>
-        /// Passes the Link wrapper itself as the argument, not the object it wraps, so the object
-        /// receives a managed wrapper.
+        /// Passes the object the Link wraps, so the host receives its own link object.
         /// </summary>
         public bool Add(Link link)
         {
-            Link[] Parameter = new Link[] { link };
+            object[] Parameter = new object[] { link.link };
             return bool.Parse(this.links.GetType().InvokeMember("Add", BindingFlags.InvokeMethod, null, this.links, Parameter).ToString());
         }
 
