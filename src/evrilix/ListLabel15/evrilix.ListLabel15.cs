@@ -665,7 +665,7 @@ namespace evrilix.ListLabel15
             IntPtr hDC,
             int nBitmap,
             int nState,
-            int pRC,
+            IntPtr pRC,
             [MarshalAs(UnmanagedType.Bool)]
             bool bCenter);
         [DllImport("cxct15.dll", EntryPoint = "CtlPaintPushButtonBMP", ExactSpelling = true)]
@@ -673,7 +673,7 @@ namespace evrilix.ListLabel15
             IntPtr hDC,
             int nBitmap,
             int nState,
-            int pRC,
+            IntPtr pRC,
             [MarshalAs(UnmanagedType.Bool)]
             bool bCenter);
 
@@ -728,9 +728,9 @@ namespace evrilix.ListLabel15
         }
 
         /// <summary>
-        /// pRC is passed as an int in both the 32-bit and the 64-bit declaration.
+        /// pRC is passed as an IntPtr in both the 32-bit and the 64-bit declaration.
         /// </summary>
-        internal static void CtlPaintPushButtonBMP(IntPtr hDC, int nBitmap, int nState, int pRC, bool bCenter)
+        internal static void CtlPaintPushButtonBMP(IntPtr hDC, int nBitmap, int nState, IntPtr pRC, bool bCenter)
         {
             switch (LlCore.CurrentProcessType)
             {

@@ -38,7 +38,7 @@ namespace evrilix.ListLabel16
                     throw new PlatformNotSupportedException("Platform not supported by List & Label");
             }
         }
-        internal static void CtlPaintPushButtonBMP(IntPtr hDC, int nBitmap, int nState, int pRC, bool bCenter)
+        internal static void CtlPaintPushButtonBMP(IntPtr hDC, int nBitmap, int nState, IntPtr pRC, bool bCenter)
         {
             switch (LlCore.CurrentProcessType)
             {
