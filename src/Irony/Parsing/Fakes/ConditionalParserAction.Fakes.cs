@@ -12,8 +12,7 @@ namespace Irony.Parsing.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
 
         /// <summary>
-        /// Only ToString is overridden here, so this flag affects only ToString; the Execute
-        /// delegate field is not read by any override.
+        /// Applies to Execute and ToString while their delegate is null.
         /// </summary>
         private bool ___callBase;
 
@@ -79,6 +78,33 @@ namespace Irony.Parsing.Fakes {
             {
                 ___instanceObserver = value;
             }
+        }
+
+        public override void Execute(global::Irony.Parsing.ParsingContext context) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Irony.Parsing.ParsingContext> observed4 = this.Execute;
+
+                observer.Enter(typeof(global::Irony.Parsing.ConditionalParserAction), observed4, context);
+            }
+
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Irony.Parsing.ParsingContext> hook4 = this.ExecuteParsingContext;
+
+            if (hook4 != null)
+            {
+                hook4(context);
+                return;
+            }
+
+            if (___callBase)
+            {
+                base.Execute(context);
+                return;
+            }
+
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubConditionalParserAction>(this, "Execute");
         }
 
         public override string ToString() {
