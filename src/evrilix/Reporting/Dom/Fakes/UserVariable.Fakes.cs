@@ -64,19 +64,17 @@ namespace evrilix.Reporting.Dom.Fakes
         }
 
         /// <summary>
-        /// Gets or sets the shim for System.Void .ctor(System.CodeDom.CodeExpression nameExpr, System.Xml.XmlReader reader).
+        /// Gets or sets the shim for System.Void .ctor().
         /// </summary>
         public static FakesDelegates.Action<UserVariable> Constructor
         {
-            // The documented signature takes a CodeExpression and an XmlReader, but the
-            // registration below passes an empty parameter list. Check which constructor the shim
-            // actually binds to before relying on it.
+            // The parameterless constructor is internal, so it is registered as non-public.
             [ShimMethod(".ctor", 36)]
             set
             {
                 // Registering with a null instance makes the delegate run for every UserVariable
-                // built through this constructor. The parameterless delegate type gives the
-                // handler no access to the constructor arguments.
+                // built through this constructor. The constructor takes no arguments, so the
+                // delegate gets only the new object.
                 ShimRuntime.SetShimNonPublicInstance(value, typeof(UserVariable), null, ".ctor", typeof(void), new Type[] { });
             }
         }
