@@ -265,6 +265,22 @@ namespace evrilix.Reporting.Web.Net48.Tests
             }
         }
 
+        /// <summary>A data request for a data source the session does not hold fails: the answer names no code of the server.</summary>
+        [Fact]
+        public async System.Threading.Tasks.Task DataRoute_FailingRequest_AnswersWithoutTheStackTrace()
+        {
+            var config = new HttpConfiguration();
+            config.Routes.MapHttpRoute("WebDesigner", "WebDesigner/{controller}/{action}/{requestId}/{id}/{secondIdentifier}/{thirdIdentifier}",
+                new { action = "Index", id = RouteParameter.Optional, secondIdentifier = RouteParameter.Optional, thirdIdentifier = RouteParameter.Optional });
+            using (var client = new HttpClient(new HttpServer(config)) { BaseAddress = new Uri("http://127.0.0.1/") })
+            {
+                var response = await client.GetAsync("WebDesigner/WebDesigner/GetRelations/nosession/nosuch");
+
+                Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+                Assert.DoesNotContain("WebDesignerController", await response.Content.ReadAsStringAsync());
+            }
+        }
+
         public class Customer
         {
             public string Name { get; set; }

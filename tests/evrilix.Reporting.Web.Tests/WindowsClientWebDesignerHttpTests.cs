@@ -63,6 +63,17 @@ namespace evrilix.Reporting.Web.Tests
         }
 
         [Fact]
+        public async Task UnknownSession_AnswersWithoutTheStackTrace()
+        {
+            var response = await _client.GetAsync("/WebDesigner/WindowsClientWebDesigner/GetDatasourcePreparationData/" + Guid.NewGuid());
+
+            Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+            string body = await response.Content.ReadAsStringAsync();
+            Assert.Contains("does not match a valid Web Designer session", body);
+            Assert.DoesNotContain("WindowsClientWebDesignerController", body);
+        }
+
+        [Fact]
         public async Task AuthenticationModeSet_AnonymousRequestIsRefused()
         {
             WindowsClientWebDesignerConfig.AuthenticationMode = WindowsClientWebDesignerAuthenticationModes.Forms;

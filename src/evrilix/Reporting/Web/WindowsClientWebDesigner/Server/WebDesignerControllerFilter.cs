@@ -57,9 +57,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 		{
 			context.Response = new HttpResponseMessage(HttpStatusCode.BadRequest)
 			{
-				Content = new StringContent("Message: " + Environment.NewLine + context.Exception.Message +
-					Environment.NewLine + Environment.NewLine + "StackTrace:"
-					+ Environment.NewLine + context.Exception.StackTrace)
+				Content = new StringContent("Message: " + Environment.NewLine + context.Exception.Message)
 			};
 		}
 	}

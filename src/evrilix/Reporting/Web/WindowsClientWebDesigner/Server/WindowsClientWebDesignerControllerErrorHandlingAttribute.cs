@@ -7,8 +7,8 @@ using Microsoft.AspNetCore.Mvc.Filters;
 namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
 {
     /// <summary>
-    /// Answers an exception of a designer action with 400 and the exception's message and stack trace
-    /// as text, which the Windows-client designer shows; the exception is logged.
+    /// Answers an exception of a designer action with 400 and the exception's message as text, which
+    /// the Windows-client designer shows; the exception, with its stack trace, is logged.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple = false, Inherited = true)]
     public class WindowsClientWebDesignerControllerErrorHandlingAttribute : ExceptionFilterAttribute
@@ -20,9 +20,7 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
             {
                 StatusCode = 400,
                 ContentType = "text/plain; charset=utf-8",
-                Content = "Message: " + Environment.NewLine + context.Exception.Message +
-                    Environment.NewLine + Environment.NewLine + "StackTrace:"
-                    + Environment.NewLine + context.Exception.StackTrace
+                Content = "Message: " + Environment.NewLine + context.Exception.Message
             };
             context.ExceptionHandled = true;
         }
