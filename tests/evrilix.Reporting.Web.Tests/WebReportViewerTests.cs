@@ -143,6 +143,23 @@ namespace evrilix.Reporting.Web.Tests
         }
 
         [Fact]
+        public void DrillDown_DataNamingAParentFolder_PrintsInsideTheDrillDownsFolder()
+        {
+            string report = TestReport.Create(TestReport.NewFolder());
+            TestViewerController.Report = report;
+            var controller = TestHost.ViewerController();
+            var instance = controller.InitWRV("customers", null, null);
+            controller.GetPage(instance.InstanceID, 1, false);
+
+            controller.TriggerPrint(instance.InstanceID, "../orders", 1, true, new WebReportViewer.JsonModels.TriggerPrintModel());
+
+            // The viewer's export folder holds a folder per drill-down level; the print stays in its own.
+            string exportFolder = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(report), "WRV_" + instance.InstanceID);
+            Assert.False(System.IO.Directory.Exists(System.IO.Path.Combine(exportFolder, "orders")));
+            controller.RemoveInstance(instance.InstanceID);
+        }
+
+        [Fact]
         public void GetExportTargets_ListsTheTargetsTheEngineOffers()
         {
             TestViewerController.Report = TestReport.Create(TestReport.NewFolder());

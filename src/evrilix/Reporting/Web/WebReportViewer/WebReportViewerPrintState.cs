@@ -443,9 +443,14 @@ namespace evrilix.Reporting.Web.WebReportViewer
 
             if (isDrillDown)
             {
-                // Colons are replaced so the ID can serve as a subdirectory name. For example,
+                // Colons, path separators and other characters a file name may not hold are
+                // replaced so the ID can serve as one subdirectory name, and a name of dots alone
+                // gets its dots replaced, so ".." cannot name the parent folder. For example,
                 // "a:b" becomes the folder "a_b" under the export path.
-                string id = data.Replace(@":", @"_");
+                var invalidChars = Path.GetInvalidFileNameChars();
+                string id = new string(data.Select(c => c == ':' || c == Path.DirectorySeparatorChar || c == Path.AltDirectorySeparatorChar || invalidChars.Contains(c) ? '_' : c).ToArray());
+                if (id.Trim('.', ' ').Length == 0)
+                    id = id.Replace('.', '_');
                 HistoryPush(id, HistoryItemType.Drilldown, pageNum);
 
                 // A drill-down gets a fresh page map instead of clearing the old one, because
