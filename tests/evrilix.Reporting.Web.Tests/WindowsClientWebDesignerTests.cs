@@ -49,6 +49,20 @@ namespace evrilix.Reporting.Web.Tests
         }
 
         [Fact]
+        public void NextRows_AskedAgainAfterTheLastRows_AnswersNoMoreRows()
+        {
+            var table = new SerializableServerTable(((IDataProvider)new ObjectDataProvider(TestReport.Customers)).Tables[0]);
+            string print = Guid.NewGuid().ToString();
+            Assert.Equal(2, table.GetNextRows(print, 10).Rows.Count);
+
+            table.GetNextRows(print, 10);
+            var third = table.GetNextRows(print, 10);
+
+            Assert.Empty(third.Rows);
+            Assert.False(third.MightHaveMoreRows);
+        }
+
+        [Fact]
         public void UnknownSession_IsRefused()
         {
             var error = Assert.Throws<InvalidOperationException>(() => NewController().GetDatasourcePreparationData(Guid.NewGuid().ToString()));

@@ -168,10 +168,6 @@ namespace evrilix.Reporting.Web.WindowsClientWebDesigner.Server
                     _enumeratorFinished = true;
                 }
             }
-            else
-            {
-                _enumeratorFinished = false;
-            }
             return new GetRowsResult { Rows = _cachedRows, MightHaveMoreRows = !_enumeratorFinished };
         }
 
