@@ -32,7 +32,7 @@ namespace AspNetCoreGeneratedDocument
             paperSizes.Add(new SelectListItem
             {
                 Text = "A4",
-                Value = PageObjectPosition.None.ToString()
+                Value = "A4"
             });
 
             // Option values are enum member names from ToString(). Renaming a PageObjectPosition

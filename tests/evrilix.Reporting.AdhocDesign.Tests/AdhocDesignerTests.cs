@@ -71,6 +71,16 @@ namespace evrilix.Reporting.AdhocDesign.Tests
         }
 
         [Fact]
+        public async Task DesignerPage_PaperSizeOption_PostsThePaperSizeItNames()
+        {
+            var page = await _host.Client.GetStringAsync(await _host.StartSessionAsync("SimpleTable"));
+
+            var option = Regex.Match(page, "id=\"Project_PaperSize\"[^>]*><option value=\"([^\"]*)\">A4</option>");
+            Assert.True(option.Success, page);
+            Assert.Equal("A4", option.Groups[1].Value);
+        }
+
+        [Fact]
         public async Task DataStructure_ListsTheTablesAndRelationOfTheDatabaseAndATablesColumns()
         {
             var id = HostFixture.SessionIdOf(await _host.StartSessionAsync("SimpleTable"));
