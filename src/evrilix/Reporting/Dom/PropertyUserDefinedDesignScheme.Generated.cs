@@ -37,8 +37,8 @@ namespace evrilix.Reporting.Dom
 				// initialized.
 				if (value is not null)
 				{
-					// Only the cached field changes. The underlying item is not rewritten by this
-					// setter.
+					// The underlying item is replaced, then the cached field.
+					ReplaceObject("BackgroundColors", value);
 					_backgroundColors = value;
 				}
 			}
@@ -59,7 +59,8 @@ namespace evrilix.Reporting.Dom
 			{
 				if (value is not null)
 				{
-					// Replaces only the cached wrapper. Null values are ignored.
+					// Replaces the underlying item and the cached wrapper. Null values are ignored.
+					ReplaceObject("ForegroundColors", value);
 					_foregroundColors = value;
 				}
 			}

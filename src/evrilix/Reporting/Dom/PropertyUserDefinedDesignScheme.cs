@@ -37,9 +37,10 @@ namespace evrilix.Reporting.Dom
             set
             {
                 // Null is ignored, so the cached wrapper can never be cleared through this setter;
-                // a non-null value only replaces the cache, not the stored object.
+                // a non-null value replaces the stored object and the cache.
                 if (value != null)
                 {
+                    ReplaceObject("BackgroundColors", value);
                     _backgroundColors = value;
                 }
             }
@@ -63,9 +64,11 @@ namespace evrilix.Reporting.Dom
             }
             set
             {
-                // Same rule as BackgroundColors: null is ignored and only the cache is replaced.
+                // Same rule as BackgroundColors: null is ignored, a value replaces the stored object
+                // and the cache.
                 if (value != null)
                 {
+                    ReplaceObject("ForegroundColors", value);
                     _foregroundColors = value;
                 }
             }
