@@ -109,8 +109,12 @@ namespace evrilix.ListLabel15.Dom
 			{
 				throw new LL_InvalidOperation_Exception("CopyFrom can only be used with equal types.");
 			}
-			// Clearing only the local list here; the sub-objects already on the design object are
-			// not removed.
+			// Clear empties only the local list, so the Grouping sub-objects already on the design
+			// object are deleted first.
+			while (DomItem.ItemCount > 0)
+			{
+				LlCore.LlDomDeleteSubObject(DomItem.Handle, 0);
+			}
 			Clear();
 			CollectionFormulas c = source as CollectionFormulas;
 			for (int i = c.Count - 1; i >= 0; i--)
