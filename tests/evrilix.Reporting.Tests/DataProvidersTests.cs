@@ -212,6 +212,32 @@ namespace evrilix.Reporting.Tests
             Assert.Empty(Rows(rows[1].GetChildTable(relation)));
         }
 
+        public class Shop
+        {
+            public string Name { get; set; }
+            public Address Address { get; set; }
+        }
+
+        public class Address
+        {
+            public string City { get; set; }
+        }
+
+        [Fact]
+        public void GenericListHelper_ReadsTheValuesOfAClassTypedMemberOfAnElement()
+        {
+            // The helper that turns a generic list into a DataSet for the relational binding.
+            Type helperType = typeof(ListLabel).Assembly.GetType("evrilix.Reporting.GenericListHelper");
+            using (var helper = (IDisposable)Activator.CreateInstance(helperType))
+            {
+                var shops = new List<Shop> { new Shop { Name = "Corner", Address = new Address { City = "Oslo" } } };
+                var data = (DataSet)helperType.GetMethod("ReturnDatasetFromEnumInterface").Invoke(helper, new object[] { shops, typeof(Shop), "Shop" });
+
+                Assert.Equal("Corner", data.Tables["Shop"].Rows[0]["Name"]);
+                Assert.Equal("Oslo", data.Tables["Shop_Address"].Rows[0]["City"]);
+            }
+        }
+
         [Fact]
         public void CsvDataProvider_ReadsTheRowsOfAFile()
         {

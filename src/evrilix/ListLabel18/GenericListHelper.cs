@@ -179,7 +179,7 @@ namespace evrilix.ListLabel18
                             rerun = true;
                         }
                         else {
-                            cellContent = (enumerator != null ? propInfo.GetValue(obj, null) : null);
+                            cellContent = (enumerator != null || (asEnum == null && obj != null) ? propInfo.GetValue(obj, null) : null);
                             newDataRow[propInfo.Name] = cellContent ?? DBNull.Value;
                         }
                     }
@@ -191,7 +191,7 @@ namespace evrilix.ListLabel18
                         rerun = true;
                     }
                     else {
-                        cellContent = (enumerator != null) ? fieldInfo.GetValue(obj) : null;
+                        cellContent = (enumerator != null || (asEnum == null && obj != null)) ? fieldInfo.GetValue(obj) : null;
                         newDataRow[fieldInfo.Name] = cellContent ?? DBNull.Value;
                     }
                 }
@@ -212,7 +212,7 @@ namespace evrilix.ListLabel18
                             visitedTypeStack.Add(curGenericArgument);
                             // The child table is named parent_member, for example "Orders_Items",
                             // and every child row gets this row's ID as its link.
-                            AddDataTableFromObject(dataSet, (enumerator != null) ? curProp.GetValue(obj, null) : null, curGenericArgument, tableName + "_" + curProp.Name, ID, visitedTypeStack);
+                            AddDataTableFromObject(dataSet, (enumerator != null || (asEnum == null && obj != null)) ? curProp.GetValue(obj, null) : null, curGenericArgument, tableName + "_" + curProp.Name, ID, visitedTypeStack);
                             visitedTypeStack.Remove(curGenericArgument);
                             // The relation is added only while processing the row with ID 1, so it
                             // is created once per table pair. Its name has the form parent + "2" +
@@ -229,7 +229,7 @@ namespace evrilix.ListLabel18
                                                            
                         if (!visitedTypeStack.Contains(curGenericArgument)) {
                             visitedTypeStack.Add(curGenericArgument);
-                            AddDataTableFromObject(dataSet, (enumerator != null) ? curField.GetValue(obj) : null, curGenericArgument, tableName + "_" + curField.Name, ID, visitedTypeStack);
+                            AddDataTableFromObject(dataSet, (enumerator != null || (asEnum == null && obj != null)) ? curField.GetValue(obj) : null, curGenericArgument, tableName + "_" + curField.Name, ID, visitedTypeStack);
                             visitedTypeStack.Remove(curGenericArgument);
                             if (ID == 1) {
                                 dataSet.Relations.Add(new DataRelation(tableName + "2" + curField.Name, dataSet.Tables[tableName].Columns["__LL__ID"], dataSet.Tables[tableName + "_" + curField.Name].Columns["__LL__LinkID"]));

@@ -224,9 +224,9 @@ namespace evrilix.Reporting
                         }
                         else
                         {
-                            // Values are read only from list items; without an iterator every
-                            // column is DBNull.
-                            object tempValue = iterator != null ? property.GetValue(byHand, null) : null;
+                            // Values are read from list items and from a single object that is
+                            // not enumerated; an empty list gives DBNull in every column.
+                            object tempValue = iterator != null || (enumerableObject == null && byHand != null) ? property.GetValue(byHand, null) : null;
                             newRow[property.Name] = tempValue != null ? tempValue : DBNull.Value;
                         }
                     }
@@ -241,7 +241,7 @@ namespace evrilix.Reporting
                     else
                     {
                         // see if the field is directly settable on the destination
-                        object tempValue = iterator != null ? field.GetValue(byHand) : null;
+                        object tempValue = iterator != null || (enumerableObject == null && byHand != null) ? field.GetValue(byHand) : null;
                         newRow[field.Name] = tempValue != null ? tempValue : DBNull.Value;
                     }
                 }
@@ -267,7 +267,7 @@ namespace evrilix.Reporting
                         // Child table name is parent plus member, e.g. "Orders_Items"; its rows
                         // link to this row's id. The call creates the table even when the member
                         // value is null.
-                        AddDataTableFromObject(dataSet, iterator != null ? property.GetValue(byHand, null) : null, nextType, tableName + "_" + property.Name, id, visitedTypeStack); ;
+                        AddDataTableFromObject(dataSet, iterator != null || (enumerableObject == null && byHand != null) ? property.GetValue(byHand, null) : null, nextType, tableName + "_" + property.Name, id, visitedTypeStack); ;
                         visitedTypeStack.Remove(nextType);
                         // The relation is added only on the first row, named e.g. "Orders2Items",
                         // after the recursive call has created the child table.
@@ -287,7 +287,7 @@ namespace evrilix.Reporting
                             continue;
                         }
                         visitedTypeStack.Add(nextType);
-                        AddDataTableFromObject(dataSet, iterator != null ? field.GetValue(byHand) : null, nextType, tableName + "_" + field.Name, id, visitedTypeStack);
+                        AddDataTableFromObject(dataSet, iterator != null || (enumerableObject == null && byHand != null) ? field.GetValue(byHand) : null, nextType, tableName + "_" + field.Name, id, visitedTypeStack);
                         visitedTypeStack.Remove(nextType);
                         if (id == 1)
                         {
