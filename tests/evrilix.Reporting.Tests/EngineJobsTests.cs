@@ -375,6 +375,24 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void TriggeredJobOfAReportIdWithoutJobInfoIsIgnored()
+        {
+            using (var session = NewListLabel(CustomersWithOrders()))
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                session.Export(new ExportConfiguration(LlExportTarget.Pdf, Path.Combine(_folder, "orders.pdf"), OrdersProject(session)));
+                ll.ForceSingleThread = true;
+                ll.TriggerPrint(session.Core.Handle, "report1", "TXT", _folder, "report.txt");
+
+                // The engine asks for a triggered job that TriggerPrint registered no export path and file for.
+                typeof(LlCore).GetMethod("LlTriggerExport", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(ll.Core, new object[] { session.Core.Handle, "report2", "TXT", 0 });
+
+                Assert.Equal(new[] { "report.txt" }, Directory.GetFiles(_folder, "report*").Select(Path.GetFileName));
+            }
+        }
+
+        [Fact]
         public void PrintToFileRunsThroughEveryObjectOfAList()
         {
             var products = new List<Product>

@@ -56,7 +56,11 @@ namespace evrilix.Reporting
                     _options = opts;
                 }
                 else
+                {
                     LlCore.LlDebugOutput(String.Format(".NET: Couldn't find job '{0}' in TriggeredPrintJobInfo map - ignoring", e.ReportId));
+                    _jobFinishedDelegate(e.ReturnValue);
+                    return;
+                }
             }
             
             _options.JobId = e.ReturnValue;
@@ -78,6 +82,9 @@ namespace evrilix.Reporting
 
         public void Print()
         {
+            // An ignored triggered job has no options and prints nothing.
+            if (_options == null)
+                return;
             // The lock makes FinalizePrinting see the drilldown core either fully registered or
             // null.
             lock (_lockForDrillDownCore)
