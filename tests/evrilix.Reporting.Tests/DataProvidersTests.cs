@@ -471,6 +471,26 @@ namespace evrilix.Reporting.Tests
             }
         }
 
+        [Fact]
+        public void OData4BatchProcessor_PostsABatchWhoseLinesStartAtTheLineStart()
+        {
+            string posted = null;
+            using (var server = new LocalHttpServer((request, body) =>
+            {
+                posted = body;
+                return "{\"value\":[{\"Name\":\"Ann\"}]}";
+            }))
+            {
+                Type processorType = typeof(ODataDataProvider).Assembly.GetType("evrilix.Reporting.DataProviders.OData4BatchProcessor");
+                object processor = Activator.CreateInstance(processorType, new System.Net.Http.HttpClient(), server.Prefix);
+
+                processorType.GetMethod("ExecuteBatchRequest").Invoke(processor, new object[] { server.Prefix + "Customers" });
+
+                Assert.Contains("\nGET " + server.Prefix + "Customers HTTP/1.1\n", posted);
+                Assert.DoesNotContain(posted.Split('\n'), line => line.StartsWith(" "));
+            }
+        }
+
         private static SQLiteConnection CreateShop()
         {
             var connection = new SQLiteConnection("Data Source=:memory:");

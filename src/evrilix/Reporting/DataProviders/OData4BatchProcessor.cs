@@ -45,12 +45,12 @@ internal class OData4BatchProcessor
     private string CreateBatchContent(string query, string boundary)
     {
         return $@"--{boundary}
-    Content-Type: application/http
-    Content-Transfer-Encoding: binary
+Content-Type: application/http
+Content-Transfer-Encoding: binary
 
-    GET {_serviceUrl}{query} HTTP/1.1
+GET {_serviceUrl}{query} HTTP/1.1
 
-    --{boundary}--";
+--{boundary}--";
     }
 
     /// <summary>
