@@ -491,6 +491,39 @@ namespace evrilix.Reporting.Tests
             }
         }
 
+        /// <summary>
+        /// The stand-in of the Salesforce SOAP service on 127.0.0.1: a query is answered with two records and a query
+        /// locator, its queryMore with the last two.
+        /// </summary>
+        private sealed class SalesforceServer : DataServicesStandIn.LocalHttpServer
+        {
+            protected override DataServicesStandIn.Reply Answer(System.Net.HttpListenerRequest request, string path, string query, string body)
+            {
+                bool more = body.Contains("queryMore");
+                string records = string.Concat((more ? new[] { "Cid", "Dan" } : new[] { "Ann", "Bob" })
+                    .Select(name => "<records><sf:type>Account</sf:type><sf:Name>" + name + "</sf:Name></records>"));
+                string response = more ? "queryMoreResponse" : "queryResponse";
+                return new DataServicesStandIn.Reply(200, "text/xml; charset=utf-8",
+                    "<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\" xmlns=\"urn:partner.soap.sforce.com\" xmlns:sf=\"urn:sobject.partner.soap.sforce.com\"><soapenv:Body><" + response + "><result>" +
+                    "<done>" + (more ? "true" : "false") + "</done><queryLocator>locator-2</queryLocator>" + records + "<size>4</size></result></" + response + "></soapenv:Body></soapenv:Envelope>");
+            }
+        }
+
+        [Fact]
+        public void SalesforceTable_ReadsTheRecordsOfEveryBatch()
+        {
+            using (var server = new SalesforceServer())
+            {
+                var provider = new SalesforceDataProvider("user", "password");
+                var client = new evrilix.Reporting.DataProviders.SalesforceService.SoapClient(evrilix.Reporting.DataProviders.SalesforceService.SoapClient.EndpointConfiguration.Soap, server.Prefix);
+                var sObject = new evrilix.Reporting.DataProviders.SalesforceService.DescribeSObjectResult { name = "Account" };
+                var table = (ITable)Activator.CreateInstance(typeof(SalesforceDataProvider).Assembly.GetType("evrilix.Reporting.DataProviders.SalesforceTable"), sObject, client, provider);
+                ((ICanHandleUsedIdentifiers)table).SetUsedIdentifiers(new System.Collections.ObjectModel.ReadOnlyCollection<string>(new[] { "Name" }));
+
+                Assert.Equal(4, table.Rows.Count());
+            }
+        }
+
         private static SQLiteConnection CreateShop()
         {
             var connection = new SQLiteConnection("Data Source=:memory:");

@@ -493,6 +493,14 @@ namespace evrilix.Reporting.DataProviders
             try
             {
                 _binding.query(_provider._sessionHeader, _provider._callOptions, queryOptions, null, null, query, out queryResult);
+                // The service answers in batches: the later ones are fetched by the query locator
+                // until it reports done, and their records are added to the first ones.
+                while (queryResult != null && !queryResult.done)
+                {
+                    _binding.queryMore(_provider._sessionHeader, _provider._callOptions, queryOptions, queryResult.queryLocator, out var moreResult);
+                    moreResult.records = queryResult.records.Concat(moreResult.records).ToArray();
+                    queryResult = moreResult;
+                }
             }
             catch (Exception e)
             {

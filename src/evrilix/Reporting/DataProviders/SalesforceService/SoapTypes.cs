@@ -7,8 +7,8 @@ using System.Xml.Serialization;
 
 // The types of the Salesforce partner SOAP API that Soap.cs and the provider (SalesforceDataProvider, SalesforceTable,
 // SalesforceTableRow) name and that no folder holds: written from those callers. The data types carry the members the
-// provider reads; the messages of the operations it calls (login, describeGlobal, describeSObjects, query) carry their
-// headers and body, the other operations' messages are empty. The service address is the client's setting
+// provider reads; the messages of the operations it calls (login, describeGlobal, describeSObjects, query, queryMore)
+// carry their headers and body, the other operations' messages are empty. The service address is the client's setting
 // (SoapClient(EndpointConfiguration, string remoteAddress)).
 namespace evrilix.Reporting.DataProviders.SalesforceService
 {
@@ -754,16 +754,31 @@ namespace evrilix.Reporting.DataProviders.SalesforceService
     {
     }
 
-    /// <summary>The message of the operation "queryMore"; the provider does not call it, so it carries no members.</summary>
     [MessageContract(WrapperName = "queryMore", WrapperNamespace = Ns.Partner, IsWrapped = true)]
     public class queryMoreRequest
     {
+        [MessageHeader(Namespace = Ns.Partner)]
+        public SessionHeader SessionHeader;
+
+        [MessageHeader(Namespace = Ns.Partner)]
+        public CallOptions CallOptions;
+
+        [MessageHeader(Namespace = Ns.Partner)]
+        public QueryOptions QueryOptions;
+
+        [MessageBodyMember(Namespace = Ns.Partner, Order = 0)]
+        public string queryLocator;
     }
 
-    /// <summary>The message of the operation "queryMore"; the provider does not call it, so it carries no members.</summary>
     [MessageContract(WrapperName = "queryMoreResponse", WrapperNamespace = Ns.Partner, IsWrapped = true)]
     public class queryMoreResponse
     {
+        [MessageHeader(Namespace = Ns.Partner)]
+        [XmlArrayItem("limitInfo", IsNullable = false)]
+        public LimitInfo[] LimitInfoHeader;
+
+        [MessageBodyMember(Namespace = Ns.Partner, Order = 0)]
+        public QueryResult result;
     }
 
     /// <summary>The message of the operation "search"; the provider does not call it, so it carries no members.</summary>
@@ -1017,6 +1032,19 @@ namespace evrilix.Reporting.DataProviders.SalesforceService
                 MruHeader = MruHeader,
                 PackageVersionHeader = PackageVersionHeader,
                 queryString = queryString,
+            });
+            result = response.result;
+            return response.LimitInfoHeader;
+        }
+
+        public LimitInfo[] queryMore(SessionHeader SessionHeader, CallOptions CallOptions, QueryOptions QueryOptions, string queryLocator, out QueryResult result)
+        {
+            queryMoreResponse response = Channel.queryMore(new queryMoreRequest
+            {
+                SessionHeader = SessionHeader,
+                CallOptions = CallOptions,
+                QueryOptions = QueryOptions,
+                queryLocator = queryLocator,
             });
             result = response.result;
             return response.LimitInfoHeader;
