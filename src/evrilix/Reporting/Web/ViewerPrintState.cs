@@ -455,7 +455,7 @@ namespace evrilix.Reporting.Web
         /// become '_'. Names made only of dots and spaces get their dots replaced, e.g. ".."
         /// becomes "__", so they cannot point at a parent folder.
         /// </summary>
-        private static string GetDrilldownFolderName(string data)
+        internal static string GetDrilldownFolderName(string data)
         {
             var invalidChars = Path.GetInvalidFileNameChars();
             var name = new string(data.Select(c => c == ':' || c == Path.DirectorySeparatorChar || c == Path.AltDirectorySeparatorChar || invalidChars.Contains(c) ? '_' : c).ToArray());

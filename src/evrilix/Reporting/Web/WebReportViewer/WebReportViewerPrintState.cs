@@ -443,14 +443,10 @@ namespace evrilix.Reporting.Web.WebReportViewer
 
             if (isDrillDown)
             {
-                // Colons, path separators and other characters a file name may not hold are
-                // replaced so the ID can serve as one subdirectory name, and a name of dots alone
-                // gets its dots replaced, so ".." cannot name the parent folder. For example,
-                // "a:b" becomes the folder "a_b" under the export path.
-                var invalidChars = Path.GetInvalidFileNameChars();
-                string id = new string(data.Select(c => c == ':' || c == Path.DirectorySeparatorChar || c == Path.AltDirectorySeparatorChar || invalidChars.Contains(c) ? '_' : c).ToArray());
-                if (id.Trim('.', ' ').Length == 0)
-                    id = id.Replace('.', '_');
+                // The ID becomes one subdirectory name, as the HTML5 viewer's drill-down folders do,
+                // so ".." cannot name the parent folder. For example, "a:b" becomes the folder
+                // "a_b" under the export path.
+                string id = ViewerPrintState.GetDrilldownFolderName(data);
                 HistoryPush(id, HistoryItemType.Drilldown, pageNum);
 
                 // A drill-down gets a fresh page map instead of clearing the old one, because
