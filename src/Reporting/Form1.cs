@@ -515,7 +515,7 @@ namespace Reporting
 					listLabelPreviewControl1.Language = evrilix.Reporting.LlLanguage.German;
                     break;
                 default:
-                    LL.Language = evrilix.Reporting.LlLanguage.German;
+                    LL.Language = evrilix.Reporting.LlLanguage.English;
                     listLabelPreviewControl1.Language = evrilix.Reporting.LlLanguage.English;
                     break;
             }
