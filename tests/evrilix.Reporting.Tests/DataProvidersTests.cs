@@ -239,6 +239,19 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void GenericListHelper_ReadsTheElementsOfALazySequence()
+        {
+            Type helperType = typeof(ListLabel).Assembly.GetType("evrilix.Reporting.GenericListHelper");
+            using (var helper = (IDisposable)Activator.CreateInstance(helperType))
+            {
+                var shops = new List<Shop> { new Shop { Name = "Corner" }, new Shop { Name = "Market" } };
+                var data = (DataSet)helperType.GetMethod("ReturnDatasetFromEnumInterface").Invoke(helper, new object[] { shops.Select(s => s), typeof(Shop), "Shop" });
+
+                Assert.Equal(new object[] { "Corner", "Market" }, data.Tables["Shop"].Rows.Cast<DataRow>().Select(r => r["Name"]));
+            }
+        }
+
+        [Fact]
         public void CsvDataProvider_ReadsTheRowsOfAFile()
         {
             string path = System.IO.Path.GetTempFileName();

@@ -124,7 +124,9 @@ namespace evrilix.ListLabel18
             }
             IEnumerator enumerator = (asEnum != null) ? asEnum.GetEnumerator() : null;
             if (enumerator != null) { 
-                enumerator.Reset();
+                // A new enumerator already stands before the first element; one of an iterator
+                // method or query cannot be reset.
+                try { enumerator.Reset(); } catch (NotSupportedException) { }
                 // An empty sequence drops the enumerator, so one row is still written with every
                 // cell DBNull.
                 if (!enumerator.MoveNext()) {

@@ -160,7 +160,9 @@ namespace evrilix.Reporting
 
             if (iterator != null)
             {
-                iterator.Reset();
+                // A new iterator already stands before the first element; one of an iterator
+                // method or query cannot be reset.
+                try { iterator.Reset(); } catch (NotSupportedException) { }
                 // An empty list leaves the iterator null, and the do loop still writes one row.
                 if (!iterator.MoveNext())
                 {
