@@ -446,21 +446,21 @@ namespace Reporting
 			LL.Variables.Add("TotalPages8Check", pagesInCheck[8]);
 			LL.Variables.Add("LogoPathName", mdeLogoPathName);
 
-			// add the additional NIC info
+			// add the additional NIC info; a field the column lacks (DBNull or fewer tab fields) is empty
 			if (mdeReportTyp == "IETPIR2012")
 				for (int i = 0; i < 136; i++)
-					LL.Variables.Add("A7_" + i, CertNicA7[i]);
+					LL.Variables.Add("A7_" + i, CertNicA7 != null && i < CertNicA7.Length ? CertNicA7[i] : "");
 			if (mdeReportTyp == "IETPIR")
 				for (int i = 0; i < 150; i++)
-					LL.Variables.Add("A7_" + i, CertNicA7[i]);
+					LL.Variables.Add("A7_" + i, CertNicA7 != null && i < CertNicA7.Length ? CertNicA7[i] : "");
 
 			// add the additional NIC info
 			if (mdeReportTyp == "NicPeriodic2012")
 			{
 				for (int i = 1; i <= 160; i++)
-					LL.Variables.Add("A6_" + i, CertNicA6[i-1]);				
+					LL.Variables.Add("A6_" + i, CertNicA6 != null && i <= CertNicA6.Length ? CertNicA6[i-1] : "");				
 				for (int i = 1; i <= 78; i++)
-					LL.Variables.Add("A7_" + i, CertNicA7[i-1]);
+					LL.Variables.Add("A7_" + i, CertNicA7 != null && i <= CertNicA7.Length ? CertNicA7[i-1] : "");
 			}
 		}
 

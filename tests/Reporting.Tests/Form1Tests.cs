@@ -80,5 +80,17 @@ namespace Reporting.Tests
             Control<Button>("okButton").PerformClick();
             Assert.True(_form.IsDisposed);
         }
+
+        [Fact]
+        public void NewPage_IETPIRWithA7DBNull_DefinesThePageVariables()
+        {
+            // CertNicA7 stays null, as CreateDataSet leaves it for a DBNull A7 column.
+            _form.setParameters("c:\\x;c:\\x\\d.mdb;10007;IETPIR;English;T;0;0;;");
+            var newPage = typeof(Form1).GetMethod("LL_AutoDefineNewPage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+            newPage.Invoke(_form, new object[] { null, null });
+            var ll = (evrilix.Reporting.ListLabel)typeof(Form1).GetField("LL", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(_form);
+            Assert.Equal("", ll.Variables["A7_149"]);
+        }
     }
 }
