@@ -251,6 +251,33 @@ namespace evrilix.Reporting.Tests
             }
         }
 
+        public class Stall
+        {
+            public string Name { get; set; }
+            public Tuple<string, int> Pitch { get; set; }
+            public Sign Sign { get; set; }
+        }
+
+        public class Sign : Tuple<string, int>
+        {
+            public Sign(string text, int size) : base(text, size) { }
+        }
+
+        [Fact]
+        public void GenericListHelper_ReadsAGenericMemberThatIsNoList()
+        {
+            Type helperType = typeof(ListLabel).Assembly.GetType("evrilix.Reporting.GenericListHelper");
+            using (var helper = (IDisposable)Activator.CreateInstance(helperType))
+            {
+                var stalls = new List<Stall> { new Stall { Name = "Fish", Pitch = Tuple.Create("North", 7), Sign = new Sign("Fresh", 2) } };
+                var data = (DataSet)helperType.GetMethod("ReturnDatasetFromEnumInterface").Invoke(helper, new object[] { stalls, typeof(Stall), "Stall" });
+
+                Assert.Equal("North", data.Tables["Stall_Pitch"].Rows[0]["Item1"]);
+                Assert.Equal(7, data.Tables["Stall_Pitch"].Rows[0]["Item2"]);
+                Assert.Equal("Fresh", data.Tables["Stall_Sign"].Rows[0]["Item1"]);
+            }
+        }
+
         [Fact]
         public void CsvDataProvider_ReadsTheRowsOfAFile()
         {

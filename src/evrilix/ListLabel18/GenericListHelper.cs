@@ -59,9 +59,9 @@ namespace evrilix.ListLabel18
         /// </summary>
         public void AddDataTableFromObject(DataSet dataSet, object passedObj, Type targetType, string tableName, int foreignKeyID, List<Type> visitedTypeStack) {
             Type genericArgument = targetType;    
-            // For a non-generic type whose base is generic, such as a class deriving from
-            // List<Foo>, the columns come from Foo.
-            if (!targetType.IsGenericType && targetType.BaseType != null && targetType.BaseType.IsGenericType) {
+            // For a non-generic enumerable type whose base is generic, such as a class deriving
+            // from List<Foo>, the columns come from Foo.
+            if (!targetType.IsGenericType && targetType.BaseType != null && targetType.BaseType.IsGenericType && typeof(IEnumerable).IsAssignableFrom(targetType)) {
                 genericArgument = targetType.BaseType.GetGenericArguments()[0];
             }
             
@@ -116,10 +116,10 @@ namespace evrilix.ListLabel18
             object obj = null;
             IEnumerable asEnum = null;
             if (passedObj != null) {
-                // Only objects that are generic, or whose base type is generic, are enumerated.
-                // Any other object is treated as a single row.
+                // Only enumerable objects that are generic, or whose base type is generic, are
+                // enumerated. Any other object is treated as a single row.
                 if (passedObj.GetType().IsGenericType || passedObj.GetType().BaseType.IsGenericType) {
-                    asEnum = (IEnumerable)passedObj;
+                    asEnum = passedObj as IEnumerable;
                 }
             }
             IEnumerator enumerator = (asEnum != null) ? asEnum.GetEnumerator() : null;
@@ -205,7 +205,7 @@ namespace evrilix.ListLabel18
                     Type curType;
                     foreach (PropertyInfo curProp in nextLevelUpProp) {
                         curType = curProp.PropertyType;
-                        Type curGenericArgument = (curType.IsGenericType ? curType.GetGenericArguments()[0] : curType);
+                        Type curGenericArgument = (curType.IsGenericType && typeof(IEnumerable).IsAssignableFrom(curType) ? curType.GetGenericArguments()[0] : curType);
 
                         // Pushed before the recursive call and removed after it, so only the
                         // current path is tracked. The same type under sibling members is still
@@ -227,7 +227,7 @@ namespace evrilix.ListLabel18
                 
                     foreach (FieldInfo curField in nextLevelUpFields) {
                         curType = curField.FieldType;
-                        Type curGenericArgument = (curType.IsGenericType ? curType.GetGenericArguments()[0] : curType);                        
+                        Type curGenericArgument = (curType.IsGenericType && typeof(IEnumerable).IsAssignableFrom(curType) ? curType.GetGenericArguments()[0] : curType);                        
                                                            
                         if (!visitedTypeStack.Contains(curGenericArgument)) {
                             visitedTypeStack.Add(curGenericArgument);

@@ -83,9 +83,9 @@ namespace evrilix.Reporting
         public void AddDataTableFromObject(DataSet dataSet, object passedObj, Type targetType, string tableName, int foreignKeyID, List<Type> visitedTypeStack)
         {
             Type baseType = targetType;
-            // For a non-generic class derived from a generic base, such as class OrderList :
-            // List<Order>, columns come from Order.
-            if (!targetType.IsGenericType && targetType.BaseType != null && targetType.BaseType.IsGenericType)
+            // For a non-generic enumerable class derived from a generic base, such as class
+            // OrderList : List<Order>, columns come from Order.
+            if (!targetType.IsGenericType && targetType.BaseType != null && targetType.BaseType.IsGenericType && typeof(IEnumerable).IsAssignableFrom(targetType))
             {
                 baseType = targetType.BaseType.GetGenericArguments()[0];
             }
@@ -150,10 +150,10 @@ namespace evrilix.Reporting
             // now, get the current object to process
             object byHand = null;
             IEnumerable enumerableObject = null;
-            // Only generic types, or types whose base is generic, are iterated; any other object
-            // forms a single row.
+            // Only enumerable generic types, or enumerable types whose base is generic, are
+            // iterated; any other object forms a single row.
             if (passedObj != null && (passedObj.GetType().IsGenericType || passedObj.GetType().BaseType.IsGenericType))
-                enumerableObject = (IEnumerable)passedObj;
+                enumerableObject = passedObj as IEnumerable;
 
             IEnumerator iterator = enumerableObject != null ? enumerableObject.GetEnumerator() : null;
 
@@ -255,7 +255,7 @@ namespace evrilix.Reporting
                     foreach (PropertyInfo property in propertiesToProcessInSecondPass)
                     {
                         targetTypePass = property.PropertyType;
-                        Type nextType = targetTypePass.IsGenericType ? targetTypePass.GetGenericArguments()[0] : targetTypePass;
+                        Type nextType = targetTypePass.IsGenericType && typeof(IEnumerable).IsAssignableFrom(targetTypePass) ? targetTypePass.GetGenericArguments()[0] : targetTypePass;
                         // Guards against recursion: a type already on the current path is skipped,
                         // so Node with a List<Node> member gets no nested table. Removing it
                         // afterwards lets sibling members of the same type each get a table.
@@ -283,7 +283,7 @@ namespace evrilix.Reporting
                     foreach (FieldInfo field in fieldsToProcessInSecondPass)
                     {
                         targetTypePass = field.FieldType;
-                        Type nextType = targetTypePass.IsGenericType ? targetTypePass.GetGenericArguments()[0] : targetTypePass;
+                        Type nextType = targetTypePass.IsGenericType && typeof(IEnumerable).IsAssignableFrom(targetTypePass) ? targetTypePass.GetGenericArguments()[0] : targetTypePass;
                         if (visitedTypeStack.Contains(nextType))
                         {
                             continue;
