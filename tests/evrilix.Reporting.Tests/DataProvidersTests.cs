@@ -477,6 +477,32 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void RestDataProvider_FetchesAnAccessTokenWithTheRefreshTokenAndSendsIt()
+        {
+            string tokenRequestType = null, authorization = null;
+            using (var server = new LocalHttpServer((request, body) =>
+            {
+                if (request.Url.AbsolutePath == "/token")
+                {
+                    tokenRequestType = request.ContentType;
+                    return "{\"access_token\":\"fresh\"}";
+                }
+                authorization = request.Headers["Authorization"];
+                return "{\"Customers\":[{\"Name\":\"Ann\"}]}";
+            }))
+            {
+                var provider = new RestDataProvider(server.Prefix + "customers")
+                {
+                    OAuth2Connection = new OAuth2Connection { AccessTokenUrl = server.Prefix + "token", RefreshToken = "r1" }
+                };
+
+                Assert.Equal(new[] { "Ann" }, Values(((IDataProvider)provider).GetTable("Customers"), "Name"));
+                Assert.StartsWith("application/x-www-form-urlencoded", tokenRequestType);
+                Assert.Equal("Bearer fresh", authorization);
+            }
+        }
+
+        [Fact]
         public void RestDataProvider_ReadsAFileUrlWithoutCredentials()
         {
             string file = Path.Combine(Path.GetTempPath(), "rest-" + Guid.NewGuid().ToString("N") + ".json");

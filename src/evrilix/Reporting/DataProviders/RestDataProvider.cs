@@ -215,8 +215,6 @@ namespace evrilix.Reporting.DataProviders
         // use cached token, if not empty
         return OAuth2Connection.AccessToken;
       }
-      client.DefaultRequestHeaders.Add("Content-Type", "application/x-www-form-urlencoded");
-
       // Values are percent-escaped because the body is form-urlencoded. ClientId, ClientSecret and
       // Scope are sent only when non-empty.
       var payload = $"grant_type=refresh_token&refresh_token={Uri.EscapeDataString(OAuth2Connection.RefreshToken)}";
@@ -235,7 +233,7 @@ namespace evrilix.Reporting.DataProviders
 
       try
       {
-        var response = JsonMapper.ToObject(client.PostRequest(OAuth2Connection.AccessTokenUrl, payload, "application/json"));
+        var response = JsonMapper.ToObject(client.PostRequest(OAuth2Connection.AccessTokenUrl, payload, "application/x-www-form-urlencoded"));
 
         // A token endpoint can answer with an "error" field instead of a token; it is turned into
         // an exception carrying error_description when present.
