@@ -174,21 +174,22 @@ namespace evrilix.Reporting.Dom
         internal override void FromXml(XmlDocumentFragment node)
         {
             // Loading goes through the property setters, so reading any node leaves the field
-            // marked as modified even when the values are unchanged. Contents is not among the
-            // attributes read here.
+            // marked as modified even when the values are unchanged.
             Height = LlXml.GetAttributeStringValue(node, LlXmlTags.LlParsAttributesHEIGHT);
+            Contents = LlXml.GetAttributeStringValue(node, LlXmlTags.LlParsAttributesCONTENTS);
             ContentType = LlXml.GetAttributeStringValue(node, LlXmlTags.LlParsAttributesCONTENTTYPE);
             FitToObject = LlXml.GetAttributeStringValue(node, LlXmlTags.LlParsAttributesFITTOOBJECT);
             ExportAsPicture = LlXml.GetAttributeStringValue(node, LlXmlTags.LlParsAttributesEXPORTASPICTURE);
         }
 
         /// <summary>
-        /// This overload reads the same four attributes as the fragment overload, so the two must
+        /// This overload reads the same five attributes as the fragment overload, so the two must
         /// be changed together.
         /// </summary>
         internal override void FromXml(XmlNode node)
         {
             Height = LlXml.GetAttributeStringValue(node, LlXmlTags.LlParsAttributesHEIGHT);
+            Contents = LlXml.GetAttributeStringValue(node, LlXmlTags.LlParsAttributesCONTENTS);
             ContentType = LlXml.GetAttributeStringValue(node, LlXmlTags.LlParsAttributesCONTENTTYPE);
             FitToObject = LlXml.GetAttributeStringValue(node, LlXmlTags.LlParsAttributesFITTOOBJECT);
             ExportAsPicture = LlXml.GetAttributeStringValue(node, LlXmlTags.LlParsAttributesEXPORTASPICTURE);
@@ -200,9 +201,10 @@ namespace evrilix.Reporting.Dom
         /// <param name="Object">XML node descriptor to contain  property values</param>
         internal override void ToXml(XmlNode Object)
         {
-            // These are the same four attributes, under the same tags that FromXml reads, so a
+            // These are the same five attributes, under the same tags that FromXml reads, so a
             // written node loads back to the same values.
             LlXml.SetAttribute(Object, LlXmlTags.LlParsAttributesHEIGHT, Height);
+            LlXml.SetAttribute(Object, LlXmlTags.LlParsAttributesCONTENTS, Contents);
             LlXml.SetAttribute(Object, LlXmlTags.LlParsAttributesCONTENTTYPE, ContentType);
             LlXml.SetAttribute(Object, LlXmlTags.LlParsAttributesFITTOOBJECT,FitToObject);
             LlXml.SetAttribute(Object, LlXmlTags.LlParsAttributesEXPORTASPICTURE, ExportAsPicture);
