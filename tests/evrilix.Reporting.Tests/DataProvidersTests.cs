@@ -590,6 +590,38 @@ namespace evrilix.Reporting.Tests
             }
         }
 
+        /// <summary>
+        /// The stand-in of a Salesforce sandbox's SOAP login on 127.0.0.1: it notes the paths asked, answers a login
+        /// with a session on itself and a describe with one queryable Account.
+        /// </summary>
+        private sealed class SalesforceSandbox : DataServicesStandIn.LocalHttpServer
+        {
+            public readonly List<string> Paths = new List<string>();
+
+            protected override DataServicesStandIn.Reply Answer(System.Net.HttpListenerRequest request, string path, string query, string body)
+            {
+                lock (Paths)
+                    Paths.Add(path);
+                string answer = body.Contains("describeSObjects")
+                    ? "<describeSObjectsResponse><result><name>Account</name><label>Account</label><queryable>true</queryable></result></describeSObjectsResponse>"
+                    : "<loginResponse><result><passwordExpired>false</passwordExpired><sandbox>true</sandbox><serverUrl>" + Prefix + "services/Soap/u/57.0/00D</serverUrl><sessionId>s1</sessionId></result></loginResponse>";
+                return new DataServicesStandIn.Reply(200, "text/xml; charset=utf-8",
+                    "<soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\" xmlns=\"urn:partner.soap.sforce.com\"><soapenv:Body>" + answer + "</soapenv:Body></soapenv:Envelope>");
+            }
+        }
+
+        [Fact]
+        public void SalesforceDataProvider_LogsInAtTheSandboxLoginUrlItIsGiven()
+        {
+            using (var server = new SalesforceSandbox())
+            {
+                IDataProvider provider = new SalesforceDataProvider("user", "password", new[] { "Account" }, server.Prefix + "services/oauth2/token");
+
+                Assert.Equal(new[] { "Account" }, provider.Tables.Select(t => t.TableName));
+                Assert.Equal("services/Soap/u/57.0", server.Paths[0]);
+            }
+        }
+
         private static SQLiteConnection CreateShop()
         {
             var connection = new SQLiteConnection("Data Source=:memory:");

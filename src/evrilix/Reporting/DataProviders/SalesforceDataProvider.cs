@@ -113,7 +113,8 @@ public sealed class SalesforceDataProvider : IDataProvider, ISupportsLogger, ICa
     /// </summary>
     private void Login(string username, string password)
     {
-        _binding = new SalesforceService.SoapClient();
+        // The SOAP login goes to the host of LoginUrl (e.g. test.salesforce.com for a sandbox).
+        _binding = new SalesforceService.SoapClient(SalesforceService.SoapClient.EndpointConfiguration.Soap, new Uri(new Uri(LoginUrl), new Uri(SalesforceService.SoapClient.DefaultAddress).AbsolutePath).ToString());
         SalesforceService.LoginResult result;
         SalesforceService.LoginScopeHeader loginScopeHeader = new();
         _callOptions = new();
@@ -121,7 +122,7 @@ public sealed class SalesforceDataProvider : IDataProvider, ISupportsLogger, ICa
         // Login
         try
         {
-            // The first client talks to the default endpoint; the session is then rebound below to
+            // The first client talks to the login endpoint; the session is then rebound below to
             // the server URL the login returns.
             result = _binding.login(loginScopeHeader, _callOptions, username, password);
         }
