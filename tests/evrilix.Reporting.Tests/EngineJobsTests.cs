@@ -597,5 +597,25 @@ namespace evrilix.Reporting.Tests
                 Assert.False(File.Exists(Path.Combine(_folder, "missing.ll")));
             }
         }
+
+        /// <summary>
+        /// A drill-down job of a component without a data source fails before its print: the job still
+        /// ends, and the core it registered is released, so the component's own core is current again.
+        /// </summary>
+        [Fact]
+        public void DrilldownJobWithoutDataProviderEndsAndReleasesItsCore()
+        {
+            using (var ll = new ListLabel { ForceSingleThread = true })
+            {
+                LlCore core = ll.Core;
+                var info = new LlDrilldownJobInfo { Function = (int)LlDrilldownJob.Start, PreviewFileName = Path.Combine(_folder, "drill.ll") };
+                var e = new DrilldownJobEventArgs(info) { CultureInfo = System.Globalization.CultureInfo.InvariantCulture };
+
+                typeof(ListLabel).GetMethod("AutoDrillDownJobHandler", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(ll, new object[] { ll, e });
+
+                Assert.Same(core, ll.Core);
+            }
+        }
     }
 }

@@ -60,29 +60,30 @@ namespace  evrilix.ListLabel17
         parent.SetCoreForThreadId(Thread.CurrentThread.ManagedThreadId, drillDownCore);
       }
 
-      //Set the culture of the current thread to the culture of the original print thread
-      Thread.CurrentThread.CurrentCulture = options.CultureInfo;
-
-      drillDownCore.Options = options;
-      //disable NoDataProvide warnings
-      options.ShowFileSelect = false;
-      drillDownCore.LlSetOption(LlOption.NoNoTableCheck, 1);
-
-      parent.Core.ParentHandle = options.WindowHandle;
-      parent.Core.LlAssociatePreviewControl(options.AttachInfo, 3);
-      options.Destination = LlPrintMode.PreviewControl;
-      options.ShowPrintOptions = false;
-      options.BoxType = LlBoxType.None;
-      // export path/file -> preview options.. ignored otherwise
-      parent.Core.LlXSetParameter(LlExtensionType.Export, "PRV", "Export.File", Path.GetFileName(options.PreviewFileName));
-      parent.Core.LlXSetParameter(LlExtensionType.Export, "PRV", "Export.Path", Path.GetDirectoryName(options.PreviewFileName));
-
-      IDataProvider dp = parent.GetDataProvider();
-      if (dp == null)
-        throw new LL_Printing_Exception("Drilldown is only supported for DataSources implementing IDataProvider.");
-
+      IDataProvider dp = null;
       try
       {
+        //Set the culture of the current thread to the culture of the original print thread
+        Thread.CurrentThread.CurrentCulture = options.CultureInfo;
+
+        drillDownCore.Options = options;
+        //disable NoDataProvide warnings
+        options.ShowFileSelect = false;
+        drillDownCore.LlSetOption(LlOption.NoNoTableCheck, 1);
+
+        parent.Core.ParentHandle = options.WindowHandle;
+        parent.Core.LlAssociatePreviewControl(options.AttachInfo, 3);
+        options.Destination = LlPrintMode.PreviewControl;
+        options.ShowPrintOptions = false;
+        options.BoxType = LlBoxType.None;
+        // export path/file -> preview options.. ignored otherwise
+        parent.Core.LlXSetParameter(LlExtensionType.Export, "PRV", "Export.File", Path.GetFileName(options.PreviewFileName));
+        parent.Core.LlXSetParameter(LlExtensionType.Export, "PRV", "Export.Path", Path.GetDirectoryName(options.PreviewFileName));
+
+        dp = parent.GetDataProvider();
+        if (dp == null)
+          throw new LL_Printing_Exception("Drilldown is only supported for DataSources implementing IDataProvider.");
+
         // Keeps only the part after the last dot of each tab-separated key. For example,
         // "Orders.CustomerID\tRegion" becomes "CustomerID\tRegion=" followed by KeyValue. A key
         // with no dot is kept whole.
@@ -118,7 +119,8 @@ namespace  evrilix.ListLabel17
       {
         // The filter is cleared before the core is removed, and the finished callback comes last,
         // so the caller is notified only after cleanup.
-        dp.GetTable(options.TableName).ApplyFilter(string.Empty);
+        if (dp != null)
+          dp.GetTable(options.TableName).ApplyFilter(string.Empty);
         lock(lockForDrillDownCore)
         {
           parent.DisposeCoreFromThreadId(Thread.CurrentThread.ManagedThreadId);

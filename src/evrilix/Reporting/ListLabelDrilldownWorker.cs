@@ -98,46 +98,47 @@ namespace evrilix.Reporting
                     : Thread.CurrentThread.ManagedThreadId, _drillDownCore);
             }
 
-            Thread.CurrentThread.CurrentCulture = _options.CultureInfo;
-
-            _drillDownCore.Options = _options; // this also sets CultureInfo
-
-            _options.ShowFileSelect = false;
-            _drillDownCore.LlSetOption(LlOption.NoNoTableCheck, 1);
-
-            // the new m_core must also know about the print options
-            _drillDownCore.ParentHandle = _options.WindowHandle;
-
-            // Triggered jobs attach the preview control as a list project, drilldowns as a card
-            // project.
-            int projectType = _options is TriggeredPrintJobOptions
-                ? (int)LlProject.List
-                : (int)LlProject.Card;
-            _drillDownCore.LlAssociatePreviewControl(_options.AttachInfo,
-                projectType);
-
-            _options.ShowPrintOptions = false;
-            _options.BoxType = LlBoxType.None;
-
-            // The preview file path is split into the file name and directory that the PRV export
-            // expects.
-            _drillDownCore.LlXSetParameter(LlExtensionType.Export, "PRV", "Export.File",
-                Path.GetFileName(_options.PreviewFileName));
-            _drillDownCore.LlXSetParameter(LlExtensionType.Export, "PRV", "Export.Path",
-                Path.GetDirectoryName(_options.PreviewFileName));
-
-            // Subscribed only for this job and removed in finally, so later jobs do not signal
-            // this worker.
-            _parent.DefinePrintOptions += parent_DefinePrintOptions;
-
-            // to allow different data sources, we must use unify the different data sources
-            evrilix.Reporting.DataProviders.IDataProvider dataProvider = _parent.GetDataProvider();
-            if (dataProvider == null)
-            {
-                throw new LL_Printing_Exception("Drilldown is only supported for DataSources implementing IDataProvider.");
-            }
+            evrilix.Reporting.DataProviders.IDataProvider dataProvider = null;
             try
             {
+                Thread.CurrentThread.CurrentCulture = _options.CultureInfo;
+
+                _drillDownCore.Options = _options; // this also sets CultureInfo
+
+                _options.ShowFileSelect = false;
+                _drillDownCore.LlSetOption(LlOption.NoNoTableCheck, 1);
+
+                // the new m_core must also know about the print options
+                _drillDownCore.ParentHandle = _options.WindowHandle;
+
+                // Triggered jobs attach the preview control as a list project, drilldowns as a card
+                // project.
+                int projectType = _options is TriggeredPrintJobOptions
+                    ? (int)LlProject.List
+                    : (int)LlProject.Card;
+                _drillDownCore.LlAssociatePreviewControl(_options.AttachInfo,
+                    projectType);
+
+                _options.ShowPrintOptions = false;
+                _options.BoxType = LlBoxType.None;
+
+                // The preview file path is split into the file name and directory that the PRV export
+                // expects.
+                _drillDownCore.LlXSetParameter(LlExtensionType.Export, "PRV", "Export.File",
+                    Path.GetFileName(_options.PreviewFileName));
+                _drillDownCore.LlXSetParameter(LlExtensionType.Export, "PRV", "Export.Path",
+                    Path.GetDirectoryName(_options.PreviewFileName));
+
+                // Subscribed only for this job and removed in finally, so later jobs do not signal
+                // this worker.
+                _parent.DefinePrintOptions += parent_DefinePrintOptions;
+
+                // to allow different data sources, we must use unify the different data sources
+                dataProvider = _parent.GetDataProvider();
+                if (dataProvider == null)
+                {
+                    throw new LL_Printing_Exception("Drilldown is only supported for DataSources implementing IDataProvider.");
+                }
                 if (!String.IsNullOrEmpty(_options.ChildKey))
                 {
                     // remove table names and replace with a "1"
@@ -176,7 +177,7 @@ namespace evrilix.Reporting
                 _parent.DefinePrintOptions -= parent_DefinePrintOptions;
 
                 //reset the dataprovider filter since this could be a list object that gets re-printed
-                if (!String.IsNullOrEmpty(_options.TableName))
+                if (dataProvider != null && !String.IsNullOrEmpty(_options.TableName))
                 {
                     dataProvider.GetTable(_options.TableName).ApplyFilter(String.Empty);
                 }
