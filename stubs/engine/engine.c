@@ -2447,7 +2447,7 @@ API int LlPrintResetObjectStates(int h) { return OKJ(h); }
 API int LlPrintCopyPrinterConfigurationW(int h, const wc *f, int fn) { (void)f; (void)fn; return OKJ(h); }
 API int LlSetPrinterDefaultsDirW(int h, const wc *d) { (void)d; return OKJ(h); }
 API int LlSetPrinterToDefaultW(int h, int t, const wc *n) { (void)t; (void)n; return OKJ(h); }
-API int LlSetPrinterInPrinterFile(int h, int t, const wc *n, int p, const wc *prn, int dm) { (void)t; (void)n; (void)p; (void)prn; (void)dm; return OKJ(h); }
+API int LlSetPrinterInPrinterFile(int h, int t, const wc *n, int p, const wc *prn, void *dm) { (void)t; (void)n; (void)p; (void)prn; (void)dm; return OKJ(h); }
 API int LlGetPrinterFromPrinterFile(int h, int t, const wc *n, int p, wc *prn, int *prnSize, void *dm, int *dmSize)
 {
     (void)t; (void)n; (void)p; (void)dm;

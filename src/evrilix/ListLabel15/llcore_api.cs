@@ -762,10 +762,10 @@ namespace evrilix.ListLabel15
         #region Public Methods
 
         /// <summary>
-        /// pDevMode is passed as an int. Zero passes no device mode.
+        /// pDevMode is passed as a pointer. IntPtr.Zero passes no device mode.
         /// </summary>
         [DllImport("cmll15.dll", EntryPoint = "LlSetPrinterInPrinterFile", CharSet = CharSet.Unicode)]
-        private static extern int _LlSetPrinterInPrinterFile32(int hLlJob, int nObjType, string pszObjName, int nPrinter, string pszPrinter, int pDevMode);
+        private static extern int _LlSetPrinterInPrinterFile32(int hLlJob, int nObjType, string pszObjName, int nPrinter, string pszPrinter, IntPtr pDevMode);
 
         /// <summary>
         /// Both size arguments are in/out, so the caller learns the needed sizes. pDevMode may be
@@ -1408,7 +1408,7 @@ namespace evrilix.ListLabel15
         private static extern IntPtr _LlEnumGetFirstChartField64(int hLlJob, int nFlags);
 
         [DllImport("cxll15.dll", EntryPoint = "LlSetPrinterInPrinterFile", CharSet = CharSet.Unicode)]
-        private static extern int _LlSetPrinterInPrinterFile64(int hLlJob, int nObjType, string pszObjName, int nPrinter, string pszPrinter, int pDevMode);
+        private static extern int _LlSetPrinterInPrinterFile64(int hLlJob, int nObjType, string pszObjName, int nPrinter, string pszPrinter, IntPtr pDevMode);
 
         [DllImport("cxll15.dll", EntryPoint = "LlGetPrinterFromPrinterFile", CharSet = CharSet.Unicode)]
         private static extern int _LlGetPrinterFromPrinterFile64(int hLlJob, int nObjType, string pszObjName, int nPrinter, StringBuilder pszPrinter, ref int nPrinterBufSize, IntPtr pDevMode, ref int pnDevModeBufSize);

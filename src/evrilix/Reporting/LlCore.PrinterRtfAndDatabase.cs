@@ -87,11 +87,11 @@ namespace evrilix.Reporting
         {
           case ProcessType.pt32Bit:
             retVal = NativeMethods.LlSetPrinterInPrinterFile32(_hJob,
-              (int)projectType, projectFile, (int)printerIndex, printerName, (int)ptr);
+              (int)projectType, projectFile, (int)printerIndex, printerName, ptr);
             break;
           case ProcessType.pt64Bit:
             retVal = NativeMethods.LlSetPrinterInPrinterFile64(_hJob,
-              (int)projectType, projectFile, (int)printerIndex, printerName, (int)ptr);
+              (int)projectType, projectFile, (int)printerIndex, printerName, ptr);
             break;
           default:
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -104,11 +104,11 @@ namespace evrilix.Reporting
         {
           case ProcessType.pt32Bit:
             retVal = NativeMethods.LlSetPrinterInPrinterFile32(_hJob,
-              (int)projectType, projectFile, (int)printerIndex, printerName, 0);
+              (int)projectType, projectFile, (int)printerIndex, printerName, IntPtr.Zero);
             break;
           case ProcessType.pt64Bit:
             retVal = NativeMethods.LlSetPrinterInPrinterFile64(_hJob,
-              (int)projectType, projectFile, (int)printerIndex, printerName, 0);
+              (int)projectType, projectFile, (int)printerIndex, printerName, IntPtr.Zero);
             break;
           default:
             throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -161,11 +161,11 @@ namespace evrilix.Reporting
           // No DEVMODE is passed on this path; only the printer name and the mode flags reach the
           // engine.
           LLException.CheckReturn(NativeMethods.LlSetPrinterInPrinterFile32(_hJob,
-            flags, projectFile, (int)printerIndex, printerName, 0));
+            flags, projectFile, (int)printerIndex, printerName, IntPtr.Zero));
           break;
         case ProcessType.pt64Bit:
           LLException.CheckReturn(NativeMethods.LlSetPrinterInPrinterFile64(_hJob,
-            flags, projectFile, (int)printerIndex, printerName, 0));
+            flags, projectFile, (int)printerIndex, printerName, IntPtr.Zero));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -202,11 +202,11 @@ namespace evrilix.Reporting
       {
         case ProcessType.pt32Bit:
           LLException.CheckReturn(NativeMethods.LlSetPrinterInPrinterFile32(_hJob,
-            (int)projectType, projectFile, (int)printerIndex, printerSettings.PrinterName, (int)globalHandle));
+            (int)projectType, projectFile, (int)printerIndex, printerSettings.PrinterName, globalHandle));
           break;
         case ProcessType.pt64Bit:
           LLException.CheckReturn(NativeMethods.LlSetPrinterInPrinterFile64(_hJob,
-            (int)projectType, projectFile, (int)printerIndex, printerSettings.PrinterName, (int)globalHandle));
+            (int)projectType, projectFile, (int)printerIndex, printerSettings.PrinterName, globalHandle));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");
@@ -284,12 +284,12 @@ namespace evrilix.Reporting
         case ProcessType.pt32Bit:
           LLException.CheckReturn(NativeMethods.LlSetPrinterInPrinterFile32(_hJob,
           (int)projectType, projectFile, (int)printerIndex, printerSettings.PrinterName,
-          (int)globalHandle));
+          globalHandle));
           break;
         case ProcessType.pt64Bit:
           LLException.CheckReturn(NativeMethods.LlSetPrinterInPrinterFile64(_hJob,
           (int)projectType, projectFile, (int)printerIndex, printerSettings.PrinterName,
-          (int)globalHandle));
+          globalHandle));
           break;
         default:
           throw new PlatformNotSupportedException("Platform not supported by List & Label");

@@ -698,9 +698,9 @@ namespace evrilix.Reporting
         internal static extern IntPtr LlEnumGetFirstChartField64(int hLlJob, int nFlags);
 
         [DllImport(Cmll, EntryPoint = "LlSetPrinterInPrinterFile", ExactSpelling = true, CharSet = CharSet.Unicode)]
-        internal static extern int LlSetPrinterInPrinterFile32(int hLlJob, int nObjType, string pszObjName, int nPrinter, string pszPrinter, int pDevMode);
+        internal static extern int LlSetPrinterInPrinterFile32(int hLlJob, int nObjType, string pszObjName, int nPrinter, string pszPrinter, IntPtr pDevMode);
         [DllImport(Cxll, EntryPoint = "LlSetPrinterInPrinterFile", ExactSpelling = true, CharSet = CharSet.Unicode)]
-        internal static extern int LlSetPrinterInPrinterFile64(int hLlJob, int nObjType, string pszObjName, int nPrinter, string pszPrinter, int pDevMode);
+        internal static extern int LlSetPrinterInPrinterFile64(int hLlJob, int nObjType, string pszObjName, int nPrinter, string pszPrinter, IntPtr pDevMode);
 
         [DllImport(Cmll, EntryPoint = "LlGetPrinterFromPrinterFile", ExactSpelling = true, CharSet = CharSet.Unicode)]
         internal static extern int LlGetPrinterFromPrinterFile32(int hLlJob, int nObjType, string pszObjName, int nPrinter, StringBuilder pszPrinter, ref int nPrinterBufSize, IntPtr pDevMode, ref int pnDevModeBufSize);
