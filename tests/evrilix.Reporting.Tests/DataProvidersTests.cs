@@ -538,6 +538,34 @@ namespace evrilix.Reporting.Tests
         }
 
         [Fact]
+        public void GraphQLQuery_WritesFloatArgumentsWithADecimalPointUnderADecimalCommaCulture()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Type queryType = typeof(GraphQLDataProvider).Assembly.GetType("evrilix.Reporting.DataProviders.GraphQLQuery");
+                Type argumentType = typeof(GraphQLDataProvider).Assembly.GetType("evrilix.Reporting.DataProviders.GraphQLQueryArgument");
+                object query = Activator.CreateInstance(queryType);
+                foreach (var given in new[] { new object[] { "price", "1.5" }, new object[] { "weight", 2.25 } })
+                {
+                    object argument = Activator.CreateInstance(argumentType);
+                    argumentType.GetProperty("Name").SetValue(argument, given[0]);
+                    argumentType.GetProperty("DataType").SetValue(argument, "Float");
+                    argumentType.GetProperty("Value").SetValue(argument, given[1]);
+                    ((System.Collections.IList)queryType.GetProperty("Arguments").GetValue(query)).Add(argument);
+                }
+
+                object arguments = queryType.GetMethod("GenerateQueryArguments", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(query, new object[] { null });
+                Assert.Equal("(price:1.5,weight:2.25)", arguments);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void OData4BatchProcessor_PostsABatchWhoseLinesStartAtTheLineStart()
         {
             string posted = null;

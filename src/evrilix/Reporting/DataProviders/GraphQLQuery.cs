@@ -25,7 +25,7 @@ namespace evrilix.Reporting.DataProviders
                 {
                     argumentBuilder.Append(argument.Name);
                     argumentBuilder.Append(':');
-                    argumentBuilder.Append(value ?? argument.Value);
+                    argumentBuilder.Append(System.Convert.ToString(value ?? argument.Value, System.Globalization.CultureInfo.InvariantCulture));
                     argumentBuilder.Append(',');
                 }
 

@@ -43,7 +43,7 @@ namespace evrilix.Reporting.DataProviders
                         if (_value != null)
                         {
                             decimal val;
-                            if (decimal.TryParse(_value.ToString(), out val))
+                            if (decimal.TryParse(System.Convert.ToString(_value, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out val))
                             {
                                 _value = val;
                             }
