@@ -598,6 +598,20 @@ namespace evrilix.Reporting.Tests
             }
         }
 
+        [Fact]
+        public void DesignOnACoreWithoutComponentCreatesTheProject()
+        {
+            string file = Path.Combine(_folder, "core.lst");
+            using (var core = new LlCore())
+            {
+                core.LlJobOpen(-1);
+
+                core.LlDefineLayout(IntPtr.Zero, "Design", LlProject.List, file);
+            }
+
+            Assert.True(File.Exists(file));
+        }
+
         /// <summary>
         /// A drill-down job of a component without a data source fails before its print: the job still
         /// ends, and the core it registered is released, so the component's own core is current again.

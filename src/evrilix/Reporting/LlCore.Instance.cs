@@ -364,7 +364,7 @@ namespace evrilix.Reporting
                 {
                     // The notification callback is detached before the job closes, and only when
                     // callbacks are enabled on the parent.
-                    if (m_Parent.EnableCallbacks)
+                    if (m_Parent != null && m_Parent.EnableCallbacks)
                         this.LlSetNotificationCallback(null);
 
                     this.LlJobClose();
@@ -828,7 +828,8 @@ namespace evrilix.Reporting
                 }
 
                 // The counter is raised only for the duration of the native designer call.
-                m_Parent.OpenDesigners += 1;
+                if (m_Parent != null)
+                    m_Parent.OpenDesigners += 1;
 
                 switch (CurrentProcessType)
                 {
@@ -844,7 +845,8 @@ namespace evrilix.Reporting
                         throw new PlatformNotSupportedException("Platform not supported by List & Label");
                 }
 
-                m_Parent.OpenDesigners -= 1;
+                if (m_Parent != null)
+                    m_Parent.OpenDesigners -= 1;
             }
             finally
             {
