@@ -29,7 +29,9 @@
  * - the delayed data binding: when the managed side hands over its data provider (option 253,
  *   ILlDataProvider) in the DelayLoad binding mode (option 309), LlPrint reads the rows of the
  *   layout's tables through it (a failing result of the provider ends the job with
- *   LL_ERR_EXCEPTION and no output); in the other modes the managed loop hands the rows over;
+ *   LL_ERR_EXCEPTION and no output) and after each root table tells the job's callback its
+ *   progress (NotifyProgress, 58: the share of the root tables read, in percent); in the other
+ *   modes the managed loop hands the rows over;
  * - output: an export writes a plain text file of those records to Export.Path/Export.File of
  *   the export format (LlXSetParameter), an SVG export the same lines as an SVG image; preview
  *   and file printing write the same text to the preview file. A printer job writes nothing; an
@@ -1203,6 +1205,9 @@ static void pull_table(job *j, dp *root, dp *table, tnode *t, int label)
     }
     if (hr < 0) j->failed = hr;       /* the provider failed (an exception on its side) */
 }
+/* the job's notification callback (LlSetNotificationCallback) */
+typedef nint (*ntfy_cb)(short msg, nint lparam, int user);
+#define NTFY_PROGRESS 58          /* NotifyProgress: lparam the share of the print done, in percent */
 static void pull_data(job *j, void *provider)
 {
     dp *root = dp_query(provider);
@@ -1218,6 +1223,8 @@ static void pull_data(job *j, void *provider)
         push(j, t);
         pull_table(j, root, table, t, label);
         dp_close(table);
+        /* a print (not the designer) tells its progress: the share of the layout's root tables read */
+        if (j->pulled && j->callback) ((ntfy_cb)j->callback)(NTFY_PROGRESS, (nint)(i + 1) * 100 / n, 0);
     }
     j->depth = 0;
     j->rootIndex = j->nroots;
@@ -1358,7 +1365,6 @@ static char *output_path(job *j, char *format, size_t fsize)
    also writes its page as an HTML file beside the output (<output>.page1.html: the records, HTML-escaped, in a <pre>) and tells
    the job's notification callback that the page is finished (ExportHtmlPageFinished, 22), with
    {size, file name, page} as the managed side reads it; the stand-in lays out one page */
-typedef nint (*ntfy_cb)(short msg, nint lparam, int user);
 /* a character of HTML (SVG) text, < > & escaped */
 static void html_putc(FILE *f, char c)
 {

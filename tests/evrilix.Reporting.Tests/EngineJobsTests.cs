@@ -612,6 +612,27 @@ namespace evrilix.Reporting.Tests
             Assert.True(File.Exists(file));
         }
 
+        [Fact]
+        public void ExportReportsTheEnginesPrintProgress()
+        {
+            using (var ll = NewListLabel(CustomersWithOrders()))
+            {
+                var percentages = new List<int>();
+                ll.NotifyProgress += (sender, e) => { if (e.EventType == NotifyProgressEventType.PrintProgress) percentages.Add(e.Percentage); };
+                string projectFile = ListProject(ll, "two.lst", project =>
+                {
+                    var container = new ObjectReportContainer(project.Objects);
+                    new SubItemTable(container.SubItems) { TableId = "Customers" };
+                    new SubItemTable(container.SubItems) { TableId = "Orders" };
+                });
+
+                ll.Export(new ExportConfiguration(LlExportTarget.Pdf, Path.Combine(_folder, "two.pdf"), projectFile));
+
+                // The engine tells its progress after each of the two tables.
+                Assert.Contains(50, percentages);
+            }
+        }
+
         /// <summary>
         /// A drill-down job of a component without a data source fails before its print: the job still
         /// ends, and the core it registered is released, so the component's own core is current again.

@@ -476,7 +476,7 @@ public partial class ListLabel : Component, DesignerExtensions.IDesignerFunction
                 }
                 return 0;
 
-            case (int)LlEventMessage.PreviewZoom:
+            case (int)LlEventMessage.NotifyProgress:
                 // Progress is reported only in the full binding mode that includes progress;
                 // negative lParam values are ignored.
                 if (DataBindingMode >= DataBindingMode.FullSupportIncludingProgress && NotifyProgress != null)

@@ -477,6 +477,7 @@ namespace evrilix.Reporting
         ViewerPrintPage = 55,
         ViewerPrintStart = 56,
         ViewerPrintTerm = 57,
+        NotifyProgress = 58,
     }
 
     /// <summary>Flags of a callback message.</summary>
