@@ -176,6 +176,63 @@ namespace evrilix.Reporting.Tests
             }
         }
 
+        /// <summary>
+        /// A version 3 OData service on 127.0.0.1 with one entity set, Customers, whose orders and their items are
+        /// reached only through navigation: it answers a query with the navigations its $expand paths name
+        /// (e.g. Orders/Items) and refuses a query that holds a brace.
+        /// </summary>
+        private sealed class ODataV3Shop : DataServicesStandIn.LocalHttpServer
+        {
+            public readonly List<string> Queries = new List<string>();
+
+            private const string Metadata =
+                "<edmx:Edmx Version=\"1.0\" xmlns:edmx=\"http://schemas.microsoft.com/ado/2007/06/edmx\"><edmx:DataServices m:MaxDataServiceVersion=\"3.0\" xmlns:m=\"http://schemas.microsoft.com/ado/2007/08/dataservices/metadata\">" +
+                "<Schema Namespace=\"Shop\" xmlns=\"http://schemas.microsoft.com/ado/2009/11/edm\">" +
+                "<EntityType Name=\"Customer\"><Key><PropertyRef Name=\"Id\"/></Key><Property Name=\"Id\" Type=\"Edm.Int32\"/><Property Name=\"Name\" Type=\"Edm.String\"/>" +
+                "<NavigationProperty Name=\"Orders\" Relationship=\"Shop.Customer_Orders\" FromRole=\"Customer\" ToRole=\"Orders\"/></EntityType>" +
+                "<EntityType Name=\"Order\"><Key><PropertyRef Name=\"OrderId\"/></Key><Property Name=\"OrderId\" Type=\"Edm.Int32\"/>" +
+                "<NavigationProperty Name=\"Items\" Relationship=\"Shop.Order_Items\" FromRole=\"Order\" ToRole=\"Items\"/></EntityType>" +
+                "<EntityType Name=\"Item\"><Key><PropertyRef Name=\"ItemId\"/></Key><Property Name=\"ItemId\" Type=\"Edm.Int32\"/><Property Name=\"Name\" Type=\"Edm.String\"/></EntityType>" +
+                "<Association Name=\"Customer_Orders\"><End Type=\"Shop.Customer\" Role=\"Customer\" Multiplicity=\"1\"/><End Type=\"Shop.Order\" Role=\"Orders\" Multiplicity=\"*\"/></Association>" +
+                "<Association Name=\"Order_Items\"><End Type=\"Shop.Order\" Role=\"Order\" Multiplicity=\"1\"/><End Type=\"Shop.Item\" Role=\"Items\" Multiplicity=\"*\"/></Association>" +
+                "<EntityContainer Name=\"Container\"><EntitySet Name=\"Customers\" EntityType=\"Shop.Customer\"/></EntityContainer></Schema></edmx:DataServices></edmx:Edmx>";
+
+            protected override Reply Answer(System.Net.HttpListenerRequest request, string path, string query, string body)
+            {
+                if (path == "odata/$metadata")
+                    return Reply.Xml(Metadata);
+                string options = Uri.UnescapeDataString(query);
+                lock (Queries)
+                    Queries.Add(path + "?" + options);
+                if (options.Contains("{") || options.Contains("}"))
+                    return Reply.Error(400, "{\"error\":\"Bad Request\"}");
+                List<string> expand = ParseQuery(query).TryGetValue("$expand", out string e) ? e.Split(',').ToList() : new List<string>();
+                Func<string, string, string> customer = (id, orders) => "{\"Id\":" + id + ",\"Name\":\"C" + id + "\"" +
+                    (expand.Contains("Orders") || expand.Contains("Orders/Items") ? ",\"Orders\":[" + orders + "]" : "") + "}";
+                Func<string, string, string> order = (id, item) => "{\"OrderId\":" + id +
+                    (expand.Contains("Orders/Items") ? ",\"Items\":[{\"ItemId\":" + id + "0,\"Name\":\"" + item + "\"}]" : "") + "}";
+                return Reply.Json("{\"value\":[" + customer("1", order("10", "Lamp") + "," + order("11", "Desk")) + "," + customer("2", order("12", "Chair")) + "]}");
+            }
+        }
+
+        [Fact]
+        public void ODataDataProvider_ReadsTheItemsOfAnOrderThroughTwoNavigationsOfAVersion3Service()
+        {
+            using (var service = new ODataV3Shop())
+            using (var provider = new ODataDataProvider(service.Prefix + "odata/", false) { LegacyMode = true })
+            {
+                IDataProvider data = provider;
+                ITableRelation customerOrders = data.Relations.Single(r => r.ChildTableName == "Orders");
+                ITableRelation orderItems = data.Relations.Single(r => r.ChildTableName == "Items");
+                ((ICanHandleUsedIdentifiers)provider).SetUsedIdentifiers(new ReadOnlyCollection<string>(new[] { "Customers.Name", "Orders.OrderId", "Items.Name" }));
+
+                ITableRow ann = data.GetTable("Customers").Rows.First();
+                ITableRow desk = ann.GetChildTable(customerOrders).Rows.Last();
+                Assert.Equal(new object[] { "Desk" }, desk.GetChildTable(orderItems).Rows.Select(r => Value(r, "Name")));
+                Assert.Contains(service.Queries, q => q.EndsWith("$select=Id,Orders/OrderId,Orders/Items/Name&$expand=Orders/Items"));
+            }
+        }
+
         [Fact]
         public void CouchDbDataProvider_ReadsTheRowsOfAViewAndTheirNestedTable()
         {

@@ -689,6 +689,42 @@ namespace evrilix.Reporting.DataProviders
                 var replace = new string(')', openBracket - closeBracket);
                 result.Append(replace);
             }
+            else
+            {
+                //v3 expands and selects along the navigation path, e.g. $expand=Orders/Items and
+                //$select=Id,Orders/OrderId,Orders/Items/Name; filter and sort of the expanded collections are not supported
+                string navigationPath = string.Empty;
+                List<string> toSelect = new List<string>();
+                foreach (var pathItem in pathItems)
+                {
+                    navigationPath += pathItem.Key.ChildTableName + "/";
+                    foreach (var primaryKey in _provider.GetTypeDescription(pathItem.Key.ChildTableName).PrimaryKey.Split('\t'))
+                    {
+                        toSelect.Add(navigationPath + primaryKey);
+                    }
+                }
+                navigationPath += _usedRelation.ChildTableName;
+                foreach (var identifier in _selectIdentifiers.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    toSelect.Add(navigationPath + "/" + identifier);
+                }
+                string toExpand = navigationPath;
+                foreach (var expand in _toExpand.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    toExpand += "," + navigationPath + "/" + expand;
+                }
+
+                result.Replace("{filter}", string.Empty).Replace("{orderby}", string.Empty);
+                result.Replace("{select}", "," + String.Join(",", toSelect));
+                if (url.Contains("{expand}"))
+                {
+                    result.Replace("{expand}", "," + toExpand);
+                }
+                else
+                {
+                    result.Append("&$expand=" + toExpand);
+                }
+            }
 
             return result.ToString();
         }
