@@ -824,11 +824,16 @@ namespace evrilix.ListLabel16
 						DataSource = ds;
 						// The provider is created again from the converted DataSet, because the
 						// earlier one was null.
-						PrintReportFromRelationalDataSource(GetDataProvider(), projectFile, showFileSelect, printMode, boxType, windowHandle, dialogTitle, showPrintOptions, tempPath);
+						try
+						{
+							PrintReportFromRelationalDataSource(GetDataProvider(), projectFile, showFileSelect, printMode, boxType, windowHandle, dialogTitle, showPrintOptions, tempPath);
+						}
+						finally
+						{
+							Core.LlDbAddTable(null);
 
-						Core.LlDbAddTable(null);
-
-						DataSource = save;
+							DataSource = save;
+						}
 					}
 					else
 					{

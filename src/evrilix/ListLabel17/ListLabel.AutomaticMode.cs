@@ -336,9 +336,15 @@ namespace evrilix.ListLabel17
 									DataSet ds = gh.ReturnDatasetFromEnumInterface(DataSource as System.Collections.IEnumerable, DataSource.GetType().GetGenericArguments()[0], DataMember);
 									DataSource = ds;
 								}
-								PrintReportFromRelationalDataSource(GetDataProvider(), projectFile, showFileSelect, printMode, boxType, windowHandle, dialogTitle, showPrintOptions, tempPath);
-								Core.LlDbAddTable((string)null);
-								DataSource = oldDataSource;
+								try
+								{
+									PrintReportFromRelationalDataSource(GetDataProvider(), projectFile, showFileSelect, printMode, boxType, windowHandle, dialogTitle, showPrintOptions, tempPath);
+								}
+								finally
+								{
+									Core.LlDbAddTable((string)null);
+									DataSource = oldDataSource;
+								}
 								return;
 							}
 						}

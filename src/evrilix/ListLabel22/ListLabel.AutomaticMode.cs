@@ -716,17 +716,22 @@ namespace evrilix.ListLabel22
 								var dataSet = h.ReturnDatasetFromEnumInterface( DataSource as IEnumerable, DataSource.GetType().GetGenericArguments()[0], DataMember );
 								DataSource = dataSet;
 							}
-							if ( NewDataBindingMode )
+							try
 							{
-								PrintReportFromRelationalDataSourceNewMode( GetDataProvider(), projectFile, showFileSelect, printMode, boxType, windowHandle, dialogTitle, showPrintOptions, tempPath );
+								if ( NewDataBindingMode )
+								{
+									PrintReportFromRelationalDataSourceNewMode( GetDataProvider(), projectFile, showFileSelect, printMode, boxType, windowHandle, dialogTitle, showPrintOptions, tempPath );
+								}
+								else
+								{
+									PrintReportFromRelationalDataSource( GetDataProvider(), projectFile, showFileSelect, printMode, boxType, windowHandle, dialogTitle, showPrintOptions, tempPath );
+								}
 							}
-							else
+							finally
 							{
-								PrintReportFromRelationalDataSource( GetDataProvider(), projectFile, showFileSelect, printMode, boxType, windowHandle, dialogTitle, showPrintOptions, tempPath );
+								CleanUpDataStructure();
+								DataSource = savedSource;
 							}
-							
-							CleanUpDataStructure();
-							DataSource = savedSource;
 							return;
 						}
 					}

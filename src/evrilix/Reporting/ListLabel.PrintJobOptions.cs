@@ -130,20 +130,25 @@ namespace evrilix.Reporting
                                     DataSet ds = generichelper.ReturnDatasetFromEnumInterface(this.DataSource as System.Collections.IEnumerable, this.DataSource.GetType().GetGenericArguments()[0], this.DataMember);
                                     this.DataSource = ds;
                                 }
-                                if (NewDataBindingMode)
+                                try
                                 {
-                                    PrintReportFromRelationalDataSourceNewMode(GetDataProvider(), projectFile, showFileSelect, printMode, boxType, windowHandle, dialogTitle, showPrintOptions, tempPath);
+                                    if (NewDataBindingMode)
+                                    {
+                                        PrintReportFromRelationalDataSourceNewMode(GetDataProvider(), projectFile, showFileSelect, printMode, boxType, windowHandle, dialogTitle, showPrintOptions, tempPath);
+                                    }
+                                    else
+                                    {
+                                        this.PrintReportFromRelationalDataSource(GetDataProvider(), projectFile, showFileSelect, printMode, boxType, windowHandle, dialogTitle, showPrintOptions, tempPath);
+                                    }
                                 }
-                                else
+                                finally
                                 {
-                                    this.PrintReportFromRelationalDataSource(GetDataProvider(), projectFile, showFileSelect, printMode, boxType, windowHandle, dialogTitle, showPrintOptions, tempPath);
+                                    // The data structure is cleaned up before the caller's
+                                    // enumerable is put back as DataSource, also when the print
+                                    // throws.
+                                    this.CleanUpDataStructure();
+                                    this.DataSource = origDataSource;
                                 }
-                                // The data structure is cleaned up before the caller's enumerable
-                                // is put back as DataSource. An exception in between leaves the
-                                // generated DataSet in place, because only DataMember and a
-                                // BindingSource are restored in finally.
-                                this.CleanUpDataStructure();
-                                this.DataSource = origDataSource;
                                 return;
                             }
                         }
