@@ -142,6 +142,7 @@ typedef intptr_t nint;
 #define PO_ISPREPROCESSING 7
 /* option numbers with a meaning here (LlOption / LlOptionString) */
 #define OPT_VARSCASESENSITIVE 46
+#define OPT_LANGUAGE 507
 #define OPT_GETCURRENTPROJECTTYPE 508
 #define OPT_LICENSETYPE 184
 #define OPT_DATAPROVIDER 253      /* the data provider (ILlDataProvider) the component hands over */
@@ -681,6 +682,8 @@ API int LlGetOption(int h, int mode)
     job *j = JO(h);
     if (mode == OPT_LICENSETYPE)             /* no licence: the stand-in validates none and grants none */
         return 0;
+    if (mode == OPT_LANGUAGE)                /* the language the job was opened with */
+        return j->language;
     if (mode == OPT_GETCURRENTPROJECTTYPE)   /* the type of the open project, else LL_ERR_NO_PROJECT */
         return j->project || j->printing ? j->projectType : LL_ERR_NO_PROJECT;
     return (int)i_get(&j->options, mode, 0);

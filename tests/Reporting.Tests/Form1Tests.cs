@@ -92,5 +92,14 @@ namespace Reporting.Tests
             var ll = (evrilix.Reporting.ListLabel)typeof(Form1).GetField("LL", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(_form);
             Assert.Equal("", ll.Variables["A7_149"]);
         }
+
+        [Fact]
+        public void Show_EnglishUser_OpensEngineInEnglish()
+        {
+            _form.Show();
+
+            var ll = (evrilix.Reporting.ListLabel)typeof(Form1).GetField("LL", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(_form);
+            Assert.Equal(evrilix.Reporting.LlLanguage.English, ll.Language);
+        }
     }
 }
