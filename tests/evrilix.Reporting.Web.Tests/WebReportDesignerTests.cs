@@ -79,6 +79,26 @@ namespace evrilix.Reporting.Web.Tests
         }
 
         [Fact]
+        public void UpdateRegions_TheProjectsRegions_KeepTheirOrder()
+        {
+            string report = TestReport.Create(TestReport.NewFolder());
+            IWebReportDesignerInstance instance = new InstanceService().InitializeInstance();
+            Assert.Equal(ProjectLoadedResult.ProjectLoaded, new GenericService().LoadListLabelRepositoryProject(instance, report, TestReport.NewListLabel(report), false));
+            var service = new RegionService();
+            service.AddRegion(instance, "Second");
+            service.AddRegion(instance, "Third");
+            string[] ids = instance.CurrentProject.Regions.Select(r => r.InternalId).ToArray();
+            Dom.ProjectParameter parameter = instance.CurrentProject.ProjectParameters[0];
+            // The regions and the active region's parameter as the designer posts them.
+            string body = "{\"RegionsList\":[" + string.Join(",", ids.Select(id => "{\"InternalId\":\"" + id + "\"}")) + "],\"ActiveRegionProjectParameter\":{\"InternalId\":\"" + parameter.InternalId
+                + "\",\"ParameterType\":" + (int)parameter.ParameterType + ",\"Contents\":" + JsonConvert.ToString(parameter.Contents) + "}}";
+
+            var result = service.UpdateRegions(instance, JsonConvert.DeserializeObject<WebReportDesigner.Server.JsonModels.RegionObjectModel>(body, JsonFormatterConfigAttribute.Settings));
+
+            Assert.Equal(ids, result.RegionsList.Select(r => r.InternalId));
+        }
+
+        [Fact]
         public void ResourcesWRD_NamesEveryResource()
         {
             TestViewerController.Report = TestReport.Create(TestReport.NewFolder());

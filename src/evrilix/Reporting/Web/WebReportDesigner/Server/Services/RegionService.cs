@@ -78,6 +78,8 @@ namespace evrilix.Reporting.Web.WebReportDesigner.Server.Services
                 else // existing region => Update the existing region (copies the attributes of the existing region)
                 {
                     existingRegion.CopyFrom(updatedRegion, true);
+                    // The region Clear kept stands first; moving it behind the regions copied so far keeps the incoming order.
+                    regionsList.Move(regionsList.IndexOf((Region)existingRegion), regionsList.Count - 1);
                 }
             }
 
