@@ -160,6 +160,17 @@ namespace evrilix.Reporting.Web.Tests
         }
 
         [Fact]
+        public void DrillDownPrintState_HasTheBackendUrlOfItsParent()
+        {
+            var options = new WebReportViewerSessionOptions { CustomRoutePrefix = "viewer" };
+            var parent = new WebReportViewerPrintState("customers", "a", null, options, "http://127.0.0.1/app");
+
+            var child = new WebReportViewerPrintState(parent, "a", "a1");
+
+            Assert.Equal("http://127.0.0.1/app/viewer/", child.CurrentBackendUrl);
+        }
+
+        [Fact]
         public void GetExportTargets_ListsTheTargetsTheEngineOffers()
         {
             TestViewerController.Report = TestReport.Create(TestReport.NewFolder());

@@ -243,12 +243,14 @@ namespace evrilix.Reporting.Web.WebReportViewer
 
         /// <summary>
         /// This copies the session settings for a drill-down child. Passing CurrentBackendUrl as
-        /// subUrlPath rebuilds the URL with the prefix appended again.
+        /// subUrlPath rebuilds the URL with the prefix appended again, so the child takes the
+        /// parent's URL as it is.
         /// </summary>
         internal WebReportViewerPrintState(WebReportViewerPrintState printState, string instanceId, string instanceIdDrillDown)
             : this(printState.ProjectName, instanceId, instanceIdDrillDown, printState.ViewerOptions, printState.CurrentBackendUrl)
         {
             LlHandle = printState.LlHandle;
+            CurrentBackendUrl = printState.CurrentBackendUrl;
         }
 
         #endregion
