@@ -215,6 +215,32 @@ namespace evrilix.Reporting.Web.Tests
         }
 
         [Fact]
+        public void RefreshDays_TwoSelectedYearsWithTheSameMonth_OfferTheDaysOfBoth()
+        {
+            var year = new ReportParameterWithData { Guid = "year", Selection = { "2023", "2024" } };
+            var month = new ReportParameterWithData { Guid = "month", ParentGuid = "year", Selection = { "01" } };
+            var day = new ReportParameterWithData { Guid = "day", ParentGuid = "month", SourceMode = ReportParameterSourceMode.SourceMode_List };
+            foreach (string d in new[] { "2023-01-05", "2023-01-20", "2024-01-10" })
+                day.Choices.Add(d, d);
+            var parameters = new List<ReportParameterWithData> { year, month, day };
+            // The days under each year's months, as the engine reports the dependencies.
+            var dependencies = new Dictionary<string, System.Collections.IEnumerable>
+            {
+                ["day"] = new Dictionary<string, System.Collections.IEnumerable>
+                {
+                    ["2023"] = new Dictionary<string, System.Collections.IEnumerable> { ["01"] = new List<string> { "2023-01-05", "2023-01-20" } },
+                    ["2024"] = new Dictionary<string, System.Collections.IEnumerable> { ["01"] = new List<string> { "2024-01-10" } },
+                },
+            };
+
+            var choices = ReportParametersHelper.UpdateParameters(day, false, parameters, dependencies);
+            string html = new Html5Viewer.DefaultReportParameterRenderer(null, "en", "", "", "", "", "", "", "", "", "", "", "").RefreshReportParameter("day", "01", parameters, dependencies);
+
+            Assert.Equal(new[] { "2023-01-05", "2023-01-20", "2024-01-10" }, choices.Keys);
+            Assert.Contains("2024-01-10", html);
+        }
+
+        [Fact]
         public void DateFormatCulture_ALanguageName_GivesTheClientThePatternTheServerParsesWith()
         {
             var client = ReportParametersHelper.GetLanguagei18n(LlLanguage.English, "de");

@@ -24,6 +24,26 @@ namespace evrilix.ListLabel21.Web
 			return string.Join(",", dependencies);
 		}
 		/// <summary>
+		/// Adds a branch to a level flattened from several selected parents. A key that two of them
+		/// share gets both branches: the key lists joined, the sub-trees merged the same way, in new
+		/// objects, so the dependency map itself stays as it is.
+		/// </summary>
+		internal static void AddDependency(Dictionary<string, System.Collections.IEnumerable> level, string key, System.Collections.IEnumerable branch)
+		{
+			System.Collections.IEnumerable existing;
+			if (!level.TryGetValue(key, out existing))
+				level.Add(key, branch);
+			else if (existing is List<string>)
+				level[key] = ((List<string>)existing).Concat((List<string>)branch).ToList();
+			else
+			{
+				var merged = new Dictionary<string, System.Collections.IEnumerable>((Dictionary<string, System.Collections.IEnumerable>)existing);
+				foreach (KeyValuePair<string, System.Collections.IEnumerable> sub in (Dictionary<string, System.Collections.IEnumerable>)branch)
+					AddDependency(merged, sub.Key, sub.Value);
+				level[key] = merged;
+			}
+		}
+		/// <summary>
 		/// Sets the report parameters.
 		/// </summary>
 		/// <param name="reportParamsToSet">The report params to set.</param>

@@ -465,7 +465,7 @@ namespace evrilix.Reporting.Web
                                         var helper = iss.Value as Dictionary<string, System.Collections.IEnumerable>;
                                         foreach (KeyValuePair<string, System.Collections.IEnumerable> idv in helper)
                                         {
-                                            (currentDepends as Dictionary<string, System.Collections.IEnumerable>).Add(idv.Key, idv.Value);
+                                            AddDependency(currentDepends as Dictionary<string, System.Collections.IEnumerable>, idv.Key, idv.Value);
                                         }
                                     }
 
@@ -506,6 +506,26 @@ namespace evrilix.Reporting.Web
             }
 
             return currentChoices; 
+        }
+
+        /// <summary>
+        /// Adds a branch to a level flattened from several selected parents. A key that two of them
+        /// share gets both branches: the key lists joined, the sub-trees merged the same way, in new
+        /// objects, so the dependency map itself stays as it is.
+        /// </summary>
+        internal static void AddDependency(Dictionary<string, System.Collections.IEnumerable> level, string key, System.Collections.IEnumerable branch)
+        {
+            if (!level.TryGetValue(key, out System.Collections.IEnumerable existing))
+                level.Add(key, branch);
+            else if (existing is List<string>)
+                level[key] = ((List<string>)existing).Concat((List<string>)branch).ToList();
+            else
+            {
+                var merged = new Dictionary<string, System.Collections.IEnumerable>((Dictionary<string, System.Collections.IEnumerable>)existing);
+                foreach (KeyValuePair<string, System.Collections.IEnumerable> sub in (Dictionary<string, System.Collections.IEnumerable>)branch)
+                    AddDependency(merged, sub.Key, sub.Value);
+                level[key] = merged;
+            }
         }
 
         /// <summary>

@@ -235,12 +235,13 @@ namespace evrilix.ListLabel21.Web.Html5Viewer
                                     currentDepends = new Dictionary<string, IEnumerable>();
                                     // currentDepends is a new dictionary filled from
                                     // newTargetKeys, so the shared dependency map is left as it
-                                    // is. Add throws if two selected parents share a sub-key.
+                                    // is. A sub-key that two selected parents share gets both
+                                    // branches.
                                     foreach (var main in (newTargetKeys as Dictionary<string, IEnumerable>))
                                     {
                                         foreach (var sub in (main.Value as Dictionary<string, IEnumerable>))
                                         {
-                                            (currentDepends as Dictionary<string, IEnumerable>).Add(sub.Key, sub.Value);
+                                            ReportParametersHelper.AddDependency(currentDepends as Dictionary<string, IEnumerable>, sub.Key, sub.Value);
                                         }
                                     }
                                 }

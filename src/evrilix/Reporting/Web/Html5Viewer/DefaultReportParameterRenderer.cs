@@ -278,7 +278,7 @@ public class DefaultReportParameterRenderer : IReportParameterRenderer
 									Dictionary<string, IEnumerable> temp = parameter.Value as Dictionary<string, IEnumerable>;
 									foreach (KeyValuePair<string, IEnumerable> parameter2 in temp)
 									{
-										(currentDepends as Dictionary<string, IEnumerable>).Add(parameter2.Key, parameter2.Value);
+										ReportParametersHelper.AddDependency(currentDepends as Dictionary<string, IEnumerable>, parameter2.Key, parameter2.Value);
 									}
 								}
 
