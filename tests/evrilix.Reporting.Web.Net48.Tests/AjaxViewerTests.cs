@@ -102,11 +102,11 @@ namespace evrilix.Reporting.Web.Net48.Tests
         /// Mono's libgdiplus a new bitmap has no resolution (0 dpi), which the handler's reflection
         /// drawing hands on to SetResolution, and that refuses it.
         /// </summary>
-        private string RenderViewerPage(string previewFile)
+        private string RenderViewerPage(string previewFile, int width = 400, int height = 300)
         {
             var request = Request.For("Default.aspx");
             var context = Begin(request);
-            var viewer = new AjaxViewer { ID = "viewer", FileUrl = new Uri(previewFile).AbsoluteUri, TempDirectory = _folder + "/", Width = Unit.Pixel(400), Height = Unit.Pixel(300), Reflection = false };
+            var viewer = new AjaxViewer { ID = "viewer", FileUrl = new Uri(previewFile).AbsoluteUri, TempDirectory = _folder + "/", Width = Unit.Pixel(width), Height = Unit.Pixel(height), Reflection = false };
             new ViewerPage(viewer).ProcessRequest(context);
             context.Response.Flush();
             return System.Text.Encoding.UTF8.GetString(request.Body.ToArray());
@@ -152,6 +152,20 @@ namespace evrilix.Reporting.Web.Net48.Tests
             RequestPageImage(Regex.Match(RenderViewerPage(PrintPreviewFile()), "llpage_[0-9a-f-]{36}_0\\.pic").Value);
             GC.Collect();
             GC.WaitForPendingFinalizers();
+
+            var image = RequestPageImage("llpage_" + key + "_0.pic");
+
+            using (var bitmap = new Bitmap(image.Body))
+                Assert.Equal(new Size(99, 140), bitmap.Size);
+        }
+
+        [Fact]
+        public void PageImagesOfAView_KeepItsSizeWhenAnotherViewHasAnother()
+        {
+            string html = RenderViewerPage(PrintPreviewFile());
+            string key = Regex.Match(html, "llpage_([0-9a-f-]{36})_0\\.pic").Groups[1].Value;
+            // Another page (or user) shows a viewer twice the size.
+            RenderViewerPage(PrintPreviewFile(), 800, 600);
 
             var image = RequestPageImage("llpage_" + key + "_0.pic");
 

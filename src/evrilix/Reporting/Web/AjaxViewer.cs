@@ -239,22 +239,24 @@ namespace evrilix.Reporting.Web
             {
                 this.Context.Cache.Insert("CurrentLLFile", this.FileUrl, null, Cache.NoAbsoluteExpiration, new TimeSpan(0, 2, 0));
                 guid = Guid.NewGuid();
-                this.Context.Cache.Insert("CurrentLLFileID", guid);
+                this.Context.Cache.Insert("CurrentLLFileID" + this.FileUrl, guid);
                 reinitGuid = true;
             }
-            else if (this.Context.Cache["CurrentLLFileID"] != null)
+            else if (this.Context.Cache["CurrentLLFileID" + this.FileUrl] != null)
             {
-                guid = (Guid)this.Context.Cache["CurrentLLFileID"];
+                guid = (Guid)this.Context.Cache["CurrentLLFileID" + this.FileUrl];
             }
             else
             {
                 guid = Guid.NewGuid();
-                this.Context.Cache.Insert("CurrentLLFileID", guid);
+                this.Context.Cache.Insert("CurrentLLFileID" + this.FileUrl, guid);
                 reinitGuid = true;
             }
 
             tempFile = Path.Combine(this.TempDirectory, guid.ToString() + ".ll");
-            this.Context.Cache.Insert(guid.ToString(), tempFile);
+            // The page images of this view and its display settings go under a key of its own, so other views don't overwrite them.
+            string viewKey = Guid.NewGuid().ToString();
+            this.Context.Cache.Insert(viewKey, tempFile);
 
             if (reinitGuid || !File.Exists(tempFile))
                 this.DownloadLlFile(false);
@@ -265,11 +267,11 @@ namespace evrilix.Reporting.Web
             // show popup image?
             bool popupImage = true;
 
-            this.Context.Cache.Insert("Width", this.Width);
-            this.Context.Cache.Insert("Height", this.Height);
-            this.Context.Cache.Insert("Mode", this.Mode);
-            this.Context.Cache.Insert("BgColor", this.BackColor);
-            this.Context.Cache.Insert("Reflection", this.Reflection);
+            this.Context.Cache.Insert(viewKey + "Width", this.Width);
+            this.Context.Cache.Insert(viewKey + "Height", this.Height);
+            this.Context.Cache.Insert(viewKey + "Mode", this.Mode);
+            this.Context.Cache.Insert(viewKey + "BgColor", this.BackColor);
+            this.Context.Cache.Insert(viewKey + "Reflection", this.Reflection);
             
             output.AddAttribute(HtmlTextWriterAttribute.Id, "carousel1");
             string colorValue = System.Drawing.ColorTranslator.ToHtml(BackColor);
@@ -284,7 +286,7 @@ namespace evrilix.Reporting.Web
                 previewFile.Dispose();
             }
 
-            output.AddAttribute(HtmlTextWriterAttribute.Src, "llpage_" + guid.ToString() + "_" + 0 + ".pic");
+            output.AddAttribute(HtmlTextWriterAttribute.Src, "llpage_" + viewKey + "_" + 0 + ".pic");
             output.AddAttribute(HtmlTextWriterAttribute.Alt, 0.ToString());
             output.AddAttribute(HtmlTextWriterAttribute.Title, 1.ToString() + " / " + count.ToString());
             output.AddAttribute(HtmlTextWriterAttribute.Class, "cloudcarousel");
@@ -294,7 +296,7 @@ namespace evrilix.Reporting.Web
 
             for (int i = count - 1; i > 0; i--)
             {
-                output.AddAttribute(HtmlTextWriterAttribute.Src, "llpage_" + guid.ToString() + "_" + i + ".pic");
+                output.AddAttribute(HtmlTextWriterAttribute.Src, "llpage_" + viewKey + "_" + i + ".pic");
                 output.AddAttribute(HtmlTextWriterAttribute.Alt, i.ToString());
                 output.AddAttribute(HtmlTextWriterAttribute.Title, (i + 1).ToString() + " / " + count.ToString());
                 output.AddAttribute(HtmlTextWriterAttribute.Class, "cloudcarousel");

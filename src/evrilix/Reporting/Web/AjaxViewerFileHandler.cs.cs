@@ -143,8 +143,8 @@ namespace evrilix.Reporting.Web
         /// <summary>
         /// The request path is expected as three underscore-separated parts: a prefix, the cache
         /// key under which the preview filename is stored, and the page index before the extension.
-        /// Width, Height, Mode, Reflection and BgColor must already be in the application cache; a
-        /// missing entry throws here.
+        /// Width, Height, Mode, Reflection and BgColor must already be in the application cache under
+        /// the key followed by their names; a missing entry throws here.
         /// </summary>
         public void ProcessRequest(System.Web.HttpContext context)
         {
@@ -170,8 +170,8 @@ namespace evrilix.Reporting.Web
             // Despite its name this is the page index passed to the preview file's indexer.
             var renderResolution = Convert.ToInt32(renderPage);
 
-            Unit width = (Unit)context.Cache["Width"];
-            Unit height = (Unit)context.Cache["Height"];
+            Unit width = (Unit)context.Cache[uniquePreviewKey + "Width"];
+            Unit height = (Unit)context.Cache[uniquePreviewKey + "Height"];
 
             lock (AjaxViewerFileHandler.criticalSection)
             {
@@ -198,7 +198,7 @@ namespace evrilix.Reporting.Web
             // below using it is not taken.
             string tempFile = bRenderImage == false ? System.IO.Path.GetTempPath() + cacheKey : string.Empty;
             bool bAlphaChannel = false;
-            bool bReflection = (bool)context.Cache["Reflection"];
+            bool bReflection = (bool)context.Cache[uniquePreviewKey + "Reflection"];
 
             bool bSmooth = true;
 
@@ -220,7 +220,7 @@ namespace evrilix.Reporting.Web
                     
                     Size maxThumbSize;
                     
-                    var razorMode = context.Cache["Mode"];
+                    var razorMode = context.Cache[uniquePreviewKey + "Mode"];
 
                     if (bLLPageX)
                     {
@@ -258,7 +258,7 @@ namespace evrilix.Reporting.Web
                     }
                     else
                     {
-                        Color bgColor = (Color)context.Cache["BgColor"];
+                        Color bgColor = (Color)context.Cache[uniquePreviewKey + "BgColor"];
 
                         // transparance currently not supported
                         if (bRenderImage)
