@@ -5,6 +5,7 @@ using System.Net;
 using System.Web;
 
 using evrilix.ListLabel21.Web.WebDesigner.Client;
+using evrilix.ListLabel21.Web.WebDesigner.Server;
 using System.ComponentModel;
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
@@ -40,11 +41,11 @@ namespace evrilix.ListLabel21.Web.DataProviders
     }
 
     /// <summary>
-    /// Builds a client from the address and controller name and hands it to the client-based
-    /// constructor.
+    /// Builds a client from the address, controller name, Windows authentication and proxy and
+    /// hands it to the client-based constructor.
     /// </summary>
     public WebDesignerDataProvider(string connectionIp, string controllerName, bool isWindowsAuth, string requestedDataProviderGuid = null, WebProxy proxySettings = null)
-      : this(new SelratecHttpClient(connectionIp, controllerName), requestedDataProviderGuid)
+      : this(new SelratecHttpClient(connectionIp, controllerName) { AuthenticationMode = isWindowsAuth ? WebDesignerAuthenticationModes.Windows : WebDesignerAuthenticationModes.None, Proxy = proxySettings }, requestedDataProviderGuid)
     {
     }
 

@@ -128,6 +128,11 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Client
 
         public WebDesignerAuthenticationModes AuthenticationMode { get; set; }
 
+        /// <summary>
+        /// The proxy for the requests; null keeps the default proxy.
+        /// </summary>
+        public IWebProxy Proxy { get; set; }
+
         private Guid _requestId;
         public Guid RequestId { get { return _requestId; } }
 
@@ -366,6 +371,8 @@ namespace evrilix.ListLabel21.Web.WebDesigner.Client
             // Windows mode sends the current user's credentials with every request.
             if (AuthenticationMode == WebDesignerAuthenticationModes.Windows)
                 request.UseDefaultCredentials = true;
+            if (Proxy != null)
+                request.Proxy = Proxy;
 
             return request;
         }
