@@ -108,6 +108,22 @@ namespace evrilix.Reporting.Web.Tests
         }
 
         [Fact]
+        public async Task PageIdToNumber_AnIdNoPageHas_AnswersWithTheErrorOnceThePrintHasEnded()
+        {
+            string page = await _client.GetStringAsync("/");
+            string instanceId = Regex.Match(page, "instanceId='([^']+)'").Groups[1].Value;
+            await _client.GetStringAsync("/cmbtapi/Html5Viewer/Page?instanceId=" + instanceId + "&pageNum=1&isBack=false");
+            for (int i = 0; i < 100 && await _client.GetStringAsync("/cmbtapi/Html5Viewer/PageCount?instanceId=" + instanceId) != "_1"; i++)
+                await Task.Delay(100);
+
+            // The engine writes page 1 as report.html.page1.html beside the report.
+            Assert.Equal("1", await _client.GetStringAsync("/cmbtapi/Html5Viewer/PageIdToNumber?instanceId=" + instanceId + "&pageId=report.html.page1"));
+            var unknown = _client.GetAsync("/cmbtapi/Html5Viewer/PageIdToNumber?instanceId=" + instanceId + "&pageId=nosuchpage");
+            Assert.Same(unknown, await Task.WhenAny(unknown, Task.Delay(10000)));
+            Assert.True((await unknown).Headers.Contains("error-message"));
+        }
+
+        [Fact]
         public async Task Print_WhenTheHostHandsOverNoInstance_AnswersWithTheError()
         {
             string page = await _client.GetStringAsync("/");

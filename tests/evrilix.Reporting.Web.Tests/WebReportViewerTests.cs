@@ -143,6 +143,24 @@ namespace evrilix.Reporting.Web.Tests
         }
 
         [Fact]
+        public void PageIdToNumber_AnIdNoPageHas_EndsOnceThePrintHasEnded()
+        {
+            TestViewerController.Report = TestReport.Create(TestReport.NewFolder());
+            var controller = TestHost.ViewerController();
+            var instance = controller.InitWRV("customers", null, null);
+            controller.GetPage(instance.InstanceID, 1, false);
+            for (int i = 0; i < 100 && !controller.PrintState(instance.InstanceID).Finished; i++)
+                System.Threading.Thread.Sleep(100);
+
+            // The engine writes page 1 as report.html.page1.html beside the report.
+            Assert.Equal("1", ((ContentResult)controller.PageIdToNumber(instance.InstanceID, "report.html.page1")).Content);
+            var unknown = Task.Run(() => controller.PageIdToNumber(instance.InstanceID, "nosuchpage"));
+            Assert.True(((System.IAsyncResult)unknown).AsyncWaitHandle.WaitOne(10000), "still waiting for a page that no print makes");
+            Assert.IsType<KeyNotFoundException>(unknown.Exception.InnerException);
+            controller.RemoveInstance(instance.InstanceID);
+        }
+
+        [Fact]
         public void DrillDown_DataNamingAParentFolder_PrintsInsideTheDrillDownsFolder()
         {
             string report = TestReport.Create(TestReport.NewFolder());

@@ -1,6 +1,7 @@
 using evrilix.ListLabel21.Dom;
 using evrilix.ListLabel21.Web.Html5Viewer;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
@@ -34,7 +35,7 @@ namespace evrilix.ListLabel21.Web
             /// dictionary here, not a copy, so a drill-down replaces _pageLinks instead of clearing
             /// it.
             /// </summary>
-            public Dictionary<int, string> PageLinks { get; set; }
+            public ConcurrentDictionary<int, string> PageLinks { get; set; }
 
             public HistoryItemType HistoryType { get; set; }
 
@@ -97,7 +98,7 @@ namespace evrilix.ListLabel21.Web
         private object _exportLocker = new object();
         private Stack<HistoryItem> _history = new Stack<HistoryItem>();
         private Dictionary<String, Object> _llState = new Dictionary<String, Object>();
-        private Dictionary<Int32, String> _pageLinks = new Dictionary<Int32, String>();
+        private ConcurrentDictionary<Int32, String> _pageLinks = new ConcurrentDictionary<Int32, String>();
         private Dictionary<String, String> _userReportParameters = new Dictionary<String, String>();
         private IReportParameterRenderer _reportParamRenderer = null;
         /// <summary>
@@ -502,7 +503,7 @@ namespace evrilix.ListLabel21.Web
                 String historyAdditionalData = ToFolderName(data);
                 HistoryPush(historyAdditionalData, HistoryItemType.Drilldown, pageNum);
                 // A new dictionary, because HistoryPush kept the old one in the pushed item.
-                _pageLinks = new Dictionary<Int32, String>();
+                _pageLinks = new ConcurrentDictionary<Int32, String>();
             }
             else if (pageNum != VIEWER_PAGE_WITHOUT_NUMBER)
             {
@@ -661,11 +662,15 @@ namespace evrilix.ListLabel21.Web
         {
             IEnumerable<KeyValuePair<Int32, String>> pairs;
             // Polls every 500 ms until a page file named pageId (without extension) has been
-            // reported.
+            // reported, or throws once the export and the print thread have ended without it.
             while ((pairs = _pageLinks
                         .Where(i => Path.GetFileNameWithoutExtension(i.Value) == pageId)
                     ).Count() == 0)
+            {
+                if (_exportFinishedWaitHandle.WaitOne(0) && (_printingThread == null || !_printingThread.IsAlive) && pairs.Count() == 0)
+                    throw new KeyNotFoundException("No exported page has the id " + pageId + ".");
                 System.Threading.Thread.Sleep(500);
+            }
             return pairs.First().Key;
         }
 

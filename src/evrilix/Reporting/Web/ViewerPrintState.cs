@@ -623,6 +623,9 @@ namespace evrilix.Reporting.Web
 
                 if (item.Count() == 0)
                 {
+                    // Once the export and the print thread have ended, no page with this id will come.
+                    if (_exportFinishedWaitHandle.WaitOne(0) && (_printingThread == null || !_printingThread.IsAlive) && item.Count() == 0)
+                        throw new KeyNotFoundException("No exported page has the id " + pageId + ".");
                     Thread.Sleep(500);
                     continue;
                 }

@@ -596,7 +596,8 @@ namespace evrilix.Reporting.Web.WebReportViewer
 
         /// <summary>
         /// This polls every 500 ms until a page file with the given name (without extension)
-        /// appears. It has no timeout, so it blocks as long as that page is not produced.
+        /// appears. Once the export and the print thread have ended without it, it throws
+        /// KeyNotFoundException.
         /// </summary>
         public int GetPageNumberById(string pageId)
         {
@@ -606,6 +607,8 @@ namespace evrilix.Reporting.Web.WebReportViewer
 
                 if (!Page.Any())
                 {
+                    if (_exportFinishedWaitHandle.WaitOne(0) && (_printingThread == null || !_printingThread.IsAlive) && !Page.Any())
+                        throw new KeyNotFoundException("No exported page has the id " + pageId + ".");
                     Thread.Sleep(500); // Wait 
                     continue;
                 }
