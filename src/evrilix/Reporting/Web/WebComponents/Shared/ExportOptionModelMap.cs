@@ -118,7 +118,7 @@ internal static class ExportOptionModelMap
     }
 
     /// <summary>
-    /// IsNumeric defaults to false, so only entries that pass isNumeric: true are parsed as
+    /// IsNumeric defaults to false, so only entries that pass IsNumeric: true are parsed as
     /// integers.
     /// </summary>
     private sealed record Mapping(string PropertyName, Func<ExportAsModel, string> GetValue, bool IsNumeric = false);
